@@ -1,0 +1,1094 @@
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+using Microsoft.VisualBasic.CompilerServices;
+using Microsoft.VisualBasic.PowerPacks;
+using Microsoft.VisualBasic;
+
+namespace AuditNew
+{
+    public partial class frmSch3 : System.Windows.Forms.Form, AuditNew.Interfaces.Itest
+    {
+        private void InitializeComponentPart10()
+        {
+            this._Label7_250.Cursor = Cursors.Default;
+            this._Label7_250.Font = new Font("Arial", 8.25f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(0));
+            this._Label7_250.ForeColor = SystemColors.ControlText;
+            this._Label7_250.Location = new Point(32, 512);
+            this._Label7_250.Name = "_Label7_250";
+            this._Label7_250.RightToLeft = RightToLeft.No;
+            this._Label7_250.Size = new Size(17, 17);
+            this._Label7_250.TabIndex = 265;
+            this._Label7_250.Text = "k)";
+            this._Label7_250.TextAlign = ContentAlignment.TopCenter;
+
+            this._Label7_216.BackColor = Color.Transparent;
+            this._Label7_216.Cursor = Cursors.Default;
+            this._Label7_216.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(0));
+            this._Label7_216.ForeColor = SystemColors.ControlText;
+            this._Label7_216.Location = new Point(72, 627);
+            this._Label7_216.Name = "_Label7_216";
+            this._Label7_216.RightToLeft = RightToLeft.No;
+            this._Label7_216.Size = new Size(337, 29);
+            this._Label7_216.TabIndex = 264;
+            this._Label7_216.Text = "Non-taxable Labour and other charges / expenses for Execution of Works Contract";
+
+            this._Label7_199.BackColor = Color.Transparent;
+            this._Label7_199.Cursor = Cursors.Default;
+            this._Label7_199.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(0));
+            this._Label7_199.ForeColor = SystemColors.ControlText;
+            this._Label7_199.Location = new Point(72, 592);
+            this._Label7_199.Name = "_Label7_199";
+            this._Label7_199.RightToLeft = RightToLeft.No;
+            this._Label7_199.Size = new Size(337, 28);
+            this._Label7_199.TabIndex = 263;
+            this._Label7_199.Text = "Less:-Sales of taxable goods fully exempted u/s. 8 other than sales under section 8(1) and covered in Box 1(l)";
+
+            this._Label7_195.BackColor = Color.Transparent;
+            this._Label7_195.Cursor = Cursors.Default;
+            this._Label7_195.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(0));
+            this._Label7_195.ForeColor = SystemColors.ControlText;
+            this._Label7_195.Location = new Point(70, 544);
+            this._Label7_195.Name = "_Label7_195";
+            this._Label7_195.RightToLeft = RightToLeft.No;
+            this._Label7_195.Size = new Size(343, 41);
+            this._Label7_195.TabIndex = 262;
+            this._Label7_195.Text = "Less:-Sales u/s 8 (1) i.e. Interstate Sales including Central Sales Tax, Sales in the course of  imports, exports and value of Branch Transfers/ Consignment transfers outside the State (Schedule-VI)";
+
+            this.label2.AutoSize = true;
+            this.label2.BackColor = SystemColors.Control;
+            this.label2.Cursor = Cursors.Default;
+            this.label2.Font = new Font("Arial", 8.25f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(0));
+            this.label2.ForeColor = SystemColors.ControlText;
+            this.label2.Location = new Point(45, 3568);
+            this.label2.Name = "label2";
+            this.label2.RightToLeft = RightToLeft.No;
+            this.label2.Size = new Size(17, 14);
+            this.label2.TabIndex = 261;
+            this.label2.Text = "g)";
+
+            this.label3.BackColor = SystemColors.Control;
+            this.label3.Cursor = Cursors.Default;
+            this.label3.Font = new Font("Arial", 8.25f, FontStyle.Bold, GraphicsUnit.Point, Conversions.ToByte(0));
+            this.label3.ForeColor = SystemColors.ControlText;
+            this.label3.Location = new Point(72, 3600);
+            this.label3.Name = "label3";
+            this.label3.RightToLeft = RightToLeft.No;
+            this.label3.Size = new Size(273, 17);
+            this.label3.TabIndex = 260;
+            this.label3.Text = "Tax payable or Amount of Refund Available";
+
+            this.label4.AutoSize = true;
+            this.label4.BackColor = SystemColors.Control;
+            this.label4.Cursor = Cursors.Default;
+            this.label4.Font = new Font("Arial", 8.25f, FontStyle.Bold, GraphicsUnit.Point, Conversions.ToByte(0));
+            this.label4.ForeColor = SystemColors.ControlText;
+            this.label4.Location = new Point(24, 3600);
+            this.label4.Name = "label4";
+            this.label4.RightToLeft = RightToLeft.No;
+            this.label4.Size = new Size(25, 14);
+            this.label4.TabIndex = 259;
+            this.label4.Text = "9C)";
+
+            this.label5.BackColor = SystemColors.Control;
+            this.label5.Cursor = Cursors.Default;
+            this.label5.Font = new Font("Arial", 8.25f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(0));
+            this.label5.ForeColor = SystemColors.ControlText;
+            this.label5.Location = new Point(72, 3632);
+            this.label5.Name = "label5";
+            this.label5.RightToLeft = RightToLeft.No;
+            this.label5.Size = new Size(265, 17);
+            this.label5.TabIndex = 258;
+            this.label5.Text = "Total Amount payable as per Box 9B(g)";
+
+            this.label6.BackColor = SystemColors.Control;
+            this.label6.Cursor = Cursors.Default;
+            this.label6.Font = new Font("Arial", 8.25f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(0));
+            this.label6.ForeColor = SystemColors.ControlText;
+            this.label6.Location = new Point(72, 3659);
+            this.label6.Name = "label6";
+            this.label6.RightToLeft = RightToLeft.No;
+            this.label6.Size = new Size(249, 17);
+            this.label6.TabIndex = 257;
+            this.label6.Text = "Aggregate of Credit Available as per Box 9A(h)";
+
+            this.label7.BackColor = SystemColors.Control;
+            this.label7.Cursor = Cursors.Default;
+            this.label7.Font = new Font("Arial", 8.25f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(0));
+            this.label7.ForeColor = SystemColors.ControlText;
+            this.label7.Location = new Point(72, 3686);
+            this.label7.Name = "label7";
+            this.label7.RightToLeft = RightToLeft.No;
+            this.label7.Size = new Size(241, 17);
+            this.label7.TabIndex = 256;
+            this.label7.Text = "Total Amount Payable (a-b)";
+
+            this.Label8.BackColor = SystemColors.Control;
+            this.Label8.Cursor = Cursors.Default;
+            this.Label8.Font = new Font("Arial", 8.25f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(0));
+            this.Label8.ForeColor = SystemColors.ControlText;
+            this.Label8.Location = new Point(72, 3715);
+            this.Label8.Name = "Label8";
+            this.Label8.RightToLeft = RightToLeft.No;
+            this.Label8.Size = new Size(241, 17);
+            this.Label8.TabIndex = 255;
+            this.Label8.Text = "Total Amount Refundable (b-a)";
+
+            this.Label9.AutoSize = true;
+            this.Label9.BackColor = SystemColors.Control;
+            this.Label9.Cursor = Cursors.Default;
+            this.Label9.Font = new Font("Arial", 8.25f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(0));
+            this.Label9.ForeColor = SystemColors.ControlText;
+            this.Label9.Location = new Point(45, 3632);
+            this.Label9.Name = "Label9";
+            this.Label9.RightToLeft = RightToLeft.No;
+            this.Label9.Size = new Size(17, 14);
+            this.Label9.TabIndex = 254;
+            this.Label9.Text = "a)";
+
+            this.Label10.AutoSize = true;
+            this.Label10.BackColor = SystemColors.Control;
+            this.Label10.Cursor = Cursors.Default;
+            this.Label10.Font = new Font("Arial", 8.25f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(0));
+            this.Label10.ForeColor = SystemColors.ControlText;
+            this.Label10.Location = new Point(45, 3659);
+            this.Label10.Name = "Label10";
+            this.Label10.RightToLeft = RightToLeft.No;
+            this.Label10.Size = new Size(17, 14);
+            this.Label10.TabIndex = 253;
+            this.Label10.Text = "b)";
+
+            this.Label11.AutoSize = true;
+            this.Label11.BackColor = SystemColors.Control;
+            this.Label11.Cursor = Cursors.Default;
+            this.Label11.Font = new Font("Arial", 8.25f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(0));
+            this.Label11.ForeColor = SystemColors.ControlText;
+            this.Label11.Location = new Point(45, 3686);
+            this.Label11.Name = "Label11";
+            this.Label11.RightToLeft = RightToLeft.No;
+            this.Label11.Size = new Size(17, 14);
+            this.Label11.TabIndex = 252;
+            this.Label11.Text = "c)";
+
+            this.Label12.AutoSize = true;
+            this.Label12.BackColor = SystemColors.Control;
+            this.Label12.Cursor = Cursors.Default;
+            this.Label12.Font = new Font("Arial", 8.25f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(0));
+            this.Label12.ForeColor = SystemColors.ControlText;
+            this.Label12.Location = new Point(45, 3715);
+            this.Label12.Name = "Label12";
+            this.Label12.RightToLeft = RightToLeft.No;
+            this.Label12.Size = new Size(17, 14);
+            this.Label12.TabIndex = 251;
+            this.Label12.Text = "d)";
+
+            this.ShapeContainer2.Location = new Point(0, 14);
+            this.ShapeContainer2.Margin = new Padding(0);
+            this.ShapeContainer2.Name = "ShapeContainer2";
+            this.ShapeContainer2.Shapes.AddRange(new Shape[] {
+                this._Line1_120,
+                this._Line10_0,
+                this._Line9_0,
+                this._Line7_0,
+                this._Line1_385,
+                this._Line2_6,
+                this._Line1_384,
+                this._Line1_383,
+                this._Line1_382,
+                this._Line2_5,
+                this._Line2_4,
+                this._Line2_3,
+                this._Line1_381,
+                this._Line1_380,
+                this._Line1_379,
+                this._Line1_378,
+                this._Line59_1,
+                this._Line1_377,
+                this._Line1_376,
+                this._Line2_2,
+                this._Line2_1,
+                this._Line2_0,
+                this._Line6_0,
+                this._Line1_373,
+                this._Shape2_0,
+                this._Line1_353,
+                this._Line1_352,
+                this._Line48_8,
+                this._Line47_6,
+                this._Line46_4,
+                this._Line49_6,
+                this._Line47_5,
+                this.Line27,
+                this.Line26,
+                this.Line25,
+                this._Line1_248,
+                this._Line1_244,
+                this._Line1_247,
+                this._Line1_246,
+                this._Line1_245,
+                this._Line1_243,
+                this._Line1_242,
+                this._Line1_241,
+                this._Line2_107,
+                this._Line1_240,
+                this._Line1_239,
+                this._Line1_238,
+                this._Line1_237,
+                this._Line2_106,
+                this._Line2_105,
+                this._Line2_104,
+                this._Line2_103,
+                this._Line1_236,
+                this._Line1_235,
+                this._Line1_234,
+                this._Line1_233,
+                this._Line1_232,
+                this._Line1_231,
+                this._Line1_230,
+                this._Line1_229,
+                this._Line1_228,
+                this._Line1_227,
+                this._Line2_102,
+                this._Line2_101,
+                this._Line2_100,
+                this._Line1_226,
+                this._Line44_0,
+                this._Line42_0,
+                this._Line38_0,
+                this._Line1_225,
+                this._Line1_224,
+                this._Line15_0,
+                this._Line1_223,
+                this._Line1_222,
+                this._Line2_99,
+                this._Line1_221,
+                this._Line1_220,
+                this._Line1_219,
+                this._Line1_218,
+                this._Line1_217,
+                this._Line1_216,
+                this._Line1_215,
+                this._Line1_214,
+                this._Line1_213,
+                this._Line1_212,
+                this._Line1_211,
+                this._Line1_210,
+                this._Line1_209,
+                this._Line1_208,
+                this._Line1_207,
+                this._Line1_206,
+                this._Line1_205,
+                this._Line1_204,
+                this._Line1_203,
+                this._Line1_202,
+                this._Line1_201,
+                this._Line1_184,
+                this._Line2_75,
+                this._Line1_200,
+                this._Line1_199,
+                this._Line1_198,
+                this._Line1_197,
+                this._Line2_74,
+                this._Line2_73,
+                this._Line2_72,
+                this._Line1_196,
+                this._Line1_194,
+                this._Line1_193,
+                this._Line1_192,
+                this._Line1_186,
+                this._Line1_185,
+                this._Line1_190,
+                this._Line1_188,
+                this._Line1_187,
+                this._Line1_183,
+                this._Line1_158,
+                this._Line1_157,
+                this._Line1_153,
+                this._Line2_66,
+                this._Line2_65,
+                this._Line2_64,
+                this._Line2_63,
+                this._Line1_151,
+                this._Line1_150,
+                this._Line1_149,
+                this._Line1_148,
+                this._Line1_129,
+                this._Line1_122,
+                this._Line1_119,
+                this._Line1_2,
+                this._Line1_3,
+                this._Line1_4,
+                this._Line1_5,
+                this._Line1_6,
+                this._Line1_7,
+                this._Line1_8,
+                this.Line3,
+                this.Line4,
+                this.Line5,
+                this.Line8,
+                this.Line11,
+                this.Line12
+            });
+            this.ShapeContainer2.Size = new Size(784, 3758);
+            this.ShapeContainer2.TabIndex = 527;
+            this.ShapeContainer2.TabStop = false;
+            this._Line1_120.BorderColor = SystemColors.WindowText;
+            this._Line1_120.Name = "_Line1_120";
+            this._Line1_120.X1 = 16;
+            this._Line1_120.X2 = 768;
+            this._Line1_120.Y1 = 574;
+            this._Line1_120.Y2 = 574;
+            this._Line10_0.BorderColor = SystemColors.WindowText;
+            this._Line10_0.Name = "_Line10_0";
+            this._Line10_0.X1 = 567;
+            this._Line10_0.X2 = 567;
+            this._Line10_0.Y1 = 2616;
+            this._Line10_0.Y2 = 2883;
+            this._Line9_0.BorderColor = SystemColors.WindowText;
+            this._Line9_0.Name = "_Line9_0";
+            this._Line9_0.X1 = 376;
+            this._Line9_0.X2 = 376;
+            this._Line9_0.Y1 = 2616;
+            this._Line9_0.Y2 = 2883;
+            this._Line7_0.BorderColor = SystemColors.WindowText;
+            this._Line7_0.Name = "_Line7_0";
+            this._Line7_0.X1 = 280;
+            this._Line7_0.X2 = 280;
+            this._Line7_0.Y1 = 2587;
+            this._Line7_0.Y2 = 2883;
+            this._Line1_385.BorderColor = SystemColors.WindowText;
+            this._Line1_385.Name = "_Line1_385";
+            this._Line1_385.X1 = 16;
+            this._Line1_385.X2 = 768;
+            this._Line1_385.Y1 = 3387;
+            this._Line1_385.Y2 = 3387;
+            this._Line2_6.BorderColor = SystemColors.WindowText;
+            this._Line2_6.Name = "_Line2_6";
+            this._Line2_6.X1 = 636;
+            this._Line2_6.X2 = 636;
+            this._Line2_6.Y1 = 2915;
+            this._Line2_6.Y2 = 3267;
+            this._Line1_384.BorderColor = SystemColors.WindowText;
+            this._Line1_384.Name = "_Line1_384";
+            this._Line1_384.X1 = 16;
+            this._Line1_384.X2 = 768;
+            this._Line1_384.Y1 = 3483;
+            this._Line1_384.Y2 = 3483;
+            this._Line1_383.BorderColor = SystemColors.WindowText;
+            this._Line1_383.Name = "_Line1_383";
+            this._Line1_383.X1 = 16;
+            this._Line1_383.X2 = 768;
+            this._Line1_383.Y1 = 3421;
+            this._Line1_383.Y2 = 3421;
+            this._Line1_382.BorderColor = SystemColors.WindowText;
+            this._Line1_382.Name = "_Line1_382";
+            this._Line1_382.X1 = 16;
+            this._Line1_382.X2 = 768;
+            this._Line1_382.Y1 = 3331;
+            this._Line1_382.Y2 = 3331;
+            this._Line2_5.BorderColor = SystemColors.WindowText;
+            this._Line2_5.Name = "_Line2_5";
+            this._Line2_5.X1 = 496;
+            this._Line2_5.X2 = 496;
+            this._Line2_5.Y1 = 2915;
+            this._Line2_5.Y2 = 3267;
+            this._Line2_4.BorderColor = SystemColors.WindowText;
+            this._Line2_4.Name = "_Line2_4";
+            this._Line2_4.X1 = 341;
+            this._Line2_4.X2 = 341;
+            this._Line2_4.Y1 = 2915;
+            this._Line2_4.Y2 = 3267;
+            this._Line2_3.BorderColor = SystemColors.WindowText;
+            this._Line2_3.Name = "_Line2_3";
+            this._Line2_3.X1 = 64;
+            this._Line2_3.X2 = 64;
+            this._Line2_3.Y1 = 2915;
+            this._Line2_3.Y2 = 3723;
+            this._Line1_381.BorderColor = SystemColors.WindowText;
+            this._Line1_381.Name = "_Line1_381";
+            this._Line1_381.X1 = 16;
+            this._Line1_381.X2 = 768;
+            this._Line1_381.Y1 = 3355;
+            this._Line1_381.Y2 = 3355;
+            this._Line1_380.BorderColor = SystemColors.WindowText;
+            this._Line1_380.Name = "_Line1_380";
+            this._Line1_380.X1 = 16;
+            this._Line1_380.X2 = 768;
+            this._Line1_380.Y1 = 3611;
+            this._Line1_380.Y2 = 3611;
+            this._Line1_379.BorderColor = SystemColors.WindowText;
+            this._Line1_379.Name = "_Line1_379";
+            this._Line1_379.X1 = 16;
+            this._Line1_379.X2 = 768;
+            this._Line1_379.Y1 = 3548;
+            this._Line1_379.Y2 = 3548;
+            this._Line1_378.BorderColor = SystemColors.WindowText;
+            this._Line1_378.Name = "_Line1_378";
+            this._Line1_378.X1 = 16;
+            this._Line1_378.X2 = 768;
+            this._Line1_378.Y1 = 3579;
+            this._Line1_378.Y2 = 3579;
+            this._Line59_1.BorderColor = SystemColors.WindowText;
+            this._Line59_1.Name = "_Line59_1";
+            this._Line59_1.X1 = 16;
+            this._Line59_1.X2 = 768;
+            this._Line59_1.Y1 = 3515;
+            this._Line59_1.Y2 = 3515;
+            this._Line1_377.BorderColor = SystemColors.WindowText;
+            this._Line1_377.Name = "_Line1_377";
+            this._Line1_377.X1 = 16;
+            this._Line1_377.X2 = 768;
+            this._Line1_377.Y1 = 3640;
+            this._Line1_377.Y2 = 3640;
+            this._Line1_376.BorderColor = SystemColors.WindowText;
+            this._Line1_376.Name = "_Line1_376";
+            this._Line1_376.X1 = 16;
+            this._Line1_376.X2 = 765;
+            this._Line1_376.Y1 = 3307;
+            this._Line1_376.Y2 = 3307;
+            this._Line2_2.BorderColor = SystemColors.WindowText;
+            this._Line2_2.Name = "_Line2_2";
+            this._Line2_2.X1 = 659;
+            this._Line2_2.X2 = 659;
+            this._Line2_2.Y1 = 1459;
+            this._Line2_2.Y2 = 1609;
+            this._Line2_1.BorderColor = SystemColors.WindowText;
+            this._Line2_1.Name = "_Line2_1";
+            this._Line2_1.X1 = 544;
+            this._Line2_1.X2 = 544;
+            this._Line2_1.Y1 = 1459;
+            this._Line2_1.Y2 = 1609;
+            this._Line2_0.BorderColor = SystemColors.WindowText;
+            this._Line2_0.Name = "_Line2_0";
+            this._Line2_0.X1 = 416;
+            this._Line2_0.X2 = 416;
+            this._Line2_0.Y1 = 1435;
+            this._Line2_0.Y2 = 1609;
+            this._Line6_0.BorderColor = SystemColors.WindowText;
+            this._Line6_0.Name = "_Line6_0";
+            this._Line6_0.X1 = 16;
+            this._Line6_0.X2 = 768;
+            this._Line6_0.Y1 = 886;
+            this._Line6_0.Y2 = 886;
+            this._Line1_373.BorderColor = SystemColors.WindowText;
+            this._Line1_373.Name = "_Line1_373";
+            this._Line1_373.X1 = 16;
+            this._Line1_373.X2 = 768;
+            this._Line1_373.Y1 = 855;
+            this._Line1_373.Y2 = 855;
+            this._Shape2_0.BackColor = SystemColors.Window;
+            this._Shape2_0.BorderColor = SystemColors.WindowText;
+            this._Shape2_0.FillColor = Color.Black;
+            this._Shape2_0.Location = new Point(16, 34);
+            this._Shape2_0.Name = "_Shape2_0";
+            this._Shape2_0.Size = new Size(753, 3700);
+            this._Line1_353.BorderColor = SystemColors.WindowText;
+            this._Line1_353.Name = "_Line1_353";
+            this._Line1_353.X1 = 16;
+            this._Line1_353.X2 = 768;
+            this._Line1_353.Y1 = 3022;
+            this._Line1_353.Y2 = 3022;
+            this._Line1_352.BorderColor = SystemColors.WindowText;
+            this._Line1_352.Name = "_Line1_352";
+            this._Line1_352.X1 = 16;
+            this._Line1_352.X2 = 768;
+            this._Line1_352.Y1 = 3059;
+            this._Line1_352.Y2 = 3059;
+            this._Line48_8.BorderColor = SystemColors.WindowText;
+            this._Line48_8.Name = "_Line48_8";
+            this._Line48_8.X1 = 16;
+            this._Line48_8.X2 = 768;
+            this._Line48_8.Y1 = 3233;
+            this._Line48_8.Y2 = 3233;
+            this._Line47_6.BorderColor = SystemColors.WindowText;
+            this._Line47_6.Name = "_Line47_6";
+            this._Line47_6.X1 = 16;
+            this._Line47_6.X2 = 768;
+            this._Line47_6.Y1 = 3140;
+            this._Line47_6.Y2 = 3140;
+            this._Line46_4.BorderColor = SystemColors.WindowText;
+            this._Line46_4.Name = "_Line46_4";
+            this._Line46_4.X1 = 16;
+            this._Line46_4.X2 = 768;
+            this._Line46_4.Y1 = 2963;
+            this._Line46_4.Y2 = 2963;
+            this._Line49_6.BorderColor = SystemColors.WindowText;
+            this._Line49_6.Name = "_Line49_6";
+            this._Line49_6.X1 = 16;
+            this._Line49_6.X2 = 768;
+            this._Line49_6.Y1 = 2992;
+            this._Line49_6.Y2 = 2992;
+            this._Line47_5.BorderColor = SystemColors.WindowText;
+            this._Line47_5.Name = "_Line47_5";
+            this._Line47_5.X1 = 16;
+            this._Line47_5.X2 = 768;
+            this._Line47_5.Y1 = 2939;
+            this._Line47_5.Y2 = 2939;
+            this.Line27.BorderColor = SystemColors.WindowText;
+            this.Line27.Name = "Line27";
+            this.Line27.X1 = 16;
+            this.Line27.X2 = 768;
+            this.Line27.Y1 = 2001;
+            this.Line27.Y2 = 2001;
+            this.Line26.BorderColor = SystemColors.WindowText;
+            this.Line26.Name = "Line26";
+            this.Line26.X1 = 16;
+            this.Line26.X2 = 768;
+            this.Line26.Y1 = 1971;
+            this.Line26.Y2 = 1971;
+            this.Line25.BorderColor = SystemColors.WindowText;
+            this.Line25.Name = "Line25";
+            this.Line25.X1 = 16;
+            this.Line25.X2 = 768;
+            this.Line25.Y1 = 1323;
+            this.Line25.Y2 = 1323;
+            this._Line1_248.BorderColor = SystemColors.WindowText;
+            this._Line1_248.Name = "_Line1_248";
+            this._Line1_248.X1 = 16;
+            this._Line1_248.X2 = 768;
+            this._Line1_248.Y1 = 3267;
+            this._Line1_248.Y2 = 3267;
+            this._Line1_244.BorderColor = SystemColors.WindowText;
+            this._Line1_244.Name = "_Line1_244";
+            this._Line1_244.X1 = 16;
+            this._Line1_244.X2 = 768;
+            this._Line1_244.Y1 = 3107;
+            this._Line1_244.Y2 = 3107;
+            this._Line1_247.BorderColor = SystemColors.WindowText;
+            this._Line1_247.Name = "_Line1_247";
+            this._Line1_247.X1 = 16;
+            this._Line1_247.X2 = 768;
+            this._Line1_247.Y1 = 2882;
+            this._Line1_247.Y2 = 2882;
+            this._Line1_246.BorderColor = SystemColors.WindowText;
+            this._Line1_246.Name = "_Line1_246";
+            this._Line1_246.X1 = 16;
+            this._Line1_246.X2 = 768;
+            this._Line1_246.Y1 = 2914;
+            this._Line1_246.Y2 = 2914;
+            this._Line1_245.BorderColor = SystemColors.WindowText;
+            this._Line1_245.Name = "_Line1_245";
+            this._Line1_245.X1 = 16;
+            this._Line1_245.X2 = 768;
+            this._Line1_245.Y1 = 2561;
+            this._Line1_245.Y2 = 2561;
+            this._Line1_243.BorderColor = SystemColors.WindowText;
+            this._Line1_243.Name = "_Line1_243";
+            this._Line1_243.X1 = 16;
+            this._Line1_243.X2 = 768;
+            this._Line1_243.Y1 = 2585;
+            this._Line1_243.Y2 = 2585;
+            this._Line1_242.BorderColor = SystemColors.WindowText;
+            this._Line1_242.Name = "_Line1_242";
+            this._Line1_242.X1 = 280;
+            this._Line1_242.X2 = 664;
+            this._Line1_242.Y1 = 2616;
+            this._Line1_242.Y2 = 2616;
+            this._Line1_241.BorderColor = SystemColors.WindowText;
+            this._Line1_241.Name = "_Line1_241";
+            this._Line1_241.X1 = 16;
+            this._Line1_241.X2 = 768;
+            this._Line1_241.Y1 = 2649;
+            this._Line1_241.Y2 = 2649;
+            this._Line2_107.BorderColor = SystemColors.WindowText;
+            this._Line2_107.Name = "_Line2_107";
+            this._Line2_107.X1 = 472;
+            this._Line2_107.X2 = 472;
+            this._Line2_107.Y1 = 2587;
+            this._Line2_107.Y2 = 2883;
+            this._Line1_240.BorderColor = SystemColors.WindowText;
+            this._Line1_240.Name = "_Line1_240";
+            this._Line1_240.X1 = 16;
+            this._Line1_240.X2 = 768;
+            this._Line1_240.Y1 = 2696;
+            this._Line1_240.Y2 = 2696;
+            this._Line1_239.BorderColor = SystemColors.WindowText;
+            this._Line1_239.Name = "_Line1_239";
+            this._Line1_239.X1 = 16;
+            this._Line1_239.X2 = 768;
+            this._Line1_239.Y1 = 2853;
+            this._Line1_239.Y2 = 2853;
+            this._Line1_238.BorderColor = SystemColors.WindowText;
+            this._Line1_238.Name = "_Line1_238";
+            this._Line1_238.X1 = 16;
+            this._Line1_238.X2 = 768;
+            this._Line1_238.Y1 = 2816;
+            this._Line1_238.Y2 = 2816;
+            this._Line1_237.BorderColor = SystemColors.WindowText;
+            this._Line1_237.Name = "_Line1_237";
+            this._Line1_237.X1 = 64;
+            this._Line1_237.X2 = 768;
+            this._Line1_237.Y1 = 2757;
+            this._Line1_237.Y2 = 2757;
+            this._Line2_106.BorderColor = SystemColors.WindowText;
+            this._Line2_106.Name = "_Line2_106";
+            this._Line2_106.X1 = 546;
+            this._Line2_106.X2 = 546;
+            this._Line2_106.Y1 = 1899;
+            this._Line2_106.Y2 = 2531;
+            this._Line2_105.BorderColor = SystemColors.WindowText;
+            this._Line2_105.Name = "_Line2_105";
+            this._Line2_105.X1 = 416;
+            this._Line2_105.X2 = 416;
+            this._Line2_105.Y1 = 1899;
+            this._Line2_105.Y2 = 2531;
+            this._Line2_104.BorderColor = SystemColors.WindowText;
+            this._Line2_104.Name = "_Line2_104";
+            this._Line2_104.X1 = 656;
+            this._Line2_104.X2 = 656;
+            this._Line2_104.Y1 = 1899;
+            this._Line2_104.Y2 = 2531;
+            this._Line2_103.BorderColor = SystemColors.WindowText;
+            this._Line2_103.Name = "_Line2_103";
+            this._Line2_103.X1 = 664;
+            this._Line2_103.X2 = 664;
+            this._Line2_103.Y1 = 2587;
+            this._Line2_103.Y2 = 2883;
+            this._Line1_236.BorderColor = SystemColors.WindowText;
+            this._Line1_236.Name = "_Line1_236";
+            this._Line1_236.X1 = 16;
+            this._Line1_236.X2 = 768;
+            this._Line1_236.Y1 = 2035;
+            this._Line1_236.Y2 = 2035;
+            this._Line1_235.BorderColor = SystemColors.WindowText;
+            this._Line1_235.Name = "_Line1_235";
+            this._Line1_235.X1 = 16;
+            this._Line1_235.X2 = 768;
+            this._Line1_235.Y1 = 2070;
+            this._Line1_235.Y2 = 2070;
+            this._Line1_234.BorderColor = SystemColors.WindowText;
+            this._Line1_234.Name = "_Line1_234";
+            this._Line1_234.X1 = 16;
+            this._Line1_234.X2 = 768;
+            this._Line1_234.Y1 = 2227;
+            this._Line1_234.Y2 = 2227;
+            this._Line1_233.BorderColor = SystemColors.WindowText;
+            this._Line1_233.Name = "_Line1_233";
+            this._Line1_233.X1 = 16;
+            this._Line1_233.X2 = 768;
+            this._Line1_233.Y1 = 2194;
+            this._Line1_233.Y2 = 2194;
+            this._Line1_232.BorderColor = SystemColors.WindowText;
+            this._Line1_232.Name = "_Line1_232";
+            this._Line1_232.X1 = 16;
+            this._Line1_232.X2 = 768;
+            this._Line1_232.Y1 = 2102;
+            this._Line1_232.Y2 = 2102;
+            this._Line1_231.BorderColor = SystemColors.WindowText;
+            this._Line1_231.Name = "_Line1_231";
+            this._Line1_231.X1 = 16;
+            this._Line1_231.X2 = 768;
+            this._Line1_231.Y1 = 2131;
+            this._Line1_231.Y2 = 2131;
+            this._Line1_230.BorderColor = SystemColors.WindowText;
+            this._Line1_230.Name = "_Line1_230";
+            this._Line1_230.X1 = 16;
+            this._Line1_230.X2 = 768;
+            this._Line1_230.Y1 = 2368;
+            this._Line1_230.Y2 = 2368;
+            this._Line1_229.BorderColor = SystemColors.WindowText;
+            this._Line1_229.Name = "_Line1_229";
+            this._Line1_229.X1 = 16;
+            this._Line1_229.X2 = 768;
+            this._Line1_229.Y1 = 2334;
+            this._Line1_229.Y2 = 2334;
+            this._Line1_228.BorderColor = SystemColors.WindowText;
+            this._Line1_228.Name = "_Line1_228";
+            this._Line1_228.X1 = 16;
+            this._Line1_228.X2 = 768;
+            this._Line1_228.Y1 = 2533;
+            this._Line1_228.Y2 = 2533;
+            this._Line1_227.BorderColor = SystemColors.WindowText;
+            this._Line1_227.Name = "_Line1_227";
+            this._Line1_227.X1 = 16;
+            this._Line1_227.X2 = 768;
+            this._Line1_227.Y1 = 2499;
+            this._Line1_227.Y2 = 2499;
+            this._Line2_102.BorderColor = SystemColors.WindowText;
+            this._Line2_102.Name = "_Line2_102";
+            this._Line2_102.X1 = 545;
+            this._Line2_102.X2 = 545;
+            this._Line2_102.Y1 = 1827;
+            this._Line2_102.Y2 = 1875;
+            this._Line2_101.BorderColor = SystemColors.WindowText;
+            this._Line2_101.Name = "_Line2_101";
+            this._Line2_101.X1 = 416;
+            this._Line2_101.X2 = 416;
+            this._Line2_101.Y1 = 1667;
+            this._Line2_101.Y2 = 1875;
+            this._Line2_100.BorderColor = SystemColors.WindowText;
+            this._Line2_100.Name = "_Line2_100";
+            this._Line2_100.X1 = 656;
+            this._Line2_100.X2 = 656;
+            this._Line2_100.Y1 = 1827;
+            this._Line2_100.Y2 = 1875;
+            this._Line1_226.BorderColor = SystemColors.WindowText;
+            this._Line1_226.Name = "_Line1_226";
+            this._Line1_226.X1 = 16;
+            this._Line1_226.X2 = 768;
+            this._Line1_226.Y1 = 2262;
+            this._Line1_226.Y2 = 2262;
+            this._Line44_0.BorderColor = SystemColors.WindowText;
+            this._Line44_0.Name = "_Line44_0";
+            this._Line44_0.X1 = 659;
+            this._Line44_0.X2 = 659;
+            this._Line44_0.Y1 = 1683;
+            this._Line44_0.Y2 = 1795;
+            this._Line42_0.BorderColor = SystemColors.WindowText;
+            this._Line42_0.Name = "_Line42_0";
+            this._Line42_0.X1 = 544;
+            this._Line42_0.X2 = 544;
+            this._Line42_0.Y1 = 1683;
+            this._Line42_0.Y2 = 1795;
+            this._Line38_0.BorderColor = SystemColors.WindowText;
+            this._Line38_0.Name = "_Line38_0";
+            this._Line38_0.X1 = 64;
+            this._Line38_0.X2 = 64;
+            this._Line38_0.Y1 = 1667;
+            this._Line38_0.Y2 = 2883;
+            this._Line1_225.BorderColor = SystemColors.WindowText;
+            this._Line1_225.Name = "_Line1_225";
+            this._Line1_225.X1 = 16;
+            this._Line1_225.X2 = 768;
+            this._Line1_225.Y1 = 1923;
+            this._Line1_225.Y2 = 1923;
+            this._Line1_224.BorderColor = SystemColors.WindowText;
+            this._Line1_224.Name = "_Line1_224";
+            this._Line1_224.X1 = 16;
+            this._Line1_224.X2 = 768;
+            this._Line1_224.Y1 = 2162;
+            this._Line1_224.Y2 = 2162;
+            this._Line15_0.BorderColor = SystemColors.WindowText;
+            this._Line15_0.Name = "_Line15_0";
+            this._Line15_0.X1 = 16;
+            this._Line15_0.X2 = 768;
+            this._Line15_0.Y1 = 1355;
+            this._Line15_0.Y2 = 1355;
+            this._Line1_223.BorderColor = SystemColors.WindowText;
+            this._Line1_223.Name = "_Line1_223";
+            this._Line1_223.X1 = 16;
+            this._Line1_223.X2 = 768;
+            this._Line1_223.Y1 = 1875;
+            this._Line1_223.Y2 = 1875;
+            this._Line1_222.BorderColor = SystemColors.WindowText;
+            this._Line1_222.Name = "_Line1_222";
+            this._Line1_222.X1 = 16;
+            this._Line1_222.X2 = 768;
+            this._Line1_222.Y1 = 1899;
+            this._Line1_222.Y2 = 1899;
+            this._Line2_99.BorderColor = SystemColors.WindowText;
+            this._Line2_99.Name = "_Line2_99";
+            this._Line2_99.X1 = 64;
+            this._Line2_99.X2 = 64;
+            this._Line2_99.Y1 = 1435;
+            this._Line2_99.Y2 = 1609;
+            this._Line1_221.BorderColor = SystemColors.WindowText;
+            this._Line1_221.Name = "_Line1_221";
+            this._Line1_221.X1 = 16;
+            this._Line1_221.X2 = 768;
+            this._Line1_221.Y1 = 2298;
+            this._Line1_221.Y2 = 2298;
+            this._Line1_220.BorderColor = SystemColors.WindowText;
+            this._Line1_220.Name = "_Line1_220";
+            this._Line1_220.X1 = 416;
+            this._Line1_220.X2 = 768;
+            this._Line1_220.Y1 = 1847;
+            this._Line1_220.Y2 = 1847;
+            this._Line1_219.BorderColor = SystemColors.WindowText;
+            this._Line1_219.Name = "_Line1_219";
+            this._Line1_219.X1 = 16;
+            this._Line1_219.X2 = 768;
+            this._Line1_219.Y1 = 1739;
+            this._Line1_219.Y2 = 1739;
+            this._Line1_218.BorderColor = SystemColors.WindowText;
+            this._Line1_218.Name = "_Line1_218";
+            this._Line1_218.X1 = 16;
+            this._Line1_218.X2 = 768;
+            this._Line1_218.Y1 = 1824;
+            this._Line1_218.Y2 = 1824;
+            this._Line1_217.BorderColor = SystemColors.WindowText;
+            this._Line1_217.Name = "_Line1_217";
+            this._Line1_217.X1 = 16;
+            this._Line1_217.X2 = 768;
+            this._Line1_217.Y1 = 1766;
+            this._Line1_217.Y2 = 1766;
+            this._Line1_216.BorderColor = SystemColors.WindowText;
+            this._Line1_216.Name = "_Line1_216";
+            this._Line1_216.X1 = 16;
+            this._Line1_216.X2 = 768;
+            this._Line1_216.Y1 = 1794;
+            this._Line1_216.Y2 = 1794;
+            this._Line1_215.BorderColor = SystemColors.WindowText;
+            this._Line1_215.Name = "_Line1_215";
+            this._Line1_215.X1 = 16;
+            this._Line1_215.X2 = 768;
+            this._Line1_215.Y1 = 1685;
+            this._Line1_215.Y2 = 1685;
+            this._Line1_214.BorderColor = SystemColors.WindowText;
+            this._Line1_214.Name = "_Line1_214";
+            this._Line1_214.X1 = 16;
+            this._Line1_214.X2 = 768;
+            this._Line1_214.Y1 = 1626;
+            this._Line1_214.Y2 = 1626;
+            this._Line1_213.BorderColor = SystemColors.WindowText;
+            this._Line1_213.Name = "_Line1_213";
+            this._Line1_213.X1 = 16;
+            this._Line1_213.X2 = 768;
+            this._Line1_213.Y1 = 1665;
+            this._Line1_213.Y2 = 1665;
+            this._Line1_212.BorderColor = SystemColors.WindowText;
+            this._Line1_212.Name = "_Line1_212";
+            this._Line1_212.X1 = 16;
+            this._Line1_212.X2 = 768;
+            this._Line1_212.Y1 = 1709;
+            this._Line1_212.Y2 = 1709;
+            this._Line1_211.BorderColor = SystemColors.WindowText;
+            this._Line1_211.Name = "_Line1_211";
+            this._Line1_211.X1 = 16;
+            this._Line1_211.X2 = 768;
+            this._Line1_211.Y1 = 1609;
+            this._Line1_211.Y2 = 1609;
+            this._Line1_210.BorderColor = SystemColors.WindowText;
+            this._Line1_210.Name = "_Line1_210";
+            this._Line1_210.X1 = 16;
+            this._Line1_210.X2 = 768;
+            this._Line1_210.Y1 = 1496;
+            this._Line1_210.Y2 = 1496;
+            this._Line1_209.BorderColor = SystemColors.WindowText;
+            this._Line1_209.Name = "_Line1_209";
+            this._Line1_209.X1 = 16;
+            this._Line1_209.X2 = 768;
+            this._Line1_209.Y1 = 1582;
+            this._Line1_209.Y2 = 1582;
+            this._Line1_208.BorderColor = SystemColors.WindowText;
+            this._Line1_208.Name = "_Line1_208";
+            this._Line1_208.X1 = 16;
+            this._Line1_208.X2 = 768;
+            this._Line1_208.Y1 = 1524;
+            this._Line1_208.Y2 = 1524;
+            this._Line1_207.BorderColor = SystemColors.WindowText;
+            this._Line1_207.Name = "_Line1_207";
+            this._Line1_207.X1 = 16;
+            this._Line1_207.X2 = 768;
+            this._Line1_207.Y1 = 1553;
+            this._Line1_207.Y2 = 1553;
+            this._Line1_206.BorderColor = SystemColors.WindowText;
+            this._Line1_206.Name = "_Line1_206";
+            this._Line1_206.X1 = 16;
+            this._Line1_206.X2 = 768;
+            this._Line1_206.Y1 = 1459;
+            this._Line1_206.Y2 = 1459;
+            this._Line1_205.BorderColor = SystemColors.WindowText;
+            this._Line1_205.Name = "_Line1_205";
+            this._Line1_205.X1 = 16;
+            this._Line1_205.X2 = 768;
+            this._Line1_205.Y1 = 1411;
+            this._Line1_205.Y2 = 1411;
+            this._Line1_204.BorderColor = SystemColors.WindowText;
+            this._Line1_204.Name = "_Line1_204";
+            this._Line1_204.X1 = 16;
+            this._Line1_204.X2 = 768;
+            this._Line1_204.Y1 = 1435;
+            this._Line1_204.Y2 = 1435;
+            this._Line1_203.BorderColor = SystemColors.WindowText;
+            this._Line1_203.Name = "_Line1_203";
+            this._Line1_203.X1 = 16;
+            this._Line1_203.X2 = 768;
+            this._Line1_203.Y1 = 1267;
+            this._Line1_203.Y2 = 1267;
+            this._Line1_202.BorderColor = SystemColors.WindowText;
+            this._Line1_202.Name = "_Line1_202";
+            this._Line1_202.X1 = 16;
+            this._Line1_202.X2 = 768;
+            this._Line1_202.Y1 = 1389;
+            this._Line1_202.Y2 = 1389;
+            this._Line1_201.BorderColor = SystemColors.WindowText;
+            this._Line1_201.Name = "_Line1_201";
+            this._Line1_201.X1 = 16;
+            this._Line1_201.X2 = 768;
+            this._Line1_201.Y1 = 1215;
+            this._Line1_201.Y2 = 1215;
+            this._Line1_184.BorderColor = SystemColors.WindowText;
+            this._Line1_184.Name = "_Line1_184";
+            this._Line1_184.X1 = 16;
+            this._Line1_184.X2 = 768;
+            this._Line1_184.Y1 = 1242;
+            this._Line1_184.Y2 = 1242;
+            this._Line2_75.BorderColor = SystemColors.WindowText;
+            this._Line2_75.Name = "_Line2_75";
+            this._Line2_75.X1 = 659;
+            this._Line2_75.X2 = 659;
+            this._Line2_75.Y1 = 915;
+            this._Line2_75.Y2 = 1390;
+            this._Line1_200.BorderColor = SystemColors.WindowText;
+            this._Line1_200.Name = "_Line1_200";
+            this._Line1_200.X1 = 16;
+            this._Line1_200.X2 = 768;
+            this._Line1_200.Y1 = 1147;
+            this._Line1_200.Y2 = 1147;
+            this._Line1_199.BorderColor = SystemColors.WindowText;
+            this._Line1_199.Name = "_Line1_199";
+            this._Line1_199.X1 = 16;
+            this._Line1_199.X2 = 768;
+            this._Line1_199.Y1 = 1168;
+            this._Line1_199.Y2 = 1168;
+            this._Line1_198.BorderColor = SystemColors.WindowText;
+            this._Line1_198.Name = "_Line1_198";
+            this._Line1_198.X1 = 16;
+            this._Line1_198.X2 = 768;
+            this._Line1_198.Y1 = 1195;
+            this._Line1_198.Y2 = 1195;
+            this._Line1_197.BorderColor = SystemColors.WindowText;
+            this._Line1_197.Name = "_Line1_197";
+            this._Line1_197.X1 = 16;
+            this._Line1_197.X2 = 768;
+            this._Line1_197.Y1 = 1294;
+            this._Line1_197.Y2 = 1294;
+            this._Line2_74.BorderColor = SystemColors.WindowText;
+            this._Line2_74.Name = "_Line2_74";
+            this._Line2_74.X1 = 64;
+            this._Line2_74.X2 = 64;
+            this._Line2_74.Y1 = 915;
+            this._Line2_74.Y2 = 1390;
+            this._Line2_73.BorderColor = SystemColors.WindowText;
+            this._Line2_73.Name = "_Line2_73";
+            this._Line2_73.X1 = 416;
+            this._Line2_73.X2 = 416;
+            this._Line2_73.Y1 = 915;
+            this._Line2_73.Y2 = 1390;
+            this._Line2_72.BorderColor = SystemColors.WindowText;
+            this._Line2_72.Name = "_Line2_72";
+            this._Line2_72.X1 = 544;
+            this._Line2_72.X2 = 544;
+            this._Line2_72.Y1 = 915;
+            this._Line2_72.Y2 = 1390;
+            this._Line1_196.BorderColor = SystemColors.WindowText;
+            this._Line1_196.Name = "_Line1_196";
+            this._Line1_196.X1 = 16;
+            this._Line1_196.X2 = 768;
+            this._Line1_196.Y1 = 1083;
+            this._Line1_196.Y2 = 1083;
+            this._Line1_194.BorderColor = SystemColors.WindowText;
+            this._Line1_194.Name = "_Line1_194";
+            this._Line1_194.X1 = 16;
+            this._Line1_194.X2 = 768;
+            this._Line1_194.Y1 = 1112;
+            this._Line1_194.Y2 = 1112;
+            this._Line1_193.BorderColor = SystemColors.WindowText;
+            this._Line1_193.Name = "_Line1_193";
+            this._Line1_193.X1 = 16;
+            this._Line1_193.X2 = 768;
+            this._Line1_193.Y1 = 1047;
+            this._Line1_193.Y2 = 1047;
+            this._Line1_192.BorderColor = SystemColors.WindowText;
+            this._Line1_192.Name = "_Line1_192";
+            this._Line1_192.X1 = 16;
+            this._Line1_192.X2 = 768;
+            this._Line1_192.Y1 = 963;
+            this._Line1_192.Y2 = 963;
+            this._Line1_186.BorderColor = SystemColors.WindowText;
+            this._Line1_186.Name = "_Line1_186";
+            this._Line1_186.X1 = 16;
+            this._Line1_186.X2 = 768;
+            this._Line1_186.Y1 = 995;
+            this._Line1_186.Y2 = 995;
+            this._Line1_185.BorderColor = SystemColors.WindowText;
+            this._Line1_185.Name = "_Line1_185";
+            this._Line1_185.X1 = 16;
+            this._Line1_185.X2 = 768;
+            this._Line1_185.Y1 = 1019;
+            this._Line1_185.Y2 = 1019;
+            this._Line1_190.BorderColor = SystemColors.WindowText;
+            this._Line1_190.Name = "_Line1_190";
+            this._Line1_190.X1 = 16;
+            this._Line1_190.X2 = 768;
+            this._Line1_190.Y1 = 610;
+            this._Line1_190.Y2 = 610;
+            this._Line1_188.BorderColor = SystemColors.WindowText;
+            this._Line1_188.Name = "_Line1_188";
+            this._Line1_188.X1 = 16;
+            this._Line1_188.X2 = 769;
+            this._Line1_188.Y1 = 669;
+            this._Line1_188.Y2 = 669;
+            this._Line1_187.BorderColor = SystemColors.WindowText;
+            this._Line1_187.Name = "_Line1_187";
+            this._Line1_187.X1 = 16;
+            this._Line1_187.X2 = 768;
+            this._Line1_187.Y1 = 915;
+            this._Line1_187.Y2 = 915;
+            this._Line1_183.BorderColor = SystemColors.WindowText;
+            this._Line1_183.Name = "_Line1_183";
+            this._Line1_183.X1 = 16;
+            this._Line1_183.X2 = 768;
+            this._Line1_183.Y1 = 941;
+            this._Line1_183.Y2 = 941;
+            this._Line1_158.BorderColor = SystemColors.WindowText;
+            this._Line1_158.Name = "_Line1_158";
+            this._Line1_158.X1 = 16;
+            this._Line1_158.X2 = 768;
+            this._Line1_158.Y1 = 723;
+            this._Line1_158.Y2 = 723;
+            this._Line1_157.BorderColor = SystemColors.WindowText;
+            this._Line1_157.Name = "_Line1_157";
+            this._Line1_157.X1 = 16;
+            this._Line1_157.X2 = 768;
+            this._Line1_157.Y1 = 7260;
+            this._Line1_157.Y2 = 7260;
+            this._Line1_153.BorderColor = SystemColors.WindowText;
+            this._Line1_153.Name = "_Line1_153";
+            this._Line1_153.X1 = 16;
+            this._Line1_153.X2 = 768;
+            this._Line1_153.Y1 = 696;
+            this._Line1_153.Y2 = 696;
+            this._Line2_66.BorderColor = SystemColors.WindowText;
+            this._Line2_66.Name = "_Line2_66";
+            this._Line2_66.X1 = 64;
+            this._Line2_66.X2 = 64;
+            this._Line2_66.Y1 = 35;
+            this._Line2_66.Y2 = 883;
+            this._Line2_65.BorderColor = Color.Black;
+            this._Line2_65.Name = "_Line2_65";
+            this._Line2_65.X1 = 416;
+            this._Line2_65.X2 = 416;
+            this._Line2_65.Y1 = 36;
+            this._Line2_65.Y2 = 883;
+            this._Line2_64.BorderColor = SystemColors.WindowText;
+            this._Line2_64.Name = "_Line2_64";
+            this._Line2_64.X1 = 544;
+            this._Line2_64.X2 = 544;
+            this._Line2_64.Y1 = 36;
+            this._Line2_64.Y2 = 883;
+            this._Line2_63.BorderColor = SystemColors.WindowText;
+            this._Line2_63.Name = "_Line2_63";
+            this._Line2_63.X1 = 659;
+            this._Line2_63.X2 = 659;
+            this._Line2_63.Y1 = 37;
+            this._Line2_63.Y2 = 883;
+            this._Line1_151.BorderColor = SystemColors.WindowText;
+            this._Line1_151.Name = "_Line1_151";
+            this._Line1_151.X1 = 16;
+            this._Line1_151.X2 = 768;
+            this._Line1_151.Y1 = 83;
+            this._Line1_151.Y2 = 83;
+            this._Line1_150.BorderColor = SystemColors.WindowText;
+            this._Line1_150.Name = "_Line1_150";
+            this._Line1_150.X1 = 16;
+            this._Line1_150.X2 = 768;
+            this._Line1_150.Y1 = 59;
+            this._Line1_150.Y2 = 59;
+            this._Line1_149.BorderColor = SystemColors.WindowText;
+            this._Line1_149.Name = "_Line1_149";
+            this._Line1_149.X1 = 16;
+            this._Line1_149.X2 = 768;
+            this._Line1_149.Y1 = 171;
+            this._Line1_149.Y2 = 171;
+            this._Line1_148.BorderColor = SystemColors.WindowText;
+            this._Line1_148.Name = "_Line1_148";
+            this._Line1_148.X1 = 16;
+            this._Line1_148.X2 = 768;
+            this._Line1_148.Y1 = 127;
+            this._Line1_148.Y2 = 127;
+            this._Line1_129.BorderColor = SystemColors.WindowText;
+        }
+    }
+}
