@@ -1,12 +1,7 @@
 using System.Linq;
-using AdoOracle;
-using Excel;
 using System.Data;
-using RASTATransfer;
-using Excelewew = Microsoft.Office.Interop.Excel;
 using System.Data.SqlClient;
 using System.Data.OleDb;
-using Microsoft.VisualBasic.PowerPacks.Printing;
 
 namespace AuditNew
 {

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Text.RegularExpressions;
 using sontext;
-using SonCombo;
 
 namespace Mvat_Computation
 {

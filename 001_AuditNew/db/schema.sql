@@ -1,0 +1,5 @@
+CREATE TABLE user_details (
+  id INTEGER PRIMARY KEY AUTOINCREMENT,
+  clientstatus VARCHAR(50) COLLATE NOCASE,
+  blockdate DATETIME
+);

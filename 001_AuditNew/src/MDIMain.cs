@@ -1,0 +1,177 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using AuditNew.Interfaces;
+
+namespace AuditNew
+{
+    /// <summary>
+    /// The main window: the menu opens the forms, the toolbar sends its commands to the active
+    /// form through Itest, the status bar shows hints and messages. The forms create throw-away
+    /// instances of this class to call a toolbar method, so the constructor touches no static state.
+    /// </summary>
+    public partial class MDIMain : Form
+    {
+        public static string flgpart1new13 = "";
+        public static string flgpart1new = "";
+        public static string flag_annexureF = "";
+        public static string flag_annexureF13 = "";
+
+        public MenuStrip menuStrip;
+        public ToolStrip toolStrip;
+        public ToolStrip toolStrip1;
+        public StatusStrip statusStrip;
+        public ToolStripStatusLabel toolStripStatusLabel1;
+        ToolStripButton btnAdd, btnEdit, btnSave, btnDelete, btnCancel, btnFind, btnBrowse, btnClose, btnPrint, btnRefresh;
+        ToolStripMenuItem mnuAudit13, mnuAudit10, mnuAudit09, mnuReturn, mnuReports, mnuExit;
+
+        public MDIMain()
+        {
+            IsMdiContainer = true;
+            Text = "Audit Report - Form 704";
+            WindowState = FormWindowState.Maximized;
+            Size = new Size(1024, 740);
+
+            menuStrip = new MenuStrip();
+            mnuAudit13 = new ToolStripMenuItem("Audit 2012-13");
+            mnuAudit10 = new ToolStripMenuItem("Audit 2010-12");
+            mnuAudit09 = new ToolStripMenuItem("Audit 2009-10");
+            mnuReturn = new ToolStripMenuItem("Return Annexures");
+            mnuReports = new ToolStripMenuItem("Reports");
+            mnuExit = new ToolStripMenuItem("Exit", null, (s, e) => Close());
+            menuStrip.Items.AddRange(new ToolStripItem[] { mnuAudit13, mnuAudit10, mnuAudit09, mnuReturn, mnuReports, mnuExit });
+            MainMenuStrip = menuStrip;
+
+            toolStrip = new ToolStrip();
+            btnAdd = ToolButton(toolStrip, "Add", c => c.AddRecord());
+            btnEdit = ToolButton(toolStrip, "Edit", c => c.EditRecord());
+            btnSave = ToolButton(toolStrip, "Save", c => c.SaveRecord());
+            btnDelete = ToolButton(toolStrip, "Delete", c => c.DeleteRecord());
+            btnCancel = ToolButton(toolStrip, "Cancel", c => c.CancelRecord());
+            btnFind = ToolButton(toolStrip, "Find", c => c.FindRecord());
+            btnBrowse = ToolButton(toolStrip, "Browse", c => c.BrowseRecord());
+            btnClose = ToolButton(toolStrip, "Close", c => c.CloseForm());
+            toolStrip1 = new ToolStrip();
+            btnPrint = ToolButton(toolStrip1, "Print", c => c.PrintRecord());
+            btnRefresh = ToolButton(toolStrip1, "Refresh", c => c.RefreshRecord());
+
+            statusStrip = new StatusStrip();
+            toolStripStatusLabel1 = new ToolStripStatusLabel();
+            statusStrip.Items.Add(toolStripStatusLabel1);
+
+            Controls.Add(toolStrip1);
+            Controls.Add(toolStrip);
+            Controls.Add(menuStrip);
+            Controls.Add(statusStrip);
+            ToolBarFrmLoad();
+        }
+
+        ToolStripButton ToolButton(ToolStrip strip, string text, Action<Itest> command)
+        {
+            ToolStripButton b = new ToolStripButton(text);
+            b.Click += (s, e) =>
+            {
+                Form child = ActiveMdiChild;
+                if (child is Itest)
+                    command((Itest)child);
+                else if (child != null && text == "Close")
+                    child.Close();
+            };
+            strip.Items.Add(b);
+            return b;
+        }
+
+        /// <summary>
+        /// Adds a menu entry that opens a new form as a child of this window.
+        /// </summary>
+        void AddForm(ToolStripMenuItem menu, string text, Func<Form> create)
+        {
+            menu.DropDownItems.Add(text, null, (s, e) =>
+            {
+                Form f = create();
+                f.MdiParent = this;
+                f.Show();
+            });
+        }
+
+        /// <summary>Status-bar message after find, delete and similar actions.</summary>
+        public string TBText
+        {
+            get { return toolStripStatusLabel1.Text; }
+            set { toolStripStatusLabel1.Text = value; }
+        }
+
+        /// <summary>
+        /// Called by each form in Load: checks the menu of the form's group
+        /// ("part1new13", "Part1", "e-704", "Regular Return Annexure").
+        /// </summary>
+        public void SetMenuItem(string key)
+        {
+            mnuAudit13.Checked = key == "part1new13";
+            mnuAudit10.Checked = mnuAudit09.Checked = key == "Part1";
+            mnuReturn.Checked = key == "e-704" || key == "Regular Return Annexure";
+        }
+
+        void SetButtons(bool add, bool edit, bool save, bool delete, bool cancel, bool find, bool browse)
+        {
+            btnAdd.Enabled = add;
+            btnEdit.Enabled = edit;
+            btnSave.Enabled = save;
+            btnDelete.Enabled = delete;
+            btnCancel.Enabled = cancel;
+            btnFind.Enabled = find;
+            btnBrowse.Enabled = browse;
+        }
+
+        /// <summary>A freshly loaded form: nothing shown yet.</summary>
+        public void ToolBarFrmLoad() { SetButtons(true, false, false, false, false, true, true); }
+
+        /// <summary>Adding or editing: only Save and Cancel.</summary>
+        public void ToolBarAdd() { SetButtons(false, false, true, false, true, false, false); }
+
+        /// <summary>A record is shown.</summary>
+        public void ToolBarBrowse() { SetButtons(true, true, false, true, false, true, true); }
+
+        public void ButtonOnAddEdit() { ToolBarAdd(); }
+
+        /// <summary>
+        /// After a cancel, a save or a display the four flags enable Add, Edit, Delete and
+        /// Find/Browse; Save and Cancel are off.
+        /// </summary>
+        public void buttonOnSaveCancel(bool add, bool edit, bool delete, bool find) { SetButtons(add, edit, false, delete, false, find, find); }
+
+        public void buttonOnClick(bool add, bool edit, bool delete, bool find) { SetButtons(add, edit, false, delete, false, find, find); }
+
+        public void buttonOnBrowse(bool add, bool edit, bool delete, bool find) { SetButtons(add, edit, false, delete, false, find, find); }
+
+        /// <summary>
+        /// The 2012-13 audit shown in Part 1: its schedule entries open for the audit's challan
+        /// types (231 and 221 Schedule I, 232 II, 233 III, 234 IV, 235 CST Schedule VI).
+        /// </summary>
+        public void setPartIIIOpnew13(string challantype, string mixChallantype, long auditId)
+        {
+            SetSchedules(mnuAudit13, challantype, mixChallantype, auditId);
+        }
+
+        /// <summary>The same for the 2010-12 audits.</summary>
+        public void setPartIIIOpnew(string challantype, string mixChallantype, long auditId)
+        {
+            SetSchedules(mnuAudit10, challantype, mixChallantype, auditId);
+        }
+
+        void SetSchedules(ToolStripMenuItem menu, string challantype, string mixChallantype, long auditId)
+        {
+            foreach (ToolStripItem item in menu.DropDownItems)
+            {
+                string type = item.Tag as string;
+                if (type != null)
+                    item.Enabled = auditId != 0 && (challantype.EndsWith(type) || mixChallantype.EndsWith(type));
+            }
+        }
+
+        /// <summary>The activity-code master is shown: it is edited with the whole toolbar.</summary>
+        public void ToolBarActivityCode() { SetButtons(true, true, true, true, true, true, true); }
+
+        public void ToolBarActivityCodeOld() { ToolBarActivityCode(); }
+    }
+}

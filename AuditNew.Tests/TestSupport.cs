@@ -1,0 +1,80 @@
+extern alias app;
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using AuditNew;
+using Xunit;
+// The program's SqlClient (the SQLite stand-in), not System.Data's.
+using SqlConnection = app::System.Data.SqlClient.SqlConnection;
+using SqlCommand = app::System.Data.SqlClient.SqlCommand;
+using SqlDataAdapter = app::System.Data.SqlClient.SqlDataAdapter;
+
+// The tests create forms on one display; they run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>
+/// A fresh database for each test, SQL helpers, and an answer for the program's message boxes
+/// (they are modal, so a test would wait on them for ever).
+/// </summary>
+static class TestSupport
+{
+    public static readonly List<string> Messages = new List<string>();
+    public static DialogResult Answer = DialogResult.Yes;
+    static Timer timer;
+
+    /// <summary>Points the program at a new empty database (created from the schema).</summary>
+    public static void FreshDatabase()
+    {
+        string dir = Path.Combine(Path.GetTempPath(), "auditnew-" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(dir);
+        Environment.SetEnvironmentVariable("AUDITNEW_DATA", dir);
+        frmSplash.dsn1 = frmSplash.dsn2 = "Data Source=.;Initial Catalog=audit";
+        Messages.Clear();
+        Answer = DialogResult.Yes;
+        if (timer == null)
+        {
+            timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) => CloseMessageBoxes();
+            timer.Start();
+        }
+    }
+
+    static void CloseMessageBoxes()
+    {
+        foreach (Form f in new List<Form>(Application.OpenForms.Cast()))
+        {
+            if (f.GetType().Name != "MessageBoxForm" || f.DialogResult != DialogResult.None)
+                continue;
+            FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+            Messages.Add(text == null ? f.Text : (string)text.GetValue(f));
+            f.DialogResult = Answer;
+        }
+    }
+
+    static IEnumerable<Form> Cast(this FormCollection forms)
+    {
+        foreach (Form f in forms) yield return f;
+    }
+
+    public static void Exec(string sql, params object[] nameValues)
+    {
+        using (SqlConnection con = new SqlConnection(frmSplash.dsn1))
+        {
+            con.Open();
+            SqlCommand cmd = new SqlCommand(sql, con);
+            for (int i = 0; i < nameValues.Length; i += 2)
+                cmd.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1]);
+            cmd.ExecuteNonQuery();
+        }
+    }
+
+    public static DataTable Query(string sql)
+    {
+        DataTable dt = new DataTable();
+        new SqlDataAdapter(sql, frmSplash.dsn1).Fill(dt);
+        return dt;
+    }
+}
