@@ -2,7 +2,6 @@
 // No Excel runs; Workbooks.Open reads the real .xls/.xlsx file through NPOI (HSSF for .xls content, XSSF for
 // .xlsx content, chosen by what the file holds, not by its name).
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using NPOI.SS.UserModel;
@@ -43,7 +42,7 @@ namespace Microsoft.Office.Interop.Excel
         public Application Application => this;
     }
 
-    public class Workbooks : IEnumerable
+    public class Workbooks
     {
         private readonly Application application;
         private readonly List<Workbook> open = new List<Workbook>();
@@ -56,8 +55,6 @@ namespace Microsoft.Office.Interop.Excel
         public int Count => open.Count;
 
         public Workbook this[object Index] => open[Convert.ToInt32(Index) - 1];
-
-        public IEnumerator GetEnumerator() => open.GetEnumerator();
 
         // The arguments after Filename are Excel's; only ReadOnly changes what happens here.
         public Workbook Open(string Filename, object UpdateLinks = null, object ReadOnly = null, object Format = null,

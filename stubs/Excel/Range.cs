@@ -16,36 +16,26 @@ namespace Microsoft.Office.Interop.Excel
     {
         internal readonly Worksheet Sheet;
         internal readonly int Row1, Col1, Row2, Col2;
-        private readonly char counts;
+        private readonly bool rows;
 
-        internal Range(Worksheet sheet, int row1, int col1, int row2, int col2, char counts = 'c')
+        internal Range(Worksheet sheet, int row1, int col1, int row2, int col2, bool rows = false)
         {
             Sheet = sheet;
             Row1 = row1;
             Col1 = col1;
             Row2 = row2;
             Col2 = col2;
-            this.counts = counts;
+            this.rows = rows;
         }
 
         public int Row => Row1;
 
-        public int Column => Col1;
-
-        public Range Rows => new Range(Sheet, Row1, Col1, Row2, Col2, 'r');
-
-        public Range Columns => new Range(Sheet, Row1, Col1, Row2, Col2, 'k');
+        // The same cells, counted by rows.
+        public Range Rows => new Range(Sheet, Row1, Col1, Row2, Col2, true);
 
         public Range Cells => new Range(Sheet, Row1, Col1, Row2, Col2);
 
-        public int Count
-        {
-            get
-            {
-                int rows = Row2 - Row1 + 1, cols = Col2 - Col1 + 1;
-                return counts == 'r' ? rows : counts == 'k' ? cols : rows * cols;
-            }
-        }
+        public int Count => rows ? Row2 - Row1 + 1 : (Row2 - Row1 + 1) * (Col2 - Col1 + 1);
 
         // Cells[row, column] counted from this range's first cell; the column may be a number or letters.
         // Cells[n] alone counts along the rows. Setting one sets the cell's value.
@@ -80,6 +70,8 @@ namespace Microsoft.Office.Interop.Excel
                     return "";
                 if (cell.CellType != CellType.Formula)
                     return new DataFormatter().FormatCellValue(cell);
+                if (cell.CachedFormulaResultType == CellType.Error)
+                    return FormulaError.ForInt(cell.ErrorCellValue).String;
                 object value = Read(cell);
                 if (value is double)
                     return new DataFormatter().FormatRawCellContents((double)value, cell.CellStyle.DataFormat, cell.CellStyle.GetDataFormatString());

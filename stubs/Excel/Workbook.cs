@@ -3,7 +3,6 @@
 // content stays BIFF8, .xlsx content stays OOXML), whatever the file's name ends in, as Excel does when
 // SaveAs is given no FileFormat.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using NPOI.SS.UserModel;
@@ -75,9 +74,9 @@ namespace Microsoft.Office.Interop.Excel
         }
     }
 
-    // A workbook's worksheets, 1-based, by position or by name. Items are dynamic, as in the NoPIA types
+    // A workbook's worksheets, by 1-based position. Items are dynamic, as in the NoPIA types
     // the program was written against.
-    public class Sheets : IEnumerable
+    public class Sheets
     {
         private readonly Workbook workbook;
         private readonly Dictionary<ISheet, Worksheet> made = new Dictionary<ISheet, Worksheet>();
@@ -95,21 +94,11 @@ namespace Microsoft.Office.Interop.Excel
 
         public dynamic get_Item(object Index)
         {
-            ISheet sheet = Index is string
-                ? workbook.Book.GetSheet((string)Index)
-                : workbook.Book.GetSheetAt(Convert.ToInt32(Index) - 1);
-            if (sheet == null)
-                throw new ArgumentException("No sheet named " + Index);
+            ISheet sheet = workbook.Book.GetSheetAt(Convert.ToInt32(Index) - 1);
             Worksheet worksheet;
             if (!made.TryGetValue(sheet, out worksheet))
                 made[sheet] = worksheet = new Worksheet(workbook, sheet);
             return worksheet;
-        }
-
-        public IEnumerator GetEnumerator()
-        {
-            for (int i = 1; i <= Count; i++)
-                yield return get_Item(i);
         }
     }
 
