@@ -30,6 +30,8 @@ static class TestSupport
     {
         string dir = Path.Combine(Path.GetTempPath(), "auditnew-" + Guid.NewGuid().ToString("N"));
         Directory.CreateDirectory(dir);
+        // As Program.Main: dates are read and written as dd/MM/yyyy.
+        System.Globalization.CultureInfo.DefaultThreadCurrentCulture = System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-GB");
         Environment.SetEnvironmentVariable("AUDITNEW_DATA", dir);
         frmSplash.dsn1 = frmSplash.dsn2 = "Data Source=.;Initial Catalog=audit";
         Messages.Clear();

@@ -31,7 +31,7 @@ CREATE TABLE Customer (
     ConstitutionID BIGINT,
     CSTDate DATETIME,
     CSTNo VARCHAR(100) COLLATE NOCASE,
-    CustomerCode BIGINT,
+    CustomerCode INT,
     DateOFCommencement DATETIME,
     District VARCHAR(200) COLLATE NOCASE,
     ECCNo VARCHAR(100) COLLATE NOCASE,
@@ -171,7 +171,7 @@ CREATE TABLE CMaster (
     CSTWithReturn NUMERIC(18,2),
     CSTWithReturnInterest NUMERIC(18,2),
     CSTWithReturnTax NUMERIC(18,2),
-    CustomerCode BIGINT,
+    CustomerCode INT,
     DeemedTax NUMERIC(18,2),
     DefectNoVAT VARCHAR(100) COLLATE NOCASE,
     DeferrableCST NUMERIC(18,2),
@@ -748,7 +748,7 @@ CREATE TABLE Bank (
     AccountNo VARCHAR(100) COLLATE NOCASE,
     BankName VARCHAR(200) COLLATE NOCASE,
     Branch VARCHAR(100) COLLATE NOCASE,
-    CustomerCode BIGINT,
+    CustomerCode INT,
     YearID INT
 );
 
@@ -766,7 +766,7 @@ CREATE TABLE DealerAdditionalPlaces (
 );
 
 CREATE TABLE CustomerEC (
-    CustomerCode BIGINT,
+    CustomerCode INT,
     EleigibilityCertificateNo VARCHAR(100) COLLATE NOCASE,
     EleigibilityCertificateNoDate DATETIME,
     EODPercentage NUMERIC(18,2),
@@ -893,6 +893,7 @@ CREATE TABLE Supplier (
 
 CREATE TABLE Contractor (
     ContractorName VARCHAR(200) COLLATE NOCASE,
+    CustomerCode INT,
     VATRCNo VARCHAR(100) COLLATE NOCASE
 );
 
@@ -917,7 +918,7 @@ CREATE TABLE Audit13new (
     CAFirmName VARCHAR(200) COLLATE NOCASE,
     CAName VARCHAR(200) COLLATE NOCASE,
     ChallanType VARCHAR(20) COLLATE NOCASE,
-    CustomerCode BIGINT,
+    CustomerCode INT,
     FromDate DATETIME,
     importrem BIT,
     Juridiction VARCHAR(100) COLLATE NOCASE,
@@ -6043,7 +6044,7 @@ CREATE TABLE EReturnAnn (
     AnnI VARCHAR(100) COLLATE NOCASE,
     AnnJ VARCHAR(100) COLLATE NOCASE,
     AnnJ2 VARCHAR(100) COLLATE NOCASE,
-    CustomerCode BIGINT,
+    CustomerCode INT,
     EFilingDate DATETIME,
     EFilingNo VARCHAR(100) COLLATE NOCASE,
     filed VARCHAR(100) COLLATE NOCASE,
@@ -6139,7 +6140,7 @@ CREATE TABLE RegReturnAnn (
     ID INTEGER PRIMARY KEY AUTOINCREMENT,
     AnnPurchase NUMERIC(18,2),
     AnnSales NUMERIC(18,2),
-    CustomerCode BIGINT,
+    CustomerCode INT,
     FillingType VARCHAR(100) COLLATE NOCASE,
     FirstReturn VARCHAR(100) COLLATE NOCASE,
     formtype VARCHAR(100) COLLATE NOCASE,
@@ -6176,7 +6177,7 @@ CREATE TABLE RegReturnJDetails (
 );
 
 CREATE TABLE PTEMaster (
-    CustomerCode BIGINT,
+    CustomerCode INT,
     Interest NUMERIC(18,2),
     NetTax NUMERIC(18,2),
     PartnerID BIGINT,
@@ -6187,7 +6188,7 @@ CREATE TABLE PTEMaster (
 );
 
 CREATE TABLE PTRMaster (
-    CustomerCode BIGINT,
+    CustomerCode INT,
     NetTax NUMERIC(18,2),
     TaxPaid NUMERIC(18,2),
     YearID INT,
@@ -6198,14 +6199,14 @@ CREATE TABLE PTRMaster (
 
 CREATE TABLE Partner (
     ID INTEGER PRIMARY KEY AUTOINCREMENT,
-    CustomerCode BIGINT,
+    CustomerCode INT,
     PartnerName VARCHAR(200) COLLATE NOCASE,
     pteno VARCHAR(100) COLLATE NOCASE,
     YearID INT
 );
 
 CREATE TABLE cformapplication (
-    CustomerCode BIGINT,
+    CustomerCode INT,
     formtype VARCHAR(100) COLLATE NOCASE,
     Receiptdate DATETIME,
     TotalValueofTrans NUMERIC(18,2),

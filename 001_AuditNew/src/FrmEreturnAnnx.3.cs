@@ -2,12 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using CrystalDecisions.Windows.Forms;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
-using ADODB;
-using DatRead;
-using ClassLibrary2;
 using System.Linq;
 using System.Net.Mail;
 

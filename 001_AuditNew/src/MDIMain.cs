@@ -41,6 +41,8 @@ namespace AuditNew
             mnuExit = new ToolStripMenuItem("Exit", null, (s, e) => Close());
             menuStrip.Items.AddRange(new ToolStripItem[] { mnuAudit13, mnuAudit10, mnuAudit09, mnuReturn, mnuReports, mnuExit });
             MainMenuStrip = menuStrip;
+            AddForm(mnuReturn, "e-704 Return Annexures", () => new frmEreturnAnnx());
+            AddForm(mnuReports, "Registers", () => new TorveVex.frmMain());
 
             toolStrip = new ToolStrip();
             btnAdd = ToolButton(toolStrip, "Add", c => c.AddRecord());

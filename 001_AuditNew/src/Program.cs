@@ -1,4 +1,6 @@
 using System;
+using System.Globalization;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace AuditNew
@@ -13,6 +15,8 @@ namespace AuditNew
         [STAThread]
         static void Main()
         {
+            // The code reads and writes dates as dd/MM/yyyy through the current culture.
+            CultureInfo.DefaultThreadCurrentCulture = Thread.CurrentThread.CurrentCulture = new CultureInfo("en-GB");
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             // Function and the forms open frmSplash.dsn1 in their field initialisers.

@@ -1,11 +1,7 @@
 using System;
 
 using System.Windows.Forms;
-using Excel = Microsoft.Office.Interop.Excel;
 using System.Data.SqlClient;
-using CrystalDecisions.Windows.Forms;
-using CrystalDecisions.Shared;
-using CrystalDecisions.CrystalReports.Engine;
 using Microsoft.VisualBasic;
 using AuditNew.Interfaces;
 

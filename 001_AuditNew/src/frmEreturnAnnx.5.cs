@@ -5,9 +5,6 @@ using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 
-using AuditNew.Interfaces;
-using ADODB;
-using ClassLibrary2;
 
 namespace AuditNew
 {

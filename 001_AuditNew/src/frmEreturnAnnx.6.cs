@@ -56,7 +56,7 @@ namespace AuditNew
                                 // imports nothing.
                                 for (int b = 7; b < rowcnt - 1; b++)
                                 {
-                                    FirstColumn = Convert.ToString(((Microsoft.Office.Interop.Excel.Range)worksheet.Cells[b, 2]).Value2);
+                                    FirstColumn = Convert.ToString((object)((Microsoft.Office.Interop.Excel.Range)worksheet.Cells[b, 2]).Value2);
                                     if (FirstColumn.Length > 0)
                                         valid++;
                                 }
@@ -71,7 +71,7 @@ namespace AuditNew
                                         // empty string, so Length is safe here. A row is taken if
                                         // it has a description in column C, or a CST or VAT value
                                         // in column D or E above zero.
-                                        if (Convert.ToString(((Microsoft.Office.Interop.Excel.Range)worksheet.Cells[row, 3]).Value2).Length > 0 || Fun.Val(Convert.ToString(((Microsoft.Office.Interop.Excel.Range)worksheet.Cells[row, 4]).Value2)) > 0 || Fun.Val(Convert.ToString(((Microsoft.Office.Interop.Excel.Range)worksheet.Cells[row, 5]).Value2)) > 0)
+                                        if (Convert.ToString((object)((Microsoft.Office.Interop.Excel.Range)worksheet.Cells[row, 3]).Value2).Length > 0 || Fun.Val(Convert.ToString((object)((Microsoft.Office.Interop.Excel.Range)worksheet.Cells[row, 4]).Value2)) > 0 || Fun.Val(Convert.ToString((object)((Microsoft.Office.Interop.Excel.Range)worksheet.Cells[row, 5]).Value2)) > 0)
                                         {
                                             // The label rows in the sheet are matched by exact
                                             // text, spelling included. Any other wording, case or
@@ -83,10 +83,10 @@ namespace AuditNew
                                                 // rows stay packed even when sheet rows are skipped.
                                                 // Since i starts at zero, this assumes the grid was
                                                 // empty before the import began.
-                                                Dgv2.Rows[i].Cells[0].Value = Convert.ToString(((Microsoft.Office.Interop.Excel.Range)worksheet.Cells[row, 3]).Value2);//Description
-                                                Dgv2.Rows[i].Cells[1].Value = Convert.ToString(((Microsoft.Office.Interop.Excel.Range)worksheet.Cells[row, 4]).Value2);//CST
-                                                Dgv2.Rows[i].Cells[2].Value = Convert.ToString(((Microsoft.Office.Interop.Excel.Range)worksheet.Cells[row, 5]).Value2);//VAT
-                                                Dgv2.Rows[i].Cells[3].Value = Convert.ToString(((Microsoft.Office.Interop.Excel.Range)worksheet.Cells[row, 6]).Value2);//Total
+                                                Dgv2.Rows[i].Cells[1].Value = Convert.ToString(((Microsoft.Office.Interop.Excel.Range)worksheet.Cells[row, 3]).Value2);//Description
+                                                Dgv2.Rows[i].Cells[2].Value = Convert.ToString(((Microsoft.Office.Interop.Excel.Range)worksheet.Cells[row, 4]).Value2);//CST
+                                                Dgv2.Rows[i].Cells[3].Value = Convert.ToString(((Microsoft.Office.Interop.Excel.Range)worksheet.Cells[row, 5]).Value2);//VAT
+                                                Dgv2.Rows[i].Cells[4].Value = Convert.ToString(((Microsoft.Office.Interop.Excel.Range)worksheet.Cells[row, 6]).Value2);//Total
                                                 i++;
                                             }
                                         }
@@ -129,7 +129,7 @@ namespace AuditNew
                                 String FirstColumn = "";
                                 for (int b = 7; b < rowcnt - 1; b++)
                                 {
-                                    FirstColumn = Convert.ToString(((Microsoft.Office.Interop.Excel.Range)worksheet.Cells[b, 2]).Value2);
+                                    FirstColumn = Convert.ToString((object)((Microsoft.Office.Interop.Excel.Range)worksheet.Cells[b, 2]).Value2);
                                     if (FirstColumn.Length > 0)
                                         valid++;
                                 }
@@ -138,7 +138,7 @@ namespace AuditNew
                                 {
                                     for (int row = 7; row < rowcnt; row++)
                                     {
-                                        if (Convert.ToString(((Microsoft.Office.Interop.Excel.Range)worksheet.Cells[row, 3]).Value2).Length > 0 || Fun.Val(Convert.ToString(((Microsoft.Office.Interop.Excel.Range)worksheet.Cells[row, 4]).Value2)) > 0 || Fun.Val(Convert.ToString(((Microsoft.Office.Interop.Excel.Range)worksheet.Cells[row, 5]).Value2)) > 0)
+                                        if (Convert.ToString((object)((Microsoft.Office.Interop.Excel.Range)worksheet.Cells[row, 3]).Value2).Length > 0 || Fun.Val(Convert.ToString((object)((Microsoft.Office.Interop.Excel.Range)worksheet.Cells[row, 4]).Value2)) > 0 || Fun.Val(Convert.ToString((object)((Microsoft.Office.Interop.Excel.Range)worksheet.Cells[row, 5]).Value2)) > 0)
                                         {
                                             // These labels are the purchases counterparts of the
                                             // J1 ones above. They are matched the same way, by
@@ -146,10 +146,10 @@ namespace AuditNew
                                             if (Convert.ToString(((Microsoft.Office.Interop.Excel.Range)worksheet.Cells[row, 3]).Value2) != "Local Purchases to Non Tin holders" && Convert.ToString(((Microsoft.Office.Interop.Excel.Range)worksheet.Cells[row, 3]).Value2) != "Gross Local Purchases Where tax is not collected seperately" && Convert.ToString(((Microsoft.Office.Interop.Excel.Range)worksheet.Cells[row, 3]).Value2) != "Gross Total")
                                             {
                                                 Dgv2.Rows.Add();
-                                                Dgv2.Rows[i].Cells[0].Value = Convert.ToString(((Microsoft.Office.Interop.Excel.Range)worksheet.Cells[row, 3]).Value2);//Description
-                                                Dgv2.Rows[i].Cells[1].Value = Convert.ToString(((Microsoft.Office.Interop.Excel.Range)worksheet.Cells[row, 4]).Value2);//CST
-                                                Dgv2.Rows[i].Cells[2].Value = Convert.ToString(((Microsoft.Office.Interop.Excel.Range)worksheet.Cells[row, 5]).Value2);//VAT
-                                                Dgv2.Rows[i].Cells[3].Value = Convert.ToString(((Microsoft.Office.Interop.Excel.Range)worksheet.Cells[row, 6]).Value2);//Total
+                                                Dgv2.Rows[i].Cells[1].Value = Convert.ToString(((Microsoft.Office.Interop.Excel.Range)worksheet.Cells[row, 3]).Value2);//Description
+                                                Dgv2.Rows[i].Cells[2].Value = Convert.ToString(((Microsoft.Office.Interop.Excel.Range)worksheet.Cells[row, 4]).Value2);//CST
+                                                Dgv2.Rows[i].Cells[3].Value = Convert.ToString(((Microsoft.Office.Interop.Excel.Range)worksheet.Cells[row, 5]).Value2);//VAT
+                                                Dgv2.Rows[i].Cells[4].Value = Convert.ToString(((Microsoft.Office.Interop.Excel.Range)worksheet.Cells[row, 6]).Value2);//Total
                                                 i++;
                                             }
                                         }

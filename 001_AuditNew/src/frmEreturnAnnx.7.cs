@@ -51,7 +51,7 @@ namespace AuditNew
                                 // rows 6 to 8, while the import loop below reads rows 6 to 9.
                                 for (j = 6; j < Rows - 1; j++)
                                 {
-                                    T = Convert.ToString(((Microsoft.Office.Interop.Excel.Range)sh.Cells[j, 2]).Value2);
+                                    T = Convert.ToString((object)((Microsoft.Office.Interop.Excel.Range)sh.Cells[j, 2]).Value2);
                                     if (T.Length > 0)
                                         kount++;
                                 }
@@ -60,7 +60,7 @@ namespace AuditNew
                                     for (j = 6; j < Rows; j++)
                                     {
                                         // Rows with an empty column B are skipped.
-                                        if (Convert.ToString(((Microsoft.Office.Interop.Excel.Range)sh.Cells[j, 2]).Value2).Length > 0)
+                                        if (Convert.ToString((object)((Microsoft.Office.Interop.Excel.Range)sh.Cells[j, 2]).Value2).Length > 0)
                                         {
                                             string GSTNNo = Convert.ToString(((Microsoft.Office.Interop.Excel.Range)sh.Cells[j, 2]).Value2);
                                             string DealerName = Convert.ToString(((Microsoft.Office.Interop.Excel.Range)sh.Cells[j, 3]).Value2);
@@ -128,7 +128,7 @@ namespace AuditNew
                                 string T = ""; int j;
                                 for (j = 6; j < Rows - 1; j++)
                                 {
-                                    T = Convert.ToString(((Microsoft.Office.Interop.Excel.Range)sh.Cells[j, 2]).Value2);
+                                    T = Convert.ToString((object)((Microsoft.Office.Interop.Excel.Range)sh.Cells[j, 2]).Value2);
                                     if (T.Length > 0)
                                         kount++;
                                 }
@@ -136,7 +136,7 @@ namespace AuditNew
                                 {
                                     for (j = 6; j < Rows; j++)
                                     {
-                                        if (Convert.ToString(((Microsoft.Office.Interop.Excel.Range)sh.Cells[j, 2]).Value2).Length > 0)
+                                        if (Convert.ToString((object)((Microsoft.Office.Interop.Excel.Range)sh.Cells[j, 2]).Value2).Length > 0)
                                         {
                                             string GSTNNo = Convert.ToString(((Microsoft.Office.Interop.Excel.Range)sh.Cells[j, 2]).Value2);
                                             string DealerName = Convert.ToString(((Microsoft.Office.Interop.Excel.Range)sh.Cells[j, 3]).Value2);
@@ -190,7 +190,7 @@ namespace AuditNew
                                 string T = ""; int j;
                                 for (j = 7; j < Rows - 1; j++)
                                 {
-                                    T = Convert.ToString(((Microsoft.Office.Interop.Excel.Range)sh.Cells[j, 3]).Value2);
+                                    T = Convert.ToString((object)((Microsoft.Office.Interop.Excel.Range)sh.Cells[j, 3]).Value2);
                                     // The summary row labelled "Remaining transaction total" is
                                     // left out of this count only. The import loop below still
                                     // copies it if it falls inside the range.
@@ -201,7 +201,7 @@ namespace AuditNew
                                 {
                                     for (j = 7; j < Rows; j++)
                                     {
-                                        if (Convert.ToString(((Microsoft.Office.Interop.Excel.Range)sh.Cells[j, 3]).Value2).Length > 0)
+                                        if (Convert.ToString((object)((Microsoft.Office.Interop.Excel.Range)sh.Cells[j, 3]).Value2).Length > 0)
                                         {
                                             Dgv1.Rows[i].Cells[0].Value = Convert.ToString(((Microsoft.Office.Interop.Excel.Range)sh.Cells[j, 3]).Value2);
                                             Dgv1.Rows[i].Cells[1].Value = Convert.ToString(((Microsoft.Office.Interop.Excel.Range)sh.Cells[j, 4]).Value2);
@@ -244,7 +244,7 @@ namespace AuditNew
                                 string T = ""; int j;
                                 for (j = 6; j < Rows - 1; j++)
                                 {
-                                    T = Convert.ToString(((Microsoft.Office.Interop.Excel.Range)sh.Cells[j, 2]).Value2);
+                                    T = Convert.ToString((object)((Microsoft.Office.Interop.Excel.Range)sh.Cells[j, 2]).Value2);
                                     if (T.Length > 0)
                                         kount++;
                                 }
@@ -252,7 +252,7 @@ namespace AuditNew
                                 {
                                     for (j = 6; j < Rows; j++)
                                     {
-                                        if (Convert.ToString(((Microsoft.Office.Interop.Excel.Range)sh.Cells[j, 2]).Value2).Length > 0)
+                                        if (Convert.ToString((object)((Microsoft.Office.Interop.Excel.Range)sh.Cells[j, 2]).Value2).Length > 0)
                                         {
                                             Dgv1.Rows[i].Cells[0].Value = Convert.ToString(((Microsoft.Office.Interop.Excel.Range)sh.Cells[j, 2]).Value2);
                                             Dgv1.Rows[i].Cells[1].Value = Convert.ToString(((Microsoft.Office.Interop.Excel.Range)sh.Cells[j, 3]).Value2);
@@ -289,7 +289,7 @@ namespace AuditNew
                                 string T = ""; int j;
                                 for (j = 6; j < Rows - 1; j++)
                                 {
-                                    T = Convert.ToString(((Microsoft.Office.Interop.Excel.Range)sh.Cells[j, 2]).Value2);
+                                    T = Convert.ToString((object)((Microsoft.Office.Interop.Excel.Range)sh.Cells[j, 2]).Value2);
                                     if (T.Length > 0)
                                         kount++;
                                 }
@@ -297,7 +297,7 @@ namespace AuditNew
                                 {
                                     for (j = 6; j < Rows; j++)
                                     {
-                                        if (Convert.ToString(((Microsoft.Office.Interop.Excel.Range)sh.Cells[j, 2]).Value2).Length > 0)
+                                        if (Convert.ToString((object)((Microsoft.Office.Interop.Excel.Range)sh.Cells[j, 2]).Value2).Length > 0)
                                         {
 
                                             string PAN = Convert.ToString(((Microsoft.Office.Interop.Excel.Range)sh.Cells[j, 2]).Value2);

@@ -4,29 +4,9 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Globalization;
-using DataAccess_Net;
-using DatReadwin;
-using ClsCommonMaster;
-using sontext;
-using SonDateTime;
-using SonCombo;
-using void_class;
-using void_Msg;
-using void_numtoword;
-using void_Misc;
-using void_Help;
-using void_Heading;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.PowerPacks;
-using Microsoft.Office.Interop;
-using Microsoft.Office.Interop.Excel;
 using Excel = Microsoft.Office.Interop.Excel;
 using Mvat_Computation;
-using ClassLibrary2;
-using DAL;
-using Operations;
-using EDL = Operations.ErrorDescriptionList;
-using P_V = Microsoft.VisualBasic.PowerPacks;
 
 namespace AuditNew
 {
@@ -342,7 +322,7 @@ namespace AuditNew
                                 // grid TIN in column 1 against each list entry. A TIN found in the
                                 // list marks its row's status cell; rows that do not match keep
                                 // their existing value.
-                                if ((Convert.ToString(Dgv2.Rows[i].Cells[1].Value)) != "" && Convert.ToString(Dgv2.Rows[i].Cells[1].Value) == st[k].ToString())
+                                if ((Convert.ToString(Dgv2.Rows[i].Cells[1].Value)) != "" && Convert.ToString(Dgv2.Rows[i].Cells[1].Value) == st[k])
                                 {
                                     this.VALIDTIN.Visible = true;
                                     Dgv2.Rows[i].Cells[6].Value = "Suspicious";
@@ -402,7 +382,7 @@ namespace AuditNew
                         {
                             for (int k = 0; k < st.Length; k++)
                             {
-                                if ((Convert.ToString(Dgv2.Rows[i].Cells[1].Value)) != "" && Convert.ToString(Dgv2.Rows[i].Cells[1].Value) == st[k].ToString())
+                                if ((Convert.ToString(Dgv2.Rows[i].Cells[1].Value)) != "" && Convert.ToString(Dgv2.Rows[i].Cells[1].Value) == st[k])
                                 {
                                     this.VALIDTIN.Visible = true;
                                     Dgv2.Rows[i].Cells[6].Value = "Non Filer";
@@ -459,7 +439,7 @@ namespace AuditNew
                         {
                             for (int k = 0; k < st.Length; k++)
                             {
-                                if ((Convert.ToString(Dgv2.Rows[i].Cells[1].Value)) != "" && Convert.ToString(Dgv2.Rows[i].Cells[1].Value) == st[k].ToString())
+                                if ((Convert.ToString(Dgv2.Rows[i].Cells[1].Value)) != "" && Convert.ToString(Dgv2.Rows[i].Cells[1].Value) == st[k])
                                 {
                                     this.VALIDTIN.Visible = true;
                                     Dgv2.Rows[i].Cells[6].Value = "Suspicious";
@@ -518,7 +498,7 @@ namespace AuditNew
                         {
                             for (int k = 0; k < st.Length; k++)
                             {
-                                if ((Convert.ToString(Dgv2.Rows[i].Cells[1].Value)) != "" && Convert.ToString(Dgv2.Rows[i].Cells[1].Value) == st[k].ToString())
+                                if ((Convert.ToString(Dgv2.Rows[i].Cells[1].Value)) != "" && Convert.ToString(Dgv2.Rows[i].Cells[1].Value) == st[k])
                                 {
                                     this.VALIDTIN.Visible = true;
                                     Dgv2.Rows[i].Cells[6].Value = "Suspicious";
@@ -577,7 +557,7 @@ namespace AuditNew
                         {
                             for (int k = 0; k < st.Length; k++)
                             {
-                                if ((Convert.ToString(Dgv2.Rows[i].Cells[1].Value)) != "" && Convert.ToString(Dgv2.Rows[i].Cells[1].Value) == st[k].ToString())
+                                if ((Convert.ToString(Dgv2.Rows[i].Cells[1].Value)) != "" && Convert.ToString(Dgv2.Rows[i].Cells[1].Value) == st[k])
                                 {
                                     this.VALIDTIN.Visible = true;
                                     Dgv2.Rows[i].Cells[6].Value = "Composition Dealer";

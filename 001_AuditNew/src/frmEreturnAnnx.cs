@@ -3,9 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlClient;
-using Microsoft.Office;
-using Excel = Microsoft.Office.Interop.Excel;
-using Microsoft.Office.Interop;
 using System.Reflection;
 using Mvat_Computation;
 using AuditNew.Interfaces;
@@ -256,7 +253,7 @@ namespace AuditNew
                         // catch below reports it.
                         Fun.Delete("EReturnJ1", "ID ", Convert.ToInt32(id.Text));
                         Fun.Delete("EReturnJ2", "ID ", Convert.ToInt32(id.Text));
-                        Fun.Delete("EReturnJDetails", "ID ", Convert.ToInt32(id.Text));
+                        Fun.Delete("EReturnJDetails", "EReturnAnnID", Convert.ToInt32(id.Text));
                         Fun.Delete("EReturnC", "ID ", Convert.ToInt32(id.Text));
                         Fun.Delete("EReturnD", "ID ", Convert.ToInt32(id.Text));
                         Fun.Delete("EReturnG", "ID ", Convert.ToInt32(id.Text));

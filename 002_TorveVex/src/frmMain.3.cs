@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using GradientWaittingBar;
 using CrystalDecisions.Shared;
 
 namespace TorveVex
@@ -149,13 +148,13 @@ public void ReturnNotFiled(string strquery)
                             }
                         }
 
-                        // On the last row, a range from that row's Column3 to its Column4 is added
-                        // whenever its start falls before its end. Example: 01/10/2010 to
-                        // 31/03/2011 gives "01/10/2010-31/03/2011".
+                        // On the last row, the rest of the year (the day after its Column4 to 31
+                        // March of Column6) is added when some is left. Example: a last period
+                        // ending 30/09/2010 with Column6 2011 gives "01/10/2010-31/03/2011".
                         if (count == dv.Count - 1)
                         {
-                            string test = (Convert.ToDateTime(dv[count]["Column3"]).AddDays(0).ToString("dd/MM/yyyy"));
-                            string col = dv[count]["Column4"].ToString();
+                            string test = (Convert.ToDateTime(dv[count]["Column4"]).AddDays(1).ToString("dd/MM/yyyy"));
+                            string col = "31/03/" + Convert.ToString(dv[count]["Column6"]);
                             if (Convert.ToDateTime(test) != Convert.ToDateTime(col) && Convert.ToDateTime(test) < Convert.ToDateTime(col))
                             {
                                 string test1 = Convert.ToDateTime(test).ToString("dd/MM/yyyy") + "-" + Convert.ToDateTime(col).ToString("dd/MM/yyyy");
@@ -209,8 +208,8 @@ public void ReturnNotFiled(string strquery)
 
                         if (count == dv.Count - 1)
                         {
-                            string test = (Convert.ToDateTime(dv[count]["Column3"]).AddDays(0).ToString("dd/MM/yyyy"));
-                            string col = dv[count]["Column4"].ToString();
+                            string test = (Convert.ToDateTime(dv[count]["Column4"]).AddDays(1).ToString("dd/MM/yyyy"));
+                            string col = "31/03/" + Convert.ToString(dv[count]["Column6"]);
                             if (Convert.ToDateTime(test) != Convert.ToDateTime(col) && Convert.ToDateTime(test) < Convert.ToDateTime(col))
                             {
                                 string test1 = Convert.ToDateTime(test).ToString("dd/MM/yyyy") + "-" + Convert.ToDateTime(col).ToString("dd/MM/yyyy");
@@ -263,8 +262,8 @@ public void ReturnNotFiled(string strquery)
 
                         if (count == dv.Count - 1)
                         {
-                            string test = (Convert.ToDateTime(dv[count]["Column3"]).AddDays(0).ToString("dd/MM/yyyy"));
-                            string col = dv[count]["Column4"].ToString();
+                            string test = (Convert.ToDateTime(dv[count]["Column4"]).AddDays(1).ToString("dd/MM/yyyy"));
+                            string col = "31/03/" + Convert.ToString(dv[count]["Column6"]);
                             if (Convert.ToDateTime(test) != Convert.ToDateTime(col) && Convert.ToDateTime(test) < Convert.ToDateTime(col))
                             {
                                 string test1 =Convert.ToDateTime(test).ToString("dd/MM/yyyy")+ "-" + Convert.ToDateTime(col).ToString("dd/MM/yyyy");

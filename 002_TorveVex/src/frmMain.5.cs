@@ -58,7 +58,7 @@ namespace TorveVex
                 mkey = "(local)\\renbevan";
             else
                 mkey = oreg.GetValue("SER");
-            this.constr = "data source=" + mkey + ";user id=sa;password=YOUR_PASSWORD;database=VatCompuTest;Connect Timeout=400";
+            constr = "data source=" + mkey + ";user id=sa;password=YOUR_PASSWORD;database=VatCompuTest;Connect Timeout=400";
 
             TreeView1.ExpandAll();
             this.gradientWaitingBar1.Visible = false;
