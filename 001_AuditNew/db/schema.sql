@@ -934,6 +934,7 @@ CREATE TABLE Audit13new (
 -- Form 710 header (frmShowFormAudit.ShowReport710 / SetParameter710).
 CREATE TABLE audit (
     auditid BIGINT,
+    CustomerCode INT,
     RevisedFrom VARCHAR(20) COLLATE NOCASE,
     RevisedTo VARCHAR(20) COLLATE NOCASE,
     RevisedFrom1 VARCHAR(20) COLLATE NOCASE,

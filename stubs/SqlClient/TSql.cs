@@ -69,7 +69,12 @@ namespace System.Data.SqlClient
             Top(t);
             ScopeIdentity(t);
             var sb = new StringBuilder();
-            foreach (Tok k in t) sb.Append(k.Text);
+            for (int i = 0; i < t.Count; i++)
+            {
+                // T-SQL reads "231and" as a number and a keyword; SQLite needs the space.
+                if (i > 0 && t[i].Kind == K.Word && t[i - 1].Kind == K.Num) sb.Append(' ');
+                sb.Append(t[i].Text);
+            }
             return sb.ToString();
         }
 
