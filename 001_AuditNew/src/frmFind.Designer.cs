@@ -28,7 +28,6 @@ namespace AuditNew
         /// </summary>
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmFind));
             this.label71 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
@@ -377,7 +376,6 @@ namespace AuditNew
             this.btntool_First.Enabled = false;
             this.btntool_First.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btntool_First.ForeColor = System.Drawing.Color.Black;
-            this.btntool_First.Image = ((System.Drawing.Image)(resources.GetObject("btntool_First.Image")));
             this.btntool_First.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btntool_First.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
             this.btntool_First.Name = "btntool_First";
@@ -396,7 +394,6 @@ namespace AuditNew
             this.btntool_Prev.Enabled = false;
             this.btntool_Prev.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btntool_Prev.ForeColor = System.Drawing.Color.Black;
-            this.btntool_Prev.Image = ((System.Drawing.Image)(resources.GetObject("btntool_Prev.Image")));
             this.btntool_Prev.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btntool_Prev.Margin = new System.Windows.Forms.Padding(5, 1, 5, 2);
             this.btntool_Prev.Name = "btntool_Prev";
@@ -414,7 +411,6 @@ namespace AuditNew
             this.btntool_Next.Enabled = false;
             this.btntool_Next.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btntool_Next.ForeColor = System.Drawing.Color.Black;
-            this.btntool_Next.Image = ((System.Drawing.Image)(resources.GetObject("btntool_Next.Image")));
             this.btntool_Next.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btntool_Next.Margin = new System.Windows.Forms.Padding(5, 0, 5, 2);
             this.btntool_Next.Name = "btntool_Next";
@@ -433,7 +429,6 @@ namespace AuditNew
             this.btntool_Last.Enabled = false;
             this.btntool_Last.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btntool_Last.ForeColor = System.Drawing.Color.Black;
-            this.btntool_Last.Image = ((System.Drawing.Image)(resources.GetObject("btntool_Last.Image")));
             this.btntool_Last.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btntool_Last.Margin = new System.Windows.Forms.Padding(5, 1, 5, 2);
             this.btntool_Last.Name = "btntool_Last";

@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
-using ADODB;
 using AuditNew;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
@@ -244,7 +243,7 @@ namespace AuditNew
             MakeFindString_1 = "";
             if (lstFields.Items.Count > 0)
             {
-                if (iDataType == "System.Int32")
+                if (iDataType == "System.Int32" || iDataType == "System.Int64")
                 {
                     // An empty box gives 0, so the condition becomes for example "Qty = 0". Text
                     // that does not parse makes Convert.ToInt32 throw FormatException.
@@ -301,7 +300,7 @@ namespace AuditNew
             // up by ColumnName. This works while Caption keeps its default, which is the column
             // name. The same text also becomes the column name inside the filter expression.
             iDataType =Convert.ToString(Dt_Record.Columns[Convert.ToString(lstFields.SelectedItem)].DataType);
-            if (iDataType == "System.Int32" || iDataType == "System.Decimal" || iDataType == "System.Byte")
+            if (iDataType == "System.Int32" || iDataType == "System.Int64" || iDataType == "System.Decimal" || iDataType == "System.Byte")
             {
                 lstOpr.Items.Add("=");
                 lstOpr.Items.Add("<>");
