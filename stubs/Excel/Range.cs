@@ -45,7 +45,8 @@ namespace Microsoft.Office.Interop.Excel
             set { At(RowIndex, ColumnIndex).Put(value); }
         }
 
-        public dynamic Value2
+        // Typed object as in the interop assembly: Convert.ToString of a blank cell gives "".
+        public object Value2
         {
             get
             {
