@@ -96,6 +96,17 @@ namespace AuditNew
             });
         }
 
+        /// <summary>
+        /// A schedule entry: it opens only for an audit of its challan type (see SetSchedules).
+        /// </summary>
+        void AddSchedule(ToolStripMenuItem menu, string text, string challanSuffix, Func<Form> create)
+        {
+            AddForm(menu, text, create);
+            ToolStripItem item = menu.DropDownItems[menu.DropDownItems.Count - 1];
+            item.Tag = challanSuffix;
+            item.Enabled = false;
+        }
+
         /// <summary>Status-bar message after find, delete and similar actions.</summary>
         public string TBText
         {
@@ -134,7 +145,19 @@ namespace AuditNew
         /// <summary>A record is shown.</summary>
         public void ToolBarBrowse() { SetButtons(true, true, false, true, false, true, true); }
 
-        public void ButtonOnAddEdit() { ToolBarAdd(); }
+        /// <summary>
+        /// The forms call this on a throw-away instance after an Edit; it switches the toolbar of
+        /// the main window on screen.
+        /// </summary>
+        public void ButtonOnAddEdit() { (running != null && !running.IsDisposed ? running : this).ToolBarAdd(); }
+
+        static MDIMain running;
+
+        protected override void OnLoad(EventArgs e)
+        {
+            running = this;
+            base.OnLoad(e);
+        }
 
         /// <summary>
         /// After a cancel, a save or a display the four flags enable Add, Edit, Delete and
