@@ -34,6 +34,8 @@ static class TestSupport
         System.Globalization.CultureInfo.DefaultThreadCurrentCulture = System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-GB");
         Environment.SetEnvironmentVariable("AUDITNEW_DATA", dir);
         frmSplash.dsn1 = frmSplash.dsn2 = "Data Source=.;Initial Catalog=audit";
+        // As Program.Main: the licence state of this database (no user_details row: not blocked).
+        AutoProp.Load();
         Messages.Clear();
         Answer = DialogResult.Yes;
         if (timer == null)

@@ -6139,8 +6139,8 @@ CREATE TABLE EReturnJDetails (
 -- id is read back with SCOPE_IDENTITY(); RegReturnJ1/J2 (id) and RegReturnJDetails (RegReturnAnnID) point to it.
 CREATE TABLE RegReturnAnn (
     ID INTEGER PRIMARY KEY AUTOINCREMENT,
-    AnnPurchase NUMERIC(18,2),
-    AnnSales NUMERIC(18,2),
+    AnnPurchase VARCHAR(100) COLLATE NOCASE,
+    AnnSales VARCHAR(100) COLLATE NOCASE,
     CustomerCode INT,
     FillingType VARCHAR(100) COLLATE NOCASE,
     FirstReturn VARCHAR(100) COLLATE NOCASE,
@@ -6156,17 +6156,17 @@ CREATE TABLE RegReturnAnn (
 CREATE TABLE RegReturnJ1 (
     GrossTotal NUMERIC(18,2),
     ID INT,
-    NetAmount NUMERIC(18,2),
+    NetAmount BIGINT,
     tinvat VARCHAR(100) COLLATE NOCASE,
-    vatamount NUMERIC(18,2)
+    vatamount BIGINT
 );
 
 CREATE TABLE RegReturnJ2 (
     GrossTotal NUMERIC(18,2),
     ID INT,
-    NetAmount NUMERIC(18,2),
+    NetAmount BIGINT,
     tinvat VARCHAR(100) COLLATE NOCASE,
-    vatamount NUMERIC(18,2)
+    vatamount BIGINT
 );
 
 CREATE TABLE RegReturnJDetails (

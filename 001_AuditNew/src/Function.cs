@@ -1373,6 +1373,17 @@ namespace AuditNew
         }
 
         /// <summary>
+        /// Caption text of a numbered program message: MSGAUDIT007 is the audit's message-box
+        /// caption; any other code is returned as it is.
+        /// </summary>
+        public static string GetMsg(string code)
+        {
+            if (code == "MSGAUDIT007")
+                return "MVAT Audit";
+            return code;
+        }
+
+        /// <summary>
         /// True only when the first user_details row has clientstatus "Block" and its blockdate is
         /// earlier than the VERSIONDATE value kept in the registry. An empty blockdate leaves
         /// condate as it was, which is DateTime.MinValue on first use.

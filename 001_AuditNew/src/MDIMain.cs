@@ -42,6 +42,7 @@ namespace AuditNew
             menuStrip.Items.AddRange(new ToolStripItem[] { mnuAudit13, mnuAudit10, mnuAudit09, mnuReturn, mnuReports, mnuExit });
             MainMenuStrip = menuStrip;
             AddForm(mnuReturn, "e-704 Return Annexures", () => new frmEreturnAnnx());
+            AddForm(mnuReturn, "Regular Return Annexure", () => new frmRegReturnAnn());
             AddForm(mnuReports, "Registers", () => new TorveVex.frmMain());
 
             toolStrip = new ToolStrip();

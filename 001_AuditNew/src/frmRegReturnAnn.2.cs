@@ -2,7 +2,6 @@
 
 
 
-using ADODB;
 
 using System;
 
@@ -14,12 +13,8 @@ using System.Data.SqlClient;
 using System.Drawing;
 
 using System.Windows.Forms;
-using Excel = Microsoft.Office.Interop.Excel;
 
-using SonCombo;
-using CrystalDecisions.CrystalReports.Engine;
 using System.Linq;
-using CrystalDecisions.Shared;
 using Microsoft.VisualBasic;
 
 #endregion
@@ -265,7 +260,7 @@ namespace AuditNew
                                         {
                                             todate.Text = "28/02/" + year.Substring(0, 4);
                                         }
-                                        else if (date1 == Convert.ToDateTime("29/02/" + year.Substring(0, 4)))
+                                        else if (DateTime.IsLeapYear(Convert.ToInt32(year.Substring(0, 4))) && date1 == Convert.ToDateTime("29/02/" + year.Substring(0, 4)))
                                         {
                                             todate.Text = "29/02/" + year.Substring(0, 4);
                                         }

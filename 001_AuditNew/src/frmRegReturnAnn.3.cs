@@ -1,15 +1,9 @@
 using System;
 using System.Windows.Forms;
-using sontext;
 using System.IO;
-using ADODB;
-using AuditNew.Reports;
 using AuditNew.Interfaces;
 using System.Data.SqlClient;
-using AuditNew.BusinessLogic;
 using Excel = Microsoft.Office.Interop.Excel;
-using Ionic.Zip;
-using SonCombo;
 
 namespace AuditNew
 {
@@ -456,6 +450,7 @@ namespace AuditNew
 	    if (txtLocalNetAmount.Text == "") txtLocalNetAmount.Text = "0";
 	    if (txtLocalTotalAmount.Text == "") txtLocalTotalAmount.Text = "0";
 	    if (txtLocalVatAmount.Text == "") txtLocalVatAmount.Text = "0";
+	    if (txtGrossNetAmount.Text == "") txtGrossNetAmount.Text = "0";
                 if (jsection == "Sales")
                 {
                     // The table is cleared first, so each OK replaces every stored row for this

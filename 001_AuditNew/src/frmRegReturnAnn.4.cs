@@ -3,7 +3,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using DatRead;
 
 namespace AuditNew
 {
@@ -411,9 +410,7 @@ namespace AuditNew
             {
                 string path;
                 object missing;
-                // This handler tests chkNonFiler, not chkShortFiler, so it runs only while the
-                // non-filer box is checked.
-                if (chkNonFiler.Checked == true)
+                if (chkShortFiler.Checked == true)
                 {
                     if (Dgv.Rows.Count > 0 && Convert.ToString(Dgv.Rows[0].Cells[0].Value) != "")
                     {

@@ -3,7 +3,6 @@ namespace AuditNew
     using System;
     using System.Data.SqlClient;
     using System.Windows.Forms;
-    using SonCombo;
     using AuditNew.Interfaces;
     using Excel = Microsoft.Office.Interop.Excel;
 

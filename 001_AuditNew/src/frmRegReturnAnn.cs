@@ -137,6 +137,7 @@ namespace AuditNew
                         // frmBrowse.str_id receive the key of the row just inserted.
                         id.Text = Function.Scope_id.ToString();
                         frmBrowse.str_id = (Function.Scope_id).ToString();
+                        frmComputationBrowse.ID = frmBrowse.str_id;
                         SaveDataGrid();
 
                     }
