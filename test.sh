@@ -7,7 +7,7 @@ if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null || [ ! -f /u
 fi
 export MONO_IOMAP=all
 rm -rf AuditNew.Tests/TestResults
-xvfb-run -a dotnet test AuditNew.Tests/AuditNew.Tests.csproj --logger "trx;LogFileName=results.trx" 2>&1 | tee /tmp/auditnew-test.log
+xvfb-run -a dotnet test AuditNew.Tests/AuditNew.Tests.csproj --logger "trx;LogFileName=results.trx" --blame-hang-timeout 5m 2>&1 | tee /tmp/auditnew-test.log
 trx=AuditNew.Tests/TestResults/results.trx
 if [ -f "$trx" ]; then
   passed=$(grep -o 'passed="[0-9]*"' "$trx" | head -1 | grep -o '[0-9]*')

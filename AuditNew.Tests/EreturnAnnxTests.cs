@@ -249,7 +249,7 @@ public class EreturnAnnxTests : IDisposable
                 string to = Path.Combine(dir, Path.GetFileName(file));
                 if (File.Exists(to))
                     continue;
-                File.Copy(file, to);
+                File.Copy(file, to, true);
                 added.Add(to);
             }
         }

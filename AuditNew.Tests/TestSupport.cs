@@ -36,6 +36,7 @@ static class TestSupport
         frmSplash.dsn1 = frmSplash.dsn2 = "Data Source=.;Initial Catalog=audit";
         // As Program.Main: the licence state of this database (no user_details row: not blocked).
         AutoProp.Load();
+        ShipDataFiles();
         Messages.Clear();
         Answer = DialogResult.Yes;
         if (timer == null)
@@ -43,6 +44,24 @@ static class TestSupport
             timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) => CloseMessageBoxes();
             timer.Start();
+        }
+    }
+
+    /// <summary>
+    /// The forms open their templates and lists beside the program's start. Under dotnet test
+    /// that is the test host's folder, so the files the build ships are put there.
+    /// </summary>
+    static void ShipDataFiles()
+    {
+        foreach (string folder in new[] { "WordForms", "Templates", "Images", "XSDSchema" })
+        {
+            string from = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, folder);
+            string to = Path.Combine(Application.StartupPath, folder);
+            Directory.CreateDirectory(to);
+            if (Directory.Exists(from))
+                foreach (string file in Directory.GetFiles(from))
+                    if (!File.Exists(Path.Combine(to, Path.GetFileName(file))))
+                        File.Copy(file, Path.Combine(to, Path.GetFileName(file)));
         }
     }
 

@@ -1,16 +1,9 @@
 using System;
 using Microsoft.VisualBasic.CompilerServices;
 using System.Windows.Forms;
-using CrystalDecisions.CrystalReports.Engine;
 using System.Data.OleDb;
 using System.Data.SqlClient;
-using ADODB;
-using CrystalDecisions.Shared;
-using SonCombo;
 using Microsoft.VisualBasic;
-using CrystalDecisions.Windows.Forms;
-using Microsoft.VisualBasic.PowerPacks;
-using DatRead;
 using AuditNew.Interfaces;
 
 namespace AuditNew

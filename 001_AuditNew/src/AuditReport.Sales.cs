@@ -336,9 +336,9 @@ namespace AuditNew
 
 		private void frmSelectAudit13new1_Load(object sender, System.EventArgs e)
 		{
-			// Only years with an id below 4 are offered, newest first. Records keeps the rows used
+			// Only years with an id below 6 are offered, newest first. Records keeps the rows used
 			// later for the dealer lookup.
-			Records=Fun.FillComboNew(YearID,"YearMaster","YearFrom + '-' + YearTo","YearID"," where yearid < 4"," Order By YearID desc");
+			Records=Fun.FillComboNew(YearID,"YearMaster","YearFrom + '-' + YearTo","YearID"," where yearid < 6"," Order By YearID desc");
 			RevisedUpdate=false;
 
 		}

@@ -1,17 +1,8 @@
 using System.Windows.Forms;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.ReportSource;
-using CrystalDecisions.Shared;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.PowerPacks;
 using System.Drawing;
 using System.Collections.Generic;
-using static AuditNew.Module1;
-using static AuditNew.Module12;
-using static AuditNew.Module4;
-using static AuditNew.Module5;
-using static AuditNew.Module7;
-using static AuditNew.Support;
 
 
 

@@ -1,5 +1,3 @@
-using ClassLibrary1;
-using Excel = Microsoft.Office.Interop.Excel;
 using System.Data;
 using System;
 using System.Data.SqlClient;

@@ -123,10 +123,10 @@ namespace AuditNew
 					rsUpdate.Rows[0]["sch1_3n_r"] = (Convert.ToInt64(frmSelectAudit13.Dt_rsCustomerReturn.Rows[0]["PurchaseLabour"]) + Convert.ToInt64(frmSelectAudit13.Dt_rsCustomerReturn.Rows[0]["purchaseTransit"]) + Convert.ToInt64(frmSelectAudit13.Dt_rsCustomerReturn.Rows[0]["PurchaseUS3"]));
 					rsUpdate.Rows[0]["sch1_3n_a"] = (Convert.ToInt64(frmSelectAudit13.Dt_rsCustomer.Rows[0]["PurchaseLabour"]) + Convert.ToInt64(frmSelectAudit13.Dt_rsCustomer.Rows[0]["purchaseTransit"]) + Convert.ToInt64(frmSelectAudit13.Dt_rsCustomer.Rows[0]["PurchaseUS3"]));
 					// These values come from frmPart1New rather than frmSelectAudit13.
-					rsUpdate.Rows[0]["sch1_5a_pr"] = Convert.ToInt64(frmPart1New.sch1_5a_PurvalueReturn);
-					rsUpdate.Rows[0]["sch1_5a_pa"] = Convert.ToInt64(frmPart1New.sch1_5a_Purvalue);
-					rsUpdate.Rows[0]["sch1_5a_tr"] = Convert.ToInt64(frmPart1New.sch1_5a_taxAmtReturn);
-					rsUpdate.Rows[0]["sch1_5a_ta"] = Convert.ToInt64(frmPart1New.sch1_5a_taxAmt);
+					rsUpdate.Rows[0]["sch1_5a_pr"] = Convert.ToInt64(frmPart1New13.sch1_5a_PurvalueReturn);
+					rsUpdate.Rows[0]["sch1_5a_pa"] = Convert.ToInt64(frmPart1New13.sch1_5a_Purvalue);
+					rsUpdate.Rows[0]["sch1_5a_tr"] = Convert.ToInt64(frmPart1New13.sch1_5a_taxAmtReturn);
+					rsUpdate.Rows[0]["sch1_5a_ta"] = Convert.ToInt64(frmPart1New13.sch1_5a_taxAmt);
 					rsUpdate.Rows[0]["sch1_5b_1pr"] = Convert.ToInt64(frmSelectAudit13.PVForRestriction531Return);
 					rsUpdate.Rows[0]["sch1_5b_1pa"] = Convert.ToInt64(frmSelectAudit13.PVForRestriction531);
 					rsUpdate.Rows[0]["sch1_5b_1tr"] = Convert.ToInt64(frmSelectAudit13.Restriction531Return);

@@ -177,10 +177,10 @@ namespace AuditNew
                     TempTbl.Rows[0]["sch3_6n_3_a"] = Convert.ToInt64(frmSelectAudit13.Dt_rsCustomer.Rows[0]["PurchaseUS3"]);
                     // Both the return and audited columns of line 8a take the same frmPart1New
                     // values. That makes this line identical on both sides.
-                    TempTbl.Rows[0]["sch3_8ap_r"] = Convert.ToInt64(frmPart1New.txtsch3_8_pa);
-                    TempTbl.Rows[0]["sch3_8ap_a"] = Convert.ToInt64(frmPart1New.txtsch3_8_pa);
-                    TempTbl.Rows[0]["sch3_8at_r"] = Convert.ToInt64(frmPart1New.txtsch3_8_ta);
-                    TempTbl.Rows[0]["sch3_8at_a"] = Convert.ToInt64(frmPart1New.txtsch3_8_ta);
+                    TempTbl.Rows[0]["sch3_8ap_r"] = Convert.ToInt64(frmPart1New13.txtsch3_8_pa);
+                    TempTbl.Rows[0]["sch3_8ap_a"] = Convert.ToInt64(frmPart1New13.txtsch3_8_pa);
+                    TempTbl.Rows[0]["sch3_8at_r"] = Convert.ToInt64(frmPart1New13.txtsch3_8_ta);
+                    TempTbl.Rows[0]["sch3_8at_a"] = Convert.ToInt64(frmPart1New13.txtsch3_8_ta);
                     TempTbl.Rows[0]["sch3_8b1p_r"] = Convert.ToInt64(frmSelectAudit13.PVForRestriction531Return);
                     TempTbl.Rows[0]["sch3_8b1p_a"] = Convert.ToInt64(frmSelectAudit13.PVForRestriction531);
                     TempTbl.Rows[0]["sch3_8b1t_r"] = Convert.ToInt64(frmSelectAudit13.Restriction531Return);
@@ -256,8 +256,8 @@ namespace AuditNew
                         TempTbl.Rows[0]["sch3_9ag1_a"] = Math.Abs(Fun.setValue(frmSelectAudit13.Dt_rsCustomer.Rows[0]["AdHocSetoffWC"].ToString()));
                     }
 
-                    TempTbl.Rows[0]["sch3_9ba_r"] = Convert.ToInt64(frmPart1New.sch3_9ba_r);
-                    TempTbl.Rows[0]["sch3_9ba_a"] = Convert.ToInt64(frmPart1New.sch3_9ba_a);
+                    TempTbl.Rows[0]["sch3_9ba_r"] = Convert.ToInt64(frmPart1New13.sch3_9ba_r);
+                    TempTbl.Rows[0]["sch3_9ba_a"] = Convert.ToInt64(frmPart1New13.sch3_9ba_a);
                     TempTbl.Rows[0]["sch3_9af_r"] = Convert.ToInt64(frmSelectAudit13.Dt_rsCustomerReturn.Rows[0]["TDS"]);
                     TempTbl.Rows[0]["sch3_9af_a"] = Convert.ToInt64(frmSelectAudit13.Dt_rsCustomer.Rows[0]["TDS"]);
                     TempTbl.Rows[0]["sch3_9bb_r"] = Convert.ToInt64(frmSelectAudit13.Dt_rsCustomerReturn.Rows[0]["SetoffCF224WC"]);

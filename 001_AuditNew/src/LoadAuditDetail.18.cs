@@ -1,4 +1,3 @@
-using ClassLibrary2;
 using System;
 using System.Linq;
 using System.Data;

@@ -1,10 +1,7 @@
-using ADODB;
 using System;
 using System.Data.SqlClient;
 using System.Data;
 using AuditNew;
-using CrystalDecisions.Shared;
-using CrystalDecisions.CrystalReports.Engine;
 using System.Security;
 using System.Linq;
 namespace AuditNew

@@ -1,8 +1,6 @@
-using ClassLibrary2;
 using System;
 using System.Data;
 using System.Windows.Forms;
-using CrystalDecisions.Shared;
 namespace AuditNew
 {
 	internal partial class LoadAuditDetail

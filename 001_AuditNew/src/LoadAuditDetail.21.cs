@@ -2,9 +2,6 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using CrystalDecisions.Windows.Forms;
-using CrystalDecisions.CrystalReports.Engine;
-using Microsoft.Office.Interop.Excel;
 namespace AuditNew
 {
     partial class LoadAuditDetail

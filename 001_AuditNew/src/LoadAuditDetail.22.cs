@@ -1,10 +1,6 @@
 using System;
 using System.Linq;
 using System.Data;
-using CrystalDecisions.CrystalReports;
-using CrystalDecisions.Windows.Forms;
-using CrystalDecisions.Shared;
-using CrystalDecisions.CrystalReports.Engine;
 namespace AuditNew
 {
     partial class LoadAuditDetail

@@ -6,11 +6,8 @@ using System.Data.OleDb;
 using System.Data;
 
 using System.Drawing.Printing;
-using ADODB;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.PowerPacks.Printing.Compatibility.VB6;
 
-using DatRead;
 
 
 namespace AuditNew

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.Data.Sql;
-using ADODB;
-using EBilling.code;
 using Microsoft.VisualBasic;
 namespace AuditNew
 {
@@ -15,51 +13,8 @@ namespace AuditNew
     /// come from the static ids, so every instance works on the same audit and they must be set
     /// before any load runs.
     /// </summary>
-    class LoadAuditDetail
+    partial class LoadAuditDetail
     {
-        DataSet Ds;
-        SqlDataAdapter Da;
-        SqlCommandBuilder iBuilder;
-        string str = "";
-        /// <summary>
-        /// Written into every annexure row as AuditID and used to filter the submission queries.
-        /// </summary>
-        public static Int64 iAuditId = 0;
-        public static Int64 iCustomerCode = 0;
-        public static Int64 iYearId = 0;
-        Function Fun = new Function();
-        SqlConnection Con;
-        public DataTable rstemp = new DataTable();
-        public DataTable rsAuditPayment = new DataTable();
-        public DataTable rsAnnRAO = new DataTable();
-        public DataTable rsAnnTDS = new DataTable();
-        public DataTable rsAnnSubm = new DataTable();
-        frmPart1New part1new13;
-        /// <summary>
-        /// Declared amounts written to VAT1..VAT8 (suffix _v) and CST1..CST8 (suffix _c) of the
-        /// submission row by updateSubM.
-        /// </summary>
-        public static Int64 part1_6_i_v;
-        public static Int64 part1_6_ii_v;
-        public static Int64 part1_6_iii_v;
-        public static Int64 part1_6_iv_v;
-        public static Int64 part1_6_v_v;
-        public static Int64 part1_6_vi_v;
-        public static Int64 part1_6_vii_v;
-        public static Int64 part1_6_viii_v;
-        public static Int64 part1_6_i_c;
-        public static Int64 part1_6_ii_c;
-        public static Int64 part1_6_iii_c;
-        public static Int64 part1_6_iv_c;
-        public static Int64 part1_6_v_c;
-        public static Int64 part1_6_vi_c;
-        public static Int64 part1_6_vii_c;
-        public static Int64 part1_6_viii_c;
-        /// <summary>
-        /// The CST block in LoadAnnexureAB runs only when this is non-empty; otherwise annexure B
-        /// gets no rows and its flag is left as it was.
-        /// </summary>
-        public static string tincst = "";
         /// <summary>
         /// Fills the payment annexure (A for VAT, B for CST) and sets the form flags that show
         /// whether each one has entries. The boolean parameters are not read here.

@@ -7,45 +7,17 @@ using System.Collections.Generic;
 using System.Security.Cryptography;
 using System.Net.Mail;
 using System.Xml.Serialization;
-using SonCombo;
-using sontext;
 #endregion
 namespace AuditNew
 {
-    class LoadAuditDetail
+    partial class LoadAuditDetail
     {
         #region Variables
-        System.Data.DataSet Ds;
-        System.Data.SqlClient.SqlDataAdapter Da;
-        System.Data.SqlClient.SqlCommandBuilder iBuilder;
-        string str;
-        public bool flagE1;
-        public bool flagE2;
-        public bool flagE3;
-        /// <summary>
-        /// These IDs are static, so every instance reads the same customer, year and audit. They
-        /// must be set before any Load method runs.
-        /// </summary>
-        public static long iAuditId = 0;
-        public static long iCustomerCode = 0;
-        public static long iYearId = 0;
-       
-        Function Fun = new Function();
-        System.Data.SqlClient.SqlConnection Con;
-        public DataTable rstemp = new DataTable();
-        public DataTable rstempReturn = new DataTable();
         #endregion
         #region Data Tables
-        public DataTable rsAnnSection1 = new DataTable();
-        public DataTable rsAnnSection2 = new DataTable();
-        public DataTable rsAnnSection3 = new DataTable();
         #endregion
         #region Function
         #region E1
-        public double e1TotalTaxAmt;
-        public double e2TotalTaxAmt;
-        public double e1TotalTaxAmtReturn;
-        public double e2TotalTaxAmtReturn;
         /// <summary>
         /// Builds schedule E1 in two passes. First it stages rows under AuditID 0, then it regroups
         /// those rows by rate and saves them under iAuditId. It also sets e1TotalTaxAmt and

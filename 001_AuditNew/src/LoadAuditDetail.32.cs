@@ -1,4 +1,3 @@
-using ClassLibrary;
 using System;
 using System.Data;
 using System.Data.OleDb;
@@ -6,7 +5,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.PowerPacks;
 namespace AuditNew
 {
 	internal partial class LoadAuditDetail

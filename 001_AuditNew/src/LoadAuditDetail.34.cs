@@ -1,10 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using CrystalDecisions.Shared;
-using Excel = Microsoft.Office.Interop.Excel;
-using CrystalDecisions.Windows.Forms;
-using CrystalDecisions.CrystalReports.Engine;
 
 namespace AuditNew
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using ADODB;
-using FrmPecificationNew;
 using System.Data.SqlClient;
 
 namespace AuditNew

@@ -5,24 +5,9 @@ using System.Data.SqlClient;
 
 namespace AuditNew
 {
-    class LoadAuditDetail
+    partial class LoadAuditDetail
     {
 
-        DataSet Ds;
-        SqlDataAdapter Da;
-        SqlCommandBuilder iBuilder;
-        string str;
-        public static long iAuditId;
-        Function Fun = new Function();
-        SqlConnection Con = new SqlConnection(ClsMain.FromDirectoryToOpenMasterDB());
-        public double SalesUS63_VIReturn;
-        public double Tax81_totalReturn;
-        public double Tax82_totalReturn;
-        public double Tax85_totalReturn;
-        public double SalesUS63_VI;
-        public double Tax81_total;
-        public double Tax82_total;
-        public double Tax85_total;
        
         public void commonScheduleVI(string strCriteria)
         {
@@ -295,8 +280,6 @@ namespace AuditNew
         /// This is shared by all instances. It must be loaded before SaveAuditDetailNew is called,
         /// or that method throws on a null reference.
         /// </summary>
-        public static DataTable rsAuditDetail;
-        public static string tincst;
 
         /// <summary>
         /// This replaces every stored line for iAuditID with the rows in rsAuditDetail. It has no

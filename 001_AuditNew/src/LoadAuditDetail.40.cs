@@ -7,9 +7,6 @@ using System.Data.OleDb;
 using System.Data.Odbc;
 
 using Microsoft.Win32;
-using CrystalDecisions.CrystalReports;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 
 namespace AuditNew
 {

@@ -7,27 +7,9 @@ using AuditNew;
 
 namespace AuditNew
 {
-    class LoadAuditDetail
+    partial class LoadAuditDetail
     {
 
-        DataSet Ds;
-        SqlDataAdapter Da;
-
-        public static long iCustomerCode;
-        public static long iYearId;
-        Function Fun;
-        SqlConnection Con;
-
-      
-
-
-        public static DataTable rsAuditDetail;
-
-        public static double NetExemptedPPEC = 0 ;
-
-
-        public static double PNTOTotal7_IV = 0;
-        public static double PTaxTotal7_Iv = 0;
 
 
         /// <summary>

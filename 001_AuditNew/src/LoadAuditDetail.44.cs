@@ -61,7 +61,7 @@ namespace AuditNew
                 // every entry counts. Because || short-circuits, Exempted is read only in that
                 // mode. It must then be convertible to bool, since Convert.ToBoolean throws on a
                 // null value.
-                if (frmPart1New.rsAnnualCombined.Rows[0]["EODType"].ToString() != "Exemption" || !Convert.ToBoolean(dr[i]["Exempted"]))
+                if (frmPart1.rsAnnualCombined.Rows[0]["EODType"].ToString() != "Exemption" || !Convert.ToBoolean(dr[i]["Exempted"]))
                 {
                     if (dr[i]["SubEntryType"].ToString() == "BASIC")
                     {
@@ -371,7 +371,7 @@ namespace AuditNew
             {
                 // The exemption rule is the same as in loadCST82Old: exempted entries are dropped
                 // only in "Exemption" mode.
-                if (frmPart1New.rsAnnualCombined.Rows[0]["EODType"].ToString() != "Exemption" || !Convert.ToBoolean(dr[i]["Exempted"]))
+                if (frmPart1.rsAnnualCombined.Rows[0]["EODType"].ToString() != "Exemption" || !Convert.ToBoolean(dr[i]["Exempted"]))
                 {
                     if (dr[i]["SubEntryType"].ToString() == "BASIC")
                     {

@@ -3,40 +3,14 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
-using CrystalDecisions.ReportSource;
-using Sonia;
 
 namespace AuditNew {
     /// <summary>
     /// Builds the annexure rows of an audit for the client and year held in the static fields. Each
     /// Load method appends rows and saves them, so calling one twice inserts the same rows again.
     /// </summary>
-    class LoadAuditDetail
+    partial class LoadAuditDetail
     {
-        DataSet Ds = null;
-        SqlDataAdapter Da = null;
-        SqlCommandBuilder iBuilder = null;
-        string str = "";
-        public static string tincst = "";
-        /// <summary>
-        /// This is one connection shared across the program. Fill and Update open it if it is
-        /// closed and return it to the state they found it in.
-        /// </summary>
-        SqlConnection Con = connection.Con;
-        public DataTable rstemp = new DataTable();
-        public DataTable rsAuditPayment = new DataTable();
-        public DataTable rsAnnRAO = new DataTable();
-        public DataTable rsAnnTDS = new DataTable();
-        public DataTable rsAnnSubm = new DataTable();
-        FormLevel.frmPart1 Part1 = new FormLevel.frmPart1();
-
-        /// <summary>
-        /// These are shared by every instance and must be set before any Load method runs. They are
-        /// joined straight into the SQL text, so they must hold the intended ids.
-        /// </summary>
-        public static long iAuditId=0, iCustomerCode=0, iYearId=0;
 
         public void LoadAnnexureABOld(bool bOnlyList, bool bdeleteOld, string iChallan)
         {

@@ -10,13 +10,8 @@ namespace AuditNew
     /// Builds the central sales tax (CST81) rows of the audit report, comparing the filed return
     /// with the accounts for each tax rate.
     /// </summary>
-    class LoadAuditDetail
+    partial class LoadAuditDetail
     {
-        DataSet Ds;SqlDataAdapter Da;Function Fun;
-        SqlConnection Con;
-        public double Tax81_totalReturn = 0;
-        public double Tax81_total = 0;
-        public static System.Data.DataTable rsAuditDetail;
         /// <summary>
         /// Appends one row per listed rate to the rsAuditDetail argument, which hides the static
         /// field of the same name. Needs row 0 in both frmPart1New13.rsAnnualCombined and

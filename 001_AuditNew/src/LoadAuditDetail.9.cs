@@ -5,15 +5,8 @@ using System.Data.SqlClient;
 
 namespace AuditNew
 {
-    class LoadAuditDetail
+    partial class LoadAuditDetail
     {
-        DataSet Ds;
-        SqlDataAdapter Da;
-        Function Fun = new Function();
-        SqlConnection Con = new SqlConnection(Global.Con_Str);
-        public double Tax85_totalReturn = 0;
-        public double Tax85_total = 0;
-        public static DataTable rsAuditDetail;
         public void loadCST85new13(DataTable rsAuditDetail)
         {
             try

@@ -1,5 +1,4 @@
 using System;
-using ClassLibrary2;
 using System.Data;
 using System.Data.SqlClient;
 namespace AuditNew

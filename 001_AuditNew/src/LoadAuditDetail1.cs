@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Data;
 using System.Linq;
 
-using excel = Microsoft.Office.Interop.Excel;
 
 namespace AuditNew
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
-using ADODB;
 using Microsoft.VisualBasic;
-using SonCombo;
 using AuditNew.Interfaces;
 
 namespace AuditNew

@@ -77,14 +77,14 @@ namespace AuditNew
             rsLinkSchedule1 = Ds.Tables["rsLinkSchedule1"];
 
             DataTable rsLinkSchedule2 = new DataTable();
-            sql = "select * from scheduleIInew13 where auditid=" + iAuditID;
+            sql = "select * from scheduleIInew where auditid=" + iAuditID;
             Ds = new System.Data.DataSet();
             Da = new SqlDataAdapter(sql, Con);
             Da.Fill(Ds, "rsLinkSchedule2");
             rsLinkSchedule2 = Ds.Tables["rsLinkSchedule2"];
 
             DataTable rsLinkSchedule3 = new DataTable();
-            sql = "select * from scheduleIIInew13 where auditid=" + iAuditID;
+            sql = "select * from scheduleIIInew where auditid=" + iAuditID;
             Ds = new System.Data.DataSet();
             Da = new SqlDataAdapter(sql, Con);
             Da.Fill(Ds, "rsLinkSchedule3");
@@ -92,7 +92,7 @@ namespace AuditNew
 
 
             DataTable rsLinkSchedule4 = new DataTable();
-            sql = "select * from scheduleIVnew13 where auditid=" + iAuditID;
+            sql = "select * from scheduleIVnew where auditid=" + iAuditID;
             Ds = new System.Data.DataSet();
             Da = new SqlDataAdapter(sql, Con);
             Da.Fill(Ds, "rsLinkSchedule4");
@@ -104,7 +104,7 @@ namespace AuditNew
             // Only audit detail rows in the sections D, SI233, Other and DEF are added up. TaxR is
             // the returned tax and TaxA is the audited tax. SUM always yields exactly one row,
             // even when no rows match, which is why Rows[0] can be read below.
-            sql = "select sum(Tax) as 'TaxR', sum(Tax1) as 'TaxA' from AuditDetails13new where (section='D' or section='SI233' or section='Other' or section='DEF') and auditid=" + iAuditID;
+            sql = "select sum(Tax) as 'TaxR', sum(Tax1) as 'TaxA' from AuditDetails09new where (section='D' or section='SI233' or section='Other' or section='DEF') and auditid=" + iAuditID;
             Ds = new System.Data.DataSet();
             Da = new SqlDataAdapter(sql, Con);
             Da.Fill(Ds, "rsLinkAuditDetails");

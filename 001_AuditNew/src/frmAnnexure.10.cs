@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.OleDb;
 using System.Windows.Forms;
-using sontext;
 using AuditNew.Interfaces;
 
 namespace AuditNew

@@ -4,10 +4,8 @@ using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using sontext;
 using ADODB;
 using AuditNew.Interfaces;
-using CrystalDecisions.CrystalReports.Engine;
 
 namespace AuditNew
 {

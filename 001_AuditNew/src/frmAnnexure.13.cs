@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Excel = Microsoft.Office.Interop.Excel;
-using PELSATOR.DAL;
 namespace AuditNew
 {
     public partial class frmAnnexure : Form, Interfaces.Itest

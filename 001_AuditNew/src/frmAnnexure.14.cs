@@ -1,9 +1,6 @@
 using System;
 using Excel = Microsoft.Office.Interop.Excel;
 using System.Windows.Forms;
-using ADODB;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 using AuditNew.Interfaces;
 namespace AuditNew
 {

@@ -4,7 +4,6 @@ using AuditNew.Interfaces;
 using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlClient;
-using AuditNew.Forms;
 #endregion
 
 namespace AuditNew

@@ -3,9 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using AuditNew.Interfaces;
 using System.Data.SqlClient;
-using SonClass;
-using Son;
-using CommonFunction;
 
 namespace AuditNew
 {

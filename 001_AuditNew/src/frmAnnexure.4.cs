@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 
-using AuditNew.Interfaces; 
 
 namespace AuditNew
 {

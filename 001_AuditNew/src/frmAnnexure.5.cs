@@ -1,24 +1,17 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using AuditNew.CSAuditDataSetTableAdapters;
 
-using AuditNew.DataSet1TableAdapters;
 using System.Data.SqlClient;
 
 using System.Data.OleDb;
 using System.Linq;
 
-using Ionic.Zip;
 
 using AuditNew.Interfaces;
 
 
-using CrystalDecisions;
-using CrystalDecisions.Windows.Forms;
-using ClassLibrary2;
 
-using CrystalDecisions.Shared;
 
 
 
@@ -37,6 +30,12 @@ namespace AuditNew
         /// </summary>
         private void SaveGridData()
         {
+            // Empty amounts are saved as 0, as the 2012-13 annexures do: Convert.ToString below
+            // turns them into text that a number column cannot take.
+            foreach (DataTable source in new DataTable[] { rsAPayment, rsRAO, rsTDS, rsAnnD, rsAnnH, rsAnnI, rsAnnK, rsAnnSection1, rsAnnSection2, rsAnnSection3, rsAnnSection4, rsAnnSection5, rsAnnSection6, rsAnnF, rsAnnexureJ1, rsAnnexureJ2, rsAnnexureJ3, rsAnnexureJ4, rsAnnJDetails })
+                foreach (DataRow row in source.Rows)
+                    foreach (DataColumn column in source.Columns)
+                        if (column.DataType != typeof(string) && column.DataType != typeof(DateTime) && row[column] == DBNull.Value) row[column] = 0;
 
             DataTable MyDataTable = new DataTable();
 

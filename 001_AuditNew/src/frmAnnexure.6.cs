@@ -1,13 +1,8 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using sontext;
-using Microsoft.Office.Interop.Excel;
-using ADODB;
 using System.Drawing.Printing;
-using DatRead;
 using System.Data.SqlClient;
-using Ionic.Zip;
 
 namespace AuditNew
 {

@@ -4,13 +4,9 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data.OleDb;
-using excel=Microsoft.Office.Interop.Excel;
-using Excel2 = Microsoft.Office.Interop.Excel;
 using System.Runtime.InteropServices.ComTypes;
 using System.Runtime.InteropServices;
-using Microsoft.Office.Interop.Excel;
 using AuditNew;
-using AuditNew.Interfaces;
 
 
 

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.IO.IsolatedStorage;
 using System.Data;
 using System.Data.SqlClient;
-using sontext;
 
 namespace AuditNew
 {

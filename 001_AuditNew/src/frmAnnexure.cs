@@ -5,9 +5,6 @@ using System.Data.SqlClient;
 using System.Data;
 using AuditNew.Interfaces;
 
-using Excel = Microsoft.Office.Interop.Excel;
-using _Excel = Microsoft.Office.Interop.Excel;
-using Ionic.Zip;
 
 namespace AuditNew
 {
@@ -252,6 +249,8 @@ namespace AuditNew
         public frmAnnexure()
         {
             InitializeComponent();
+            fraMain.Font = new System.Drawing.Font("Arial", 8f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (0)));
+            fraMain.AccessibleName = ((short)0).ToString();
         }
         private string mcstrMOD = "Audit Report";
         private int m_FormID = 53;

@@ -4,10 +4,6 @@ using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlClient;
 using AuditNew.Interfaces;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
-using CrystalDecisions.ReportSource;
-using Excel = Microsoft.Office.Interop.Excel;
 
 namespace AuditNew
 {

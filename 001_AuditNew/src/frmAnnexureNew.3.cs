@@ -2,10 +2,6 @@ using System;
 using System.Data.OleDb;
 using System.Drawing;
 using System.Windows.Forms;
-using Microsoft.Office.Interop.Excel;
-using ADODB;
-using Ionic.Zip;
-using sontext;
 using System.Drawing.Drawing2D;
 using AuditNew.Interfaces;
 

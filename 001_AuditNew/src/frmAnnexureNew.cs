@@ -2,8 +2,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using Microsoft.Office.Interop.Excel;
-using ClsInstance;
 using Microsoft.VisualBasic;
 
 

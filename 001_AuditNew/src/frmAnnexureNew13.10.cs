@@ -1,13 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Web;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
-using Microsoft.VisualBasic.Compatibility.VB6;
 using System.Data.OleDb;
-using DataAccessLayer;
-using AuditNew.Interfaces;
-using AuditMaster;
 
 namespace AuditNew
 {

@@ -4,9 +4,7 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using ADODB;
 
-using SonCombo;
 
 namespace AuditNew
 {

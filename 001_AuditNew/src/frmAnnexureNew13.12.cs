@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Mvat_Computation;
 using System.Data.SqlClient;
 using System.Text.RegularExpressions;
-using AuditNew.Interfaces;
 //d = datatable to have Rows
 //dgv1 = datagridview to refer the location of specific cells
 

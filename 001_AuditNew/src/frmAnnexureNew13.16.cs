@@ -5,11 +5,8 @@ using System.IO;
 using System.Diagnostics;
 using System.Threading;
 using System.Data.SqlClient;
-using SonCombo;
 using Microsoft.VisualBasic;
-using Crystal;
 using AuditNew.Interfaces;
-using AuditNew.Utils;
 
 namespace AuditNew
 {

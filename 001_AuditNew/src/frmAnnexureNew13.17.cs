@@ -2,23 +2,11 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using AuditNew.Interfaces;
-using ClassLibrary2.FunctionLib;
-using CrystalDecisions.CrystalReports.Engine;
-using PRCO104.VB;
 
 namespace AuditNew
 {
     public partial class frmAnnexureNew13 : Form, Itest
     {
-        private DataGridView Dgv2;
-        private string i_ButtonSelection;
-        private Function Fun;
-        public DataTable rsAnnexureJ1;
-        public DataTable rsAnnexureJ2;
-        public DataTable rsAnnexureJ3;
-        public DataTable rsAnnexureJ4;
-        public DataTable rsAnnexureJ5;
-        public DataTable rsAnnexureJ6;
 
         /// <summary>
         /// Handles the import button for whichever J schedule is selected (J-J1 to J-J6). Each

@@ -4,9 +4,7 @@ using System.Drawing.Drawing2D;
 using System.Reflection;
 using System.Windows.Forms;
 using AuditNew.Interfaces;
-using Ionic.Zip;
 using Mvat_Computation;
-using Excel = Microsoft.Office.Interop.Excel;
 using System.Globalization;
 
 
@@ -228,14 +226,14 @@ namespace AuditNew
                                             status = valid.ValidateTINNo(Dgv2.Rows[j].Cells["tinvat"].Value.ToString());
                                             if (!(status))
                                             {
-                                                Dgv2.Rows[j].Cells[7].Value = "Invalid Tin";
+                                                Dgv2.Rows[j].Cells[6].Value = "Invalid Tin";
                                                 // flgchktin records whether at least one invalid TIN
                                                 // was found in this pass. It is reset to false
                                                 // before the loop.
                                                 flgchktin = true;
                                             }
                                             else
-                                                Dgv2.Rows[j].Cells[7].Value = "Valid Tin";
+                                                Dgv2.Rows[j].Cells[6].Value = "Valid Tin";
                                         }
                                     }
                                 }

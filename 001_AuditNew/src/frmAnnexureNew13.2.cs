@@ -3,10 +3,7 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlClient;
-using Excel = Microsoft.Office.Interop.Excel;
-using ADODB;
 using AuditNew;
-using CrystalDecisions.Shared;
 #endregion
 namespace AuditNew
 {

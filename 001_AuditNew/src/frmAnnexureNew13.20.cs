@@ -238,11 +238,11 @@ namespace AuditNew
                                         if (Dgv2.Rows[i].Cells[1].Value.ToString() == strTinvat)
                                         {
                                             VALIDTIN.Visible = true;
-                                            Dgv2.Rows[i].Cells[7].Value = "Own Tin";
+                                            Dgv2.Rows[i].Cells[6].Value = "Own Tin";
                                             OwnTIN = true;
                                         }
                                         else
-                                            Dgv2.Rows[i].Cells[7].Value = "";
+                                            Dgv2.Rows[i].Cells[6].Value = "";
                                     }
                                 }
                             }
@@ -376,7 +376,7 @@ namespace AuditNew
 
         private void button2_Click(object sender, EventArgs e)
         {
-            frmAnnexureNew13_SalesAnnexureJ1 A= new frmAnnexureNew13_SalesAnnexureJ1();
+            frmAnnexureNew13_SalesAnnexureJ1_Report A= new frmAnnexureNew13_SalesAnnexureJ1_Report();
             if (A.ShowDialog(this) == DialogResult.OK)
             {
             }

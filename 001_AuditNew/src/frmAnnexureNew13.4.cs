@@ -1,4 +1,3 @@
-using Audit13new;
 using System;
 using System.Data;
 using System.Data.SqlClient;

@@ -1,9 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using AutoProp;
 using AuditNew.Interfaces;
-using ADODB;
 
 namespace AuditNew
 {

@@ -1,15 +1,8 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using sontext;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 using AuditNew.Interfaces;
-using Microsoft.Office.Interop.Excel;
 using DataTable = System.Data.DataTable;
-using Excel = Microsoft.Office.Interop.Excel;
-using CrystalDecisions.Windows.Forms;
-using AuditNew.Reports;
 
 namespace AuditNew
 {

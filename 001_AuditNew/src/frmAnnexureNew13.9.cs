@@ -1,16 +1,9 @@
 using System;
 using System.Data.OleDb;
 using System.Windows.Forms;
-using sontext;
-using SonDate;
-using son1;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 using System.Resources;
 using System.Data.SqlClient;
 using Microsoft.VisualBasic;
-using CrystalDecisions.Windows.Forms;
-using CrystalDecisions.ReportSource;
 using AuditNew.Interfaces;
 namespace AuditNew
 {

@@ -1,5 +1,3 @@
-using SonCombo;
-using ClassLibrary2;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -316,7 +314,6 @@ namespace AuditNew
 
         DataGridViewTextBoxColumn VALIDTIN;
         DataGridViewTextBoxColumn DealerName;
-		private IContainer components;
 
 		/// <summary>
 		/// Runs from both Dispose() and the finalizer. Only when disposing is true may managed

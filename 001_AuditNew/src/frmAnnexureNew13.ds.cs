@@ -5,7 +5,6 @@ using System.Data.OleDb;
 using System.Linq;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
-using ADODB;
 
 
 using VB = Microsoft.VisualBasic;

@@ -9,7 +9,6 @@ using SqlDataAdapter = System.Data.SqlClient.SqlDataAdapter;
 using SqlCommand = System.Data.SqlClient.SqlCommand;
 using System;
 using System.Drawing.Drawing2D;
-using CrystalDecisions.CrystalReports.Engine;
 using AuditNew.Interfaces;
 namespace AuditNew
 {

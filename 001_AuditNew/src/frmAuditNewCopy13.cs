@@ -94,8 +94,9 @@ namespace AuditNew
                 ds.Clear();
                 da = new SqlDataAdapter(cmd);
                 da.Fill(ds, "Audit13new");
-                // The copy stops if a header for this dealer and year already exists.
-                if (Convert.ToInt32(ds.Tables[0].Rows[0][0])>0)
+                // The dealers listed are those with a header for the year (the old audit), so the
+                // copy stops only when a second header, an earlier copy, already exists.
+                if (Convert.ToInt32(ds.Tables[0].Rows[0][0])>1)
                 {
                     MessageBox.Show("Audit report for " + YearIDFrom.Text+ " already exists", "RenbeVan MVAT Audit", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     return;
@@ -146,7 +147,7 @@ namespace AuditNew
                 {
                     // auditid09 is the number that every copied table below is keyed to. It stays
                     // at its previous value if no header row is found.
-                    auditid09=Convert.ToInt32(rstmp.Tables[0].Rows[0]["auditid"]);
+                    auditid09=Convert.ToInt32(rstmp.Tables[0].Rows[rstmp.Tables[0].Rows.Count - 1]["auditid"]);
                 }
 
                 strSelect = "select auditid from Audit13new where customercode=@customercode and yearid=@yearid";

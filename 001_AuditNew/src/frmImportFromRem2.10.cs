@@ -1,4 +1,3 @@
-using RefAudit_Import;
 using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
@@ -10,7 +9,7 @@ namespace AuditNew
 	/// <summary>
 	/// Form that copies an imported return worksheet into one column of the summary workbook.
 	/// </summary>
-	public class frmimportFromRem2 : Form
+	public partial class frmimportFromRem2 : Form
 	{
 		private Workbook wbSummary;
 

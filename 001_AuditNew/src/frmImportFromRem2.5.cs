@@ -3,11 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.IO;
 using System.Data.OleDb;
-using ADODB;
-using Microsoft.Office.Interop.Excel;
 using System.Data.SqlClient;
-using CrystalDecisions.Shared;
-using CrystalDecisions.CrystalReports.Engine;
 using Microsoft.VisualBasic;
 using Excel = Microsoft.Office.Interop.Excel;
 

@@ -1,6 +1,5 @@
 using System;
 using System.IO.Compression;
-using Ionic.Zip;
 using System.Windows.Forms;
 using Microsoft.Office.Interop.Excel;
 

@@ -4,10 +4,8 @@ using System.Windows.Forms;
 using System.IO;
 using Microsoft.Office.Interop.Excel;
 using DataTable = System.Data.DataTable;
-using ADODB;
 using DataColumn = System.Data.DataColumn;
 using Process = System.Diagnostics.Process;
-using Schemas;
 using DataRow = System.Data.DataRow;
 
 namespace AuditNew

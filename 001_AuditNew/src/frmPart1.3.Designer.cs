@@ -1,5 +1,4 @@
 using System;
-using AuditNew.Interfaces;
 
 namespace AuditNew
 {

@@ -4,10 +4,7 @@ using System.Drawing;
 using System.Net.NetworkInformation;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using ADODB;
 using AuditNew.Interfaces;
-using ClassLibrary1;
-using DatRead;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 namespace AuditNew

@@ -5,12 +5,9 @@ namespace AuditNew
     using System.Drawing;
     using System.Drawing.Printing;
     using System.Windows.Forms;
-    using CrystalDecisions.CrystalReports.Engine;
-    using CrystalDecisions.Shared;
     using System.Data.SqlClient;
     using System.Web;
     using System.Drawing.Imaging;
-    using ADODB;
     using System.Runtime.CompilerServices;
     using System.Runtime.Versioning;
 

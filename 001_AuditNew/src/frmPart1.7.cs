@@ -1,8 +1,6 @@
-using AuditNew.Interfaces;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Microsoft.VisualBasic.PowerPacks;
 
 namespace AuditNew
 {

@@ -1,9 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
-using DatRead;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using AuditNew;

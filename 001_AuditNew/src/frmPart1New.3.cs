@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data;
 using AuditNew;
-using ADODB;
 using Microsoft.Win32;
 using System.Security.Cryptography;
 using System.Net.NetworkInformation;

@@ -1,6 +1,3 @@
-using AuditNew.ExceptionHelper;
-using ClBusinessPrinciple;
-using ClsExec;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 

@@ -1,12 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using DatabaseLayer;
 using System.Data.SqlClient;
-using AuditNew.Interfaces;
-using AccessAndOS.OSInfo;
-using AuditNewArticles;
-using CrystalReports.CrystalDeclaration;
 
 namespace AuditNew
 {

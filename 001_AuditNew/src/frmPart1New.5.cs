@@ -3,10 +3,6 @@ using System.Windows.Forms;
 using System.Xml.XPath;
 using System.IO.Ports;
 using System.Net.Sockets;
-using Microsoft.Office.Interop.Excel;
-using ADODB;
-using DAL;
-using BLL;
 using AuditNew.Interfaces;
 
 

@@ -6,10 +6,6 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.ComponentModel;
 using System.Windows.Forms;
-using CrystalDecisions.CrystalReports.Engine;
-using DBObjects;
-using AuditNew.Classes;
-using Excel = Microsoft.Office.Interop.Excel;
 using AuditNew.Interfaces;
 
 namespace AuditNew

@@ -1,5 +1,3 @@
-using ClassLibrary2;
-using Ionic.Zip;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

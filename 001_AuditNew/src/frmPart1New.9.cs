@@ -1,5 +1,3 @@
-using AuditNew.Common;
-using AuditNew.DataAccess;
 using AuditNew.Interfaces;
 using System;
 using System.Collections.Generic;

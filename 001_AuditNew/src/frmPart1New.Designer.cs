@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Microsoft.VisualBasic.PowerPacks;
 
 namespace AuditNew
 {

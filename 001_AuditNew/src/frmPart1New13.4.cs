@@ -1,10 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using ADODB;
-using Microsoft.Office.Interop.Excel;
 using AuditNew.Interfaces;
-using Ionic.Zip;
 
 namespace AuditNew
 {

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data.OleDb;
 using System.Drawing;
 using System.Windows.Forms;
-using AuditNew.Interfaces;
 
 namespace AuditNew
 {

@@ -5,10 +5,8 @@ using System.Data.OleDb;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data.Sql;
-using Excel = Microsoft.Office.Interop.Excel;
 using Microsoft.VisualBasic;
 using AuditNew.Interfaces;
-using VATAudit;
 
 using System.Linq;
 

@@ -4,15 +4,11 @@ using System.Resources;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using ADODB;
 using AuditNew.Interfaces;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.ApplicationServices;
 using Microsoft.VisualBasic.CompilerServices;
 using DataTable = System.Data.DataTable;
-using Ini = ClassLibrary2.Ini;
 
 namespace AuditNew
 {

@@ -240,7 +240,7 @@ namespace AuditNew
                 // strCriteria is appended straight after the table name, so it must carry its own
                 // WHERE clause. At least one matching row is needed, because Rows[0] is written
                 // below.
-                str = "select * from part2new " + strCriteria;
+                str = "select * from part2 " + strCriteria;
                 Ds = new System.Data.DataSet();
                 Da = new System.Data.SqlClient.SqlDataAdapter(str, Con);
                 Da.Fill(Ds, "rsPart2");

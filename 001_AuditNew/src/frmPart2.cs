@@ -3,7 +3,6 @@ namespace AuditNew
     using AuditNew.Interfaces;
     using Microsoft.VisualBasic;
     using Microsoft.VisualBasic.CompilerServices;
-    using Microsoft.VisualBasic.PowerPacks;
     using System;
     using System.ComponentModel;
     using System.Data;
@@ -252,7 +251,7 @@ namespace AuditNew
             // ToShort fails for an auditid above 32767, so ids must stay in short range here.
             if (this.recMaster.Rows.Count > 0)
             {
-                frmPart1New.Audit13newid = Conversions.ToShort(recMaster.Rows[0]["auditid"].ToString());
+                frmPart1.Audit13newid = Conversions.ToShort(recMaster.Rows[0]["auditid"].ToString());
             }
         }
 

@@ -4,11 +4,7 @@ using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.Data;
-using Microsoft.VisualBasic.PowerPacks;
 using Microsoft.VisualBasic;
-using AuditNew.Connection;
-using LorveNo.BLL;
-using AuditNew.Classes;
 using AuditNew.Interfaces;
 
 namespace AuditNew
@@ -196,7 +192,7 @@ namespace AuditNew
                     Fun.Delete("scheduleIIInew13", "auditid", Convert.ToInt64(auditid.Text));
                     Fun.Delete("scheduleIVnew13", "auditid", Convert.ToInt64(auditid.Text));
                     Fun.Delete("scheduleVInew13", "auditid", Convert.ToInt64(auditid.Text));
-                    Fun.Delete("AuditDetails13new13", "auditid", Convert.ToInt64(auditid.Text));
+                    Fun.Delete("AuditDetails13new", "auditid", Convert.ToInt64(auditid.Text));
                     Fun.Delete("AdditionalPlaces13new", "auditid", Convert.ToInt64(auditid.Text));
                     Fun.Delete("AuditBank13new", "auditid", Convert.ToInt64(auditid.Text));
                     Fun.Delete("OtherPlaces13new", "auditid", Convert.ToInt64(auditid.Text));

@@ -3,8 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlClient;
-using CrystalDecisions.Shared;
-using CrystalDecisions.CrystalReports.Engine;
 using AuditNew.Interfaces;
 namespace AuditNew
 {

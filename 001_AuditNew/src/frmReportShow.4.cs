@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.PowerPacks;
 using System.Data.SqlClient;
 
 namespace AuditNew

@@ -5,7 +5,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using Excel = Microsoft.Office.Interop.Excel;
-using Ionic.Zip;
 using System.Xml.Xsl;
 using System.Xml.Serialization;
 using System.Runtime.InteropServices;

@@ -1,10 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using ClassLibrary1;
-using NewE = Microsoft.Office.Interop.Excel;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 using Microsoft.Office.Interop.Excel;
 
 

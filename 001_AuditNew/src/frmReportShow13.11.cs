@@ -1,14 +1,9 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 using System.Data.SqlClient;
 using Microsoft.Office.Interop.Excel;
-using ClassLibrary2;
-using ADODB;
 using VB = Microsoft.VisualBasic;
-using MicrosoftExcel = Microsoft.Office.Interop.Excel;
 
 namespace AuditNew
 {

@@ -2,13 +2,8 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using CrystalDecisions.Shared;
 using System.Data.SqlClient;
-using SonComboSearch;
 using System.Web.Security;
-using Ionic.Zip;
-using excel = Microsoft.Office.Interop.Excel;
-using Microsoft.VisualBasic.PowerPacks;
 using System.ServiceProcess;
 using System.Runtime;
 using Microsoft.VisualBasic;
@@ -164,7 +159,6 @@ namespace AuditNew
 
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmReportShow13));
             this.crystalReportViewer1 = new CrystalDecisions.Windows.Forms.CrystalReportViewer();
             this.WaitImageBox = new System.Windows.Forms.PictureBox();
             ((System.ComponentModel.ISupportInitialize)(this.WaitImageBox)).BeginInit();
@@ -180,7 +174,6 @@ namespace AuditNew
             this.crystalReportViewer1.Size = new System.Drawing.Size(850, 575);
             this.crystalReportViewer1.TabIndex = 0;
             this.crystalReportViewer1.ViewTimeSelectionFormula = "";
-            this.WaitImageBox.Image = global::AuditNew.Properties.Resources.wait;
             this.WaitImageBox.Location = new System.Drawing.Point(354, 240);
             this.WaitImageBox.Name = "WaitImageBox";
             this.WaitImageBox.Size = new System.Drawing.Size(112, 108);
@@ -193,7 +186,6 @@ namespace AuditNew
             this.ClientSize = new System.Drawing.Size(850, 575);
             this.Controls.Add(this.WaitImageBox);
             this.Controls.Add(this.crystalReportViewer1);
-            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "frmReportShow13";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Form - 704";

@@ -2,10 +2,6 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using Excel = Microsoft.Office.Interop.Excel;
-using CrystalDecisions.Shared;
-using CrystalDecisions.CrystalReports.Engine;
-using Microsoft.VisualBasic.PowerPacks;
 
 
 

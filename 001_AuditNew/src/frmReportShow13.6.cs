@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using CrystalDecisions.CrystalReports.Engine;
 using System.Data.SqlClient;
 using Microsoft.Office.Interop.Excel;
 namespace AuditNew

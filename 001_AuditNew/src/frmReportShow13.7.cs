@@ -1,8 +1,5 @@
 namespace AuditNew
 {
-	using ClassLibrary2;
-	using CrystalDecisions.CrystalReports.Engine;
-	using CrystalDecisions.Shared;
 	using System;
 	using System.Data;
 	using System.Data.OleDb;

@@ -6,14 +6,9 @@ using System.Reflection;
 using System.Data.SqlClient;
 using System.Data;
 using System.Windows.Forms;
-using CrystalDecisions.ReportSource;
-using CrystalDecisions.Shared;
-using ADODB;
 using Excel = Microsoft.Office.Interop.Excel;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.FileIO;
-using SearchInSonCMB = SonCombo.SearchInSonCMB;
-using SonText = SonTextBox.SonText;
 using CrystalDecisions.Windows.Forms;
 
 
@@ -27,8 +22,8 @@ namespace AuditNew
         /// </summary>
         private readonly SqlConnection Con = new SqlConnection(AuditNew.frmSplash.dsn1);
 
-        private readonly SqlDataAdapter RptAdpt = new SqlDataAdapter();
-        private readonly System.Data.DataTable RptDatl = new System.Data.DataTable();
+        private SqlDataAdapter RptAdpt = new SqlDataAdapter();
+        private System.Data.DataTable RptDatl = new System.Data.DataTable();
         private readonly Function Fun = new Function();
         private readonly DataSet subRptDs = new DataSet();
 
@@ -75,7 +70,7 @@ namespace AuditNew
                     item.ToolTipText = "E-Filling";
                     // Image.FromFile throws if the icon file is missing under the startup folder's
                     // Images directory, which makes the form's constructor fail.
-                    item.Image = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\Images\Excel-icon.png");
+                    item.Image = Image.FromFile(System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "Images", "Excel-icon.png"));
                     // The Tag strings "99", "100" and "101" tell the three added buttons apart
                     // from the viewer's own toolbar items.
                     item.Tag = "99";
@@ -90,7 +85,7 @@ namespace AuditNew
 
                     ToolStripItem FileUpload = ((ToolStrip)c).Items.Add("");
                     FileUpload.ToolTipText = "Auto Upload";
-                    FileUpload.Image = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\Images\Network-Upload-icon.png");
+                    FileUpload.Image = Image.FromFile(System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "Images", "Network-Upload-icon.png"));
                     FileUpload.Tag = "101";
                     FileUpload.Padding = new Padding(15, 0, 5, 0);
                     FileUpload.Font = new System.Drawing.Font(FileUpload.Font, System.Drawing.FontStyle.Bold);
@@ -100,7 +95,7 @@ namespace AuditNew
 
                     ToolStripItem MahaVat = ((ToolStrip)c).Items.Add("");
                     MahaVat.ToolTipText = "Open MahaVat Site";
-                    MahaVat.Image = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\Images\Internet-Explorer-icon.png");
+                    MahaVat.Image = Image.FromFile(System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "Images", "Internet-Explorer-icon.png"));
                     MahaVat.Tag = "100";
                     MahaVat.Padding = new Padding(15, 0, 5, 0);
                     MahaVat.Font = new System.Drawing.Font(MahaVat.Font, System.Drawing.FontStyle.Bold);

@@ -5,10 +5,8 @@ using System.Windows.Forms;
 
 using System.Data.SqlClient;
 
-using Excel = Microsoft.Office.Interop.Excel;
 
 using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 namespace AuditNew
 {
     public partial class frmReportViewer : Form

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using AuditNew.Interfaces;
-using garmelio;
 
 namespace AuditNew
 {
@@ -34,6 +33,10 @@ namespace AuditNew
 
         public void moveRecod()
         {
+            // Empty amounts read as 0, as in the 2012-13 schedules: the copies below take them as text.
+            foreach (System.Data.DataRow line in LoadAuditDetail.rsAuditDetail.Rows)
+                foreach (System.Data.DataColumn column in LoadAuditDetail.rsAuditDetail.Columns)
+                    if (column.DataType != typeof(string) && line[column] == System.DBNull.Value) line[column] = 0;
             int iCounter = 0;
             DataRow[] dr;
             if (LoadAuditDetail.rsAuditDetail.Rows.Count > 0)
@@ -248,7 +251,7 @@ namespace AuditNew
 
 
                 StrCommand = "SELECT * From scheduleI where 1=2";
-                Fun.Insert_Data(this, "recpart2", "", 0, "Add", StrCommand);
+                Fun.Insert_Data(this, "scheduleI", "", 0, "Add", StrCommand);
                 auditid.Text = Convert.ToString(recmdb.Rows[0]["auditid"]);
 
                 SaveGrid();

@@ -1,11 +1,6 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using SonCombo;
-using sontext;
-using CrystalDecisions.Shared;
-using CrystalDecisions.CrystalReports.Engine;
-using ADODB;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.PowerPacks;
 

@@ -4,7 +4,6 @@ namespace AuditNew
 	using System.Data.OleDb;
 	using System.Data.SqlClient;
 	using System.Windows.Forms;
-	using AuditNew.Interfaces;
 
 	public partial class frmSch1 : System.Windows.Forms.Form, AuditNew.Interfaces.Itest
 	{

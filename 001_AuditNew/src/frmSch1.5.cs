@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using AuditNew.Interfaces;
-using ADODB;
 using AuditNew;
 
 namespace AuditNew
@@ -219,7 +218,7 @@ namespace AuditNew
                 DESCRIPTION.HeaderText = "DESCRIPTION";
                 // Hidden columns are still created so the saved rows keep every field through a
                 // load and save.
-                DESCRIPTION.Width = 0;
+                DESCRIPTION.Width = DESCRIPTION.MinimumWidth;
                 DESCRIPTION.Visible = false;
                 DESCRIPTION.MaxInputLength = 500;
                 Datagrid.Columns.Add(DESCRIPTION);
@@ -248,7 +247,7 @@ namespace AuditNew
                 DataGridViewTextBoxColumn SETOFF = new DataGridViewTextBoxColumn();
                 SETOFF.Name = "SETOFF";
                 SETOFF.HeaderText = "S/Off in Return";
-                SETOFF.Width = 0;
+                SETOFF.Width = SETOFF.MinimumWidth;
                 SETOFF.Visible = false;
                 SETOFF.MaxInputLength = 15;
                 Datagrid.Columns.Add(SETOFF);
@@ -263,7 +262,7 @@ namespace AuditNew
                 DataGridViewTextBoxColumn QTY = new DataGridViewTextBoxColumn();
                 QTY.Name = "QTY";
                 QTY.HeaderText = "Quantity";
-                QTY.Width = 0;
+                QTY.Width = QTY.MinimumWidth;
                 QTY.Visible = false;
                 QTY.MaxInputLength = 15;
                 Datagrid.Columns.Add(QTY);
@@ -278,7 +277,7 @@ namespace AuditNew
                 DataGridViewTextBoxColumn SETOFF1 = new DataGridViewTextBoxColumn();
                 SETOFF1.Name = "SETOFF1";
                 SETOFF1.HeaderText = "S/Off in Audit";
-                SETOFF1.Width = 0;
+                SETOFF1.Width = SETOFF1.MinimumWidth;
                 SETOFF1.Visible = false;
                 SETOFF1.MaxInputLength = 15;
                 Datagrid.Columns.Add(SETOFF1);
@@ -293,7 +292,7 @@ namespace AuditNew
                 DataGridViewTextBoxColumn GROSS = new DataGridViewTextBoxColumn();
                 GROSS.Name = "GROSS";
                 GROSS.HeaderText = "GROSS";
-                GROSS.Width = 0;
+                GROSS.Width = GROSS.MinimumWidth;
                 GROSS.Visible = false;
                 GROSS.MaxInputLength = 15;
                 Datagrid.Columns.Add(GROSS);
@@ -304,7 +303,7 @@ namespace AuditNew
                 DataGridViewTextBoxColumn DESCRIPTION = new DataGridViewTextBoxColumn();
                 DESCRIPTION.Name = "DESCRIPTION";
                 DESCRIPTION.HeaderText = "DESCRIPTION";
-                DESCRIPTION.Width = 0;
+                DESCRIPTION.Width = DESCRIPTION.MinimumWidth;
                 DESCRIPTION.Visible = false;
                 DESCRIPTION.MaxInputLength = 500;
                 Datagrid.Columns.Add(DESCRIPTION);
@@ -333,7 +332,7 @@ namespace AuditNew
                 DataGridViewTextBoxColumn SETOFF = new DataGridViewTextBoxColumn();
                 SETOFF.Name = "SETOFF";
                 SETOFF.HeaderText = "S/Off in Return";
-                SETOFF.Width = 0;
+                SETOFF.Width = SETOFF.MinimumWidth;
                 SETOFF.Visible = false;
                 SETOFF.MaxInputLength = 15;
                 Datagrid.Columns.Add(SETOFF);
@@ -348,7 +347,7 @@ namespace AuditNew
                 DataGridViewTextBoxColumn QTY = new DataGridViewTextBoxColumn();
                 QTY.Name = "QTY";
                 QTY.HeaderText = "Quantity";
-                QTY.Width = 0;
+                QTY.Width = QTY.MinimumWidth;
                 QTY.Visible = false;
                 QTY.MaxInputLength = 15;
                 Datagrid.Columns.Add(QTY);
@@ -363,7 +362,7 @@ namespace AuditNew
                 DataGridViewTextBoxColumn SETOFF1 = new DataGridViewTextBoxColumn();
                 SETOFF1.Name = "SETOFF1";
                 SETOFF1.HeaderText = "S/Off in Audit";
-                SETOFF1.Width = 0;
+                SETOFF1.Width = SETOFF1.MinimumWidth;
                 SETOFF1.Visible = false;
                 SETOFF1.MaxInputLength = 15;
                 Datagrid.Columns.Add(SETOFF1);
@@ -378,7 +377,7 @@ namespace AuditNew
                 DataGridViewTextBoxColumn GROSS = new DataGridViewTextBoxColumn();
                 GROSS.Name = "GROSS";
                 GROSS.HeaderText = "GROSS";
-                GROSS.Width = 0;
+                GROSS.Width = GROSS.MinimumWidth;
                 GROSS.Visible = false;
                 GROSS.MaxInputLength = 15;
                 Datagrid.Columns.Add(GROSS);

@@ -2,9 +2,7 @@ using System;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
-using AuditNew.Scheudle_A;
 using AuditNew;
-using AuditNew.Interfaces;
 
 namespace AuditNew
 {

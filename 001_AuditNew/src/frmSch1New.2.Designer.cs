@@ -1,7 +1,5 @@
-using AuditNew.Services;
 namespace AuditNew
 {
-    using Common = global::AuditNew.Common;
     using Type = global::System.Type;
 
     [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
@@ -26,12 +24,8 @@ namespace AuditNew
         private System.ComponentModel.IContainer components;
         public System.Windows.Forms.ToolTip ToolTipMain;
 
-        public Microsoft.VisualBasic.PowerPacks.ShapeContainer ShapeContainer1;
         public Microsoft.VisualBasic.PowerPacks.LineShape Line1;
 
-        public UChar p_ctr_name;
-        public UChar name1040_return;
-        public UChar PIN1040_return;
         //NOTE: The following procedure is required by the Windows Form Designer
         //It can be modified using the Windows Form Designer.
         //Do not modify it using the code editor.

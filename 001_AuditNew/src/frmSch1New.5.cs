@@ -1,11 +1,6 @@
 using System;
 using System.Windows.Forms;
-using SonCombo;
-using QueryTextBox;
-using AuditNew.Controls;
-using AuditNew.Enums;
 using AuditNew.Interfaces;
-using AuditNew.LinqSql;
 namespace AuditNew
 {
     public partial class frmSch1New : Form, Itest

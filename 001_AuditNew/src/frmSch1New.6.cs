@@ -210,7 +210,7 @@ namespace AuditNew
 						// the add-row check looks at.
 						Column1.Name = "DESCRIPTION";
 						Column1.HeaderText = "DESCRIPTION";
-						Column1.Width = (int) 0;
+						Column1.Width = Column1.MinimumWidth;
 						Column1.Visible = false;
 						Column1.MaxInputLength = (int) 500;
 					}
@@ -246,7 +246,7 @@ namespace AuditNew
 					{
 						Column5.Name = "SETOFF";
 						Column5.HeaderText = "S/Off in Return";
-						Column5.Width = (int) 0;
+						Column5.Width = Column5.MinimumWidth;
 						Column5.Visible = false;
 						Column5.MaxInputLength = (int) 15;
 					}
@@ -264,7 +264,7 @@ namespace AuditNew
 					{
 						Column7.Name = "QTY";
 						Column7.HeaderText = "Quantity";
-						Column7.Width = (int) 0;
+						Column7.Width = Column7.MinimumWidth;
 						Column7.Visible = false;
 						Column7.MaxInputLength = (int) 15;
 					}
@@ -282,7 +282,7 @@ namespace AuditNew
 					{
 						Column9.Name = "SETOFF1";
 						Column9.HeaderText = "S/Off in Audit";
-						Column9.Width = (int) 0;
+						Column9.Width = Column9.MinimumWidth;
 						Column9.Visible = false;
 						Column9.MaxInputLength = (int) 15;
 					}
@@ -299,7 +299,7 @@ namespace AuditNew
                     {
                         Column11.Name = "GROSS";
                         Column11.HeaderText = "GROSS";
-                        Column11.Width = (int)0;
+                        Column11.Width = Column11.MinimumWidth;
                         Column11.Visible = false;
                         Column11.MaxInputLength = (int)15;
                     }
@@ -314,7 +314,7 @@ namespace AuditNew
                     {
                         Column1.Name = "DESCRIPTION";
                         Column1.HeaderText = "DESCRIPTION";
-                        Column1.Width = (int)0;
+                        Column1.Width = Column1.MinimumWidth;
                         Column1.Visible = false;
                         Column1.MaxInputLength = (int)500;
                     }
@@ -350,7 +350,7 @@ namespace AuditNew
                     {
                         Column5.Name = "SETOFF";
                         Column5.HeaderText = "S/Off in Return";
-                        Column5.Width = (int)0;
+                        Column5.Width = Column5.MinimumWidth;
                         Column5.Visible = false;
                         Column5.MaxInputLength = (int)15;
                     }
@@ -368,7 +368,7 @@ namespace AuditNew
                     {
                         Column7.Name = "QTY";
                         Column7.HeaderText = "Quantity";
-                        Column7.Width = (int)0;
+                        Column7.Width = Column7.MinimumWidth;
                         Column7.Visible = false;
                         Column7.MaxInputLength = (int)15;
                     }
@@ -386,7 +386,7 @@ namespace AuditNew
                     {
                         Column9.Name = "SETOFF1";
                         Column9.HeaderText = "S/Off in Audit";
-                        Column9.Width = (int)0;
+                        Column9.Width = Column9.MinimumWidth;
                         Column9.Visible = false;
                         Column9.MaxInputLength = (int)15;
                     }
@@ -403,7 +403,7 @@ namespace AuditNew
                     {
                         Column11.Name = "GROSS";
                         Column11.HeaderText = "GROSS";
-                        Column11.Width = (int)0;
+                        Column11.Width = Column11.MinimumWidth;
                         Column11.Visible = false;
                         Column11.MaxInputLength = (int)15;
                     }

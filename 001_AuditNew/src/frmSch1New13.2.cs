@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using AuditNew.Interfaces;
-using DatRead;
 
 namespace AuditNew
 {
@@ -426,7 +425,7 @@ namespace AuditNew
 
 
                     sqlMaster = "SELECT * From scheduleInew13 where 1=2";
-                    Fun.Insert_Data(this, "recpart2", "", 0, "Add", sqlMaster);
+                    Fun.Insert_Data(this, "scheduleInew13", "", 0, "Add", sqlMaster);
                     auditid.Text = Convert.ToString(rsAuditDetail.Rows[0]["auditid"]);            
 
                     SaveGrid();

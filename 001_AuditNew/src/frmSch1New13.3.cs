@@ -1,7 +1,5 @@
-using Crystal;
 using System;
 using System.Windows.Forms;
-using CrystalDecisions.Shared;
 namespace AuditNew
 {
 	public partial class frmSch1New13 : Form, Interfaces.Itest

@@ -583,7 +583,7 @@ namespace AuditNew
 			this._Label7_24.RightToLeft = System.Windows.Forms.RightToLeft.No;
 			this._Label7_24.Size = new System.Drawing.Size(329, 52);
 			this._Label7_24.TabIndex = 236;
-			this._Label7_24.Text = resources.GetString("_Label7_24.Text");
+			this._Label7_24.Text = "Less:-Sales under section 8(1)";
 			this._Label7_25.BackColor = System.Drawing.Color.Transparent;
 			this._Label7_25.Cursor = System.Windows.Forms.Cursors.Default;
 			this._Label7_25.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using AuditNew.Interfaces;
-using AuditNew.DataBaseLayer;
 
 namespace AuditNew
 {
@@ -253,7 +252,7 @@ namespace AuditNew
                 DataGridViewTextBoxColumn dgvtxtDESCRIPTION = new DataGridViewTextBoxColumn();
                 dgvtxtDESCRIPTION.Name = "DESCRIPTION";
                 dgvtxtDESCRIPTION.HeaderText = "DESCRIPTION";
-                dgvtxtDESCRIPTION.Width = 0;
+                dgvtxtDESCRIPTION.Width = dgvtxtDESCRIPTION.MinimumWidth;
                 dgvtxtDESCRIPTION.Visible = false;
                 dgvtxtDESCRIPTION.MaxInputLength = 500;
                 Datagrid.Columns.Add(dgvtxtDESCRIPTION);
@@ -285,7 +284,7 @@ namespace AuditNew
                 DataGridViewTextBoxColumn dgvtxtSETOFF = new DataGridViewTextBoxColumn();
                 dgvtxtSETOFF.Name = "SETOFF";
                 dgvtxtSETOFF.HeaderText = "S/Off in Return";
-                dgvtxtSETOFF.Width = 0;
+                dgvtxtSETOFF.Width = dgvtxtSETOFF.MinimumWidth;
                 dgvtxtSETOFF.Visible = false;
                 dgvtxtSETOFF.MaxInputLength = 15;
                 Datagrid.Columns.Add(dgvtxtSETOFF);
@@ -301,7 +300,7 @@ namespace AuditNew
                 DataGridViewTextBoxColumn dgvtxtQTY = new DataGridViewTextBoxColumn();
                 dgvtxtQTY.Name = "QTY";
                 dgvtxtQTY.HeaderText = "Quantity";
-                dgvtxtQTY.Width = 0;
+                dgvtxtQTY.Width = dgvtxtQTY.MinimumWidth;
                 dgvtxtQTY.Visible = false;
                 dgvtxtQTY.MaxInputLength = 15;
                 Datagrid.Columns.Add(dgvtxtQTY);
@@ -317,7 +316,7 @@ namespace AuditNew
                 DataGridViewTextBoxColumn dgvtxtSETOFF1 = new DataGridViewTextBoxColumn();
                 dgvtxtSETOFF1.Name = "SETOFF1";
                 dgvtxtSETOFF1.HeaderText = "S/Off in Audit";
-                dgvtxtSETOFF1.Width = 0;
+                dgvtxtSETOFF1.Width = dgvtxtSETOFF1.MinimumWidth;
                 dgvtxtSETOFF1.Visible = false;
                 dgvtxtSETOFF1.MaxInputLength = 15;
                 Datagrid.Columns.Add(dgvtxtSETOFF1);
@@ -333,7 +332,7 @@ namespace AuditNew
                 DataGridViewTextBoxColumn dgvtxtGROSS = new DataGridViewTextBoxColumn();
                 dgvtxtGROSS.Name = "GROSS";
                 dgvtxtGROSS.HeaderText = "GROSS";
-                dgvtxtGROSS.Width = 0;
+                dgvtxtGROSS.Width = dgvtxtGROSS.MinimumWidth;
                 dgvtxtGROSS.Visible = false;
                 dgvtxtGROSS.MaxInputLength = 15;
                 Datagrid.Columns.Add(dgvtxtGROSS);
@@ -344,7 +343,7 @@ namespace AuditNew
                 DataGridViewTextBoxColumn dgvtxtDESCRIPTION = new DataGridViewTextBoxColumn();
                 dgvtxtDESCRIPTION.Name = "DESCRIPTION";
                 dgvtxtDESCRIPTION.HeaderText = "DESCRIPTION";
-                dgvtxtDESCRIPTION.Width = 0;
+                dgvtxtDESCRIPTION.Width = dgvtxtDESCRIPTION.MinimumWidth;
                 dgvtxtDESCRIPTION.Visible = false;
                 dgvtxtDESCRIPTION.MaxInputLength = 500;
                 Datagrid.Columns.Add(dgvtxtDESCRIPTION);
@@ -376,7 +375,7 @@ namespace AuditNew
                 DataGridViewTextBoxColumn dgvtxtSETOFF = new DataGridViewTextBoxColumn();
                 dgvtxtSETOFF.Name = "SETOFF";
                 dgvtxtSETOFF.HeaderText = "S/Off in Return";
-                dgvtxtSETOFF.Width = 0;
+                dgvtxtSETOFF.Width = dgvtxtSETOFF.MinimumWidth;
                 dgvtxtSETOFF.Visible = false;
                 dgvtxtSETOFF.MaxInputLength = 15;
                 Datagrid.Columns.Add(dgvtxtSETOFF);
@@ -392,7 +391,7 @@ namespace AuditNew
                 DataGridViewTextBoxColumn dgvtxtQTY = new DataGridViewTextBoxColumn();
                 dgvtxtQTY.Name = "QTY";
                 dgvtxtQTY.HeaderText = "Quantity";
-                dgvtxtQTY.Width = 0;
+                dgvtxtQTY.Width = dgvtxtQTY.MinimumWidth;
                 dgvtxtQTY.Visible = false;
                 dgvtxtQTY.MaxInputLength = 15;
                 Datagrid.Columns.Add(dgvtxtQTY);
@@ -408,7 +407,7 @@ namespace AuditNew
                 DataGridViewTextBoxColumn dgvtxtSETOFF1 = new DataGridViewTextBoxColumn();
                 dgvtxtSETOFF1.Name = "SETOFF1";
                 dgvtxtSETOFF1.HeaderText = "S/Off in Audit";
-                dgvtxtSETOFF1.Width = 0;
+                dgvtxtSETOFF1.Width = dgvtxtSETOFF1.MinimumWidth;
                 dgvtxtSETOFF1.Visible = false;
                 dgvtxtSETOFF1.MaxInputLength = 15;
                 Datagrid.Columns.Add(dgvtxtSETOFF1);
@@ -424,7 +423,7 @@ namespace AuditNew
                 DataGridViewTextBoxColumn dgvtxtGROSS = new DataGridViewTextBoxColumn();
                 dgvtxtGROSS.Name = "GROSS";
                 dgvtxtGROSS.HeaderText = "GROSS";
-                dgvtxtGROSS.Width = 0;
+                dgvtxtGROSS.Width = dgvtxtGROSS.MinimumWidth;
                 dgvtxtGROSS.Visible = false;
                 dgvtxtGROSS.MaxInputLength = 15;
                 Datagrid.Columns.Add(dgvtxtGROSS);

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using AuditNew.Java_Objects;
 using AuditNew.Interfaces;
 
 namespace AuditNew

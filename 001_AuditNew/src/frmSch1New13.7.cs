@@ -1,10 +1,9 @@
-using DBPerform;
 using System;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 
-using AuditNew.Interfaces; using AuditNew.Classes;
+using AuditNew.Interfaces;
 
 namespace AuditNew
 {

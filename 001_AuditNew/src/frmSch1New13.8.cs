@@ -1,8 +1,6 @@
 using System.Drawing;
 using System.Resources;
 using System.Windows.Forms;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 
 namespace AuditNew
 {

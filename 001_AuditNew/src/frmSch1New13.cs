@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 
-using Excel = Microsoft.Office.Interop.Excel;
 
 namespace AuditNew
 {

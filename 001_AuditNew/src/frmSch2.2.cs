@@ -334,7 +334,7 @@ namespace AuditNew
 
             setCaptionBar();
             if (recMaster.Rows.Count > 0)
-                frmPart1New.Audit13newid = System.Convert.ToInt16(recMaster.Rows[0]["auditid"].ToString());
+                frmPart1.Audit13newid = System.Convert.ToInt16(recMaster.Rows[0]["auditid"].ToString());
         }
 
         public void FindRecord()

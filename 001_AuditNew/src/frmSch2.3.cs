@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Data;
 using System.Drawing.Text;
 using System.Drawing.Drawing2D;
-using ADODB;
 using Microsoft.VisualBasic;
 
 
@@ -174,7 +173,7 @@ namespace AuditNew
                 DataGridViewTextBoxColumn DESCRIPTION = new DataGridViewTextBoxColumn();
                 DESCRIPTION.Name = "DESCRIPTION";
                 DESCRIPTION.HeaderText = "DESCRIPTION";
-                DESCRIPTION.Width = 0;
+                DESCRIPTION.Width = DESCRIPTION.MinimumWidth;
                 DESCRIPTION.Visible = false;
                 DESCRIPTION.MaxInputLength = 500;
                 Datagrid.Columns.Add(DESCRIPTION);
@@ -203,7 +202,7 @@ namespace AuditNew
                 DataGridViewTextBoxColumn SETOFF = new DataGridViewTextBoxColumn();
                 SETOFF.Name = "SETOFF";
                 SETOFF.HeaderText = "S/Off in Return";
-                SETOFF.Width = 0;
+                SETOFF.Width = SETOFF.MinimumWidth;
                 SETOFF.Visible = false;
                 SETOFF.MaxInputLength = 15;
                 Datagrid.Columns.Add(SETOFF);
@@ -218,7 +217,7 @@ namespace AuditNew
                 DataGridViewTextBoxColumn QTY = new DataGridViewTextBoxColumn();
                 QTY.Name = "QTY";
                 QTY.HeaderText = "Quantity";
-                QTY.Width = 0;
+                QTY.Width = QTY.MinimumWidth;
                 QTY.Visible = false;
                 QTY.MaxInputLength = 15;
                 Datagrid.Columns.Add(QTY);
@@ -233,7 +232,7 @@ namespace AuditNew
                 DataGridViewTextBoxColumn SETOFF1 = new DataGridViewTextBoxColumn();
                 SETOFF1.Name = "SETOFF1";
                 SETOFF1.HeaderText = "S/Off in Audit";
-                SETOFF1.Width = 0;
+                SETOFF1.Width = SETOFF1.MinimumWidth;
                 SETOFF1.Visible = false;
                 SETOFF1.MaxInputLength = 15;
                 Datagrid.Columns.Add(SETOFF1);
@@ -248,7 +247,7 @@ namespace AuditNew
                 DataGridViewTextBoxColumn GROSS = new DataGridViewTextBoxColumn();
                 GROSS.Name = "GROSS";
                 GROSS.HeaderText = "GROSS";
-                GROSS.Width = 0;
+                GROSS.Width = GROSS.MinimumWidth;
                 GROSS.Visible = false;
                 GROSS.MaxInputLength = 15;
                 Datagrid.Columns.Add(GROSS);
@@ -259,7 +258,7 @@ namespace AuditNew
                 DataGridViewTextBoxColumn DESCRIPTION = new DataGridViewTextBoxColumn();
                 DESCRIPTION.Name = "DESCRIPTION";
                 DESCRIPTION.HeaderText = "DESCRIPTION";
-                DESCRIPTION.Width = 0;
+                DESCRIPTION.Width = DESCRIPTION.MinimumWidth;
                 DESCRIPTION.Visible = false;
                 DESCRIPTION.MaxInputLength = 500;
                 Datagrid.Columns.Add(DESCRIPTION);
@@ -288,7 +287,7 @@ namespace AuditNew
                 DataGridViewTextBoxColumn SETOFF = new DataGridViewTextBoxColumn();
                 SETOFF.Name = "SETOFF";
                 SETOFF.HeaderText = "S/Off in Return";
-                SETOFF.Width = 0;
+                SETOFF.Width = SETOFF.MinimumWidth;
                 SETOFF.Visible = false;
                 SETOFF.MaxInputLength = 15;
                 Datagrid.Columns.Add(SETOFF);
@@ -303,7 +302,7 @@ namespace AuditNew
                 DataGridViewTextBoxColumn QTY = new DataGridViewTextBoxColumn();
                 QTY.Name = "QTY";
                 QTY.HeaderText = "Quantity";
-                QTY.Width = 0;
+                QTY.Width = QTY.MinimumWidth;
                 QTY.Visible = false;
                 QTY.MaxInputLength = 15;
                 Datagrid.Columns.Add(QTY);
@@ -318,7 +317,7 @@ namespace AuditNew
                 DataGridViewTextBoxColumn SETOFF1 = new DataGridViewTextBoxColumn();
                 SETOFF1.Name = "SETOFF1";
                 SETOFF1.HeaderText = "S/Off in Audit";
-                SETOFF1.Width = 0;
+                SETOFF1.Width = SETOFF1.MinimumWidth;
                 SETOFF1.Visible = false;
                 SETOFF1.MaxInputLength = 15;
                 Datagrid.Columns.Add(SETOFF1);
@@ -333,7 +332,7 @@ namespace AuditNew
                 DataGridViewTextBoxColumn GROSS = new DataGridViewTextBoxColumn();
                 GROSS.Name = "GROSS";
                 GROSS.HeaderText = "GROSS";
-                GROSS.Width = 0;
+                GROSS.Width = GROSS.MinimumWidth;
                 GROSS.Visible = false;
                 GROSS.MaxInputLength = 15;
                 Datagrid.Columns.Add(GROSS);

@@ -1,13 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
-using ADODB;
 using AuditNew.Interfaces;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
-using WK_Audit_New.My;
-using WK_Audit_New.My.Resources;
-using wk_CommonObjs;
-using WK_Constants;
 
 namespace AuditNew
 {

@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using AuditNew.Interfaces;
 using Microsoft.VisualBasic;
 using System.Data.OleDb;
-using ADODB;
 
 namespace AuditNew
 {

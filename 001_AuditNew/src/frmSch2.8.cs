@@ -1,9 +1,7 @@
 namespace AuditNew
 {
-    using ClassLibrary2;
     using Microsoft.VisualBasic;
     using Microsoft.VisualBasic.CompilerServices;
-    using Microsoft.VisualBasic.PowerPacks;
     using System;
     using System.ComponentModel;
     using System.Drawing;

@@ -7,6 +7,10 @@ namespace AuditNew
         #region Public methods
         public void moveRecod()
         {
+            // Empty amounts read as 0, as in the 2012-13 schedules: the copies below take them as text.
+            foreach (System.Data.DataRow line in LoadAuditDetail.rsAuditDetail.Rows)
+                foreach (System.Data.DataColumn column in LoadAuditDetail.rsAuditDetail.Columns)
+                    if (column.DataType != typeof(string) && line[column] == System.DBNull.Value) line[column] = 0;
             if (LoadAuditDetail.rsAuditDetail.Rows.Count > 0)
             {
                 rsBtn1 = LoadAuditDetail.rsAuditDetail.Clone();
@@ -99,7 +103,7 @@ namespace AuditNew
             MDIMain MDIMain_Renamed = (MDIMain)this.MdiParent;
              MDIMain_Renamed.SetMenuItem("Part1");
             m_IsLoaded = true;
-            if (frmPart1New.Audit13newid == 0)
+            if (frmPart1.Audit13newid == 0)
                 StrName = "";
             else
                 Display("auditid=" + frmPart1.Audit13newid + " ");

@@ -3,11 +3,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 
-using ADODB;
 using System.Drawing.Printing;
 using System.Timers;
-using Ionic.Zip;
-using excel = Microsoft.Office.Interop.Excel;
 namespace AuditNew
 {
 	public partial class frmSch2New : System.Windows.Forms.Form , AuditNew.Interfaces.Itest

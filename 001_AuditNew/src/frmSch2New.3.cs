@@ -5,9 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using AuditNew.Interfaces;
-using AuditNew.BLL;
-using AuditNew.Classes;    
-using AuditNew.YearEnd.BLL;
 
 namespace AuditNew
 {

@@ -12,7 +12,6 @@ namespace AuditNew
 	public partial class frmSch2New : System.Windows.Forms.Form, Itest
 	{
     #region Variables Declaration
-    IContainer components = null;
     Function Fun = new Function();
     SqlConnection Con = new SqlConnection(frmSplash.dsn1);
     frmPart1New part1new13 = new frmPart1New();
@@ -118,8 +117,8 @@ namespace AuditNew
                     // The new key is taken before either insert, so Audit13new and scheduleIInew
                     // get the same auditid. The reload below joins the two tables on that column.
                     auditid.Text = Fun.SetMax("Audit13new", "auditid").ToString();
-                    Fun.Insert_Data(this, "Audit13new", "", 0, "Add");
-					Fun.Insert_Data(this, "scheduleIInew", "",0, "Add");
+                    Fun.Insert_Data(this, "Audit13new", "", 0, "Add", "");
+					Fun.Insert_Data(this, "scheduleIInew", "",0, "Add", "");
 					
 					// The saved header and schedule row are read back so recMaster holds the
 					// stored record rather than the empty shape.
@@ -136,8 +135,8 @@ namespace AuditNew
                 else if (mbSaveFlag == true)
                 {
                     Fun.SaveFlag = 1;
-                    Fun.Insert_Data(this, "Audit13new", "auditid", Convert.ToInt64(auditid.Text), "Edit");
-                    Fun.Insert_Data(this, "scheduleIInew", "auditid", Convert.ToInt64(auditid.Text), "Edit");
+                    Fun.Insert_Data(this, "Audit13new", "auditid", Convert.ToInt64(auditid.Text), "Edit", "");
+                    Fun.Insert_Data(this, "scheduleIInew", "auditid", Convert.ToInt64(auditid.Text), "Edit", "");
                     
                     // Only sections 'D' and 'S2_11' are cleared here, because those are the only
                     // two sections SaveGrid writes. Detail rows of other sections for the same

@@ -1,4 +1,3 @@
-using ADODB;
 using Microsoft.VisualBasic;
 using System.ComponentModel;
 using System.Data;

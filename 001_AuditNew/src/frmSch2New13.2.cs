@@ -187,7 +187,7 @@ namespace AuditNew
                         dgcol0.HeaderText = "DESCRIPTION";
                         // DESCRIPTION is hidden, yet addNewRowToolStripMenuItem_Click tests column
                         // 0 to decide whether the current row is filled.
-                        dgcol0.Width = 0;
+                        dgcol0.Width = dgcol0.MinimumWidth;
                         dgcol0.Visible=false;
                         dgcol0.MaxInputLength = 500;
                         
@@ -223,7 +223,7 @@ namespace AuditNew
 
                         DataGridViewTextBoxColumn dgcol4 = new DataGridViewTextBoxColumn();
                         dgcol4.Name = "SETOFF";
-                        dgcol4.Width = 0;
+                        dgcol4.Width = dgcol4.MinimumWidth;
                         dgcol4.Visible = false;
                         dgcol4.HeaderText = "S/Off in Return";
                         dgcol4.MaxInputLength = 15;
@@ -242,7 +242,7 @@ namespace AuditNew
                            
                         DataGridViewTextBoxColumn dgcol6 = new DataGridViewTextBoxColumn();
                         dgcol6.Name = "QTY";
-                        dgcol6.Width = 0;
+                        dgcol6.Width = dgcol6.MinimumWidth;
                         dgcol6.Visible = false;
                         dgcol6.HeaderText = "Quantity";
                         dgcol6.MaxInputLength = 15;
@@ -260,7 +260,7 @@ namespace AuditNew
                             
                         DataGridViewTextBoxColumn dgcol8 = new DataGridViewTextBoxColumn();
                         dgcol8.Name = "SETOFF1";
-                        dgcol8.Width = 0;
+                        dgcol8.Width = dgcol8.MinimumWidth;
                         dgcol8.Visible = false;
                         dgcol8.HeaderText = "S/Off in Audit";
                         dgcol8.MaxInputLength = 15;
@@ -277,7 +277,7 @@ namespace AuditNew
 
                         DataGridViewTextBoxColumn dgcol10 = new DataGridViewTextBoxColumn();
                         dgcol10.Name = "GROSS";
-                        dgcol10.Width = 0;
+                        dgcol10.Width = dgcol10.MinimumWidth;
                         dgcol10.Visible = false;
                         dgcol10.HeaderText = "GROSS";
                         dgcol10.MaxInputLength = 15;
@@ -292,7 +292,7 @@ namespace AuditNew
 
                  dgcol0.Name = "DESCRIPTION";
                  dgcol0.HeaderText = "DESCRIPTION";
-                 dgcol0.Width = 0;
+                 dgcol0.Width = dgcol0.MinimumWidth;
                  dgcol0.Visible = false;
                  dgcol0.MaxInputLength = 500;
 
@@ -328,7 +328,7 @@ namespace AuditNew
 
                  DataGridViewTextBoxColumn dgcol4 = new DataGridViewTextBoxColumn();
                  dgcol4.Name = "SETOFF";
-                 dgcol4.Width = 0;
+                 dgcol4.Width = dgcol4.MinimumWidth;
                  dgcol4.Visible = false;
                  dgcol4.HeaderText = "S/Off in Return";
                  dgcol4.MaxInputLength = 15;
@@ -347,7 +347,7 @@ namespace AuditNew
 
                  DataGridViewTextBoxColumn dgcol6 = new DataGridViewTextBoxColumn();
                  dgcol6.Name = "QTY";
-                 dgcol6.Width = 0;
+                 dgcol6.Width = dgcol6.MinimumWidth;
                  dgcol6.Visible = false;
                  dgcol6.HeaderText = "Quantity";
                  dgcol6.MaxInputLength = 15;
@@ -365,7 +365,7 @@ namespace AuditNew
 
                  DataGridViewTextBoxColumn dgcol8 = new DataGridViewTextBoxColumn();
                  dgcol8.Name = "SETOFF1";
-                 dgcol8.Width = 0;
+                 dgcol8.Width = dgcol8.MinimumWidth;
                  dgcol8.Visible = false;
                  dgcol8.HeaderText = "S/Off in Audit";
                  dgcol8.MaxInputLength = 15;
@@ -382,7 +382,7 @@ namespace AuditNew
 
                  DataGridViewTextBoxColumn dgcol10 = new DataGridViewTextBoxColumn();
                  dgcol10.Name = "GROSS";
-                 dgcol10.Width = 0;
+                 dgcol10.Width = dgcol10.MinimumWidth;
                  dgcol10.Visible = false;
                  dgcol10.HeaderText = "GROSS";
                  dgcol10.MaxInputLength = 15;

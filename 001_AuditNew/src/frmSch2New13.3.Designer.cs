@@ -1,17 +1,11 @@
 using System.Drawing;
 
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
-using Microsoft.Office.Interop.Excel;
-using O = Microsoft.Office.Interop.Excel;
 using System.Windows.Forms;
 
 using Microsoft.VisualBasic.CompilerServices;
-using CrystalDecisions.Windows.Forms;
 
 using Operators = Microsoft.VisualBasic.CompilerServices.Operators;
 using System.Linq;
-using CrystalDecisions.ReportSource;
 using Microsoft.VisualBasic;
 using Microsoft.SqlServer.Server;
 using System.Data.SqlClient;

@@ -1,14 +1,8 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using sontext;
-using Excel = Microsoft.Office.Interop.Excel;
-using CrystalDecisions.Windows.Forms;
-using CrystalDecisions.CrystalReports.Engine;
 using System.Data.Odbc;
 using System.Diagnostics.CodeAnalysis;
-using CrystalDecisions.Shared;
-using Ionic.Zip;
 using AuditNew.Interfaces;
 
 

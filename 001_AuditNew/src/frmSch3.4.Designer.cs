@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Printing;
-using Excel = Microsoft.Office.Interop.Excel;
 using VB = Microsoft.VisualBasic;
 
 namespace AuditNew

@@ -4,10 +4,6 @@ using System.IO.Compression;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using ADODB;
-using AuditNew.Audit13;
-using Ionic.Zip;
-using AuditNew.Serializable;
 using Microsoft.CSharp;
 using Microsoft.VisualBasic;
 using System.Linq;
@@ -52,6 +48,10 @@ namespace AuditNew
         //*********************************Method To copy Records from Class =LoadAuditDetail='************************
         public void moveRecod()
         {
+            // Empty amounts read as 0, as in the 2012-13 schedules: the copies below take them as text.
+            foreach (System.Data.DataRow line in LoadAuditDetail.rsAuditDetail.Rows)
+                foreach (System.Data.DataColumn column in LoadAuditDetail.rsAuditDetail.Columns)
+                    if (column.DataType != typeof(string) && line[column] == System.DBNull.Value) line[column] = 0;
             if (LoadAuditDetail.rsAuditDetail.Rows.Count > 0)
             {
                 rsBtn33 = LoadAuditDetail.rsAuditDetail.Clone();
@@ -406,7 +406,7 @@ namespace AuditNew
                 for (int i = 0; i < rsBtn33.Rows.Count; i++)
                 {
                     string strSql = "";
-                    strSql = "INSERT INTO AuditDetails09new(ID,AuditID,section,description,Rate,Taxable,Tax,SetOff,Taxable1,qty,Tax1,SetOff1,Diff,Gross)";
+                    strSql = "INSERT INTO AuditDetails09(ID,AuditID,section,description,Rate,Taxable,Tax,SetOff,Taxable1,qty,Tax1,SetOff1,Diff,Gross)";
                     strSql = strSql + " VALUES (@ID,@AuditID,'SI233',@description,@Rate,@Taxable,@Tax,";
                     strSql = strSql + " @SetOff,@Taxable1,@qty,@Tax1,";
                     strSql = strSql + " @SetOff1,@Diff ,@Gross)";
@@ -420,7 +420,7 @@ namespace AuditNew
                 for (int i = 0; i < rsBtn32.Rows.Count; i++)
                 {
                     string strSql = "";
-                    strSql = "INSERT INTO AuditDetails09new(ID,AuditID,section,description,Rate,Taxable,Tax,SetOff,Taxable1,qty,Tax1,SetOff1,Diff,Gross)";
+                    strSql = "INSERT INTO AuditDetails09(ID,AuditID,section,description,Rate,Taxable,Tax,SetOff,Taxable1,qty,Tax1,SetOff1,Diff,Gross)";
                     strSql = strSql + " VALUES (@ID,@AuditID,'S3_7',@description,@Rate,@Taxable,@Tax,";
                     strSql = strSql + " @SetOff,@Taxable1,@qty,@Tax1,";
                     strSql = strSql + " @SetOff1,@Diff,@Gross)";

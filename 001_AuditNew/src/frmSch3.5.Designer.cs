@@ -2,8 +2,6 @@ using System;
 using System.Drawing; 
 using System.Windows.Forms; 
 using Microsoft.VisualBasic;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 
 
 namespace AuditNew 

@@ -2,9 +2,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 
 using System.Drawing.Printing;
-using CrystalDecisions.Shared;
-using CrystalDecisions.Windows.Forms;
-using CrystalDecisions.CrystalReports.Engine;
 using AuditNew.Interfaces;
 namespace AuditNew
 {

@@ -1,11 +1,7 @@
 using System;
 using System.Data.OleDb;
 using System.Windows.Forms;
-using CrystalDecisions.Shared ;
-using AuditNew.Classes;
 using AuditNew.Interfaces ;
-using ClassLibrary2;
-using AuditNew.Presentation ;
 namespace AuditNew
 {
     public partial class frmSch3 : Form, Itest

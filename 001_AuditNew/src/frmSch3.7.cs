@@ -1,4 +1,3 @@
-using Audit_New;
 
 using System;
 

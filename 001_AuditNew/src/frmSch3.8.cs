@@ -465,7 +465,7 @@ namespace AuditNew
 				col1.HeaderText = "DESCRIPTION";
 				// Hidden columns still get filled from the data rows, so their values stay in the
 				// grid cells while the auditor sees only the visible ones.
-				col1.Width = 0;
+				col1.Width = col1.MinimumWidth;
 				col1.Visible = false;
 				// DESCRIPTION takes up to 500 characters. Every other column is capped at 15.
 				col1.MaxInputLength = 500;
@@ -499,7 +499,7 @@ namespace AuditNew
 				System.Windows.Forms.DataGridViewTextBoxColumn col5 = new System.Windows.Forms.DataGridViewTextBoxColumn();
 				col5.Name = "SETOFF";
 				col5.HeaderText = "S/Off in Return";
-				col5.Width = 0;
+				col5.Width = col5.MinimumWidth;
 				col5.Visible = false;
 				col5.MaxInputLength = 15;
 
@@ -516,7 +516,7 @@ namespace AuditNew
 				System.Windows.Forms.DataGridViewTextBoxColumn col7 = new System.Windows.Forms.DataGridViewTextBoxColumn();
 				col7.Name = "QTY";
 				col7.HeaderText = "Quantity";
-				col7.Width = 0;
+				col7.Width = col7.MinimumWidth;
 				col7.Visible = false;
 				col7.MaxInputLength = 15;
 
@@ -533,7 +533,7 @@ namespace AuditNew
 				System.Windows.Forms.DataGridViewTextBoxColumn col9 = new System.Windows.Forms.DataGridViewTextBoxColumn();
 				col9.Name = "SETOFF1";
 				col9.HeaderText = "S/Off in Audit";
-				col9.Width = 0;
+				col9.Width = col9.MinimumWidth;
 				col9.Visible = false;
 				col9.MaxInputLength = 15;
 
@@ -550,7 +550,7 @@ namespace AuditNew
 				System.Windows.Forms.DataGridViewTextBoxColumn col11 = new System.Windows.Forms.DataGridViewTextBoxColumn();
 				col11.Name = "GROSS";
 				col11.HeaderText = "GROSS";
-				col11.Width = 0;
+				col11.Width = col11.MinimumWidth;
 				col11.Visible = false;
 				col11.MaxInputLength = 15;
 
@@ -566,7 +566,7 @@ namespace AuditNew
 				System.Windows.Forms.DataGridViewTextBoxColumn col1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
 				col1.Name = "DESCRIPTION";
 				col1.HeaderText = "DESCRIPTION";
-				col1.Width = 0;
+				col1.Width = col1.MinimumWidth;
 				col1.Visible = false;
 				col1.MaxInputLength = 500;
 				
@@ -599,7 +599,7 @@ namespace AuditNew
 				System.Windows.Forms.DataGridViewTextBoxColumn col5 = new System.Windows.Forms.DataGridViewTextBoxColumn();
 				col5.Name = "SETOFF";
 				col5.HeaderText = "S/Off in Return";
-				col5.Width = 0;
+				col5.Width = col5.MinimumWidth;
 				col5.Visible = false;
 				col5.MaxInputLength = 15;
 
@@ -616,7 +616,7 @@ namespace AuditNew
 				System.Windows.Forms.DataGridViewTextBoxColumn col7 = new System.Windows.Forms.DataGridViewTextBoxColumn();
 				col7.Name = "QTY";
 				col7.HeaderText = "Quantity";
-				col7.Width = 0;
+				col7.Width = col7.MinimumWidth;
 				col7.Visible = false;
 				col7.MaxInputLength = 15;
 
@@ -633,7 +633,7 @@ namespace AuditNew
 				System.Windows.Forms.DataGridViewTextBoxColumn col9 = new System.Windows.Forms.DataGridViewTextBoxColumn();
 				col9.Name = "SETOFF1";
 				col9.HeaderText = "S/Off in Audit";
-				col9.Width = 0;
+				col9.Width = col9.MinimumWidth;
 				col9.Visible = false;
 				col9.MaxInputLength = 15;
 
@@ -650,7 +650,7 @@ namespace AuditNew
 				System.Windows.Forms.DataGridViewTextBoxColumn col11 = new System.Windows.Forms.DataGridViewTextBoxColumn();
 				col11.Name = "GROSS";
 				col11.HeaderText = "GROSS";
-				col11.Width = 0;
+				col11.Width = col11.MinimumWidth;
 				col11.Visible = false;
 				col11.MaxInputLength = 15;
 

@@ -3,10 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using sontext;
-using SonCombo;
-using Microsoft.VisualBasic.PowerPacks;
-using AuditNew.Interfaces;
 
 
 namespace AuditNew

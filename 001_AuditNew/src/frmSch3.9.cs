@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using ClassLibrary2;
-using ADODB;
 using AuditNew.Interfaces;
 
 namespace AuditNew

@@ -1,9 +1,7 @@
 using System;
 using AuditNew;
-using AuditNew.Interfaces;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using Microsoft.VisualBasic.PowerPacks;
 using Microsoft.Win32;
 using System.Drawing;
 using System.Windows.Forms;

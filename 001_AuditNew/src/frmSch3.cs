@@ -1,12 +1,9 @@
 using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlClient;
-using Excel = Microsoft.Office.Interop.Excel;
 using System.Drawing;
 using Microsoft.VisualBasic.PowerPacks;
-using AuditNew.Interfaces;
 using System.Data.Sql;
-using AuditNew.BLL.Part1;
 
 namespace AuditNew
 {

@@ -1,12 +1,7 @@
 using System;
 using System.Windows.Forms;
-using ClsClassLibrary;
-using DataAccess2;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using FENVEVIA_Audit.LegalService;
-using Microsoft.Office.Interop.Excel;
-using dotnetChartJs.ChartGenerator;
 
 
 
@@ -416,7 +411,7 @@ namespace AuditNew
                 // DESCRIPTION, SETOFF, QTY, SETOFF1 and GROSS are hidden, with a width of zero.
                 // They still carry values from the source rows, so the row data survives a round
                 // trip without being shown.
-                colDescription.Name = "DESCRIPTION"; colDescription.HeaderText = "DESCRIPTION"; colDescription.Width = 0; colDescription.Visible = false; colDescription.MaxInputLength = 500;
+                colDescription.Name = "DESCRIPTION"; colDescription.HeaderText = "DESCRIPTION"; colDescription.Width = colDescription.MinimumWidth; colDescription.Visible = false; colDescription.MaxInputLength = 500;
                 this.Datagrid.Columns.Add(colDescription);
 
                 DataGridViewTextBoxColumn colRate = new DataGridViewTextBoxColumn();
@@ -434,7 +429,7 @@ namespace AuditNew
                 this.Datagrid.Columns.Add(colTax);
 
                 DataGridViewTextBoxColumn colSetOff = new DataGridViewTextBoxColumn();
-                colSetOff.Name = "SETOFF"; colSetOff.HeaderText = "S/Off in Return"; colSetOff.Width = 0; colSetOff.Visible = false; colSetOff.MaxInputLength = 15;
+                colSetOff.Name = "SETOFF"; colSetOff.HeaderText = "S/Off in Return"; colSetOff.Width = colSetOff.MinimumWidth; colSetOff.Visible = false; colSetOff.MaxInputLength = 15;
                 this.Datagrid.Columns.Add(colSetOff);
 
                 DataGridViewTextBoxColumn colTaxable1 = new DataGridViewTextBoxColumn();
@@ -442,7 +437,7 @@ namespace AuditNew
                 this.Datagrid.Columns.Add(colTaxable1);
 
                 DataGridViewTextBoxColumn colqty = new DataGridViewTextBoxColumn();
-                colqty.Name = "QTY"; colqty.HeaderText = "Quantity"; colqty.Width = 0; colqty.Visible = false; colqty.MaxInputLength = 15;
+                colqty.Name = "QTY"; colqty.HeaderText = "Quantity"; colqty.Width = colqty.MinimumWidth; colqty.Visible = false; colqty.MaxInputLength = 15;
                 this.Datagrid.Columns.Add(colqty);
 
                 DataGridViewTextBoxColumn colTax1 = new DataGridViewTextBoxColumn();
@@ -450,7 +445,7 @@ namespace AuditNew
                 this.Datagrid.Columns.Add(colTax1);
 
                 DataGridViewTextBoxColumn colSetOff1 = new DataGridViewTextBoxColumn();
-                colSetOff1.Name = "SETOFF1"; colSetOff1.HeaderText = "S/Off in Audit"; colSetOff1.Width = 0; colSetOff1.Visible = false; colSetOff1.MaxInputLength = 15;
+                colSetOff1.Name = "SETOFF1"; colSetOff1.HeaderText = "S/Off in Audit"; colSetOff1.Width = colSetOff1.MinimumWidth; colSetOff1.Visible = false; colSetOff1.MaxInputLength = 15;
                 this.Datagrid.Columns.Add(colSetOff1);
 
                 DataGridViewTextBoxColumn colDiff = new DataGridViewTextBoxColumn();
@@ -458,7 +453,7 @@ namespace AuditNew
                 this.Datagrid.Columns.Add(colDiff);
 
                 DataGridViewTextBoxColumn colgross = new DataGridViewTextBoxColumn();
-                colgross.Name = "GROSS"; colgross.HeaderText = "GROSS"; colgross.Width = 0; colgross.Visible = false; colgross.MaxInputLength = 15;
+                colgross.Name = "GROSS"; colgross.HeaderText = "GROSS"; colgross.Width = colgross.MinimumWidth; colgross.Visible = false; colgross.MaxInputLength = 15;
                 this.Datagrid.Columns.Add(colgross);
             }
             // The purchase layout matches the sales layout column by column. Only the TAXABLE
@@ -468,7 +463,7 @@ namespace AuditNew
             {
                 this.Datagrid.Columns.Clear();
                 DataGridViewTextBoxColumn colDescription = new DataGridViewTextBoxColumn();
-                colDescription.Name = "DESCRIPTION"; colDescription.HeaderText = "DESCRIPTION"; colDescription.Width = 0; colDescription.Visible = false; colDescription.MaxInputLength = 500;
+                colDescription.Name = "DESCRIPTION"; colDescription.HeaderText = "DESCRIPTION"; colDescription.Width = colDescription.MinimumWidth; colDescription.Visible = false; colDescription.MaxInputLength = 500;
                 this.Datagrid.Columns.Add(colDescription);
 
                 DataGridViewTextBoxColumn colRate = new DataGridViewTextBoxColumn();
@@ -484,7 +479,7 @@ namespace AuditNew
                 this.Datagrid.Columns.Add(colTax);
 
                 DataGridViewTextBoxColumn colSetOff = new DataGridViewTextBoxColumn();
-                colSetOff.Name = "SETOFF"; colSetOff.HeaderText = "S/Off in Return"; colSetOff.Width = 0; colSetOff.Visible = false; colSetOff.MaxInputLength = 15;
+                colSetOff.Name = "SETOFF"; colSetOff.HeaderText = "S/Off in Return"; colSetOff.Width = colSetOff.MinimumWidth; colSetOff.Visible = false; colSetOff.MaxInputLength = 15;
                 this.Datagrid.Columns.Add(colSetOff);
 
                 DataGridViewTextBoxColumn colTaxable1 = new DataGridViewTextBoxColumn();
@@ -492,7 +487,7 @@ namespace AuditNew
                 this.Datagrid.Columns.Add(colTaxable1);
 
                 DataGridViewTextBoxColumn colqty = new DataGridViewTextBoxColumn();
-                colqty.Name = "QTY"; colqty.HeaderText = "Quantity"; colqty.Width = 0; colqty.Visible = false; colqty.MaxInputLength = 15;
+                colqty.Name = "QTY"; colqty.HeaderText = "Quantity"; colqty.Width = colqty.MinimumWidth; colqty.Visible = false; colqty.MaxInputLength = 15;
                 this.Datagrid.Columns.Add(colqty);
 
                 DataGridViewTextBoxColumn colTax1 = new DataGridViewTextBoxColumn();
@@ -500,7 +495,7 @@ namespace AuditNew
                 this.Datagrid.Columns.Add(colTax1);
 
                 DataGridViewTextBoxColumn colSetOff1 = new DataGridViewTextBoxColumn();
-                colSetOff1.Name = "SETOFF1"; colSetOff1.HeaderText = "S/Off in Audit"; colSetOff1.Width = 0; colSetOff1.Visible = false; colSetOff1.MaxInputLength = 15;
+                colSetOff1.Name = "SETOFF1"; colSetOff1.HeaderText = "S/Off in Audit"; colSetOff1.Width = colSetOff1.MinimumWidth; colSetOff1.Visible = false; colSetOff1.MaxInputLength = 15;
                 this.Datagrid.Columns.Add(colSetOff1);
 
                 DataGridViewTextBoxColumn colDiff = new DataGridViewTextBoxColumn();
@@ -508,7 +503,7 @@ namespace AuditNew
                 this.Datagrid.Columns.Add(colDiff);
 
                 DataGridViewTextBoxColumn colgross = new DataGridViewTextBoxColumn();
-                colgross.Name = "GROSS"; colgross.HeaderText = "GROSS"; colgross.Width = 0; colgross.Visible = false; colgross.MaxInputLength = 15;
+                colgross.Name = "GROSS"; colgross.HeaderText = "GROSS"; colgross.Width = colgross.MinimumWidth; colgross.Visible = false; colgross.MaxInputLength = 15;
                 this.Datagrid.Columns.Add(colgross);
             }
         }

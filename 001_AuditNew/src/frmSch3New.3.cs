@@ -2,10 +2,6 @@ using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using Ionic.Zip;
-using Ionic.Zlib;
-using ADODB;
-using xl = Microsoft.Office.Interop.Excel;
 
 namespace AuditNew
 {

@@ -4,111 +4,18 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using ADODB;
-using CrystalDecisions.CrystalReports.Engine;
-using DynamicDatabasetransactions.BLL;
-using mshtml;
-using Excel = Microsoft.Office.Interop.Excel;
 
 namespace AuditNew
 {
     public partial class frmSch3New : Form, AuditNew.Interfaces.Itest
     {
-        public frmSch3New()
-        {
-            InitializeComponent();
-
-            mrsSearch111 = null;
-            blnDataSetsearch = false;
-            this.Load += new EventHandler(frmSch3New_Load);
-            pt = default(Point);
-            bMoveForm = false;
-        }
         #region Form Properties
-        enSearchAction _enSearchActionSet;
-        public enSearchAction enSearchActionSet
-        {
-            get { return _enSearchActionSet;}
-            set { _enSearchActionSet = value;}
-        }
-
-        int _lngParameter;
-        public int lngParameter
-        {
-            get { return _lngParameter;}
-            set { _lngParameter = value;}
-        }
-
-        ObjSonSearchN _objSonSearch1;
-        ObjSonSearchN objSonSearch
-        {
-            get { return _objSonSearch1;}
-            set { _objSonSearch1 = value;}
-        }
-
-        ModuleLevelVariables _mclsModulevariables;
-        ModuleLevelVariables mclsModulevariables
-        {
-            get { return _mclsModulevariables;}
-            set { _mclsModulevariables = value;}
-        }
         #endregion
-
         #region Global variables
-        string strSchFormName;
-        string strSchLocalForm;
-        string strSchDCHFC;
-
-        Recordset mrsSearch111;
-        bool blnDataSetsearch;
-        int lngHighLightQuan;
-        string strSch3Year;
-        int lngRow1;
-        Point pt;
-        bool bMoveForm;
-        string strSch3Type;
-        int lngCol1;
-        DataAccess objSQlGrid;
-        DataSet objDataGrid;
-        Recordset mrsSchDuennewAppendix5;
-        bool blnSchNEwGIAAStatementAppendix5;
-        string strtAbstract;
-        int lngRemaining1;
-        bool _appAlive;
-        Recordset mrsSearch1;
-
         #endregion
         #region Global Methods
-
-        /// <summary>
-        /// Resets the per-session fields and gives the grid data objects fresh instances. It runs
-        /// from Load, so until then objSQlGrid, objDataGrid and the recordsets are null.
-        /// </summary>
-        void FillFormspecificproperties()
-        {
-            lngHighLightQuan = 0;
-            strSch3Year = System.String.Empty;
-            lngRow1 = 0;
-            strSch3Type = System.String.Empty;
-            lngCol1 = 0;
-            objSQlGrid = new DataAccess();
-            objDataGrid = new DataSet();
-            mrsSchDuennewAppendix5 = new Recordset();
-            blnSchNEwGIAAStatementAppendix5 = false;
-            strtAbstract = System.String.Empty;
-            lngRemaining1 = 0;
-            _appAlive = false;
-            mrsSearch1 = new Recordset();
-
-        }
         #endregion
         #region Event Handlers
-
-        private void frmSch3New_Load(Object eventSender, EventArgs eventArgs)
-        {
-            FillFormspecificproperties();
-            this.SuspendLayout();
-            this.ResumeLayout();
-        }
 
         #endregion
 

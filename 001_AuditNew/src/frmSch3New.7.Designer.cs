@@ -1,10 +1,5 @@
 using System.Drawing;
 using System.Windows.Forms;
-using AxDatPrint;
-using sonDataSet;
-using sonPages;
-using sonReports;
-using sontext;
 
 using Microsoft.VisualBasic.PowerPacks;
 

@@ -1,11 +1,7 @@
 using System;
 using System.Windows.Forms;
-using AccMaster;
 using AuditNew.Interfaces;
 using System.Data.OleDb;
-using Excel = Microsoft.Office.Interop.Excel;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 
 namespace AuditNew
 {

@@ -1,9 +1,6 @@
 using System;
 using System.Windows.Forms;
 using AuditNew.Interfaces;
-using ADODB;
-using Microsoft.Office.Interop.Excel;
-using AuditNew.Excel;
 using System.Data.OleDb;
 
 namespace AuditNew

@@ -3,11 +3,8 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.PowerPacks;
 using Interaction = Microsoft.VisualBasic.Interaction;
 
-using AuditNew.Tax_Audit_Code;
-using AuditNew.Interfaces;
 using AuditNew.Properties;
 namespace AuditNew
 {

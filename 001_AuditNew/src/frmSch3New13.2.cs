@@ -5,15 +5,6 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.Compatibility;
-using Microsoft.VisualBasic.Compatibility.VB6;
-using ADODB;
-using DatFuncs;
-using SonLibrary;
-using Microsoft.VisualBasic.PowerPacks.Printing.Compatibility.VB6;
-using Excel = Microsoft.Office.Interop.Excel;
-using Word = Microsoft.Office.Interop.Word;
-using AxSHDocVw;
 
 
 namespace AuditNew

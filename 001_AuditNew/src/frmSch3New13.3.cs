@@ -1,9 +1,6 @@
 using System;
 using System.Windows.Forms;
-using DataExp;
 using Microsoft.VisualBasic;
-using ADODB;
-using AuditNew.Report;
 using AuditNew.Interfaces;
 
 namespace AuditNew

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using CrystalDecisions.CrystalReports.Engine;
 using System.Data.OleDb;
 namespace AuditNew
 {

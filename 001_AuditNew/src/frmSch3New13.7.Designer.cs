@@ -3,7 +3,6 @@ using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using sonApp = AuditClassLibrary.CommonFunctionClass;
 
 
 namespace AuditNew

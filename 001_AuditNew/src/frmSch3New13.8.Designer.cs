@@ -778,7 +778,8 @@ namespace AuditNew {
             _Label7_501.RightToLeft = System.Windows.Forms.RightToLeft.No;
             _Label7_501.Size = new System.Drawing.Size(665, 31);
             _Label7_501.TabIndex = 371;
-            _Label7_501.Text = resources.GetString("_Label7_501.Text");
+            _Label7_501.Text = "Computation of net turnover of sales relating to on-going works contracts liable" +
+    " to tax under section 96(1)(g) the MVAT Act, 2002:";
             _Label7_500.BackColor = System.Drawing.Color.Transparent;
             _Label7_500.Cursor = System.Windows.Forms.Cursors.Default;
             _Label7_500.Font = new System.Drawing.Font("Arial", 8.25f, (System.Drawing.FontStyle)(System.Drawing.FontStyle.Regular | 0), System.Drawing.GraphicsUnit.Point, 0);

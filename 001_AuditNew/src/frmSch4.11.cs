@@ -1,9 +1,6 @@
-using ADODB;
-using CrystalDecisions.CrystalReports.Engine;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.ApplicationServices;
 using Microsoft.VisualBasic.CompilerServices;
-using sontext;
 using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;

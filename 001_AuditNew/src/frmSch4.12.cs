@@ -1,11 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using ADODB;
-using CrystalDecisions.Windows.Forms;
-using CrystalDecisions.Shared;
-using CrystalDecisions.CrystalReports;
-using Microsoft.Office;
 using System.Security.Principal;
 using System.Linq;
 namespace AuditNew

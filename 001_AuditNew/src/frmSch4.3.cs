@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 
-using AuditNew.reportSection;
-using AuditNew.EDP;
 using AuditNew.Interfaces;
 
 namespace AuditNew

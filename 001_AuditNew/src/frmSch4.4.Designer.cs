@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.VisualBasic;
 using System.Data;
-using CrystalDecisions.Shared;
 
 namespace AuditNew
 {

@@ -2,9 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using Microsoft.Win32;
-using Microsoft.Office.Interop.Excel;
 using AuditNew.Interfaces;
-using AuditNew.Global_module;
 
 namespace AuditNew
 {

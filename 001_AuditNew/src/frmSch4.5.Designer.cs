@@ -1,9 +1,7 @@
 using System.Drawing;
 using System.Runtime.CompilerServices;
-using AuditNew.Interfaces;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using Microsoft.VisualBasic.PowerPacks;
 using System.Windows.Forms;
 
 namespace AuditNew

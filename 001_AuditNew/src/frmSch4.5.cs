@@ -1,19 +1,8 @@
 using System;
 using System.Windows.Forms;
 using AuditNew.Interfaces;
-using AxSHDocVw;
-using SonCombo;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.ReportSource;
-using DatRead;
-using CrystalDecisions.Shared;
-using Microsoft.Office.Interop.Excel;
-using Ionic.Zip;
-using CrystalDecisions.Windows.Forms;
 using Application = System.Windows.Forms.Application;
-using ClassLibrary2;
 using Microsoft.VisualBasic;
-using ADODB;
 using Microsoft.Win32;
 namespace AuditNew
 {

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using System.Timers;
-using ADODB;
 using System.Data.SqlClient;
 
 using AuditNew.Interfaces;

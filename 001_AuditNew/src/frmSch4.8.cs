@@ -1,12 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using ClassLibrary1;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.PowerPacks;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
-using ClassLibrary2;
 namespace AuditNew
 {
 	public partial class frmSch4 : System.Windows.Forms.Form,AuditNew.Interfaces.Itest

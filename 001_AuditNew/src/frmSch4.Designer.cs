@@ -345,7 +345,7 @@ if (Flag_Btn48 == 1 || Flag_Btn51 == 1 || Flag_Btn53 == 1) {
 				System.Windows.Forms.DataGridViewTextBoxColumn Datagrid_Col1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
 				Datagrid_Col1.Name = "DESCRIPTION";
 				Datagrid_Col1.HeaderText = "DESCRIPTION";
-				Datagrid_Col1.Width = 0;
+				Datagrid_Col1.Width = Datagrid_Col1.MinimumWidth;
 				Datagrid_Col1.Visible = false;
 				Datagrid_Col1.MaxInputLength = 500;
 				Datagrid.Columns.Add((System.Windows.Forms.DataGridViewColumn)Datagrid_Col1);
@@ -370,7 +370,7 @@ if (Flag_Btn48 == 1 || Flag_Btn51 == 1 || Flag_Btn53 == 1) {
 				System.Windows.Forms.DataGridViewTextBoxColumn Datagrid_Col5 = new System.Windows.Forms.DataGridViewTextBoxColumn();
 				Datagrid_Col5.Name = "SETOFF";
 				Datagrid_Col5.HeaderText = "S/Off in Return";
-				Datagrid_Col5.Width = 0;
+				Datagrid_Col5.Width = Datagrid_Col5.MinimumWidth;
 				Datagrid_Col5.Visible = false;
 				Datagrid_Col5.MaxInputLength = 15;
 				Datagrid.Columns.Add((System.Windows.Forms.DataGridViewColumn)Datagrid_Col5);
@@ -383,7 +383,7 @@ if (Flag_Btn48 == 1 || Flag_Btn51 == 1 || Flag_Btn53 == 1) {
 				System.Windows.Forms.DataGridViewTextBoxColumn Datagrid_Col7 = new System.Windows.Forms.DataGridViewTextBoxColumn();
 				Datagrid_Col7.Name = "QTY";
 				Datagrid_Col7.HeaderText = "Quantity";
-				Datagrid_Col7.Width = 0;
+				Datagrid_Col7.Width = Datagrid_Col7.MinimumWidth;
 				Datagrid_Col7.Visible = false;
 				Datagrid_Col7.MaxInputLength = 15;
 				Datagrid.Columns.Add((System.Windows.Forms.DataGridViewColumn)Datagrid_Col7);
@@ -396,7 +396,7 @@ if (Flag_Btn48 == 1 || Flag_Btn51 == 1 || Flag_Btn53 == 1) {
 				System.Windows.Forms.DataGridViewTextBoxColumn Datagrid_Col9 = new System.Windows.Forms.DataGridViewTextBoxColumn();
 				Datagrid_Col9.Name = "SETOFF1";
 				Datagrid_Col9.HeaderText = "S/Off in Audit";
-				Datagrid_Col9.Width = 0;
+				Datagrid_Col9.Width = Datagrid_Col9.MinimumWidth;
 				Datagrid_Col9.Visible = false;
 				Datagrid_Col9.MaxInputLength = 15;
 				Datagrid.Columns.Add((System.Windows.Forms.DataGridViewColumn)Datagrid_Col9);
@@ -409,7 +409,7 @@ if (Flag_Btn48 == 1 || Flag_Btn51 == 1 || Flag_Btn53 == 1) {
 				System.Windows.Forms.DataGridViewTextBoxColumn Datagrid_Col11 = new System.Windows.Forms.DataGridViewTextBoxColumn();
 				Datagrid_Col11.Name = "GROSS";
 				Datagrid_Col11.HeaderText = "GROSS";
-				Datagrid_Col11.Width = 0;
+				Datagrid_Col11.Width = Datagrid_Col11.MinimumWidth;
 				Datagrid_Col11.Visible = false;
 				Datagrid_Col11.MaxInputLength = 15;
 				Datagrid.Columns.Add((System.Windows.Forms.DataGridViewColumn)Datagrid_Col11);
@@ -419,7 +419,7 @@ if (Flag_Btn48 == 1 || Flag_Btn51 == 1 || Flag_Btn53 == 1) {
 				System.Windows.Forms.DataGridViewTextBoxColumn Datagrid_Col1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
 				Datagrid_Col1.Name = "DESCRIPTION";
 				Datagrid_Col1.HeaderText = "DESCRIPTION";
-				Datagrid_Col1.Width = 0;
+				Datagrid_Col1.Width = Datagrid_Col1.MinimumWidth;
 				Datagrid_Col1.Visible = false;
 				Datagrid_Col1.MaxInputLength = 500;
 				Datagrid.Columns.Add((System.Windows.Forms.DataGridViewColumn)Datagrid_Col1);
@@ -444,7 +444,7 @@ if (Flag_Btn48 == 1 || Flag_Btn51 == 1 || Flag_Btn53 == 1) {
 				System.Windows.Forms.DataGridViewTextBoxColumn Datagrid_Col5 = new System.Windows.Forms.DataGridViewTextBoxColumn();
 				Datagrid_Col5.Name = "SETOFF";
 				Datagrid_Col5.HeaderText = "S/Off in Return";
-				Datagrid_Col5.Width = 0;
+				Datagrid_Col5.Width = Datagrid_Col5.MinimumWidth;
 				Datagrid_Col5.Visible = false;
 				Datagrid_Col5.MaxInputLength = 15;
 				Datagrid.Columns.Add((System.Windows.Forms.DataGridViewColumn)Datagrid_Col5);
@@ -457,7 +457,7 @@ if (Flag_Btn48 == 1 || Flag_Btn51 == 1 || Flag_Btn53 == 1) {
 				System.Windows.Forms.DataGridViewTextBoxColumn Datagrid_Col7 = new System.Windows.Forms.DataGridViewTextBoxColumn();
 				Datagrid_Col7.Name = "QTY";
 				Datagrid_Col7.HeaderText = "Quantity";
-				Datagrid_Col7.Width = 0;
+				Datagrid_Col7.Width = Datagrid_Col7.MinimumWidth;
 				Datagrid_Col7.Visible = false;
 				Datagrid_Col7.MaxInputLength = 15;
 				Datagrid.Columns.Add((System.Windows.Forms.DataGridViewColumn)Datagrid_Col7);
@@ -470,7 +470,7 @@ if (Flag_Btn48 == 1 || Flag_Btn51 == 1 || Flag_Btn53 == 1) {
 				System.Windows.Forms.DataGridViewTextBoxColumn Datagrid_Col9 = new System.Windows.Forms.DataGridViewTextBoxColumn();
 				Datagrid_Col9.Name = "SETOFF1";
 				Datagrid_Col9.HeaderText = "S/Off in Audit";
-				Datagrid_Col9.Width = 0;
+				Datagrid_Col9.Width = Datagrid_Col9.MinimumWidth;
 				Datagrid_Col9.Visible = false;
 				Datagrid_Col9.MaxInputLength = 15;
 				Datagrid.Columns.Add((System.Windows.Forms.DataGridViewColumn)Datagrid_Col9);
@@ -483,7 +483,7 @@ if (Flag_Btn48 == 1 || Flag_Btn51 == 1 || Flag_Btn53 == 1) {
 				System.Windows.Forms.DataGridViewTextBoxColumn Datagrid_Col11 = new System.Windows.Forms.DataGridViewTextBoxColumn();
 				Datagrid_Col11.Name = "GROSS";
 				Datagrid_Col11.HeaderText = "GROSS";
-				Datagrid_Col11.Width = 0;
+				Datagrid_Col11.Width = Datagrid_Col11.MinimumWidth;
 				Datagrid_Col11.Visible = false;
 				Datagrid_Col11.MaxInputLength = 15;
 				Datagrid.Columns.Add((System.Windows.Forms.DataGridViewColumn)Datagrid_Col11);
@@ -493,7 +493,7 @@ if (Flag_Btn48 == 1 || Flag_Btn51 == 1 || Flag_Btn53 == 1) {
 				System.Windows.Forms.DataGridViewTextBoxColumn Datagrid_Col1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
 				Datagrid_Col1.Name = "DESCRIPTION";
 				Datagrid_Col1.HeaderText = "DESCRIPTION";
-				Datagrid_Col1.Width = 0;
+				Datagrid_Col1.Width = Datagrid_Col1.MinimumWidth;
 				Datagrid_Col1.Visible = false;
 				Datagrid_Col1.MaxInputLength = 500;
 				Datagrid.Columns.Add((System.Windows.Forms.DataGridViewColumn)Datagrid_Col1);
@@ -518,7 +518,7 @@ if (Flag_Btn48 == 1 || Flag_Btn51 == 1 || Flag_Btn53 == 1) {
 				System.Windows.Forms.DataGridViewTextBoxColumn Datagrid_Col5 = new System.Windows.Forms.DataGridViewTextBoxColumn();
 				Datagrid_Col5.Name = "SETOFF";
 				Datagrid_Col5.HeaderText = "S/Off in Return";
-				Datagrid_Col5.Width = 0;
+				Datagrid_Col5.Width = Datagrid_Col5.MinimumWidth;
 				Datagrid_Col5.Visible = false;
 				Datagrid_Col5.MaxInputLength = 15;
 				Datagrid.Columns.Add((System.Windows.Forms.DataGridViewColumn)Datagrid_Col5);
@@ -531,7 +531,7 @@ if (Flag_Btn48 == 1 || Flag_Btn51 == 1 || Flag_Btn53 == 1) {
 				System.Windows.Forms.DataGridViewTextBoxColumn Datagrid_Col7 = new System.Windows.Forms.DataGridViewTextBoxColumn();
 				Datagrid_Col7.Name = "QTY";
 				Datagrid_Col7.HeaderText = "Quantity";
-				Datagrid_Col7.Width = 0;
+				Datagrid_Col7.Width = Datagrid_Col7.MinimumWidth;
 				Datagrid_Col7.Visible = false;
 				Datagrid_Col7.MaxInputLength = 15;
 				Datagrid.Columns.Add((System.Windows.Forms.DataGridViewColumn)Datagrid_Col7);
@@ -544,7 +544,7 @@ if (Flag_Btn48 == 1 || Flag_Btn51 == 1 || Flag_Btn53 == 1) {
 				System.Windows.Forms.DataGridViewTextBoxColumn Datagrid_Col9 = new System.Windows.Forms.DataGridViewTextBoxColumn();
 				Datagrid_Col9.Name = "SETOFF1";
 				Datagrid_Col9.HeaderText = "S/Off in Audit";
-				Datagrid_Col9.Width = 0;
+				Datagrid_Col9.Width = Datagrid_Col9.MinimumWidth;
 				Datagrid_Col9.Visible = false;
 				Datagrid_Col9.MaxInputLength = 15;
 				Datagrid.Columns.Add((System.Windows.Forms.DataGridViewColumn)Datagrid_Col9);
@@ -557,7 +557,7 @@ if (Flag_Btn48 == 1 || Flag_Btn51 == 1 || Flag_Btn53 == 1) {
 				System.Windows.Forms.DataGridViewTextBoxColumn Datagrid_Col11 = new System.Windows.Forms.DataGridViewTextBoxColumn();
 				Datagrid_Col11.Name = "GROSS";
 				Datagrid_Col11.HeaderText = "GROSS";
-				Datagrid_Col11.Width = 0;
+				Datagrid_Col11.Width = Datagrid_Col11.MinimumWidth;
 				Datagrid_Col11.Visible = false;
 				Datagrid_Col11.MaxInputLength = 15;
 				Datagrid.Columns.Add((System.Windows.Forms.DataGridViewColumn)Datagrid_Col11);

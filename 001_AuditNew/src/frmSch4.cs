@@ -1,7 +1,4 @@
 using Microsoft.VisualBasic;
-using Microsoft.Office.Interop.Excel;
-using SonCombo;
-using sontext;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Drawing;

@@ -1,7 +1,6 @@
 using System;
  using SonCombo;
 using System.Windows.Forms;
-using ClassLibrary2;
 namespace AuditNew
 {
 	public partial class frmSch4New : System.Windows.Forms.Form, AuditNew.Interfaces.Itest

@@ -5,14 +5,7 @@ using System.ComponentModel;
 
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.PowerPacks;
-using Ionic.Zip;
-using Ionic.Zlib;
 using System.Drawing.Printing;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Windows.Forms;
-using Excel = Microsoft.Office.Interop.Excel;
-using ADODB;
-using SonCombo;
 using System.Runtime.InteropServices.ComTypes;
 
 namespace AuditNew

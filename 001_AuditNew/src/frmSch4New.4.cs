@@ -3,7 +3,6 @@ using System.Data.Common;
 using System.Drawing;
 using System.Windows.Forms;
 using AuditNew.Interfaces;
-using Microsoft.VisualBasic.PowerPacks;
 
 namespace AuditNew
 {

@@ -7,14 +7,8 @@ using AuditNew;
 using System.Linq;
 using Microsoft.VisualBasic.CompilerServices;
 using System.Data.Odbc;
-using Ionic.Zip;
 using System.Media;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
-using Microsoft.Office.Interop.Excel;
 using Microsoft.Win32;
-using Excel = Microsoft.Office.Interop.Excel;
-using ns1 = Microsoft.Office.Interop;
 using System.Windows.Forms;
 
 namespace AuditNew

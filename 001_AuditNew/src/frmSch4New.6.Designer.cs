@@ -1,14 +1,5 @@
 using System.Drawing;
 using System.Windows.Forms;
-using AuditNew.BLL;
-using AuditNew.DAL.Common;
-using AuditNew.BLL.Master;
-using AuditNew.BLL.FormattingService;
-using CrystalDecisions.Shared;
-using ClsAuto_Local_EXCP;
-using AuditNew.BLL.FormulaEval;
-using AuditNew.DAL.Master;
-using AuditNew.BLL.SQLHelper;
 
 namespace AuditNew
 {

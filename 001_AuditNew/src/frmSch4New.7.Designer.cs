@@ -1,5 +1,4 @@
 using AuditNew.Interfaces;
-using Microsoft.VisualBasic.PowerPacks;
 using System.Drawing;
 using System.Resources;
 using System.Windows.Forms;

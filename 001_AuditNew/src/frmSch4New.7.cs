@@ -1,9 +1,6 @@
 using System.Windows.Forms;
 using System.Data.OleDb;
 using VB = Microsoft.VisualBasic;
-using AuditNew.EDP;
-using AuditNew.Modules;
-using AuditNew.Interfaces;
 namespace AuditNew {
 	public partial class frmSch4New: System.Windows.Forms.Form, AuditNew.Interfaces.Itest {
 		/// <summary>

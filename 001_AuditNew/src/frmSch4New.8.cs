@@ -2,7 +2,6 @@ using System;
 using System.Data.OleDb;
 
 using System.Windows.Forms;
-using SonCombo;
 using AuditNew.Interfaces;
 
 namespace AuditNew

@@ -1,8 +1,6 @@
 using System;
 using System.Data.OleDb;
 using System.Windows.Forms;
-using CrystalDecisions.Shared;
-using AuditNew.Interfaces;
 
 namespace AuditNew
 {
@@ -359,7 +357,7 @@ namespace AuditNew
                 COL4.HeaderText = "DESCRIPTION";
                 // A width of 0 together with Visible = false hides the column while it still holds
                 // a value.
-                COL4.Width = 0;
+                COL4.Width = COL4.MinimumWidth;
                 COL4.Visible = false;
                 // DESCRIPTION allows up to 500 characters. Every numeric column is capped at 15.
                 COL4.MaxInputLength = 500;
@@ -389,7 +387,7 @@ namespace AuditNew
                 System.Windows.Forms.DataGridViewTextBoxColumn COL8 = new System.Windows.Forms.DataGridViewTextBoxColumn();
                 COL8.Name = "SETOFF";
                 COL8.HeaderText = "S/Off in Return";
-                COL8.Width = 0;
+                COL8.Width = COL8.MinimumWidth;
                 COL8.Visible = false;
                 COL8.MaxInputLength = 15;
                 Datagrid.Columns.Add(COL8);
@@ -404,7 +402,7 @@ namespace AuditNew
                 System.Windows.Forms.DataGridViewTextBoxColumn COL10 = new System.Windows.Forms.DataGridViewTextBoxColumn();
                 COL10.Name = "QTY";
                 COL10.HeaderText = "Quantity";
-                COL10.Width = 0;
+                COL10.Width = COL10.MinimumWidth;
                 COL10.Visible = false;
                 COL10.MaxInputLength = 15;
                 Datagrid.Columns.Add(COL10);
@@ -419,7 +417,7 @@ namespace AuditNew
                 System.Windows.Forms.DataGridViewTextBoxColumn COL12 = new System.Windows.Forms.DataGridViewTextBoxColumn();
                 COL12.Name = "SETOFF1";
                 COL12.HeaderText = "S/Off in Audit";
-                COL12.Width = 0;
+                COL12.Width = COL12.MinimumWidth;
                 COL12.Visible = false;
                 COL12.MaxInputLength = 15;
                 Datagrid.Columns.Add(COL12);
@@ -434,7 +432,7 @@ namespace AuditNew
                 System.Windows.Forms.DataGridViewTextBoxColumn COL14 = new System.Windows.Forms.DataGridViewTextBoxColumn();
                 COL14.Name = "GROSS";
                 COL14.HeaderText = "GROSS";
-                COL14.Width = 0;
+                COL14.Width = COL14.MinimumWidth;
                 COL14.Visible = false;
                 COL14.MaxInputLength = 15;
                 Datagrid.Columns.Add(COL14);
@@ -445,7 +443,7 @@ namespace AuditNew
                 System.Windows.Forms.DataGridViewTextBoxColumn COL4 = new System.Windows.Forms.DataGridViewTextBoxColumn();
                 COL4.Name = "DESCRIPTION";
                 COL4.HeaderText = "DESCRIPTION";
-                COL4.Width = 0;
+                COL4.Width = COL4.MinimumWidth;
                 COL4.Visible = false;
                 COL4.MaxInputLength = 500;
                 Datagrid.Columns.Add(COL4);
@@ -474,7 +472,7 @@ namespace AuditNew
                 System.Windows.Forms.DataGridViewTextBoxColumn COL8 = new System.Windows.Forms.DataGridViewTextBoxColumn();
                 COL8.Name = "SETOFF";
                 COL8.HeaderText = "S/Off in Return";
-                COL8.Width = 0;
+                COL8.Width = COL8.MinimumWidth;
                 COL8.Visible = false;
                 COL8.MaxInputLength = 15;
                 Datagrid.Columns.Add(COL8);
@@ -489,7 +487,7 @@ namespace AuditNew
                 System.Windows.Forms.DataGridViewTextBoxColumn COL10 = new System.Windows.Forms.DataGridViewTextBoxColumn();
                 COL10.Name = "QTY";
                 COL10.HeaderText = "Quantity";
-                COL10.Width = 0;
+                COL10.Width = COL10.MinimumWidth;
                 COL10.Visible = false;
                 COL10.MaxInputLength = 15;
                 Datagrid.Columns.Add(COL10);
@@ -504,7 +502,7 @@ namespace AuditNew
                 System.Windows.Forms.DataGridViewTextBoxColumn COL12 = new System.Windows.Forms.DataGridViewTextBoxColumn();
                 COL12.Name = "SETOFF1";
                 COL12.HeaderText = "S/Off in Audit";
-                COL12.Width = 0;
+                COL12.Width = COL12.MinimumWidth;
                 COL12.Visible = false;
                 COL12.MaxInputLength = 15;
                 Datagrid.Columns.Add(COL12);
@@ -519,7 +517,7 @@ namespace AuditNew
                 System.Windows.Forms.DataGridViewTextBoxColumn COL14 = new System.Windows.Forms.DataGridViewTextBoxColumn();
                 COL14.Name = "GROSS";
                 COL14.HeaderText = "GROSS";
-                COL14.Width = 0;
+                COL14.Width = COL14.MinimumWidth;
                 COL14.Visible = false;
                 COL14.MaxInputLength = 15;
                 Datagrid.Columns.Add(COL14);
@@ -534,7 +532,7 @@ namespace AuditNew
                 System.Windows.Forms.DataGridViewTextBoxColumn COL4 = new System.Windows.Forms.DataGridViewTextBoxColumn();
                 COL4.Name = "DESCRIPTION";
                 COL4.HeaderText = "DESCRIPTION";
-                COL4.Width = 0;
+                COL4.Width = COL4.MinimumWidth;
                 COL4.Visible = false;
                 COL4.MaxInputLength = 500;
                 Datagrid.Columns.Add(COL4);
@@ -563,7 +561,7 @@ namespace AuditNew
                 System.Windows.Forms.DataGridViewTextBoxColumn COL8 = new System.Windows.Forms.DataGridViewTextBoxColumn();
                 COL8.Name = "SETOFF";
                 COL8.HeaderText = "S/Off in Return";
-                COL8.Width = 0;
+                COL8.Width = COL8.MinimumWidth;
                 COL8.Visible = false;
                 COL8.MaxInputLength = 15;
                 Datagrid.Columns.Add(COL8);
@@ -578,7 +576,7 @@ namespace AuditNew
                 System.Windows.Forms.DataGridViewTextBoxColumn COL10 = new System.Windows.Forms.DataGridViewTextBoxColumn();
                 COL10.Name = "QTY";
                 COL10.HeaderText = "Quantity";
-                COL10.Width = 0;
+                COL10.Width = COL10.MinimumWidth;
                 COL10.Visible = false;
                 COL10.MaxInputLength = 15;
                 Datagrid.Columns.Add(COL10);
@@ -593,7 +591,7 @@ namespace AuditNew
                 System.Windows.Forms.DataGridViewTextBoxColumn COL12 = new System.Windows.Forms.DataGridViewTextBoxColumn();
                 COL12.Name = "SETOFF1";
                 COL12.HeaderText = "S/Off in Audit";
-                COL12.Width = 0;
+                COL12.Width = COL12.MinimumWidth;
                 COL12.Visible = false;
                 COL12.MaxInputLength = 15;
                 Datagrid.Columns.Add(COL12);
@@ -608,7 +606,7 @@ namespace AuditNew
                 System.Windows.Forms.DataGridViewTextBoxColumn COL14 = new System.Windows.Forms.DataGridViewTextBoxColumn();
                 COL14.Name = "GROSS";
                 COL14.HeaderText = "GROSS";
-                COL14.Width = 0;
+                COL14.Width = COL14.MinimumWidth;
                 COL14.Visible = false;
                 COL14.MaxInputLength = 15;
                 Datagrid.Columns.Add(COL14);

@@ -1,5 +1,4 @@
 using AuditNew;
-using AuditNew.Interfaces;
 namespace AuditNew
 {	
 	public partial class frmSch4New13 : System.Windows.Forms.Form , AuditNew.Interfaces.Itest

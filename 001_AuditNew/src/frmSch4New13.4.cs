@@ -2,10 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Data.SqlClient;
-using AuditNew.Entity;
 using Microsoft.VisualBasic;
-using LimitedAudit;
-using LimitedAudit.Export;
 
 namespace AuditNew
 {

@@ -1,4 +1,3 @@
-using Microsoft.VisualBasic.PowerPacks;
 using System.Windows.Forms;
 
 namespace AuditNew

@@ -1,9 +1,5 @@
 using System.Drawing;
 using System.Windows.Forms;
-using CrystalDecisions.Windows.Forms;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
-using AuditNew.Interfaces;
 
 namespace AuditNew {
 	public partial class frmSch4New13 {

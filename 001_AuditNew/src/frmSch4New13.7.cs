@@ -3,7 +3,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data.OleDb;
-using CrystalDecisions.CrystalReports.Engine;
 using AuditNew.Interfaces;
 
 #endregion Using Directives

@@ -1,27 +1,16 @@
 using System;
 using System.Windows.Forms;
-using ADODB;
 
 
-using Excel = Microsoft.Office.Interop.Excel;
-using SonCombo;
-using DatRead;
 using System.Data.Sql;
 using System.Data.SqlClient;
 using System.Net.Sockets;
 
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.ReportSource;
-using CrystalDecisions.ReportSource;
-using CrystalDecisions.CrystalReports;
-using CrystalDecisions.Shared;
 
 using System.Windows;
 using System.Drawing.Printing;
-using sontext;
 using System.Runtime.ExceptionServices;
-using Microsoft.Office.Interop.Excel;
-using AuditNew.Interfaces; using DatRead;
+using AuditNew.Interfaces;
 
 namespace AuditNew
 {

@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using ADODB;
-using AuditNew.Interfaces;
 using AuditNew;
 
 namespace AuditNew
@@ -393,7 +391,7 @@ namespace AuditNew
                 DESCRIPTION.HeaderText = "DESCRIPTION";
                 // Hidden columns are still created so rows can carry description, set-off,
                 // quantity and gross values through the grid without showing them.
-                DESCRIPTION.Width = 0;
+                DESCRIPTION.Width = DESCRIPTION.MinimumWidth;
                 DESCRIPTION.Visible = false;
                 // MaxInputLength limits only what the user can type into a cell. Values set in
                 // code are not cut to this length.
@@ -428,7 +426,7 @@ namespace AuditNew
                 DataGridViewTextBoxColumn SETOFF = new DataGridViewTextBoxColumn();
                 SETOFF.Name = "SETOFF";
                 SETOFF.HeaderText = "S/Off in Return";
-                SETOFF.Width = 0;
+                SETOFF.Width = SETOFF.MinimumWidth;
                 SETOFF.Visible = false;
                 SETOFF.MaxInputLength = 15;
                 this.Datagrid.Columns.Add(SETOFF);
@@ -445,7 +443,7 @@ namespace AuditNew
                 DataGridViewTextBoxColumn QTY = new DataGridViewTextBoxColumn();
                 QTY.Name = "QTY";
                 QTY.HeaderText = "Quantity";
-                QTY.Width = 0;
+                QTY.Width = QTY.MinimumWidth;
                 QTY.Visible = false;
                 QTY.MaxInputLength = 15;
                 this.Datagrid.Columns.Add(QTY);
@@ -462,7 +460,7 @@ namespace AuditNew
                 DataGridViewTextBoxColumn SETOFF1 = new DataGridViewTextBoxColumn();
                 SETOFF1.Name = "SETOFF1";
                 SETOFF1.HeaderText = "S/Off in Audit";
-                SETOFF1.Width = 0;
+                SETOFF1.Width = SETOFF1.MinimumWidth;
                 SETOFF1.Visible = false;
                 SETOFF1.MaxInputLength = 15;
                 this.Datagrid.Columns.Add(SETOFF1);
@@ -479,7 +477,7 @@ namespace AuditNew
                 DataGridViewTextBoxColumn GROSS = new DataGridViewTextBoxColumn();
                 GROSS.Name = "GROSS";
                 GROSS.HeaderText = "GROSS";
-                GROSS.Width = 0;
+                GROSS.Width = GROSS.MinimumWidth;
                 GROSS.Visible = false;
                 GROSS.MaxInputLength = 15;
                 this.Datagrid.Columns.Add(GROSS);
@@ -492,7 +490,7 @@ namespace AuditNew
                 DataGridViewTextBoxColumn DESCRIPTION = new DataGridViewTextBoxColumn();
                 DESCRIPTION.Name = "DESCRIPTION";
                 DESCRIPTION.HeaderText = "DESCRIPTION";
-                DESCRIPTION.Width = 0;
+                DESCRIPTION.Width = DESCRIPTION.MinimumWidth;
                 DESCRIPTION.Visible = false;
                 DESCRIPTION.MaxInputLength = 500;
                 this.Datagrid.Columns.Add(DESCRIPTION);
@@ -525,7 +523,7 @@ namespace AuditNew
                 DataGridViewTextBoxColumn SETOFF = new DataGridViewTextBoxColumn();
                 SETOFF.Name = "SETOFF";
                 SETOFF.HeaderText = "S/Off in Return";
-                SETOFF.Width = 0;
+                SETOFF.Width = SETOFF.MinimumWidth;
                 SETOFF.Visible = false;
                 SETOFF.MaxInputLength = 15;
                 this.Datagrid.Columns.Add(SETOFF);
@@ -542,7 +540,7 @@ namespace AuditNew
                 DataGridViewTextBoxColumn QTY = new DataGridViewTextBoxColumn();
                 QTY.Name = "QTY";
                 QTY.HeaderText = "Quantity";
-                QTY.Width = 0;
+                QTY.Width = QTY.MinimumWidth;
                 QTY.Visible = false;
                 QTY.MaxInputLength = 15;
                 this.Datagrid.Columns.Add(QTY);
@@ -559,7 +557,7 @@ namespace AuditNew
                 DataGridViewTextBoxColumn SETOFF1 = new DataGridViewTextBoxColumn();
                 SETOFF1.Name = "SETOFF1";
                 SETOFF1.HeaderText = "S/Off in Audit";
-                SETOFF1.Width = 0;
+                SETOFF1.Width = SETOFF1.MinimumWidth;
                 SETOFF1.Visible = false;
                 SETOFF1.MaxInputLength = 15;
                 this.Datagrid.Columns.Add(SETOFF1);
@@ -576,7 +574,7 @@ namespace AuditNew
                 DataGridViewTextBoxColumn GROSS = new DataGridViewTextBoxColumn();
                 GROSS.Name = "GROSS";
                 GROSS.HeaderText = "GROSS";
-                GROSS.Width = 0;
+                GROSS.Width = GROSS.MinimumWidth;
                 GROSS.Visible = false;
                 GROSS.MaxInputLength = 15;
                 this.Datagrid.Columns.Add(GROSS);
@@ -591,7 +589,7 @@ namespace AuditNew
                 DataGridViewTextBoxColumn DESCRIPTION = new DataGridViewTextBoxColumn();
                 DESCRIPTION.Name = "DESCRIPTION";
                 DESCRIPTION.HeaderText = "DESCRIPTION";
-                DESCRIPTION.Width = 0;
+                DESCRIPTION.Width = DESCRIPTION.MinimumWidth;
                 DESCRIPTION.Visible = false;
                 DESCRIPTION.MaxInputLength = 500;
                 this.Datagrid.Columns.Add(DESCRIPTION);
@@ -626,7 +624,7 @@ namespace AuditNew
                 DataGridViewTextBoxColumn SETOFF = new DataGridViewTextBoxColumn();
                 SETOFF.Name = "SETOFF";
                 SETOFF.HeaderText = "S/Off in Return";
-                SETOFF.Width = 0;
+                SETOFF.Width = SETOFF.MinimumWidth;
                 SETOFF.Visible = false;
                 SETOFF.MaxInputLength = 15;
                 this.Datagrid.Columns.Add(SETOFF);
@@ -643,7 +641,7 @@ namespace AuditNew
                 DataGridViewTextBoxColumn QTY = new DataGridViewTextBoxColumn();
                 QTY.Name = "QTY";
                 QTY.HeaderText = "Quantity";
-                QTY.Width = 0;
+                QTY.Width = QTY.MinimumWidth;
                 QTY.Visible = false;
                 QTY.MaxInputLength = 15;
                 this.Datagrid.Columns.Add(QTY);
@@ -660,7 +658,7 @@ namespace AuditNew
                 DataGridViewTextBoxColumn SETOFF1 = new DataGridViewTextBoxColumn();
                 SETOFF1.Name = "SETOFF1";
                 SETOFF1.HeaderText = "S/Off in Audit";
-                SETOFF1.Width = 0;
+                SETOFF1.Width = SETOFF1.MinimumWidth;
                 SETOFF1.Visible = false;
                 SETOFF1.MaxInputLength = 15;
                 this.Datagrid.Columns.Add(SETOFF1);
@@ -677,7 +675,7 @@ namespace AuditNew
                 DataGridViewTextBoxColumn GROSS = new DataGridViewTextBoxColumn();
                 GROSS.Name = "GROSS";
                 GROSS.HeaderText = "GROSS";
-                GROSS.Width = 0;
+                GROSS.Width = GROSS.MinimumWidth;
                 GROSS.Visible = false;
                 GROSS.MaxInputLength = 15;
                 this.Datagrid.Columns.Add(GROSS);

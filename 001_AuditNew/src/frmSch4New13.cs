@@ -4,7 +4,6 @@ using Microsoft.VisualBasic.PowerPacks;
 using System.Data.SqlClient;
 using System.Data;
 using VB = Microsoft.VisualBasic;
-using ADODB;
 
 namespace AuditNew
 {

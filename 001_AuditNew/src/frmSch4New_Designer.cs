@@ -2,7 +2,6 @@ namespace AuditNew;
 
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using Microsoft.VisualBasic.PowerPacks;
 using System;
 using System.ComponentModel;
 using System.Drawing;

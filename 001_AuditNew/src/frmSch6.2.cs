@@ -4,19 +4,9 @@ using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using AuditNew;
-using AuditNew.Interfaces;
-using AuditNew.My;
-using ClassLibrary2;
-using clsgetrandmbr;
-using file_path;
-using Ionic.Zip;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.VisualBasic.PowerPacks;
-using sb2_client;
-using sontext;
-using CrystalDecisions.CrystalReports.Engine;
-using SonCombo;
 
 namespace AuditNew
 {

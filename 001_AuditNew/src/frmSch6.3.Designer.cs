@@ -3,13 +3,7 @@ using Microsoft.VisualBasic.CompilerServices;
 using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using ADODB;
-using Ionic;
 using AuditNew;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
-using Microsoft.Office.Interop.Excel;
-using Excel = Microsoft.Office.Interop.Excel;
 namespace AuditNew
 {
 	public partial class frmSch6 : System.Windows.Forms.Form, Interfaces.Itest

@@ -47,6 +47,10 @@ namespace AuditNew
         
         public void moveRecod()
         {
+            // Empty amounts read as 0, as in the 2012-13 schedules: the copies below take them as text.
+            foreach (System.Data.DataRow line in LoadAuditDetail.rsAuditDetail.Rows)
+                foreach (System.Data.DataColumn column in LoadAuditDetail.rsAuditDetail.Columns)
+                    if (column.DataType != typeof(string) && line[column] == System.DBNull.Value) line[column] = 0;
             if (LoadAuditDetail.rsAuditDetail.Rows.Count > 0)
             {
                 rsBtn1 = LoadAuditDetail.rsAuditDetail.Clone();

@@ -23,7 +23,7 @@ namespace AuditNew
                 tx0.HeaderText = "DESCRIPTION";
                 // The hidden columns keep their values, so loading and saving copy them unchanged
                 // even though the user never sees them.
-                tx0.Width = 0;
+                tx0.Width = tx0.MinimumWidth;
                 tx0.Visible = false;
                 tx0.MaxInputLength = 500;
                 Datagrid.Columns.Add(tx0);
@@ -52,7 +52,7 @@ namespace AuditNew
                 DataGridViewTextBoxColumn tx4 = new DataGridViewTextBoxColumn();
                 tx4.Name = "SETOFF";
                 tx4.HeaderText = "S/Off in Return";
-                tx4.Width = 0;
+                tx4.Width = tx4.MinimumWidth;
                 tx4.Visible = false;
                 tx4.MaxInputLength = 15;
                 Datagrid.Columns.Add(tx4);
@@ -67,7 +67,7 @@ namespace AuditNew
                 DataGridViewTextBoxColumn tx6 = new DataGridViewTextBoxColumn();
                 tx6.Name = "QTY";
                 tx6.HeaderText = "Quantity";
-                tx6.Width = 0;
+                tx6.Width = tx6.MinimumWidth;
                 tx6.Visible = false;
                 tx6.MaxInputLength = 15;
                 Datagrid.Columns.Add(tx6);
@@ -82,7 +82,7 @@ namespace AuditNew
                 DataGridViewTextBoxColumn tx8 = new DataGridViewTextBoxColumn();
                 tx8.Name = "SETOFF1";
                 tx8.HeaderText = "S/Off in Audit";
-                tx8.Width = 0;
+                tx8.Width = tx8.MinimumWidth;
                 tx8.Visible = false;
                 tx8.MaxInputLength = 15;
                 Datagrid.Columns.Add(tx8);
@@ -97,7 +97,7 @@ namespace AuditNew
                 DataGridViewTextBoxColumn tx10 = new DataGridViewTextBoxColumn();
                 tx10.Name = "GROSS";
                 tx10.HeaderText = "GROSS";
-                tx10.Width = 0;
+                tx10.Width = tx10.MinimumWidth;
                 tx10.Visible = false;
                 tx10.MaxInputLength = 15;
                 Datagrid.Columns.Add(tx10);

@@ -2,8 +2,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
-using Microsoft.Office.Interop.Excel;
-using AuditNew.Interfaces;
 namespace AuditNew
 {
 	public partial class frmSch6 : System.Windows.Forms.Form, AuditNew.Interfaces.Itest

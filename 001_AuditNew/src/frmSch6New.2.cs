@@ -3,12 +3,9 @@ using System.Data;
 using System.Windows.Forms;
 
 using System.Data.SqlClient;
-using AuditNew.Dataset;
-using ADODB;
 using Microsoft.VisualBasic;
 using AuditNew;
 using AuditNew.Interfaces;
-using AuditNew.Util;
 using VBMath = Microsoft.VisualBasic.VBMath;
 
 

@@ -2,7 +2,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using Microsoft.VisualBasic.PowerPacks;
 
 namespace AuditNew
 {

@@ -218,7 +218,7 @@ namespace AuditNew
                 col8.HeaderText = "DESCRIPTION";
                 // Hidden columns are still filled and read by name, so do not remove them even
                 // though they are not shown.
-                col8.Width = 0;
+                col8.Width = col8.MinimumWidth;
                 col8.Visible = false;
                 col8.MaxInputLength = 500;
                 Datagrid.Columns.Add(col8);
@@ -248,7 +248,7 @@ namespace AuditNew
                 DataGridViewTextBoxColumn col4 = new DataGridViewTextBoxColumn();
                 col4.Name = "SETOFF";
                 col4.HeaderText = "S/Off in Return";
-                col4.Width = 0;
+                col4.Width = col4.MinimumWidth;
                 col4.Visible = false;
                 col4.MaxInputLength = 15;
                 Datagrid.Columns.Add(col4);
@@ -263,7 +263,7 @@ namespace AuditNew
                 DataGridViewTextBoxColumn col6 = new DataGridViewTextBoxColumn();
                 col6.Name = "QTY";
                 col6.HeaderText = "Quantity";
-                col6.Width = 0;
+                col6.Width = col6.MinimumWidth;
                 col6.Visible = false;
                 col6.MaxInputLength = 15;
                 Datagrid.Columns.Add(col6);
@@ -278,7 +278,7 @@ namespace AuditNew
                 DataGridViewTextBoxColumn col9 = new DataGridViewTextBoxColumn();
                 col9.Name = "SETOFF1";
                 col9.HeaderText = "S/Off in Audit";
-                col9.Width = 0;
+                col9.Width = col9.MinimumWidth;
                 col9.Visible = false;
                 col9.MaxInputLength = 15;
                 Datagrid.Columns.Add(col9);
@@ -294,7 +294,7 @@ namespace AuditNew
                 DataGridViewTextBoxColumn col11 = new DataGridViewTextBoxColumn();
                 col11.Name = "GROSS";
                 col11.HeaderText = "GROSS";
-                col11.Width = 0;
+                col11.Width = col11.MinimumWidth;
                 col11.Visible = false;
                 col11.MaxInputLength = 15;
                 Datagrid.Columns.Add(col11);

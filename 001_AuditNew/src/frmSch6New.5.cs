@@ -4,9 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using AuditNew.Interfaces;
 using System.Data.Odbc;
-using ADODB;
 
-using Excel = Microsoft.Office.Interop.Excel;
 using Microsoft.VisualBasic;
 
 namespace AuditNew

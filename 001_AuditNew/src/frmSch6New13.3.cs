@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using AuditNew.Interfaces;
 using System.Xml.Serialization;
-using ST_ZipFile_New;
-using DataTable;
 namespace AuditNew
 {
     public partial class frmSch6New13 : System.Windows.Forms.Form, Itest

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data.OleDb;
-using ADODB;
 using Microsoft.Win32;
 namespace AuditNew
 {
@@ -222,7 +221,7 @@ namespace AuditNew
                 colDESCRIPTION.Name = "DESCRIPTION"; colDESCRIPTION.HeaderText = "DESCRIPTION";
                 // DESCRIPTION, SETOFF, QTY, SETOFF1 and GROSS are hidden but still carried so each
                 // row round-trips all fields of its source table row.
-                colDESCRIPTION.Width = 0; colDESCRIPTION.Visible = false; colDESCRIPTION.MaxInputLength = 500;
+                colDESCRIPTION.Width = colDESCRIPTION.MinimumWidth; colDESCRIPTION.Visible = false; colDESCRIPTION.MaxInputLength = 500;
                 Datagrid.Columns.Add(colDESCRIPTION);
 
                 DataGridViewTextBoxColumn colRATE = new DataGridViewTextBoxColumn();
@@ -241,7 +240,7 @@ namespace AuditNew
                 Datagrid.Columns.Add(colTAX);
 
                 DataGridViewTextBoxColumn colSETOFF = new DataGridViewTextBoxColumn();
-                colSETOFF.Name = "SETOFF"; colSETOFF.HeaderText = "S/Off in Return"; colSETOFF.Width = 0;
+                colSETOFF.Name = "SETOFF"; colSETOFF.HeaderText = "S/Off in Return"; colSETOFF.Width = colSETOFF.MinimumWidth;
                 colSETOFF.Visible = false; colSETOFF.MaxInputLength = 15;
                 Datagrid.Columns.Add(colSETOFF);
 
@@ -253,7 +252,7 @@ namespace AuditNew
 
                 DataGridViewTextBoxColumn colQTY = new DataGridViewTextBoxColumn();
                 colQTY.Name = "QTY"; colQTY.HeaderText = "Quantity";
-                colQTY.Width = 0; colQTY.Visible = false; colQTY.MaxInputLength = 15;
+                colQTY.Width = colQTY.MinimumWidth; colQTY.Visible = false; colQTY.MaxInputLength = 15;
                 Datagrid.Columns.Add(colQTY);
 
                 DataGridViewTextBoxColumn colTAX1 = new DataGridViewTextBoxColumn();
@@ -263,7 +262,7 @@ namespace AuditNew
 
                 DataGridViewTextBoxColumn colSETOFF1 = new DataGridViewTextBoxColumn();
                 colSETOFF1.Name = "SETOFF1"; colSETOFF1.HeaderText = "S/Off in Audit";
-                colSETOFF1.Width = 0; colSETOFF1.Visible = false; colSETOFF1.MaxInputLength = 15;
+                colSETOFF1.Width = colSETOFF1.MinimumWidth; colSETOFF1.Visible = false; colSETOFF1.MaxInputLength = 15;
                 Datagrid.Columns.Add(colSETOFF1);
 
                 DataGridViewTextBoxColumn colDIFF = new DataGridViewTextBoxColumn();
@@ -274,7 +273,7 @@ namespace AuditNew
 
                 DataGridViewTextBoxColumn colGROSS = new DataGridViewTextBoxColumn();
                 colGROSS.Name = "GROSS"; colGROSS.HeaderText = "GROSS";
-                colGROSS.Width = 0; colGROSS.Visible = false; colGROSS.MaxInputLength = 15;
+                colGROSS.Width = colGROSS.MinimumWidth; colGROSS.Visible = false; colGROSS.MaxInputLength = 15;
                 Datagrid.Columns.Add(colGROSS);
             }
         }

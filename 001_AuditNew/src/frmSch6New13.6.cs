@@ -1,5 +1,4 @@
 using AuditNew.Interfaces;
-using DatRead;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System.ComponentModel;

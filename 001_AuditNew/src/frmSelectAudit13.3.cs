@@ -1,10 +1,6 @@
 using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using ClassLibrary2;
-using son;
-using ADODB;
-using Excel=Microsoft.Office.Interop.Excel ;
 using Microsoft .VisualBasic ;
 
 

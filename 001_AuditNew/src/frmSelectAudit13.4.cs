@@ -2,9 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using ClassLibrary2;
 using System.Data.OleDb;
-using CrystalDecisions.CrystalReports.Engine;
 
 namespace AuditNew
 {

@@ -5,7 +5,6 @@ namespace AuditNew
     using System.Data.SqlClient;
     using Microsoft.Win32;
     using System.Windows.Forms;
-    using Ionic.Zip;
 
     public partial class frmSelectAudit13 : System.Windows.Forms.Form
     {

@@ -1,15 +1,9 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using ADODB;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using Microsoft.VisualBasic;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
-using CrystalDecisions.Windows.Forms;
-using SonCombo;
-using Microsoft.Office.Interop.Excel;
 
 namespace AuditNew
 {

@@ -3,9 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using CrystalDecisions;
 using System.Security.Cryptography;
-using CrystalDecisions.Shared;
 using Mvat_Computation;
 
 namespace AuditNew

@@ -2,9 +2,6 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using SonCombo;
-using DatRead;
-using DALVAZOClass;
 
 namespace AuditNew 
 {

@@ -14,8 +14,8 @@ namespace AuditNew
 			this.str = "select * from CDetail where CMasterid in (@CMasterID,@CMasterIDReturn)";
 			this.Ds = new System.Data.DataSet();
 			this.Da = new System.Data.SqlClient.SqlDataAdapter(this.str, this.Con);
-			this.Da.SelectCommand.Parameters.AddWithValue("@CMasterID", this.Dt_rsCustomer.Rows[0]["CMasterID"]);
-			this.Da.SelectCommand.Parameters.AddWithValue("@CMasterIDReturn", this.Dt_rsCustomerReturn.Rows[0]["CMasterID"]);
+			this.Da.SelectCommand.Parameters.AddWithValue("@CMasterID", Dt_rsCustomer.Rows[0]["CMasterID"]);
+			this.Da.SelectCommand.Parameters.AddWithValue("@CMasterIDReturn", Dt_rsCustomerReturn.Rows[0]["CMasterID"]);
 			this.Da.Fill(this.Ds, "Dt_rsDetail");
 			System.Data.DataTable detailTable = new System.Data.DataTable();
 			detailTable = this.Ds.Tables["Dt_rsDetail"];
@@ -76,7 +76,7 @@ namespace AuditNew
 			// once, into the *Return variables, from the filed return's master. Inside each side,
 			// BASIC rows add and RETURN rows subtract, and any other SubEntryType is ignored. For
 			// example, BASIC 1000 and RETURN 200 give 800.
-			System.Data.DataRow[] rows = detailTable.Select("EntryType='SALESEC' and CMasterID=" + this.Dt_rsCustomer.Rows[0]["CMasterID"]);
+			System.Data.DataRow[] rows = detailTable.Select("EntryType='SALESEC' and CMasterID=" + Dt_rsCustomer.Rows[0]["CMasterID"]);
 			for (int count = 0; count < rows.Length; count++)
 			{
 				if (rows[count]["SubEntryType"].ToString() == "BASIC")
@@ -95,7 +95,7 @@ namespace AuditNew
 					}
 				}
 			}
-			System.Data.DataRow[] returnRows = detailTable.Select("EntryType='SALESEC' and CMasterID=" + this.Dt_rsCustomerReturn.Rows[0]["CMasterID"]);
+			System.Data.DataRow[] returnRows = detailTable.Select("EntryType='SALESEC' and CMasterID=" + Dt_rsCustomerReturn.Rows[0]["CMasterID"]);
 			for (int count = 0; count < returnRows.Length; count++)
 			{
 				if (returnRows[count]["SubEntryType"].ToString() == "BASIC")
@@ -114,43 +114,43 @@ namespace AuditNew
 					}
 				}
 			}
-			this.PurchaseECForsch1 = System.Convert.ToDouble(purchaseEc);
-			this.PurchaseECForsch1Return = System.Convert.ToDouble(purchaseEcReturn);
-			this.SalesUS63CST = 0.0;
-			this.SalesUS63CSTReturn = 0.0;
+			PurchaseECForsch1 = System.Convert.ToDouble(purchaseEc);
+			PurchaseECForsch1Return = System.Convert.ToDouble(purchaseEcReturn);
+			SalesUS63CST = 0.0;
+			SalesUS63CSTReturn = 0.0;
 			// This total is matched on Particular, not EntryType, so these rows can also be
 			// counted under their own entry type elsewhere.
-			rows = detailTable.Select("Particular='Sales U/s 6(3)' and CMasterID=" + this.Dt_rsCustomer.Rows[0]["CMasterID"]);
+			rows = detailTable.Select("Particular='Sales U/s 6(3)' and CMasterID=" + Dt_rsCustomer.Rows[0]["CMasterID"]);
 			for (int count = 0; count < rows.Length; count++)
 			{
 				if (rows[count]["SubEntryType"].ToString() == "BASIC")
 				{
-					this.SalesUS63CST += System.Convert.ToDouble(rows[count]["NetSalesAmount"]);
+					SalesUS63CST += System.Convert.ToDouble(rows[count]["NetSalesAmount"]);
 				}
 				else
 				{
 					if (rows[count]["SubEntryType"].ToString() == "RETURN")
 					{
-						this.SalesUS63CST -= System.Convert.ToDouble(rows[count]["NetSalesAmount"]);
+						SalesUS63CST -= System.Convert.ToDouble(rows[count]["NetSalesAmount"]);
 					}
 				}
 			}
-			returnRows = detailTable.Select("Particular='Sales U/s 6(3)' and CMasterID=" + this.Dt_rsCustomerReturn.Rows[0]["CMasterID"]);
+			returnRows = detailTable.Select("Particular='Sales U/s 6(3)' and CMasterID=" + Dt_rsCustomerReturn.Rows[0]["CMasterID"]);
 			for (int count = 0; count < returnRows.Length; count++)
 			{
 				if (returnRows[count]["SubEntryType"].ToString() == "BASIC")
 				{
-					this.SalesUS63CSTReturn += System.Convert.ToDouble(returnRows[count]["NetSalesAmount"]);
+					SalesUS63CSTReturn += System.Convert.ToDouble(returnRows[count]["NetSalesAmount"]);
 				}
 				else
 				{
 					if (returnRows[count]["SubEntryType"].ToString() == "RETURN")
 					{
-						this.SalesUS63CSTReturn -= System.Convert.ToDouble(returnRows[count]["NetSalesAmount"]);
+						SalesUS63CSTReturn -= System.Convert.ToDouble(returnRows[count]["NetSalesAmount"]);
 					}
 				}
 			}
-			rows = detailTable.Select("(EntryType='SALESMEDICINE2ND' or EntryType='SALESMEDICINE1ST' or EntryType='SALESMEDICINEGE') and CMasterID=" + this.Dt_rsCustomer.Rows[0]["CMasterID"]);
+			rows = detailTable.Select("(EntryType='SALESMEDICINE2ND' or EntryType='SALESMEDICINE1ST' or EntryType='SALESMEDICINEGE') and CMasterID=" + Dt_rsCustomer.Rows[0]["CMasterID"]);
 			for (int count = 0; count < rows.Length; count++)
 			{
 				// SALESMEDICINEGE is counted together with SALESMEDICINE2ND at the gross amount.
@@ -184,7 +184,7 @@ namespace AuditNew
 					}
 				}
 			}
-			returnRows = detailTable.Select("(EntryType='SALESMEDICINE2ND' or EntryType='SALESMEDICINE1ST' or EntryType='SALESMEDICINEGE') and CMasterID=" + this.Dt_rsCustomerReturn.Rows[0]["CMasterID"]);
+			returnRows = detailTable.Select("(EntryType='SALESMEDICINE2ND' or EntryType='SALESMEDICINE1ST' or EntryType='SALESMEDICINEGE') and CMasterID=" + Dt_rsCustomerReturn.Rows[0]["CMasterID"]);
 			for (int count = 0; count < returnRows.Length; count++)
 			{
 				if (returnRows[count]["EntryType"].ToString() == "SALESMEDICINE2ND" || returnRows[count]["EntryType"].ToString() == "SALESMEDICINEGE")
@@ -216,19 +216,19 @@ namespace AuditNew
 					}
 				}
 			}
-			this.Medicine1stSaleForsch1 = medicine1stSale;
-			this.Medicine2ndSaleForsch1 = medicine2ndSale;
-			this.Medicine1stSaleForsch1Return = medicine1stSaleReturn;
-			this.Medicine2ndSaleForsch1Return = medicine2ndSaleReturn;
-			retailerTaxTotal = System.Convert.ToDouble(this.Dt_rsCustomer.Rows[0]["RetailerTax"]) + System.Convert.ToDouble(this.Dt_rsCustomer.Rows[0]["RestaurantTax"]) + System.Convert.ToDouble(this.Dt_rsCustomer.Rows[0]["MotorTax"]) + System.Convert.ToDouble(this.Dt_rsCustomer.Rows[0]["BakerTax"]) + System.Convert.ToDouble(this.Dt_rsCustomer.Rows[0]["CatererTax"]);
+			Medicine1stSaleForsch1 = medicine1stSale;
+			Medicine2ndSaleForsch1 = medicine2ndSale;
+			Medicine1stSaleForsch1Return = medicine1stSaleReturn;
+			Medicine2ndSaleForsch1Return = medicine2ndSaleReturn;
+			retailerTaxTotal = System.Convert.ToDouble(Dt_rsCustomer.Rows[0]["RetailerTax"]) + System.Convert.ToDouble(Dt_rsCustomer.Rows[0]["RestaurantTax"]) + System.Convert.ToDouble(Dt_rsCustomer.Rows[0]["MotorTax"]) + System.Convert.ToDouble(Dt_rsCustomer.Rows[0]["BakerTax"]) + System.Convert.ToDouble(Dt_rsCustomer.Rows[0]["CatererTax"]);
 			// Net works-contract sales are SalesWC minus the five balance columns. For example,
 			// 9000 − (1000 + 500) = 7500.
-			salesWcBalance = System.Convert.ToDouble(this.Dt_rsCustomer.Rows[0]["SalesWCBalance1"]) + System.Convert.ToDouble(this.Dt_rsCustomer.Rows[0]["SalesWCBalance2"]) + System.Convert.ToDouble(this.Dt_rsCustomer.Rows[0]["SalesWCBalance3"]) + System.Convert.ToDouble(this.Dt_rsCustomer.Rows[0]["SalesWCBalance4"]) + System.Convert.ToDouble(this.Dt_rsCustomer.Rows[0]["SalesWCBalance5"]);
-			salesWcNet = System.Convert.ToDouble(this.Dt_rsCustomer.Rows[0]["SalesWC"]) - System.Convert.ToDouble(salesWcBalance);
-			retailerTaxTotalReturn = System.Convert.ToDouble(this.Dt_rsCustomerReturn.Rows[0]["RetailerTax"]) + System.Convert.ToDouble(this.Dt_rsCustomerReturn.Rows[0]["RestaurantTax"]) + System.Convert.ToDouble(this.Dt_rsCustomerReturn.Rows[0]["MotorTax"]) + System.Convert.ToDouble(this.Dt_rsCustomerReturn.Rows[0]["BakerTax"]) + System.Convert.ToDouble(this.Dt_rsCustomerReturn.Rows[0]["CatererTax"]);
-			salesWcBalanceReturn = System.Convert.ToDouble(this.Dt_rsCustomerReturn.Rows[0]["SalesWCBalance1"]) + System.Convert.ToDouble(this.Dt_rsCustomerReturn.Rows[0]["SalesWCBalance2"]) + System.Convert.ToDouble(this.Dt_rsCustomerReturn.Rows[0]["SalesWCBalance3"]) + System.Convert.ToDouble(this.Dt_rsCustomerReturn.Rows[0]["SalesWCBalance4"]) + System.Convert.ToDouble(this.Dt_rsCustomerReturn.Rows[0]["SalesWCBalance5"]);
-			salesWcNetReturn = System.Convert.ToDouble(this.Dt_rsCustomerReturn.Rows[0]["SalesWC"]) - System.Convert.ToDouble(salesWcBalanceReturn);
-			rows = detailTable.Select("entrytype='PURCHASERDCOMPOSITION' and CMasterID=" + this.Dt_rsCustomer.Rows[0]["CMasterID"]);
+			salesWcBalance = System.Convert.ToDouble(Dt_rsCustomer.Rows[0]["SalesWCBalance1"]) + System.Convert.ToDouble(Dt_rsCustomer.Rows[0]["SalesWCBalance2"]) + System.Convert.ToDouble(Dt_rsCustomer.Rows[0]["SalesWCBalance3"]) + System.Convert.ToDouble(Dt_rsCustomer.Rows[0]["SalesWCBalance4"]) + System.Convert.ToDouble(Dt_rsCustomer.Rows[0]["SalesWCBalance5"]);
+			salesWcNet = System.Convert.ToDouble(Dt_rsCustomer.Rows[0]["SalesWC"]) - System.Convert.ToDouble(salesWcBalance);
+			retailerTaxTotalReturn = System.Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["RetailerTax"]) + System.Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["RestaurantTax"]) + System.Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["MotorTax"]) + System.Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["BakerTax"]) + System.Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["CatererTax"]);
+			salesWcBalanceReturn = System.Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["SalesWCBalance1"]) + System.Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["SalesWCBalance2"]) + System.Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["SalesWCBalance3"]) + System.Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["SalesWCBalance4"]) + System.Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["SalesWCBalance5"]);
+			salesWcNetReturn = System.Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["SalesWC"]) - System.Convert.ToDouble(salesWcBalanceReturn);
+			rows = detailTable.Select("entrytype='PURCHASERDCOMPOSITION' and CMasterID=" + Dt_rsCustomer.Rows[0]["CMasterID"]);
 			for (int count = 0; count < rows.Length; count++)
 			{
 				if (rows[count]["SubEntryType"].ToString() == "BASIC")
@@ -271,7 +271,7 @@ namespace AuditNew
 					}
 				}
 			}
-			returnRows = detailTable.Select("entrytype='PURCHASERDCOMPOSITION' and CMasterID=" + this.Dt_rsCustomerReturn.Rows[0]["CMasterID"]);
+			returnRows = detailTable.Select("entrytype='PURCHASERDCOMPOSITION' and CMasterID=" + Dt_rsCustomerReturn.Rows[0]["CMasterID"]);
 			for (int count = 0; count < returnRows.Length; count++)
 			{
 				if (returnRows[count]["SubEntryType"].ToString() == "BASIC")
@@ -321,7 +321,7 @@ namespace AuditNew
 			double rateTaxOther = 0.0;
 			double totalRateSales = 0.0;
 			double totalRateTax = 0.0;
-			rows = detailTable.Select("(entrytype='SALESMEDICINE1ST' or EntryType='SALESMS' or EntryType='SALESEC' or EntryType='SALESTAXABLE') and CMasterID=" + this.Dt_rsCustomer.Rows[0]["CMasterID"]);
+			rows = detailTable.Select("(entrytype='SALESMEDICINE1ST' or EntryType='SALESMS' or EntryType='SALESEC' or EntryType='SALESTAXABLE') and CMasterID=" + Dt_rsCustomer.Rows[0]["CMasterID"]);
 			for (int count = 0; count < rows.Length; count++)
 			{
 				if (rows[count]["subEntryTYpe"].ToString() == "BASIC")
@@ -404,7 +404,7 @@ namespace AuditNew
 			totalRateSales = System.Convert.ToDouble(rateSales1) + System.Convert.ToDouble(rateSales12) + System.Convert.ToDouble(rateSales4) + System.Convert.ToDouble(rateSalesOther);
 			// Only the tax total includes NetExcessTaxCollected; the sales total does not. For
 			// example, tax of 1 at 1%, 40 at 4% and an excess of 5 give 46.
-			totalRateTax = System.Convert.ToDouble(rateTax1) + System.Convert.ToDouble(rateTax12) + System.Convert.ToDouble(rateTax4) + System.Convert.ToDouble(rateTaxOther) + System.Convert.ToDouble(this.Dt_rsCustomer.Rows[0]["NetExcessTaxCollected"]);
+			totalRateTax = System.Convert.ToDouble(rateTax1) + System.Convert.ToDouble(rateTax12) + System.Convert.ToDouble(rateTax4) + System.Convert.ToDouble(rateTaxOther) + System.Convert.ToDouble(Dt_rsCustomer.Rows[0]["NetExcessTaxCollected"]);
 			double rateSales4Return = 0.0;
 			double rateTax4Return = 0.0;
 			double rateSales1Return = 0.0;
@@ -415,7 +415,7 @@ namespace AuditNew
 			double rateTaxOtherReturn = 0.0;
 			double totalRateSalesReturn = 0.0;
 			double totalRateTaxReturn = 0.0;
-			returnRows = detailTable.Select("(entrytype='SALESMEDICINE1ST' or EntryType='SALESMS' or EntryType='SALESEC' or EntryType='SALESTAXABLE') and CMasterID=" + this.Dt_rsCustomerReturn.Rows[0]["CMasterID"]);
+			returnRows = detailTable.Select("(entrytype='SALESMEDICINE1ST' or EntryType='SALESMS' or EntryType='SALESEC' or EntryType='SALESTAXABLE') and CMasterID=" + Dt_rsCustomerReturn.Rows[0]["CMasterID"]);
 			for (int count = 0; count < returnRows.Length; count++)
 			{
 				if (returnRows[count]["subEntryTYpe"].ToString() == "BASIC")
@@ -492,23 +492,23 @@ namespace AuditNew
 				}
 			}
 			totalRateSalesReturn = System.Convert.ToDouble(rateSales1Return) + System.Convert.ToDouble(rateSales12Return) + System.Convert.ToDouble(rateSales4Return) + System.Convert.ToDouble(rateSalesOtherReturn);
-			totalRateTaxReturn = System.Convert.ToDouble(rateTax1Return) + System.Convert.ToDouble(rateTax12Return) + System.Convert.ToDouble(rateTax4Return) + System.Convert.ToDouble(rateTaxOtherReturn) + System.Convert.ToDouble(this.Dt_rsCustomerReturn.Rows[0]["NetExcessTaxCollected"]);
+			totalRateTaxReturn = System.Convert.ToDouble(rateTax1Return) + System.Convert.ToDouble(rateTax12Return) + System.Convert.ToDouble(rateTax4Return) + System.Convert.ToDouble(rateTaxOtherReturn) + System.Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["NetExcessTaxCollected"]);
 			frmPart1New part1Form = (frmPart1New)this._cc;
 			// Challan types are handled in pairs, 221/231, 222/232, 223/233 and 224/234, and the
 			// pair is decided only by the audited side's ChallanType. On the form, _r fields show
 			// the filed return and _a fields show the audited figures.
-			if (this.Dt_rsCustomer.Rows[0]["ChallanType"].ToString() == "221" || this.Dt_rsCustomer.Rows[0]["ChallanType"].ToString() == "231")
+			if (Dt_rsCustomer.Rows[0]["ChallanType"].ToString() == "221" || Dt_rsCustomer.Rows[0]["ChallanType"].ToString() == "231")
 			{
 				part1Form.part1_tb2_iii_r.Text = System.Convert.ToString(totalRateSalesReturn);
 				part1Form.part1_tb2_iii_a.Text = System.Convert.ToString(totalRateSales);
-				part1Form.part1_tb2_iv_r.Text = string.Concat(this.Dt_rsCustomerReturn.Rows[0]["TotalVAT"]);
-				part1Form.part1_tb2_iv_a.Text = string.Concat(this.Dt_rsCustomer.Rows[0]["TotalVAT"]);
+				part1Form.part1_tb2_iv_r.Text = string.Concat(Dt_rsCustomerReturn.Rows[0]["TotalVAT"]);
+				part1Form.part1_tb2_iv_a.Text = string.Concat(Dt_rsCustomer.Rows[0]["TotalVAT"]);
 			}
 			else
 			{
-				if (this.Dt_rsCustomer.Rows[0]["ChallanType"].ToString() == "222" || this.Dt_rsCustomer.Rows[0]["ChallanType"].ToString() == "232")
+				if (Dt_rsCustomer.Rows[0]["ChallanType"].ToString() == "222" || Dt_rsCustomer.Rows[0]["ChallanType"].ToString() == "232")
 				{
-					if (this.Dt_rsCustomer.Rows[0]["RetailerType"].ToString() == "Retailer")
+					if (Dt_rsCustomer.Rows[0]["RetailerType"].ToString() == "Retailer")
 					{
 						this.Ret232Part1();
 					}
@@ -525,20 +525,20 @@ namespace AuditNew
 				}
 				else
 				{
-					if (this.Dt_rsCustomer.Rows[0]["ChallanType"].ToString() == "223" || this.Dt_rsCustomer.Rows[0]["ChallanType"].ToString() == "233")
+					if (Dt_rsCustomer.Rows[0]["ChallanType"].ToString() == "223" || Dt_rsCustomer.Rows[0]["ChallanType"].ToString() == "233")
 					{
 						// CalFor233IIIBalanceNet fills the txtTotalSales233 values read next. Line
 						// iv is VATPlusExcessWC minus NetExcessTaxCollectedWC. For example, 5000 −
 						// 300 = 4700.
 						this.CalFor233IIIBalanceNet();
-						part1Form.part1_tb2_iii_r.Text = System.Convert.ToString(this.txtTotalSales233Return);
+						part1Form.part1_tb2_iii_r.Text = System.Convert.ToString(txtTotalSales233Return);
 						part1Form.part1_tb2_iii_a.Text = System.Convert.ToString(this.txtTotalSales233);
-						part1Form.part1_tb2_iv_r.Text = System.Convert.ToString(Fun.setValue(this.Dt_rsCustomerReturn.Rows[0]["VATPlusExcessWC"].ToString()) - Fun.setValue(this.Dt_rsCustomerReturn.Rows[0]["NetExcessTaxCollectedWC"].ToString()));
-						part1Form.part1_tb2_iv_a.Text = System.Convert.ToString(Fun.setValue(this.Dt_rsCustomer.Rows[0]["VATPlusExcessWC"].ToString()) - Fun.setValue(this.Dt_rsCustomer.Rows[0]["NetExcessTaxCollectedWC"].ToString()));
+						part1Form.part1_tb2_iv_r.Text = System.Convert.ToString(Fun.setValue(Dt_rsCustomerReturn.Rows[0]["VATPlusExcessWC"].ToString()) - Fun.setValue(Dt_rsCustomerReturn.Rows[0]["NetExcessTaxCollectedWC"].ToString()));
+						part1Form.part1_tb2_iv_a.Text = System.Convert.ToString(Fun.setValue(Dt_rsCustomer.Rows[0]["VATPlusExcessWC"].ToString()) - Fun.setValue(Dt_rsCustomer.Rows[0]["NetExcessTaxCollectedWC"].ToString()));
 					}
 					else
 					{
-						if (this.Dt_rsCustomer.Rows[0]["ChallanType"].ToString() == "224" || this.Dt_rsCustomer.Rows[0]["ChallanType"].ToString() == "234")
+						if (Dt_rsCustomer.Rows[0]["ChallanType"].ToString() == "224" || Dt_rsCustomer.Rows[0]["ChallanType"].ToString() == "234")
 						{
 							this.scheduleIVPart1();
 						}
@@ -567,7 +567,7 @@ namespace AuditNew
 			double pv534Return = 0.0;
 			double tax534Return = 0.0;
 			double exemptedPpecReturn = 0.0;
-			System.Data.DataRow[] purchaseRows = detailTable.Select("(entrytype='PURCHASERD' or entrytype='PURCHASERDEC') and CMasterID=" + this.Dt_rsCustomer.Rows[0]["CMasterID"]);
+			System.Data.DataRow[] purchaseRows = detailTable.Select("(entrytype='PURCHASERD' or entrytype='PURCHASERDEC') and CMasterID=" + Dt_rsCustomer.Rows[0]["CMasterID"]);
 			for (int count = 0; count < purchaseRows.Length; count++)
 			{
 				// ExemptedPPEC is summed over every PURCHASERD/PURCHASERDEC row. The 531 purchase
@@ -594,8 +594,8 @@ namespace AuditNew
 					tax534 = System.Convert.ToDouble(tax534) + System.Convert.ToDouble(purchaseRows[count]["Restriction534B"]);
 				}
 			}
-			this.EXemptedPPEC_IV = System.Convert.ToDouble(exemptedPpec);
-			purchaseRows = detailTable.Select("(entrytype='PURCHASERD' or entrytype='PURCHASERDEC') and CMasterID=" + this.Dt_rsCustomerReturn.Rows[0]["CMasterID"]);
+			EXemptedPPEC_IV = System.Convert.ToDouble(exemptedPpec);
+			purchaseRows = detailTable.Select("(entrytype='PURCHASERD' or entrytype='PURCHASERDEC') and CMasterID=" + Dt_rsCustomerReturn.Rows[0]["CMasterID"]);
 			for (int count = 0; count < purchaseRows.Length; count++)
 			{
 				exemptedPpecReturn += System.Convert.ToDouble(purchaseRows[count]["ExemptedPPEC"]);
@@ -618,7 +618,7 @@ namespace AuditNew
 					tax534Return = System.Convert.ToDouble(tax534Return) + System.Convert.ToDouble(purchaseRows[count]["Restriction534B"]);
 				}
 			}
-			this.ExemptedPPEC_IVReturn = System.Convert.ToDouble(exemptedPpecReturn);
+			ExemptedPPEC_IVReturn = System.Convert.ToDouble(exemptedPpecReturn);
 			double subContractor408 = 0.0;
 			double subContractor409 = 0.0;
 			double subContractorOther = 0.0;
@@ -627,7 +627,7 @@ namespace AuditNew
 			double subContractorOtherReturn = 0.0;
 			// Every entry type that starts with SALESWCSUBCONTRACTOR is included. An STENTRY other
 			// than Form 408 or Form 409 goes to the "other" total.
-			System.Data.DataRow[] subContractorRows = detailTable.Select("EntryType like 'SALESWCSUBCONTRACTOR%' and CMasterID=" + this.Dt_rsCustomer.Rows[0]["CMasterID"]);
+			System.Data.DataRow[] subContractorRows = detailTable.Select("EntryType like 'SALESWCSUBCONTRACTOR%' and CMasterID=" + Dt_rsCustomer.Rows[0]["CMasterID"]);
 			for (int count = 0; count < subContractorRows.Length; count++)
 			{
 				if (subContractorRows[count]["SubEntryType"].ToString() == "BASIC")
@@ -670,7 +670,7 @@ namespace AuditNew
 					}
 				}
 			}
-			subContractorRows = detailTable.Select("EntryType like 'SALESWCSUBCONTRACTOR%' and CMasterID=" + this.Dt_rsCustomerReturn.Rows[0]["CMasterID"]);
+			subContractorRows = detailTable.Select("EntryType like 'SALESWCSUBCONTRACTOR%' and CMasterID=" + Dt_rsCustomerReturn.Rows[0]["CMasterID"]);
 			for (int count = 0; count < subContractorRows.Length; count++)
 			{
 				if (subContractorRows[count]["SubEntryType"].ToString() == "BASIC")
@@ -720,9 +720,9 @@ namespace AuditNew
 			// Both TF accumulators are reset here because two loops add into them: the
 			// PURCHASEURDTF rows below and the PUS5 rows further down. The reset has to come
 			// before both.
-			this.PurchaseRDURDTFDim = 0.0;
-			this.PurchaseRDURDTFDimReturn = 0.0;
-			purchaseRows = detailTable.Select("entrytype like 'PURCHASEURD%' and CMasterID=" + this.Dt_rsCustomer.Rows[0]["CMasterID"]);
+			PurchaseRDURDTFDim = 0.0;
+			PurchaseRDURDTFDimReturn = 0.0;
+			purchaseRows = detailTable.Select("entrytype like 'PURCHASEURD%' and CMasterID=" + Dt_rsCustomer.Rows[0]["CMasterID"]);
 			for (int count = 0; count < purchaseRows.Length; count++)
 			{
 				// Here every SubEntryType other than RETURN is added, not just BASIC.
@@ -736,7 +736,7 @@ namespace AuditNew
 					}
 					else
 					{
-						this.PurchaseRDURDTFDim = System.Convert.ToDouble(this.PurchaseRDURDTFDim) + System.Convert.ToDouble(purchaseRows[count]["NetPurchaseAmount"]);
+						PurchaseRDURDTFDim = System.Convert.ToDouble(PurchaseRDURDTFDim) + System.Convert.ToDouble(purchaseRows[count]["NetPurchaseAmount"]);
 					}
 				}
 				else
@@ -747,12 +747,12 @@ namespace AuditNew
 					}
 					else
 					{
-						this.PurchaseRDURDTFDim = System.Convert.ToDouble(this.PurchaseRDURDTFDim) - System.Convert.ToDouble(purchaseRows[count]["NetPurchaseAmount"]);
+						PurchaseRDURDTFDim = System.Convert.ToDouble(PurchaseRDURDTFDim) - System.Convert.ToDouble(purchaseRows[count]["NetPurchaseAmount"]);
 					}
 				}
 			}
-			this.PurchaseURDCGNCG_IV = System.Convert.ToDouble(purchaseUrd);
-			purchaseRows = detailTable.Select("entrytype like 'PURCHASEURD%' and CMasterID=" + this.Dt_rsCustomerReturn.Rows[0]["CMasterID"]);
+			PurchaseURDCGNCG_IV = System.Convert.ToDouble(purchaseUrd);
+			purchaseRows = detailTable.Select("entrytype like 'PURCHASEURD%' and CMasterID=" + Dt_rsCustomerReturn.Rows[0]["CMasterID"]);
 			for (int count = 0; count < purchaseRows.Length; count++)
 			{
 				if (purchaseRows[count]["SUbENtryType"].ToString() != "RETURN")
@@ -763,7 +763,7 @@ namespace AuditNew
 					}
 					else
 					{
-						this.PurchaseRDURDTFDimReturn = System.Convert.ToDouble(this.PurchaseRDURDTFDimReturn) + System.Convert.ToDouble(purchaseRows[count]["NetPurchaseAmount"]);
+						PurchaseRDURDTFDimReturn = System.Convert.ToDouble(PurchaseRDURDTFDimReturn) + System.Convert.ToDouble(purchaseRows[count]["NetPurchaseAmount"]);
 					}
 				}
 				else
@@ -774,24 +774,24 @@ namespace AuditNew
 					}
 					else
 					{
-						this.PurchaseRDURDTFDimReturn = System.Convert.ToDouble(this.PurchaseRDURDTFDimReturn) - System.Convert.ToDouble(purchaseRows[count]["NetPurchaseAmount"]);
+						PurchaseRDURDTFDimReturn = System.Convert.ToDouble(PurchaseRDURDTFDimReturn) - System.Convert.ToDouble(purchaseRows[count]["NetPurchaseAmount"]);
 					}
 				}
 			}
-			this.PurchaseURDCGNCG_IVReturn = System.Convert.ToDouble(purchaseUrdReturn);
-			this.OtherRestriction = 0.0;
-			this.PVForOtherRestriction = 0.0;
-			this.PVForRestriction531 = 0.0;
-			this.PVForRestriction532 = 0.0;
-			this.Restriction531 = 0.0;
-			this.Restriction532 = 0.0;
-			this.OtherRestrictionReturn = 0.0;
-			this.PVForOtherRestrictionReturn = 0.0;
-			this.PVForRestriction531Return = 0.0;
-			this.PVForRestriction532Return = 0.0;
-			this.Restriction531Return = 0.0;
-			this.Restriction532Return = 0.0;
-			System.Data.DataRow[] restrictionRows = detailTable.Select("(EntryType='PURCHASERD' or EntryType='PURCHASERDEC' or EntryType='PURCHASEMS') and CMasterID=" + this.Dt_rsCustomer.Rows[0]["CMasterID"]);
+			PurchaseURDCGNCG_IVReturn = System.Convert.ToDouble(purchaseUrdReturn);
+			OtherRestriction = 0.0;
+			PVForOtherRestriction = 0.0;
+			PVForRestriction531 = 0.0;
+			PVForRestriction532 = 0.0;
+			Restriction531 = 0.0;
+			Restriction532 = 0.0;
+			OtherRestrictionReturn = 0.0;
+			PVForOtherRestrictionReturn = 0.0;
+			PVForRestriction531Return = 0.0;
+			PVForRestriction532Return = 0.0;
+			Restriction531Return = 0.0;
+			Restriction532Return = 0.0;
+			System.Data.DataRow[] restrictionRows = detailTable.Select("(EntryType='PURCHASERD' or EntryType='PURCHASERDEC' or EntryType='PURCHASEMS') and CMasterID=" + Dt_rsCustomer.Rows[0]["CMasterID"]);
 			for (int count = 0; count < restrictionRows.Length; count++)
 			{
 				// Only purchase rows that carry set-off count toward restrictions. Within those
@@ -800,118 +800,118 @@ namespace AuditNew
 				{
 					if (System.Convert.ToDouble(restrictionRows[count]["Restriction531"]) != 0.0)
 					{
-						this.PVForRestriction531 = System.Convert.ToDouble(this.PVForRestriction531) + System.Convert.ToDouble(restrictionRows[count]["NetPurchaseAmount"]);
-						this.Restriction531 = System.Convert.ToDouble(this.Restriction531) + System.Convert.ToDouble(restrictionRows[count]["Restriction531"]);
+						PVForRestriction531 = System.Convert.ToDouble(PVForRestriction531) + System.Convert.ToDouble(restrictionRows[count]["NetPurchaseAmount"]);
+						Restriction531 = System.Convert.ToDouble(Restriction531) + System.Convert.ToDouble(restrictionRows[count]["Restriction531"]);
 					}
 					if (System.Convert.ToDouble(restrictionRows[count]["Restriction532A"]) != 0.0)
 					{
 						// Restrictions 532A and 532B share the single pair PVForRestriction532 and
 						// Restriction532.
-						this.PVForRestriction532 = System.Convert.ToDouble(this.PVForRestriction532) + System.Convert.ToDouble(restrictionRows[count]["PVForRestriction532A"]);
-						this.Restriction532 = System.Convert.ToDouble(this.Restriction532) + System.Convert.ToDouble(restrictionRows[count]["Restriction532a"]);
+						PVForRestriction532 = System.Convert.ToDouble(PVForRestriction532) + System.Convert.ToDouble(restrictionRows[count]["PVForRestriction532A"]);
+						Restriction532 = System.Convert.ToDouble(Restriction532) + System.Convert.ToDouble(restrictionRows[count]["Restriction532a"]);
 					}
 					if (System.Convert.ToDouble(restrictionRows[count]["Restriction532B"]) != 0.0)
 					{
-						this.PVForRestriction532 = System.Convert.ToDouble(this.PVForRestriction532) + System.Convert.ToDouble(restrictionRows[count]["PVForRestriction532B"]);
-						this.Restriction532 = System.Convert.ToDouble(this.Restriction532) + System.Convert.ToDouble(restrictionRows[count]["Restriction532B"]);
+						PVForRestriction532 = System.Convert.ToDouble(PVForRestriction532) + System.Convert.ToDouble(restrictionRows[count]["PVForRestriction532B"]);
+						Restriction532 = System.Convert.ToDouble(Restriction532) + System.Convert.ToDouble(restrictionRows[count]["Restriction532B"]);
 					}
 					// Restrictions 537A, 537, 534, 534B, 537B and 5310 each add the whole
 					// NetPurchaseAmount to the "other" purchase value whenever they are non-zero.
 					// A row with two of them set therefore adds its purchase value twice.
 					if (System.Convert.ToDouble(restrictionRows[count]["Restriction537A"]) != 0.0)
 					{
-						this.PVForOtherRestriction = System.Convert.ToDouble(this.PVForOtherRestriction) + System.Convert.ToDouble(restrictionRows[count]["NetPurchaseAmount"]);
-						this.OtherRestriction = System.Convert.ToDouble(this.OtherRestriction) + System.Convert.ToDouble(restrictionRows[count]["Restriction537A"]);
+						PVForOtherRestriction = System.Convert.ToDouble(PVForOtherRestriction) + System.Convert.ToDouble(restrictionRows[count]["NetPurchaseAmount"]);
+						OtherRestriction = System.Convert.ToDouble(OtherRestriction) + System.Convert.ToDouble(restrictionRows[count]["Restriction537A"]);
 					}
 					if (System.Convert.ToDouble(restrictionRows[count]["Restriction537"]) != 0.0)
 					{
-						this.PVForOtherRestriction = System.Convert.ToDouble(this.PVForOtherRestriction) + System.Convert.ToDouble(restrictionRows[count]["NetPurchaseAmount"]);
-						this.OtherRestriction = System.Convert.ToDouble(this.OtherRestriction) + System.Convert.ToDouble(restrictionRows[count]["Restriction537"]);
+						PVForOtherRestriction = System.Convert.ToDouble(PVForOtherRestriction) + System.Convert.ToDouble(restrictionRows[count]["NetPurchaseAmount"]);
+						OtherRestriction = System.Convert.ToDouble(OtherRestriction) + System.Convert.ToDouble(restrictionRows[count]["Restriction537"]);
 					}
 					if (System.Convert.ToDouble(restrictionRows[count]["Restriction534"]) != 0.0)
 					{
-						this.PVForOtherRestriction = System.Convert.ToDouble(this.PVForOtherRestriction) + System.Convert.ToDouble(restrictionRows[count]["NetPurchaseAmount"]);
-						this.OtherRestriction = System.Convert.ToDouble(this.OtherRestriction) + System.Convert.ToDouble(restrictionRows[count]["Restriction534"]);
+						PVForOtherRestriction = System.Convert.ToDouble(PVForOtherRestriction) + System.Convert.ToDouble(restrictionRows[count]["NetPurchaseAmount"]);
+						OtherRestriction = System.Convert.ToDouble(OtherRestriction) + System.Convert.ToDouble(restrictionRows[count]["Restriction534"]);
 					}
 					if (System.Convert.ToDouble(restrictionRows[count]["Restriction534B"]) != 0.0)
 					{
-						this.PVForOtherRestriction = System.Convert.ToDouble(this.PVForOtherRestriction) + System.Convert.ToDouble(restrictionRows[count]["NetPurchaseAmount"]);
-						this.OtherRestriction = System.Convert.ToDouble(this.OtherRestriction) + System.Convert.ToDouble(restrictionRows[count]["Restriction534B"]);
+						PVForOtherRestriction = System.Convert.ToDouble(PVForOtherRestriction) + System.Convert.ToDouble(restrictionRows[count]["NetPurchaseAmount"]);
+						OtherRestriction = System.Convert.ToDouble(OtherRestriction) + System.Convert.ToDouble(restrictionRows[count]["Restriction534B"]);
 					}
 					if (System.Convert.ToDouble(restrictionRows[count]["Restriction537B"]) != 0.0)
 					{
-						this.PVForOtherRestriction = System.Convert.ToDouble(this.PVForOtherRestriction) + System.Convert.ToDouble(restrictionRows[count]["NetPurchaseAmount"]);
-						this.OtherRestriction = System.Convert.ToDouble(this.OtherRestriction) + System.Convert.ToDouble(restrictionRows[count]["Restriction537B"]);
+						PVForOtherRestriction = System.Convert.ToDouble(PVForOtherRestriction) + System.Convert.ToDouble(restrictionRows[count]["NetPurchaseAmount"]);
+						OtherRestriction = System.Convert.ToDouble(OtherRestriction) + System.Convert.ToDouble(restrictionRows[count]["Restriction537B"]);
 					}
 					if (System.Convert.ToDouble(restrictionRows[count]["Restriction5310"]) != 0.0)
 					{
-						this.PVForOtherRestriction = System.Convert.ToDouble(this.PVForOtherRestriction) + System.Convert.ToDouble(restrictionRows[count]["NetPurchaseAmount"]);
-						this.OtherRestriction = System.Convert.ToDouble(this.OtherRestriction) + System.Convert.ToDouble(restrictionRows[count]["Restriction5310"]);
+						PVForOtherRestriction = System.Convert.ToDouble(PVForOtherRestriction) + System.Convert.ToDouble(restrictionRows[count]["NetPurchaseAmount"]);
+						OtherRestriction = System.Convert.ToDouble(OtherRestriction) + System.Convert.ToDouble(restrictionRows[count]["Restriction5310"]);
 					}
 					// Restriction 533 is added on every set-off row, with its own PV column, and
 					// no non-zero check.
-					this.PVForOtherRestriction = System.Convert.ToDouble(this.PVForOtherRestriction) + System.Convert.ToDouble(restrictionRows[count]["PVForRestriction533"]);
-					this.OtherRestriction = System.Convert.ToDouble(this.OtherRestriction) + System.Convert.ToDouble(restrictionRows[count]["Restriction533"]);
+					PVForOtherRestriction = System.Convert.ToDouble(PVForOtherRestriction) + System.Convert.ToDouble(restrictionRows[count]["PVForRestriction533"]);
+					OtherRestriction = System.Convert.ToDouble(OtherRestriction) + System.Convert.ToDouble(restrictionRows[count]["Restriction533"]);
 				}
 			}
-			this.PVForOtherRestriction = System.Convert.ToDouble(this.PVForOtherRestriction);
-			this.OtherRestriction = System.Convert.ToDouble(this.OtherRestriction);
-			restrictionRows = detailTable.Select("(EntryType='PURCHASERD' or EntryType='PURCHASERDEC' or EntryType='PURCHASEMS') and CMasterID=" + this.Dt_rsCustomerReturn.Rows[0]["CMasterID"]);
+			PVForOtherRestriction = System.Convert.ToDouble(PVForOtherRestriction);
+			OtherRestriction = System.Convert.ToDouble(OtherRestriction);
+			restrictionRows = detailTable.Select("(EntryType='PURCHASERD' or EntryType='PURCHASERDEC' or EntryType='PURCHASEMS') and CMasterID=" + Dt_rsCustomerReturn.Rows[0]["CMasterID"]);
 			for (int count = 0; count < restrictionRows.Length; count++)
 			{
 				if (System.Convert.ToDouble(restrictionRows[count]["setoff"]) != 0.0)
 				{
 					if (System.Convert.ToDouble(restrictionRows[count]["Restriction531"]) != 0.0)
 					{
-						this.PVForRestriction531Return = System.Convert.ToDouble(this.PVForRestriction531Return) + System.Convert.ToDouble(restrictionRows[count]["NetPurchaseAmount"]);
-						this.Restriction531Return = System.Convert.ToDouble(this.Restriction531Return) + System.Convert.ToDouble(restrictionRows[count]["Restriction531"]);
+						PVForRestriction531Return = System.Convert.ToDouble(PVForRestriction531Return) + System.Convert.ToDouble(restrictionRows[count]["NetPurchaseAmount"]);
+						Restriction531Return = System.Convert.ToDouble(Restriction531Return) + System.Convert.ToDouble(restrictionRows[count]["Restriction531"]);
 					}
 					if (System.Convert.ToDouble(restrictionRows[count]["Restriction532A"]) != 0.0)
 					{
-						this.PVForRestriction532Return = System.Convert.ToDouble(this.PVForRestriction532Return) + System.Convert.ToDouble(restrictionRows[count]["PVForRestriction532A"]);
-						this.Restriction532Return = System.Convert.ToDouble(this.Restriction532Return) + System.Convert.ToDouble(restrictionRows[count]["Restriction532a"]);
+						PVForRestriction532Return = System.Convert.ToDouble(PVForRestriction532Return) + System.Convert.ToDouble(restrictionRows[count]["PVForRestriction532A"]);
+						Restriction532Return = System.Convert.ToDouble(Restriction532Return) + System.Convert.ToDouble(restrictionRows[count]["Restriction532a"]);
 					}
 					if (System.Convert.ToDouble(restrictionRows[count]["Restriction532B"]) != 0.0)
 					{
-						this.PVForRestriction532Return = System.Convert.ToDouble(this.PVForRestriction532Return) + System.Convert.ToDouble(restrictionRows[count]["PVForRestriction532B"]);
-						this.Restriction532Return = System.Convert.ToDouble(this.Restriction532Return) + System.Convert.ToDouble(restrictionRows[count]["Restriction532B"]);
+						PVForRestriction532Return = System.Convert.ToDouble(PVForRestriction532Return) + System.Convert.ToDouble(restrictionRows[count]["PVForRestriction532B"]);
+						Restriction532Return = System.Convert.ToDouble(Restriction532Return) + System.Convert.ToDouble(restrictionRows[count]["Restriction532B"]);
 					}
 					if (System.Convert.ToDouble(restrictionRows[count]["Restriction537A"]) != 0.0)
 					{
-						this.PVForOtherRestrictionReturn = System.Convert.ToDouble(this.PVForOtherRestrictionReturn) + System.Convert.ToDouble(restrictionRows[count]["NetPurchaseAmount"]);
-						this.OtherRestrictionReturn = System.Convert.ToDouble(this.OtherRestrictionReturn) + System.Convert.ToDouble(restrictionRows[count]["Restriction537A"]);
+						PVForOtherRestrictionReturn = System.Convert.ToDouble(PVForOtherRestrictionReturn) + System.Convert.ToDouble(restrictionRows[count]["NetPurchaseAmount"]);
+						OtherRestrictionReturn = System.Convert.ToDouble(OtherRestrictionReturn) + System.Convert.ToDouble(restrictionRows[count]["Restriction537A"]);
 					}
 					if (System.Convert.ToDouble(restrictionRows[count]["Restriction537"]) != 0.0)
 					{
-						this.PVForOtherRestrictionReturn = System.Convert.ToDouble(this.PVForOtherRestrictionReturn) + System.Convert.ToDouble(restrictionRows[count]["NetPurchaseAmount"]);
-						this.OtherRestrictionReturn = System.Convert.ToDouble(this.OtherRestrictionReturn) + System.Convert.ToDouble(restrictionRows[count]["Restriction537"]);
+						PVForOtherRestrictionReturn = System.Convert.ToDouble(PVForOtherRestrictionReturn) + System.Convert.ToDouble(restrictionRows[count]["NetPurchaseAmount"]);
+						OtherRestrictionReturn = System.Convert.ToDouble(OtherRestrictionReturn) + System.Convert.ToDouble(restrictionRows[count]["Restriction537"]);
 					}
 					if (System.Convert.ToDouble(restrictionRows[count]["Restriction534"]) != 0.0)
 					{
-						this.PVForOtherRestrictionReturn = System.Convert.ToDouble(this.PVForOtherRestrictionReturn) + System.Convert.ToDouble(restrictionRows[count]["NetPurchaseAmount"]);
-						this.OtherRestrictionReturn = System.Convert.ToDouble(this.OtherRestrictionReturn) + System.Convert.ToDouble(restrictionRows[count]["Restriction534"]);
+						PVForOtherRestrictionReturn = System.Convert.ToDouble(PVForOtherRestrictionReturn) + System.Convert.ToDouble(restrictionRows[count]["NetPurchaseAmount"]);
+						OtherRestrictionReturn = System.Convert.ToDouble(OtherRestrictionReturn) + System.Convert.ToDouble(restrictionRows[count]["Restriction534"]);
 					}
 					if (System.Convert.ToDouble(restrictionRows[count]["Restriction534B"]) != 0.0)
 					{
-						this.PVForOtherRestrictionReturn = System.Convert.ToDouble(this.PVForOtherRestrictionReturn) + System.Convert.ToDouble(restrictionRows[count]["NetPurchaseAmount"]);
-						this.OtherRestrictionReturn = System.Convert.ToDouble(this.OtherRestrictionReturn) + System.Convert.ToDouble(restrictionRows[count]["Restriction534B"]);
+						PVForOtherRestrictionReturn = System.Convert.ToDouble(PVForOtherRestrictionReturn) + System.Convert.ToDouble(restrictionRows[count]["NetPurchaseAmount"]);
+						OtherRestrictionReturn = System.Convert.ToDouble(OtherRestrictionReturn) + System.Convert.ToDouble(restrictionRows[count]["Restriction534B"]);
 					}
 					if (System.Convert.ToDouble(restrictionRows[count]["Restriction537B"]) != 0.0)
 					{
-						this.PVForOtherRestrictionReturn = System.Convert.ToDouble(this.PVForOtherRestrictionReturn) + System.Convert.ToDouble(restrictionRows[count]["NetPurchaseAmount"]);
-						this.OtherRestrictionReturn = System.Convert.ToDouble(this.OtherRestrictionReturn) + System.Convert.ToDouble(restrictionRows[count]["Restriction537B"]);
+						PVForOtherRestrictionReturn = System.Convert.ToDouble(PVForOtherRestrictionReturn) + System.Convert.ToDouble(restrictionRows[count]["NetPurchaseAmount"]);
+						OtherRestrictionReturn = System.Convert.ToDouble(OtherRestrictionReturn) + System.Convert.ToDouble(restrictionRows[count]["Restriction537B"]);
 					}
 					if (System.Convert.ToDouble(restrictionRows[count]["Restriction5310"]) != 0.0)
 					{
-						this.PVForOtherRestrictionReturn = System.Convert.ToDouble(this.PVForOtherRestrictionReturn) + System.Convert.ToDouble(restrictionRows[count]["NetPurchaseAmount"]);
-						this.OtherRestrictionReturn = System.Convert.ToDouble(this.OtherRestrictionReturn) + System.Convert.ToDouble(restrictionRows[count]["Restriction5310"]);
+						PVForOtherRestrictionReturn = System.Convert.ToDouble(PVForOtherRestrictionReturn) + System.Convert.ToDouble(restrictionRows[count]["NetPurchaseAmount"]);
+						OtherRestrictionReturn = System.Convert.ToDouble(OtherRestrictionReturn) + System.Convert.ToDouble(restrictionRows[count]["Restriction5310"]);
 					}
-					this.PVForOtherRestrictionReturn = System.Convert.ToDouble(this.PVForOtherRestrictionReturn) + System.Convert.ToDouble(restrictionRows[count]["PVForRestriction533"]);
-					this.OtherRestrictionReturn = System.Convert.ToDouble(this.OtherRestrictionReturn) + System.Convert.ToDouble(restrictionRows[count]["Restriction533"]);
+					PVForOtherRestrictionReturn = System.Convert.ToDouble(PVForOtherRestrictionReturn) + System.Convert.ToDouble(restrictionRows[count]["PVForRestriction533"]);
+					OtherRestrictionReturn = System.Convert.ToDouble(OtherRestrictionReturn) + System.Convert.ToDouble(restrictionRows[count]["Restriction533"]);
 				}
 			}
-			this.PVForOtherRestrictionReturn = System.Convert.ToDouble(this.PVForOtherRestrictionReturn);
-			this.OtherRestrictionReturn = System.Convert.ToDouble(this.OtherRestrictionReturn);
+			PVForOtherRestrictionReturn = System.Convert.ToDouble(PVForOtherRestrictionReturn);
+			OtherRestrictionReturn = System.Convert.ToDouble(OtherRestrictionReturn);
 			double sales83A = 0.0;
 			double sales83B = 0.0;
 			double sales83C = 0.0;
@@ -920,7 +920,7 @@ namespace AuditNew
 			double sales83BReturn = 0.0;
 			double sales83CReturn = 0.0;
 			double sales83Return = 0.0;
-			System.Data.DataRow[] us83Rows = detailTable.Select("EntryType='SALESUS83' and CMasterID=" + this.Dt_rsCustomer.Rows[0]["CMasterID"]);
+			System.Data.DataRow[] us83Rows = detailTable.Select("EntryType='SALESUS83' and CMasterID=" + Dt_rsCustomer.Rows[0]["CMasterID"]);
 			for (int count = 0; count < us83Rows.Length; count++)
 			{
 				// Each 8(3) variant keeps its own total, and every non-BASIC row subtracts. A
@@ -979,7 +979,7 @@ namespace AuditNew
 					}
 				}
 			}
-			us83Rows = detailTable.Select("EntryType='SALESUS83' and CMasterID=" + this.Dt_rsCustomerReturn.Rows[0]["CMasterID"]);
+			us83Rows = detailTable.Select("EntryType='SALESUS83' and CMasterID=" + Dt_rsCustomerReturn.Rows[0]["CMasterID"]);
 			for (int count = 0; count < us83Rows.Length; count++)
 			{
 				if (us83Rows[count]["RDDESCRIPTION"].ToString() == "8(3A)")
@@ -1038,7 +1038,7 @@ namespace AuditNew
 			}
 			double purchaseNotLiable = 0.0;
 			double purchaseNotLiableReturn = 0.0;
-			purchaseRows = detailTable.Select("(entrytype='PURCHASERD' or entrytype='PURCHASERDEC') and CMasterID=" + this.Dt_rsCustomer.Rows[0]["CMasterID"]);
+			purchaseRows = detailTable.Select("(entrytype='PURCHASERD' or entrytype='PURCHASERDEC') and CMasterID=" + Dt_rsCustomer.Rows[0]["CMasterID"]);
 			for (int count = 0; count < purchaseRows.Length; count++)
 			{
 				if (purchaseRows[count]["ShortCode"].ToString() == "OE")
@@ -1052,12 +1052,12 @@ namespace AuditNew
 				{
 					if (purchaseRows[count]["ShortCode"].ToString() == "PUS5")
 					{
-						this.PurchaseRDURDTFDim = System.Convert.ToDouble(this.PurchaseRDURDTFDim) + System.Convert.ToDouble(purchaseRows[count]["NetPurchaseAmount"]);
+						PurchaseRDURDTFDim = System.Convert.ToDouble(PurchaseRDURDTFDim) + System.Convert.ToDouble(purchaseRows[count]["NetPurchaseAmount"]);
 					}
 				}
 			}
-			this.PurchaseNotLiableforSetoffDim_IV = System.Convert.ToDouble(purchaseNotLiable);
-			purchaseRows = detailTable.Select("(entrytype='PURCHASERD' or entrytype='PURCHASERDEC') and CMasterID=" + this.Dt_rsCustomerReturn.Rows[0]["CMasterID"]);
+			PurchaseNotLiableforSetoffDim_IV = System.Convert.ToDouble(purchaseNotLiable);
+			purchaseRows = detailTable.Select("(entrytype='PURCHASERD' or entrytype='PURCHASERDEC') and CMasterID=" + Dt_rsCustomerReturn.Rows[0]["CMasterID"]);
 			for (int count = 0; count < purchaseRows.Length; count++)
 			{
 				if (purchaseRows[count]["ShortCode"].ToString() == "OE")
@@ -1068,11 +1068,11 @@ namespace AuditNew
 				{
 					if (purchaseRows[count]["ShortCode"].ToString() == "PUS5")
 					{
-						this.PurchaseRDURDTFDimReturn = System.Convert.ToDouble(this.PurchaseRDURDTFDimReturn) + System.Convert.ToDouble(purchaseRows[count]["NetPurchaseAmount"]);
+						PurchaseRDURDTFDimReturn = System.Convert.ToDouble(PurchaseRDURDTFDimReturn) + System.Convert.ToDouble(purchaseRows[count]["NetPurchaseAmount"]);
 					}
 				}
 			}
-			this.PurchaseNotLiableforSetoffDim_IVReturn = System.Convert.ToDouble(purchaseNotLiableReturn);
+			PurchaseNotLiableforSetoffDim_IVReturn = System.Convert.ToDouble(purchaseNotLiableReturn);
 			double netPurchaseOther = 0.0;
 			double setoffOther = 0.0;
 			double netPurchaseOtherReturn = 0.0;
@@ -1087,27 +1087,27 @@ namespace AuditNew
 			double totalSetoffReturn = 0.0;
 			double setoffForPurchaseReturn = 0.0;
 			double taxNotSetoffReturn = 0.0;
-			this.Nettrunpurch1 = 0.0;
-			this.Nettrunpurch4 = 0.0;
-			this.Nettrunpurch8 = 0.0;
-			this.Nettrunpurch20 = 0.0;
-			this.Nettrunpurch12 = 0.0;
-			this.taxp1 = 0.0;
-			this.taxp4 = 0.0;
-			this.taxp8 = 0.0;
-			this.taxp20 = 0.0;
-			this.taxp12 = 0.0;
-			this.Nettrunpurch1Return = 0.0;
-			this.Nettrunpurch4Return = 0.0;
-			this.Nettrunpurch8Return = 0.0;
-			this.Nettrunpurch20Return = 0.0;
-			this.Nettrunpurch12Return = 0.0;
-			this.taxp1Return = 0.0;
-			this.taxp4Return = 0.0;
-			this.taxp8Return = 0.0;
-			this.taxp20Return = 0.0;
-			this.taxp12Return = 0.0;
-			purchaseRows = detailTable.Select("(EntryType ='PURCHASERD' or EntryType ='PURCHASERDEC' or EntryType ='PURCHASEMS') and CMasterID=" + this.Dt_rsCustomer.Rows[0]["CMasterID"]);
+			Nettrunpurch1 = 0.0;
+			Nettrunpurch4 = 0.0;
+			Nettrunpurch8 = 0.0;
+			Nettrunpurch20 = 0.0;
+			Nettrunpurch12 = 0.0;
+			taxp1 = 0.0;
+			taxp4 = 0.0;
+			taxp8 = 0.0;
+			taxp20 = 0.0;
+			taxp12 = 0.0;
+			Nettrunpurch1Return = 0.0;
+			Nettrunpurch4Return = 0.0;
+			Nettrunpurch8Return = 0.0;
+			Nettrunpurch20Return = 0.0;
+			Nettrunpurch12Return = 0.0;
+			taxp1Return = 0.0;
+			taxp4Return = 0.0;
+			taxp8Return = 0.0;
+			taxp20Return = 0.0;
+			taxp12Return = 0.0;
+			purchaseRows = detailTable.Select("(EntryType ='PURCHASERD' or EntryType ='PURCHASERDEC' or EntryType ='PURCHASEMS') and CMasterID=" + Dt_rsCustomer.Rows[0]["CMasterID"]);
 			for (int count = 0; count < purchaseRows.Length; count++)
 			{
 				// Only purchase rows with a non-zero set-off are counted. Tax not set off is
@@ -1130,13 +1130,13 @@ namespace AuditNew
 					{
 						if (purchaseRows[count]["SUbENtryType"].ToString() != "RETURN")
 						{
-							this.Nettrunpurch1 = System.Convert.ToDouble(this.Nettrunpurch1) + System.Convert.ToDouble(purchaseRows[count]["NetPurchaseAmount"]);
-							this.taxp1 = System.Convert.ToDouble(this.taxp1) + System.Convert.ToDouble(purchaseRows[count]["setoff"]);
+							Nettrunpurch1 = System.Convert.ToDouble(Nettrunpurch1) + System.Convert.ToDouble(purchaseRows[count]["NetPurchaseAmount"]);
+							taxp1 = System.Convert.ToDouble(taxp1) + System.Convert.ToDouble(purchaseRows[count]["setoff"]);
 						}
 						else
 						{
-							this.Nettrunpurch1 = System.Convert.ToDouble(this.Nettrunpurch1) - System.Convert.ToDouble(purchaseRows[count]["NetPurchaseAmount"]);
-							this.taxp1 = System.Convert.ToDouble(this.taxp1) - System.Convert.ToDouble(purchaseRows[count]["setoff"]);
+							Nettrunpurch1 = System.Convert.ToDouble(Nettrunpurch1) - System.Convert.ToDouble(purchaseRows[count]["NetPurchaseAmount"]);
+							taxp1 = System.Convert.ToDouble(taxp1) - System.Convert.ToDouble(purchaseRows[count]["setoff"]);
 						}
 					}
 					else
@@ -1145,13 +1145,13 @@ namespace AuditNew
 						{
 							if (purchaseRows[count]["SUbENtryType"].ToString() != "RETURN")
 							{
-								this.Nettrunpurch4 = System.Convert.ToDouble(this.Nettrunpurch4) + System.Convert.ToDouble(purchaseRows[count]["NetPurchaseAmount"]);
-								this.taxp4 = System.Convert.ToDouble(this.taxp4) + System.Convert.ToDouble(purchaseRows[count]["setoff"]);
+								Nettrunpurch4 = System.Convert.ToDouble(Nettrunpurch4) + System.Convert.ToDouble(purchaseRows[count]["NetPurchaseAmount"]);
+								taxp4 = System.Convert.ToDouble(taxp4) + System.Convert.ToDouble(purchaseRows[count]["setoff"]);
 							}
 							else
 							{
-								this.Nettrunpurch4 = System.Convert.ToDouble(this.Nettrunpurch4) - System.Convert.ToDouble(purchaseRows[count]["NetPurchaseAmount"]);
-								this.taxp4 = System.Convert.ToDouble(this.taxp4) - System.Convert.ToDouble(purchaseRows[count]["setoff"]);
+								Nettrunpurch4 = System.Convert.ToDouble(Nettrunpurch4) - System.Convert.ToDouble(purchaseRows[count]["NetPurchaseAmount"]);
+								taxp4 = System.Convert.ToDouble(taxp4) - System.Convert.ToDouble(purchaseRows[count]["setoff"]);
 							}
 						}
 						else
@@ -1160,13 +1160,13 @@ namespace AuditNew
 							{
 								if (purchaseRows[count]["SUbENtryType"].ToString() != "RETURN")
 								{
-									this.Nettrunpurch12 = System.Convert.ToDouble(this.Nettrunpurch12) + System.Convert.ToDouble(purchaseRows[count]["NetPurchaseAmount"]);
-									this.taxp12 = System.Convert.ToDouble(this.taxp12) + System.Convert.ToDouble(purchaseRows[count]["setoff"]);
+									Nettrunpurch12 = System.Convert.ToDouble(Nettrunpurch12) + System.Convert.ToDouble(purchaseRows[count]["NetPurchaseAmount"]);
+									taxp12 = System.Convert.ToDouble(taxp12) + System.Convert.ToDouble(purchaseRows[count]["setoff"]);
 								}
 								else
 								{
-									this.Nettrunpurch12 = System.Convert.ToDouble(this.Nettrunpurch12) - System.Convert.ToDouble(purchaseRows[count]["NetPurchaseAmount"]);
-									this.taxp12 = System.Convert.ToDouble(this.taxp12) - System.Convert.ToDouble(purchaseRows[count]["setoff"]);
+									Nettrunpurch12 = System.Convert.ToDouble(Nettrunpurch12) - System.Convert.ToDouble(purchaseRows[count]["NetPurchaseAmount"]);
+									taxp12 = System.Convert.ToDouble(taxp12) - System.Convert.ToDouble(purchaseRows[count]["setoff"]);
 								}
 							}
 							else
@@ -1175,13 +1175,13 @@ namespace AuditNew
 								{
 									if (purchaseRows[count]["SUbENtryType"].ToString() != "RETURN")
 									{
-										this.Nettrunpurch8 = System.Convert.ToDouble(this.Nettrunpurch8) + System.Convert.ToDouble(purchaseRows[count]["NetPurchaseAmount"]);
-										this.taxp8 = System.Convert.ToDouble(this.taxp8) + System.Convert.ToDouble(purchaseRows[count]["setoff"]);
+										Nettrunpurch8 = System.Convert.ToDouble(Nettrunpurch8) + System.Convert.ToDouble(purchaseRows[count]["NetPurchaseAmount"]);
+										taxp8 = System.Convert.ToDouble(taxp8) + System.Convert.ToDouble(purchaseRows[count]["setoff"]);
 									}
 									else
 									{
-										this.Nettrunpurch8 = System.Convert.ToDouble(this.Nettrunpurch8) - System.Convert.ToDouble(purchaseRows[count]["NetPurchaseAmount"]);
-										this.taxp8 = System.Convert.ToDouble(this.taxp8) - System.Convert.ToDouble(purchaseRows[count]["setoff"]);
+										Nettrunpurch8 = System.Convert.ToDouble(Nettrunpurch8) - System.Convert.ToDouble(purchaseRows[count]["NetPurchaseAmount"]);
+										taxp8 = System.Convert.ToDouble(taxp8) - System.Convert.ToDouble(purchaseRows[count]["setoff"]);
 									}
 								}
 								else
@@ -1190,13 +1190,13 @@ namespace AuditNew
 									{
 										if (purchaseRows[count]["SUbENtryType"].ToString() != "RETURN")
 										{
-											this.Nettrunpurch20 = System.Convert.ToDouble(this.Nettrunpurch20) + System.Convert.ToDouble(purchaseRows[count]["NetPurchaseAmount"]);
-											this.taxp20 = System.Convert.ToDouble(this.taxp20) + System.Convert.ToDouble(purchaseRows[count]["setoff"]);
+											Nettrunpurch20 = System.Convert.ToDouble(Nettrunpurch20) + System.Convert.ToDouble(purchaseRows[count]["NetPurchaseAmount"]);
+											taxp20 = System.Convert.ToDouble(taxp20) + System.Convert.ToDouble(purchaseRows[count]["setoff"]);
 										}
 										else
 										{
-											this.Nettrunpurch20 = System.Convert.ToDouble(this.Nettrunpurch20) - System.Convert.ToDouble(purchaseRows[count]["NetPurchaseAmount"]);
-											this.taxp20 = System.Convert.ToDouble(this.taxp20) - System.Convert.ToDouble(purchaseRows[count]["setoff"]);
+											Nettrunpurch20 = System.Convert.ToDouble(Nettrunpurch20) - System.Convert.ToDouble(purchaseRows[count]["NetPurchaseAmount"]);
+											taxp20 = System.Convert.ToDouble(taxp20) - System.Convert.ToDouble(purchaseRows[count]["setoff"]);
 										}
 									}
 									else
@@ -1218,7 +1218,7 @@ namespace AuditNew
 					}
 				}
 			}
-			purchaseRows = detailTable.Select("(EntryType ='PURCHASERD' or EntryType ='PURCHASERDEC' or EntryType ='PURCHASEMS') and CMasterID=" + this.Dt_rsCustomerReturn.Rows[0]["CMasterID"]);
+			purchaseRows = detailTable.Select("(EntryType ='PURCHASERD' or EntryType ='PURCHASERDEC' or EntryType ='PURCHASEMS') and CMasterID=" + Dt_rsCustomerReturn.Rows[0]["CMasterID"]);
 			for (int count = 0; count < purchaseRows.Length; count++)
 			{
 				if (System.Convert.ToDouble(purchaseRows[count]["Setoff"]) != 0.0)
@@ -1235,13 +1235,13 @@ namespace AuditNew
 					{
 						if (purchaseRows[count]["SUbENtryType"].ToString() != "RETURN")
 						{
-							this.Nettrunpurch1Return = System.Convert.ToDouble(this.Nettrunpurch1Return) + System.Convert.ToDouble(purchaseRows[count]["NetPurchaseAmount"]);
-							this.taxp1Return = System.Convert.ToDouble(this.taxp1Return) + System.Convert.ToDouble(purchaseRows[count]["setoff"]);
+							Nettrunpurch1Return = System.Convert.ToDouble(Nettrunpurch1Return) + System.Convert.ToDouble(purchaseRows[count]["NetPurchaseAmount"]);
+							taxp1Return = System.Convert.ToDouble(taxp1Return) + System.Convert.ToDouble(purchaseRows[count]["setoff"]);
 						}
 						else
 						{
-							this.Nettrunpurch1Return = System.Convert.ToDouble(this.Nettrunpurch1Return) - System.Convert.ToDouble(purchaseRows[count]["NetPurchaseAmount"]);
-							this.taxp1Return = System.Convert.ToDouble(this.taxp1Return) - System.Convert.ToDouble(purchaseRows[count]["setoff"]);
+							Nettrunpurch1Return = System.Convert.ToDouble(Nettrunpurch1Return) - System.Convert.ToDouble(purchaseRows[count]["NetPurchaseAmount"]);
+							taxp1Return = System.Convert.ToDouble(taxp1Return) - System.Convert.ToDouble(purchaseRows[count]["setoff"]);
 						}
 					}
 					else
@@ -1250,13 +1250,13 @@ namespace AuditNew
 						{
 							if (purchaseRows[count]["SUbENtryType"].ToString() != "RETURN")
 							{
-								this.Nettrunpurch4Return = System.Convert.ToDouble(this.Nettrunpurch4Return) + System.Convert.ToDouble(purchaseRows[count]["NetPurchaseAmount"]);
-								this.taxp4Return = System.Convert.ToDouble(this.taxp4Return) + System.Convert.ToDouble(purchaseRows[count]["setoff"]);
+								Nettrunpurch4Return = System.Convert.ToDouble(Nettrunpurch4Return) + System.Convert.ToDouble(purchaseRows[count]["NetPurchaseAmount"]);
+								taxp4Return = System.Convert.ToDouble(taxp4Return) + System.Convert.ToDouble(purchaseRows[count]["setoff"]);
 							}
 							else
 							{
-								this.Nettrunpurch4Return = System.Convert.ToDouble(this.Nettrunpurch4Return) - System.Convert.ToDouble(purchaseRows[count]["NetPurchaseAmount"]);
-								this.taxp4Return = System.Convert.ToDouble(this.taxp4Return) - System.Convert.ToDouble(purchaseRows[count]["setoff"]);
+								Nettrunpurch4Return = System.Convert.ToDouble(Nettrunpurch4Return) - System.Convert.ToDouble(purchaseRows[count]["NetPurchaseAmount"]);
+								taxp4Return = System.Convert.ToDouble(taxp4Return) - System.Convert.ToDouble(purchaseRows[count]["setoff"]);
 							}
 						}
 						else
@@ -1265,13 +1265,13 @@ namespace AuditNew
 							{
 								if (purchaseRows[count]["SUbENtryType"].ToString() != "RETURN")
 								{
-									this.Nettrunpurch12Return = System.Convert.ToDouble(this.Nettrunpurch12Return) + System.Convert.ToDouble(purchaseRows[count]["NetPurchaseAmount"]);
-									this.taxp12Return = System.Convert.ToDouble(this.taxp12Return) + System.Convert.ToDouble(purchaseRows[count]["setoff"]);
+									Nettrunpurch12Return = System.Convert.ToDouble(Nettrunpurch12Return) + System.Convert.ToDouble(purchaseRows[count]["NetPurchaseAmount"]);
+									taxp12Return = System.Convert.ToDouble(taxp12Return) + System.Convert.ToDouble(purchaseRows[count]["setoff"]);
 								}
 								else
 								{
-									this.Nettrunpurch12Return = System.Convert.ToDouble(this.Nettrunpurch12Return) - System.Convert.ToDouble(purchaseRows[count]["NetPurchaseAmount"]);
-									this.taxp12Return = System.Convert.ToDouble(this.taxp12Return) - System.Convert.ToDouble(purchaseRows[count]["setoff"]);
+									Nettrunpurch12Return = System.Convert.ToDouble(Nettrunpurch12Return) - System.Convert.ToDouble(purchaseRows[count]["NetPurchaseAmount"]);
+									taxp12Return = System.Convert.ToDouble(taxp12Return) - System.Convert.ToDouble(purchaseRows[count]["setoff"]);
 								}
 							}
 							else
@@ -1280,13 +1280,13 @@ namespace AuditNew
 								{
 									if (purchaseRows[count]["SUbENtryType"].ToString() != "RETURN")
 									{
-										this.Nettrunpurch8Return = System.Convert.ToDouble(this.Nettrunpurch8Return) + System.Convert.ToDouble(purchaseRows[count]["NetPurchaseAmount"]);
-										this.taxp8Return = System.Convert.ToDouble(this.taxp8Return) + System.Convert.ToDouble(purchaseRows[count]["setoff"]);
+										Nettrunpurch8Return = System.Convert.ToDouble(Nettrunpurch8Return) + System.Convert.ToDouble(purchaseRows[count]["NetPurchaseAmount"]);
+										taxp8Return = System.Convert.ToDouble(taxp8Return) + System.Convert.ToDouble(purchaseRows[count]["setoff"]);
 									}
 									else
 									{
-										this.Nettrunpurch8Return = System.Convert.ToDouble(this.Nettrunpurch8Return) - System.Convert.ToDouble(purchaseRows[count]["NetPurchaseAmount"]);
-										this.taxp8Return = System.Convert.ToDouble(this.taxp8Return) - System.Convert.ToDouble(purchaseRows[count]["setoff"]);
+										Nettrunpurch8Return = System.Convert.ToDouble(Nettrunpurch8Return) - System.Convert.ToDouble(purchaseRows[count]["NetPurchaseAmount"]);
+										taxp8Return = System.Convert.ToDouble(taxp8Return) - System.Convert.ToDouble(purchaseRows[count]["setoff"]);
 									}
 								}
 								else
@@ -1295,13 +1295,13 @@ namespace AuditNew
 									{
 										if (purchaseRows[count]["SUbENtryType"].ToString() != "RETURN")
 										{
-											this.Nettrunpurch20Return = System.Convert.ToDouble(this.Nettrunpurch20Return) + System.Convert.ToDouble(purchaseRows[count]["NetPurchaseAmount"]);
-											this.taxp20Return = System.Convert.ToDouble(this.taxp20Return) + System.Convert.ToDouble(purchaseRows[count]["setoff"]);
+											Nettrunpurch20Return = System.Convert.ToDouble(Nettrunpurch20Return) + System.Convert.ToDouble(purchaseRows[count]["NetPurchaseAmount"]);
+											taxp20Return = System.Convert.ToDouble(taxp20Return) + System.Convert.ToDouble(purchaseRows[count]["setoff"]);
 										}
 										else
 										{
-											this.Nettrunpurch20Return = System.Convert.ToDouble(this.Nettrunpurch20Return) - System.Convert.ToDouble(purchaseRows[count]["NetPurchaseAmount"]);
-											this.taxp20Return = System.Convert.ToDouble(this.taxp20Return) - System.Convert.ToDouble(purchaseRows[count]["setoff"]);
+											Nettrunpurch20Return = System.Convert.ToDouble(Nettrunpurch20Return) - System.Convert.ToDouble(purchaseRows[count]["NetPurchaseAmount"]);
+											taxp20Return = System.Convert.ToDouble(taxp20Return) - System.Convert.ToDouble(purchaseRows[count]["setoff"]);
 										}
 									}
 									else
@@ -1323,37 +1323,37 @@ namespace AuditNew
 					}
 				}
 			}
-			totalNetPurchase = System.Convert.ToDouble(this.Nettrunpurch1) + System.Convert.ToDouble(this.Nettrunpurch12) + System.Convert.ToDouble(this.Nettrunpurch20) + System.Convert.ToDouble(this.Nettrunpurch4) + System.Convert.ToDouble(this.Nettrunpurch8) + System.Convert.ToDouble(netPurchaseOther);
-			totalSetoff = System.Convert.ToDouble(this.taxp1) + System.Convert.ToDouble(this.taxp20) + System.Convert.ToDouble(this.taxp4) + System.Convert.ToDouble(this.taxp8) + System.Convert.ToDouble(this.taxp12) + System.Convert.ToDouble(setoffOther);
+			totalNetPurchase = System.Convert.ToDouble(Nettrunpurch1) + System.Convert.ToDouble(Nettrunpurch12) + System.Convert.ToDouble(Nettrunpurch20) + System.Convert.ToDouble(Nettrunpurch4) + System.Convert.ToDouble(Nettrunpurch8) + System.Convert.ToDouble(netPurchaseOther);
+			totalSetoff = System.Convert.ToDouble(taxp1) + System.Convert.ToDouble(taxp20) + System.Convert.ToDouble(taxp4) + System.Convert.ToDouble(taxp8) + System.Convert.ToDouble(taxp12) + System.Convert.ToDouble(setoffOther);
 			netPurchaseForSetoff = System.Convert.ToDouble(totalNetPurchase);
 			setoffForPurchase = System.Convert.ToDouble(totalSetoff);
 			// purchaseOtherDeduction is still 0 at this point, so it ends up equal to
 			// taxNotSetoff. The same holds for the filed side.
 			purchaseOtherDeduction = System.Convert.ToDouble(purchaseOtherDeduction) + System.Convert.ToDouble(taxNotSetoff);
-			totalNetPurchaseReturn = System.Convert.ToDouble(this.Nettrunpurch1Return) + System.Convert.ToDouble(this.Nettrunpurch12Return) + System.Convert.ToDouble(this.Nettrunpurch20Return) + System.Convert.ToDouble(this.Nettrunpurch4Return) + System.Convert.ToDouble(this.Nettrunpurch8Return) + System.Convert.ToDouble(netPurchaseOtherReturn);
-			totalSetoffReturn = System.Convert.ToDouble(this.taxp1Return) + System.Convert.ToDouble(this.taxp20Return) + System.Convert.ToDouble(this.taxp4Return) + System.Convert.ToDouble(this.taxp8Return) + System.Convert.ToDouble(this.taxp12Return) + System.Convert.ToDouble(setoffOtherReturn);
+			totalNetPurchaseReturn = System.Convert.ToDouble(Nettrunpurch1Return) + System.Convert.ToDouble(Nettrunpurch12Return) + System.Convert.ToDouble(Nettrunpurch20Return) + System.Convert.ToDouble(Nettrunpurch4Return) + System.Convert.ToDouble(Nettrunpurch8Return) + System.Convert.ToDouble(netPurchaseOtherReturn);
+			totalSetoffReturn = System.Convert.ToDouble(taxp1Return) + System.Convert.ToDouble(taxp20Return) + System.Convert.ToDouble(taxp4Return) + System.Convert.ToDouble(taxp8Return) + System.Convert.ToDouble(taxp12Return) + System.Convert.ToDouble(setoffOtherReturn);
 			netPurchaseForSetoffReturn = System.Convert.ToDouble(totalNetPurchaseReturn);
 			setoffForPurchaseReturn = System.Convert.ToDouble(totalSetoffReturn);
 			purchaseOtherDeductionReturn = System.Convert.ToDouble(purchaseOtherDeductionReturn) + System.Convert.ToDouble(taxNotSetoffReturn);
-			if (this.Dt_rsCustomer.Rows[0]["ChallanType"].ToString() == "221" || this.Dt_rsCustomer.Rows[0]["ChallanType"].ToString() == "231")
+			if (Dt_rsCustomer.Rows[0]["ChallanType"].ToString() == "221" || Dt_rsCustomer.Rows[0]["ChallanType"].ToString() == "231")
 			{
 			}
 			else
 			{
-				if (this.Dt_rsCustomer.Rows[0]["ChallanType"].ToString() == "223" || this.Dt_rsCustomer.Rows[0]["ChallanType"].ToString() == "233")
+				if (Dt_rsCustomer.Rows[0]["ChallanType"].ToString() == "223" || Dt_rsCustomer.Rows[0]["ChallanType"].ToString() == "233")
 				{
 					// The Schedule III opening lines are set only for 223/233.
-					this.sch3_1r_1_a = System.Convert.ToDouble(purchaseEc);
-					this.sch3_1r_2_a = System.Convert.ToDouble(this.Dt_rsCustomer.Rows[0]["SalesTransit"]);
-					this.sch3_1r_3_a = System.Convert.ToDouble(this.Dt_rsCustomer.Rows[0]["SalesUS3"]);
-					this.sch3_1r_1_r = System.Convert.ToDouble(purchaseEcReturn);
-					this.sch3_1r_2_r = System.Convert.ToDouble(this.Dt_rsCustomerReturn.Rows[0]["SalesTransit"]);
-					this.sch3_1r_3_r = System.Convert.ToDouble(this.Dt_rsCustomerReturn.Rows[0]["SalesUS3"]);
+					sch3_1r_1_a = System.Convert.ToDouble(purchaseEc);
+					sch3_1r_2_a = System.Convert.ToDouble(Dt_rsCustomer.Rows[0]["SalesTransit"]);
+					sch3_1r_3_a = System.Convert.ToDouble(Dt_rsCustomer.Rows[0]["SalesUS3"]);
+					sch3_1r_1_r = System.Convert.ToDouble(purchaseEcReturn);
+					sch3_1r_2_r = System.Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["SalesTransit"]);
+					sch3_1r_3_r = System.Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["SalesUS3"]);
 				}
 			}
 			// Sub-contract sales are the sum of four master columns on each side.
-			double subContractorSales = System.Convert.ToDouble(this.Dt_rsCustomer.Rows[0]["SalesWCSubContractor1"]) + System.Convert.ToDouble(this.Dt_rsCustomer.Rows[0]["SalesWCSubContractor2"]) + System.Convert.ToDouble(this.Dt_rsCustomer.Rows[0]["SalesWCSubContractor3"]) + System.Convert.ToDouble(this.Dt_rsCustomer.Rows[0]["SalesWCSubContractor4"]);
-			double subContractorSalesReturn = System.Convert.ToDouble(this.Dt_rsCustomerReturn.Rows[0]["SalesWCSubContractor1"]) + System.Convert.ToDouble(this.Dt_rsCustomerReturn.Rows[0]["SalesWCSubContractor2"]) + System.Convert.ToDouble(this.Dt_rsCustomerReturn.Rows[0]["SalesWCSubContractor3"]) + System.Convert.ToDouble(this.Dt_rsCustomerReturn.Rows[0]["SalesWCSubContractor4"]);
+			double subContractorSales = System.Convert.ToDouble(Dt_rsCustomer.Rows[0]["SalesWCSubContractor1"]) + System.Convert.ToDouble(Dt_rsCustomer.Rows[0]["SalesWCSubContractor2"]) + System.Convert.ToDouble(Dt_rsCustomer.Rows[0]["SalesWCSubContractor3"]) + System.Convert.ToDouble(Dt_rsCustomer.Rows[0]["SalesWCSubContractor4"]);
+			double subContractorSalesReturn = System.Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["SalesWCSubContractor1"]) + System.Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["SalesWCSubContractor2"]) + System.Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["SalesWCSubContractor3"]) + System.Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["SalesWCSubContractor4"]);
 			double vatPaid = 0.0;
 			double cstPaid = 0.0;
 			double vatPaidReturn = 0.0;
@@ -1372,17 +1372,17 @@ namespace AuditNew
 			double setoffAdjustedNegativeReturn = 0.0;
 			double setoffClaimedReturn = 0.0;
 			double setoffCfCstReturn = 0.0;
-			if (this.Dt_rsCustomer.Rows[0]["ChallanType"].ToString() == "221" || this.Dt_rsCustomer.Rows[0]["ChallanType"].ToString() == "231")
+			if (Dt_rsCustomer.Rows[0]["ChallanType"].ToString() == "221" || Dt_rsCustomer.Rows[0]["ChallanType"].ToString() == "231")
 			{
-				vatPaid = System.Convert.ToDouble(this.Dt_rsCustomer.Rows[0]["VATPlusExcess"]);
-				cstPaid = System.Convert.ToDouble(this.Dt_rsCustomer.Rows[0]["CSTPlusExcess"]);
-				setoffRefundCf = System.Convert.ToDouble(this.Dt_rsCustomer.Rows[0]["SetoffRefund"]) + System.Convert.ToDouble(this.Dt_rsCustomer.Rows[0]["SetoffCF"]);
-				setoffAmount = System.Convert.ToDouble(this.Dt_rsCustomer.Rows[0]["Setoff"]);
+				vatPaid = System.Convert.ToDouble(Dt_rsCustomer.Rows[0]["VATPlusExcess"]);
+				cstPaid = System.Convert.ToDouble(Dt_rsCustomer.Rows[0]["CSTPlusExcess"]);
+				setoffRefundCf = System.Convert.ToDouble(Dt_rsCustomer.Rows[0]["SetoffRefund"]) + System.Convert.ToDouble(Dt_rsCustomer.Rows[0]["SetoffCF"]);
+				setoffAmount = System.Convert.ToDouble(Dt_rsCustomer.Rows[0]["Setoff"]);
 				// The adjusted set-off is SetoffPrevAdjusted minus AdHocSetoff. A positive result
 				// goes to setoffAdjustedPositive and a negative one to setoffAdjustedNegative;
 				// exactly zero leaves both at 0. For example, 300 − 500 = −200 lands in the
 				// negative part.
-				setoffAdjusted = System.Convert.ToDouble(this.Dt_rsCustomer.Rows[0]["SetoffPrevAdjusted"]) - System.Convert.ToDouble(this.Dt_rsCustomer.Rows[0]["AdHocSetoff"]);
+				setoffAdjusted = System.Convert.ToDouble(Dt_rsCustomer.Rows[0]["SetoffPrevAdjusted"]) - System.Convert.ToDouble(Dt_rsCustomer.Rows[0]["AdHocSetoff"]);
 				if (System.Convert.ToDouble(setoffAdjusted) > 0.0)
 				{
 					setoffAdjustedPositive = System.Convert.ToDouble(setoffAdjusted);
@@ -1394,13 +1394,13 @@ namespace AuditNew
 						setoffAdjustedNegative = System.Convert.ToDouble(setoffAdjusted);
 					}
 				}
-				setoffClaimed = System.Convert.ToDouble(this.Dt_rsCustomer.Rows[0]["SetoffClaimed"]) - System.Convert.ToDouble(this.Dt_rsCustomer.Rows[0]["SetoffOpeningStock"]);
-				setoffCfCst = System.Convert.ToDouble(this.Dt_rsCustomer.Rows[0]["SetoffCFCST"]);
-				vatPaidReturn = System.Convert.ToDouble(this.Dt_rsCustomerReturn.Rows[0]["VATPlusExcess"]);
-				cstPaidReturn = System.Convert.ToDouble(this.Dt_rsCustomerReturn.Rows[0]["CSTPlusExcess"]);
-				setoffRefundCfReturn = System.Convert.ToDouble(this.Dt_rsCustomerReturn.Rows[0]["SetoffRefund"]) + System.Convert.ToDouble(this.Dt_rsCustomerReturn.Rows[0]["SetoffCF"]);
-				setoffAmountReturn = System.Convert.ToDouble(this.Dt_rsCustomerReturn.Rows[0]["Setoff"]);
-				setoffAdjustedReturn = System.Convert.ToDouble(this.Dt_rsCustomerReturn.Rows[0]["SetoffPrevAdjusted"]) - System.Convert.ToDouble(this.Dt_rsCustomerReturn.Rows[0]["AdHocSetoff"]);
+				setoffClaimed = System.Convert.ToDouble(Dt_rsCustomer.Rows[0]["SetoffClaimed"]) - System.Convert.ToDouble(Dt_rsCustomer.Rows[0]["SetoffOpeningStock"]);
+				setoffCfCst = System.Convert.ToDouble(Dt_rsCustomer.Rows[0]["SetoffCFCST"]);
+				vatPaidReturn = System.Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["VATPlusExcess"]);
+				cstPaidReturn = System.Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["CSTPlusExcess"]);
+				setoffRefundCfReturn = System.Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["SetoffRefund"]) + System.Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["SetoffCF"]);
+				setoffAmountReturn = System.Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["Setoff"]);
+				setoffAdjustedReturn = System.Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["SetoffPrevAdjusted"]) - System.Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["AdHocSetoff"]);
 				if (System.Convert.ToDouble(setoffAdjustedReturn) > 0.0)
 				{
 					setoffAdjustedPositiveReturn = System.Convert.ToDouble(setoffAdjustedReturn);
@@ -1412,12 +1412,12 @@ namespace AuditNew
 						setoffAdjustedNegativeReturn = System.Convert.ToDouble(setoffAdjustedReturn);
 					}
 				}
-				setoffClaimedReturn = System.Convert.ToDouble(this.Dt_rsCustomerReturn.Rows[0]["SetoffClaimed"]) - System.Convert.ToDouble(this.Dt_rsCustomerReturn.Rows[0]["SetoffOpeningStock"]);
-				setoffCfCstReturn = System.Convert.ToDouble(this.Dt_rsCustomerReturn.Rows[0]["SetoffCFCST"]);
+				setoffClaimedReturn = System.Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["SetoffClaimed"]) - System.Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["SetoffOpeningStock"]);
+				setoffCfCstReturn = System.Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["SetoffCFCST"]);
 			}
 			else
 			{
-				if (this.Dt_rsCustomer.Rows[0]["ChallanType"].ToString() == "222" || this.Dt_rsCustomer.Rows[0]["ChallanType"].ToString() == "232")
+				if (Dt_rsCustomer.Rows[0]["ChallanType"].ToString() == "222" || Dt_rsCustomer.Rows[0]["ChallanType"].ToString() == "232")
 				{
 					// Retailer-style challans have no set-off, so every set-off figure is zero on
 					// both sides. The tax paid is the sum of the five retailer, restaurant, motor,
@@ -1439,124 +1439,124 @@ namespace AuditNew
 				}
 				else
 				{
-					if (this.Dt_rsCustomer.Rows[0]["ChallanType"].ToString() == "223" || this.Dt_rsCustomer.Rows[0]["ChallanType"].ToString() == "233")
+					if (Dt_rsCustomer.Rows[0]["ChallanType"].ToString() == "223" || Dt_rsCustomer.Rows[0]["ChallanType"].ToString() == "233")
 					{
 						// Works-contract returns use the WC-suffixed set-off and VAT columns.
 						// CSTPlusExcess and SetoffOpeningStock are the same columns the plain
 						// challan types use.
-						vatPaid = System.Convert.ToDouble(this.Dt_rsCustomer.Rows[0]["VATPlusExcessWC"]);
-						cstPaid = System.Convert.ToDouble(this.Dt_rsCustomer.Rows[0]["CSTPlusExcess"]);
-						setoffRefundCf = System.Convert.ToDouble(this.Dt_rsCustomer.Rows[0]["SetoffRefundWC"]) + System.Convert.ToDouble(this.Dt_rsCustomer.Rows[0]["SetoffCFWC"]);
-						setoffAmount = System.Convert.ToDouble(this.Dt_rsCustomer.Rows[0]["SetoffWC"]);
-						setoffAdjusted = System.Convert.ToDouble(this.Dt_rsCustomer.Rows[0]["SetoffPrevAdjustedWC"]) - System.Convert.ToDouble(this.Dt_rsCustomer.Rows[0]["AdHocSetoffWC"]);
-						setoffClaimed = System.Convert.ToDouble(this.Dt_rsCustomer.Rows[0]["SetoffClaimedWC"]) - System.Convert.ToDouble(this.Dt_rsCustomer.Rows[0]["SetoffOpeningStock"]);
-						setoffCfCst = System.Convert.ToDouble(this.Dt_rsCustomer.Rows[0]["SetoffCFCSTWC"]);
-						vatPaidReturn = System.Convert.ToDouble(this.Dt_rsCustomerReturn.Rows[0]["VATPlusExcessWC"]);
-						cstPaidReturn = System.Convert.ToDouble(this.Dt_rsCustomerReturn.Rows[0]["CSTPlusExcess"]);
-						setoffRefundCfReturn = System.Convert.ToDouble(this.Dt_rsCustomerReturn.Rows[0]["SetoffRefundWC"]) + System.Convert.ToDouble(this.Dt_rsCustomerReturn.Rows[0]["SetoffCFWC"]);
-						setoffAmountReturn = System.Convert.ToDouble(this.Dt_rsCustomerReturn.Rows[0]["SetoffWC"]);
-						setoffAdjustedReturn = System.Convert.ToDouble(this.Dt_rsCustomerReturn.Rows[0]["SetoffPrevAdjustedWC"]) - System.Convert.ToDouble(this.Dt_rsCustomerReturn.Rows[0]["AdHocSetoffWC"]);
-						setoffClaimedReturn = System.Convert.ToDouble(this.Dt_rsCustomerReturn.Rows[0]["SetoffClaimedWC"]) - System.Convert.ToDouble(this.Dt_rsCustomerReturn.Rows[0]["SetoffOpeningStock"]);
-						setoffCfCstReturn = System.Convert.ToDouble(this.Dt_rsCustomerReturn.Rows[0]["SetoffCFCSTWC"]);
+						vatPaid = System.Convert.ToDouble(Dt_rsCustomer.Rows[0]["VATPlusExcessWC"]);
+						cstPaid = System.Convert.ToDouble(Dt_rsCustomer.Rows[0]["CSTPlusExcess"]);
+						setoffRefundCf = System.Convert.ToDouble(Dt_rsCustomer.Rows[0]["SetoffRefundWC"]) + System.Convert.ToDouble(Dt_rsCustomer.Rows[0]["SetoffCFWC"]);
+						setoffAmount = System.Convert.ToDouble(Dt_rsCustomer.Rows[0]["SetoffWC"]);
+						setoffAdjusted = System.Convert.ToDouble(Dt_rsCustomer.Rows[0]["SetoffPrevAdjustedWC"]) - System.Convert.ToDouble(Dt_rsCustomer.Rows[0]["AdHocSetoffWC"]);
+						setoffClaimed = System.Convert.ToDouble(Dt_rsCustomer.Rows[0]["SetoffClaimedWC"]) - System.Convert.ToDouble(Dt_rsCustomer.Rows[0]["SetoffOpeningStock"]);
+						setoffCfCst = System.Convert.ToDouble(Dt_rsCustomer.Rows[0]["SetoffCFCSTWC"]);
+						vatPaidReturn = System.Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["VATPlusExcessWC"]);
+						cstPaidReturn = System.Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["CSTPlusExcess"]);
+						setoffRefundCfReturn = System.Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["SetoffRefundWC"]) + System.Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["SetoffCFWC"]);
+						setoffAmountReturn = System.Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["SetoffWC"]);
+						setoffAdjustedReturn = System.Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["SetoffPrevAdjustedWC"]) - System.Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["AdHocSetoffWC"]);
+						setoffClaimedReturn = System.Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["SetoffClaimedWC"]) - System.Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["SetoffOpeningStock"]);
+						setoffCfCstReturn = System.Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["SetoffCFCSTWC"]);
 					}
 					else
 					{
-						if (this.Dt_rsCustomer.Rows[0]["ChallanType"].ToString() == "224" || this.Dt_rsCustomer.Rows[0]["ChallanType"].ToString() == "234")
+						if (Dt_rsCustomer.Rows[0]["ChallanType"].ToString() == "224" || Dt_rsCustomer.Rows[0]["ChallanType"].ToString() == "234")
 						{
 							// Each side checks its own EODType. On the Exemption path, cash-paid
 							// columns stand in for the VAT-plus-excess figures, so the audited and
 							// filed sides can take different paths.
-							if (this.Dt_rsCustomer.Rows[0]["EODType"].ToString() == "Exemption")
+							if (Dt_rsCustomer.Rows[0]["EODType"].ToString() == "Exemption")
 							{
-								vatPaid = System.Convert.ToDouble(this.Dt_rsCustomer.Rows[0]["BSTCashPaid"]);
-								cstPaid = System.Convert.ToDouble(this.Dt_rsCustomer.Rows[0]["CSTCashPaid"]);
+								vatPaid = System.Convert.ToDouble(Dt_rsCustomer.Rows[0]["BSTCashPaid"]);
+								cstPaid = System.Convert.ToDouble(Dt_rsCustomer.Rows[0]["CSTCashPaid"]);
 							}
 							else
 							{
-								vatPaid = System.Convert.ToDouble(this.Dt_rsCustomer.Rows[0]["VATPlusExcess"]);
-								cstPaid = System.Convert.ToDouble(this.Dt_rsCustomer.Rows[0]["CSTPlusExcess"]);
+								vatPaid = System.Convert.ToDouble(Dt_rsCustomer.Rows[0]["VATPlusExcess"]);
+								cstPaid = System.Convert.ToDouble(Dt_rsCustomer.Rows[0]["CSTPlusExcess"]);
 							}
-							setoffRefundCf = System.Convert.ToDouble(this.Dt_rsCustomer.Rows[0]["SetoffRefund"]) + System.Convert.ToDouble(this.Dt_rsCustomer.Rows[0]["SetoffCF"]);
-							setoffAmount = System.Convert.ToDouble(this.Dt_rsCustomer.Rows[0]["Setoff"]);
-							setoffAdjusted = System.Convert.ToDouble(this.Dt_rsCustomer.Rows[0]["SetoffPrevAdjusted"]) - System.Convert.ToDouble(this.Dt_rsCustomer.Rows[0]["AdHocSetoff"]);
-							setoffClaimed = System.Convert.ToDouble(this.Dt_rsCustomer.Rows[0]["SetoffClaimed"]) - System.Convert.ToDouble(this.Dt_rsCustomer.Rows[0]["SetoffOpeningStock"]);
-							setoffCfCst = System.Convert.ToDouble(this.Dt_rsCustomer.Rows[0]["SetoffCFCST"]);
-							if (this.Dt_rsCustomerReturn.Rows[0]["EODType"].ToString() == "Exemption")
+							setoffRefundCf = System.Convert.ToDouble(Dt_rsCustomer.Rows[0]["SetoffRefund"]) + System.Convert.ToDouble(Dt_rsCustomer.Rows[0]["SetoffCF"]);
+							setoffAmount = System.Convert.ToDouble(Dt_rsCustomer.Rows[0]["Setoff"]);
+							setoffAdjusted = System.Convert.ToDouble(Dt_rsCustomer.Rows[0]["SetoffPrevAdjusted"]) - System.Convert.ToDouble(Dt_rsCustomer.Rows[0]["AdHocSetoff"]);
+							setoffClaimed = System.Convert.ToDouble(Dt_rsCustomer.Rows[0]["SetoffClaimed"]) - System.Convert.ToDouble(Dt_rsCustomer.Rows[0]["SetoffOpeningStock"]);
+							setoffCfCst = System.Convert.ToDouble(Dt_rsCustomer.Rows[0]["SetoffCFCST"]);
+							if (Dt_rsCustomerReturn.Rows[0]["EODType"].ToString() == "Exemption")
 							{
-								vatPaidReturn = System.Convert.ToDouble(this.Dt_rsCustomerReturn.Rows[0]["BSTCashPaid"]);
-								cstPaidReturn = System.Convert.ToDouble(this.Dt_rsCustomerReturn.Rows[0]["CSTCashPaid"]);
+								vatPaidReturn = System.Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["BSTCashPaid"]);
+								cstPaidReturn = System.Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["CSTCashPaid"]);
 							}
 							else
 							{
-								vatPaidReturn = System.Convert.ToDouble(this.Dt_rsCustomerReturn.Rows[0]["VATPlusExcess"]);
-								cstPaidReturn = System.Convert.ToDouble(this.Dt_rsCustomerReturn.Rows[0]["CSTPlusExcess"]);
+								vatPaidReturn = System.Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["VATPlusExcess"]);
+								cstPaidReturn = System.Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["CSTPlusExcess"]);
 							}
-							setoffRefundCfReturn = System.Convert.ToDouble(this.Dt_rsCustomerReturn.Rows[0]["SetoffRefund"]) + System.Convert.ToDouble(this.Dt_rsCustomerReturn.Rows[0]["SetoffCF"]);
-							setoffAmountReturn = System.Convert.ToDouble(this.Dt_rsCustomerReturn.Rows[0]["Setoff"]);
-							setoffAdjustedReturn = System.Convert.ToDouble(this.Dt_rsCustomerReturn.Rows[0]["SetoffPrevAdjusted"]) - System.Convert.ToDouble(this.Dt_rsCustomerReturn.Rows[0]["AdHocSetoff"]);
-							setoffClaimedReturn = System.Convert.ToDouble(this.Dt_rsCustomerReturn.Rows[0]["SetoffClaimed"]) - System.Convert.ToDouble(this.Dt_rsCustomerReturn.Rows[0]["SetoffOpeningStock"]);
-							setoffCfCstReturn = System.Convert.ToDouble(this.Dt_rsCustomerReturn.Rows[0]["SetoffCFCST"]);
+							setoffRefundCfReturn = System.Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["SetoffRefund"]) + System.Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["SetoffCF"]);
+							setoffAmountReturn = System.Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["Setoff"]);
+							setoffAdjustedReturn = System.Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["SetoffPrevAdjusted"]) - System.Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["AdHocSetoff"]);
+							setoffClaimedReturn = System.Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["SetoffClaimed"]) - System.Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["SetoffOpeningStock"]);
+							setoffCfCstReturn = System.Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["SetoffCFCST"]);
 						}
 					}
 				}
 			}
-			if (System.Convert.ToDouble(this.Dt_rsCustomer.Rows[0]["YearId"]) > 1.0)
+			if (System.Convert.ToDouble(Dt_rsCustomer.Rows[0]["YearId"]) > 1.0)
 			{
 			}
-			if (this.Dt_rsCustomer.Rows[0]["ChallanType"].ToString() == "221" || this.Dt_rsCustomer.Rows[0]["ChallanType"].ToString() == "231")
+			if (Dt_rsCustomer.Rows[0]["ChallanType"].ToString() == "221" || Dt_rsCustomer.Rows[0]["ChallanType"].ToString() == "231")
 			{
 				// For these challans, composition RD and TF purchases count as not liable for
 				// set-off.
-				this.txtPurchaseNotLiableforSetoff = System.Convert.ToDouble(purchaseNotLiable) + System.Convert.ToDouble(compositionRdPurchase) + System.Convert.ToDouble(compositionTfPurchase);
-				this.txtPurchaseNotLiableforSetoffReturn = System.Convert.ToDouble(purchaseNotLiableReturn) + System.Convert.ToDouble(compositionRdPurchaseReturn) + System.Convert.ToDouble(compositionTfPurchaseReturn);
-				if (System.Convert.ToBoolean(this.Dt_rsCustomer.Rows[0]["Exporter"]) && this.Dt_rsCustomer.Rows[0]["ChallanType"].ToString() != "224" && this.Dt_rsCustomer.Rows[0]["ChallanType"].ToString() != "234")
+				txtPurchaseNotLiableforSetoff = System.Convert.ToDouble(purchaseNotLiable) + System.Convert.ToDouble(compositionRdPurchase) + System.Convert.ToDouble(compositionTfPurchase);
+				txtPurchaseNotLiableforSetoffReturn = System.Convert.ToDouble(purchaseNotLiableReturn) + System.Convert.ToDouble(compositionRdPurchaseReturn) + System.Convert.ToDouble(compositionTfPurchaseReturn);
+				if (System.Convert.ToBoolean(Dt_rsCustomer.Rows[0]["Exporter"]) && Dt_rsCustomer.Rows[0]["ChallanType"].ToString() != "224" && Dt_rsCustomer.Rows[0]["ChallanType"].ToString() != "234")
 				{
 				}
 				else
 				{
-					if (System.Convert.ToBoolean(this.Dt_rsCustomer.Rows[0]["EOD31"]))
+					if (System.Convert.ToBoolean(Dt_rsCustomer.Rows[0]["EOD31"]))
 					{
 					}
 				}
 			}
 			else
 			{
-				if (this.Dt_rsCustomer.Rows[0]["ChallanType"].ToString() == "222" || this.Dt_rsCustomer.Rows[0]["ChallanType"].ToString() == "232")
+				if (Dt_rsCustomer.Rows[0]["ChallanType"].ToString() == "222" || Dt_rsCustomer.Rows[0]["ChallanType"].ToString() == "232")
 				{
-					this.txtPurchaseNotLiableforSetoff = System.Convert.ToDouble(purchaseNotLiable) + System.Convert.ToDouble(compositionRdPurchase) + System.Convert.ToDouble(compositionTfPurchase);
+					txtPurchaseNotLiableforSetoff = System.Convert.ToDouble(purchaseNotLiable) + System.Convert.ToDouble(compositionRdPurchase) + System.Convert.ToDouble(compositionTfPurchase);
 					// Purchases from the remaining composition subtypes fill the RD/URD/TF line
 					// for retailer-style challans.
-					this.txtPurchaseRDURDTF = System.Convert.ToDouble(compositionOtherPurchase);
+					txtPurchaseRDURDTF = System.Convert.ToDouble(compositionOtherPurchase);
 					// Other deductions add purchase labour, purchase transit and purchases under
 					// US3 to the tax not set off.
-					this.txtPurchaseOtherDeductions = System.Convert.ToDouble(purchaseOtherDeduction) + System.Convert.ToDouble(this.Dt_rsCustomer.Rows[0]["PurchaseLabour"]) + System.Convert.ToDouble(this.Dt_rsCustomer.Rows[0]["PurchaseTransit"]) + System.Convert.ToDouble(this.Dt_rsCustomer.Rows[0]["PurchaseUS3"]);
-					this.txtPurchaseNotLiableforSetoffReturn = System.Convert.ToDouble(purchaseNotLiableReturn) + System.Convert.ToDouble(compositionRdPurchaseReturn) + System.Convert.ToDouble(compositionTfPurchaseReturn);
-					this.txtPurchaseRDURDTFReturn = System.Convert.ToDouble(compositionOtherPurchaseReturn);
-					this.txtPurchaseOtherDeductionsReturn = System.Convert.ToDouble(purchaseOtherDeductionReturn) + System.Convert.ToDouble(this.Dt_rsCustomerReturn.Rows[0]["PurchaseLabour"]) + System.Convert.ToDouble(this.Dt_rsCustomerReturn.Rows[0]["PurchaseTransit"]) + System.Convert.ToDouble(this.Dt_rsCustomerReturn.Rows[0]["PurchaseUS3"]);
+					txtPurchaseOtherDeductions = System.Convert.ToDouble(purchaseOtherDeduction) + System.Convert.ToDouble(Dt_rsCustomer.Rows[0]["PurchaseLabour"]) + System.Convert.ToDouble(Dt_rsCustomer.Rows[0]["PurchaseTransit"]) + System.Convert.ToDouble(Dt_rsCustomer.Rows[0]["PurchaseUS3"]);
+					txtPurchaseNotLiableforSetoffReturn = System.Convert.ToDouble(purchaseNotLiableReturn) + System.Convert.ToDouble(compositionRdPurchaseReturn) + System.Convert.ToDouble(compositionTfPurchaseReturn);
+					txtPurchaseRDURDTFReturn = System.Convert.ToDouble(compositionOtherPurchaseReturn);
+					txtPurchaseOtherDeductionsReturn = System.Convert.ToDouble(purchaseOtherDeductionReturn) + System.Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["PurchaseLabour"]) + System.Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["PurchaseTransit"]) + System.Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["PurchaseUS3"]);
 				}
 				else
 				{
-					if (this.Dt_rsCustomer.Rows[0]["ChallanType"].ToString() == "223" || this.Dt_rsCustomer.Rows[0]["ChallanType"].ToString() == "233")
+					if (Dt_rsCustomer.Rows[0]["ChallanType"].ToString() == "223" || Dt_rsCustomer.Rows[0]["ChallanType"].ToString() == "233")
 					{
 						// The 8(3) totals go to Schedule III lines only for 223/233.
-						this.txtScheduleIII_lii = System.Convert.ToDouble(sales83);
-						this.txtScheduleIII_liii = System.Convert.ToDouble(sales83A);
-						this.txtScheduleIII_liv = System.Convert.ToDouble(sales83B);
-						this.txtScheduleIII_lv = System.Convert.ToDouble(sales83C);
-						this.txtScheduleIII_liiReturn = System.Convert.ToDouble(sales83Return);
-						this.txtScheduleIII_liiiReturn = System.Convert.ToDouble(sales83AReturn);
-						this.txtScheduleIII_livReturn = System.Convert.ToDouble(sales83BReturn);
-						this.txtScheduleIII_lvReturn = System.Convert.ToDouble(sales83CReturn);
+						txtScheduleIII_lii = System.Convert.ToDouble(sales83);
+						txtScheduleIII_liii = System.Convert.ToDouble(sales83A);
+						txtScheduleIII_liv = System.Convert.ToDouble(sales83B);
+						txtScheduleIII_lv = System.Convert.ToDouble(sales83C);
+						txtScheduleIII_liiReturn = System.Convert.ToDouble(sales83Return);
+						txtScheduleIII_liiiReturn = System.Convert.ToDouble(sales83AReturn);
+						txtScheduleIII_livReturn = System.Convert.ToDouble(sales83BReturn);
+						txtScheduleIII_lvReturn = System.Convert.ToDouble(sales83CReturn);
 					}
 				}
 			}
-			if (this.Dt_rsCustomer.Rows[0]["ChallanType"].ToString() != "222" || this.Dt_rsCustomer.Rows[0]["ChallanType"].ToString() != "232")
+			if (Dt_rsCustomer.Rows[0]["ChallanType"].ToString() != "222" || Dt_rsCustomer.Rows[0]["ChallanType"].ToString() != "232")
 			{
 				double salesOutsideState = 0.0;
 				double salesOutsideStateReturn = 0.0;
 				// "Sales OutSide the State" rows feed SalesUS8CST. The remaining SALESUS81 rows
 				// are handled in the block below.
-				System.Data.DataRow[] outsideStateRows = detailTable.Select("EntryType='SALESUS81' and particular='Sales OutSide the State' and CMasterID=" + this.Dt_rsCustomer.Rows[0]["CMasterID"]);
+				System.Data.DataRow[] outsideStateRows = detailTable.Select("EntryType='SALESUS81' and particular='Sales OutSide the State' and CMasterID=" + Dt_rsCustomer.Rows[0]["CMasterID"]);
 				for (int count = 0; count < outsideStateRows.Length; count++)
 				{
 					if (outsideStateRows[count]["SubEntryType"].ToString() == "BASIC")
@@ -1568,8 +1568,8 @@ namespace AuditNew
 						salesOutsideState = System.Convert.ToDouble(salesOutsideState) - System.Convert.ToDouble(outsideStateRows[count]["NetSalesAmount"]);
 					}
 				}
-				this.SalesUS8CST = System.Convert.ToDouble(salesOutsideState);
-				outsideStateRows = detailTable.Select("EntryType='SALESUS81' and particular='Sales OutSide the State' and CMasterID=" + this.Dt_rsCustomerReturn.Rows[0]["CMasterID"]);
+				SalesUS8CST = System.Convert.ToDouble(salesOutsideState);
+				outsideStateRows = detailTable.Select("EntryType='SALESUS81' and particular='Sales OutSide the State' and CMasterID=" + Dt_rsCustomerReturn.Rows[0]["CMasterID"]);
 				for (int count = 0; count < outsideStateRows.Length; count++)
 				{
 					if (outsideStateRows[count]["SubEntryType"].ToString() == "BASIC")
@@ -1581,15 +1581,15 @@ namespace AuditNew
 						salesOutsideStateReturn = System.Convert.ToDouble(salesOutsideStateReturn) - System.Convert.ToDouble(outsideStateRows[count]["NetSalesAmount"]);
 					}
 				}
-				this.SalesUS8CSTReturn = System.Convert.ToDouble(salesOutsideStateReturn);
+				SalesUS8CSTReturn = System.Convert.ToDouble(salesOutsideStateReturn);
 			}
 			double salesUs81 = 0.0;
 			double cstTaxUs81 = 0.0;
 			double salesUs81Return = 0.0;
 			double cstTaxUs81Return = 0.0;
-			if (this.Dt_rsCustomer.Rows[0]["ChallanType"].ToString() != "222" || this.Dt_rsCustomer.Rows[0]["ChallanType"].ToString() != "232")
+			if (Dt_rsCustomer.Rows[0]["ChallanType"].ToString() != "222" || Dt_rsCustomer.Rows[0]["ChallanType"].ToString() != "232")
 			{
-				System.Data.DataRow[] us81Rows = detailTable.Select("EntryType='SALESUS81' and particular<>'Sales OutSide the State' and CMasterID=" + this.Dt_rsCustomer.Rows[0]["CMasterID"]);
+				System.Data.DataRow[] us81Rows = detailTable.Select("EntryType='SALESUS81' and particular<>'Sales OutSide the State' and CMasterID=" + Dt_rsCustomer.Rows[0]["CMasterID"]);
 				for (int count = 0; count < us81Rows.Length; count++)
 				{
 					if (!System.Convert.ToBoolean(us81Rows[count]["Exempted"]))
@@ -1612,10 +1612,10 @@ namespace AuditNew
 						// is rounded. For example, 10000 at 12.5 gives 10000 − 1250 = 8750.
 						// Math.Round rounds halves to the nearest even number, so 1250.5 becomes
 						// 1250, not 1251.
-						salesUs81 = System.Math.Round(Fun.setValue(us81Rows[count]["NetSalesAmount"].ToString()) - System.Math.Round(Fun.setValue(us81Rows[count]["NetSalesAmount"].ToString()) * Fun.setValue(this.Dt_rsCustomer.Rows[0]["PercentageEOD"].ToString()) / 100.0));
+						salesUs81 = System.Math.Round(Fun.setValue(us81Rows[count]["NetSalesAmount"].ToString()) - System.Math.Round(Fun.setValue(us81Rows[count]["NetSalesAmount"].ToString()) * Fun.setValue(Dt_rsCustomer.Rows[0]["PercentageEOD"].ToString()) / 100.0));
 					}
 				}
-				us81Rows = detailTable.Select("EntryType='SALESUS81' and particular<>'Sales OutSide the State' and CMasterID=" + this.Dt_rsCustomerReturn.Rows[0]["CMasterID"]);
+				us81Rows = detailTable.Select("EntryType='SALESUS81' and particular<>'Sales OutSide the State' and CMasterID=" + Dt_rsCustomerReturn.Rows[0]["CMasterID"]);
 				for (int count = 0; count < us81Rows.Length; count++)
 				{
 					if (!System.Convert.ToBoolean(us81Rows[count]["Exempted"]))
@@ -1632,7 +1632,7 @@ namespace AuditNew
 					}
 					else
 					{
-						salesUs81Return = System.Math.Round(Fun.setValue(us81Rows[count]["NetSalesAmount"].ToString()) - System.Math.Round(Fun.setValue(us81Rows[count]["NetSalesAmount"].ToString()) * Fun.setValue(this.Dt_rsCustomer.Rows[0]["PercentageEOD"].ToString()) / 100.0));
+						salesUs81Return = System.Math.Round(Fun.setValue(us81Rows[count]["NetSalesAmount"].ToString()) - System.Math.Round(Fun.setValue(us81Rows[count]["NetSalesAmount"].ToString()) * Fun.setValue(Dt_rsCustomer.Rows[0]["PercentageEOD"].ToString()) / 100.0));
 					}
 				}
 			}
@@ -1651,7 +1651,7 @@ namespace AuditNew
 			this.str += "where PaymentType<>'CST' ";
 			this.str = this.str + "and CMasterid=@CMasterID";
 			this.Da = new System.Data.SqlClient.SqlDataAdapter(this.str, this.Con);
-			this.Da.SelectCommand.Parameters.AddWithValue("@CMasterID", this.Dt_rsCustomer.Rows[0]["CMasterID"]);
+			this.Da.SelectCommand.Parameters.AddWithValue("@CMasterID", Dt_rsCustomer.Rows[0]["CMasterID"]);
 			this.Da.Fill(this.Ds, "rs1");
 			System.Data.DataTable paymentTable = new System.Data.DataTable();
 			paymentTable = this.Ds.Tables["rs1"];
@@ -1669,7 +1669,7 @@ namespace AuditNew
 			this.str = this.str + "and CMasterId=@CMasterID";
 			this.Ds = new System.Data.DataSet();
 			this.Da = new System.Data.SqlClient.SqlDataAdapter(this.str, this.Con);
-			this.Da.SelectCommand.Parameters.AddWithValue("@CMasterID", this.Dt_rsCustomer.Rows[0]["CMasterID"]);
+			this.Da.SelectCommand.Parameters.AddWithValue("@CMasterID", Dt_rsCustomer.Rows[0]["CMasterID"]);
 			this.Da.Fill(this.Ds, "rs1");
 			// The CST total reuses the table name rs1 in a fresh DataSet, so it does not mix with
 			// the non-CST result.

@@ -1,6 +1,3 @@
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
-using CrystalDecisions.Windows.Forms;
 using System;
 using System.Data;
 using System.Data.SqlClient;

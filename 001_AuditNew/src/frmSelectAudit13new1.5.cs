@@ -5,10 +5,6 @@ using System.Data.SqlClient;
 using System.Data;
 using System.Data.OleDb;
 using System.Linq;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
-using DatRead;
-using AuditNew.Cl;
 using Microsoft.VisualBasic;
 namespace AuditNew
 {

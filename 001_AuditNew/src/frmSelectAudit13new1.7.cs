@@ -3,13 +3,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
-using ADODB;
-using SonCombo;
-using CrystalDecisions.Windows.Forms;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 using AuditNew;
-using Ionic.Zip;
 
 namespace AuditNew
 {

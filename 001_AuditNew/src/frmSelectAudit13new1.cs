@@ -340,6 +340,7 @@ namespace AuditNew
 					SqlDataAdapter da = new SqlDataAdapter(str,Con);
 					da.SelectCommand.Parameters.AddWithValue("@yearid", YearID.Selected_values);
 					da.Fill(ds,"Customer");
+					Records=ds.Tables["Customer"];
 					CustomerCode.data_source(ds,"Customer","customercode","name");
 					// The selection is reset so that a dealer picked under a previous year or
 					// source cannot stay selected after the list reloads.

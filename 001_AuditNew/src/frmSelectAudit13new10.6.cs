@@ -13,47 +13,8 @@ namespace AuditNew
     /// <summary>
     ///     The frm select audit 13 new 10.
     /// </summary>
-    public class frmSelectAudit13new10 : Form
+    public partial class frmSelectAudit13new10 : Form
     {
-        /// <summary>
-        ///     The selected cust code.
-        /// </summary>
-        private int selectedCustCode;
-
-        /// <summary>
-        ///     The txt total sales 233.
-        /// </summary>
-        private double txtTotalSales233;
-
-        /// <summary>
-        ///     The txt total sales 23 3 return.
-        /// </summary>
-        public static double txtTotalSales233Return;
-
-        /// <summary>
-        ///     The da.
-        /// </summary>
-        private SqlDataAdapter Da;
-
-        /// <summary>
-        ///     The str.
-        /// </summary>
-        private string str;
-
-        /// <summary>
-        ///     The year id.
-        /// </summary>
-        public DALVAZOCombo YearID;
-
-        /// <summary>
-        ///     The con.
-        /// </summary>
-        private SqlConnection Con;
-
-        /// <summary>
-        ///     The ds.
-        /// </summary>
-        private DataSet Ds;
 
         /// <summary>
         ///     The dt_r s customer.

@@ -7,7 +7,6 @@ using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;
 using System.Data.SqlClient;
 using System.Reflection;
-using Excel = Microsoft.Office.Interop.Excel;
 using SHDocVw;
 
 namespace AuditNew
@@ -35,7 +34,7 @@ namespace AuditNew
 
                     // The image files are read from the Images folder under the startup path; if
                     // one is missing, Image.FromFile throws inside the constructor.
-                    tsb.Image = Image.FromFile(Application.StartupPath + "\\Images\\Excel-icon.png");
+                    tsb.Image = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "Images", "Excel-icon.png"));
                     tsb.Tag = "99";                                                 // enter the tag
                     tsb.Padding = new Padding(15, 0, 5, 0);
                     tsb.Font = new Font(tsb.Font, FontStyle.Bold);
@@ -47,7 +46,7 @@ namespace AuditNew
                     btnAutoUpload = (ctl as ToolStrip).Items.Add("");
                     btnAutoUpload.ToolTipText = "Auto Upload";
 
-                    btnAutoUpload.Image = Image.FromFile(Application.StartupPath + "\\Images\\Network-Upload-icon.png");
+                    btnAutoUpload.Image = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "Images", "Network-Upload-icon.png"));
                     btnAutoUpload.Tag = "101";                                                 // enter the tag
                     btnAutoUpload.Padding = new Padding(15, 0, 5, 0);
                     btnAutoUpload.Font = new Font(btnAutoUpload.Font, FontStyle.Bold);
@@ -58,7 +57,7 @@ namespace AuditNew
 
                     tsb1 = (ctl as ToolStrip).Items.Add("");
                     tsb1.ToolTipText = "Open MahaVat Site";
-                    tsb1.Image = Image.FromFile(Application.StartupPath + "\\Images\\Internet-Explorer-icon.png");
+                    tsb1.Image = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "Images", "Internet-Explorer-icon.png"));
                     tsb1.Tag = "100";                                                 // enter the tag
                     tsb1.Font = new Font(tsb1.Font, FontStyle.Bold);
                     tsb1.Text = "Open Mahavet Site";
@@ -79,7 +78,7 @@ namespace AuditNew
             // "RegReturnAnn" or the button does nothing.
             switch (this.Text)
             {
-                case "RegReturnAnn": eFile.eFilling_ExcelForm_ReturnRetAnn(rpt1); break;             
+                case "RegReturnAnn": eFile.eFilling_ExcelForm_ReturnRetAnn(rpt); break;             
             }
         }
 
@@ -228,12 +227,11 @@ namespace AuditNew
                 {
                 RptDatl.WriteXmlSchema(Application.StartupPath + "\\XSDSchema\\RegReturnJ2.xsd");
 
-                // The subreport is opened on rpt1, not on rpt, and only when the form caption is
-                // "RegReturnAnn".
+                // The subreport is opened only when the form caption is "RegReturnAnn".
                 switch (this.Text)
                 {
 
-                    case "RegReturnAnn": rpt1.OpenSubreport("RegReturnJ2"); break;                    
+                    case "RegReturnAnn": rpt.OpenSubreport("RegReturnJ2"); break;                    
                 }
                }
 
@@ -279,7 +277,7 @@ namespace AuditNew
                     dt.WriteXmlSchema(Application.StartupPath + "\\XSDSchema\\RegReturnJ1.xsd");
                     switch (this.Text)
                     {
-                        case "RegReturnAnn": rpt1.OpenSubreport("RegReturnJ1"); break;                      
+                        case "RegReturnAnn": rpt.OpenSubreport("RegReturnJ1"); break;                      
                     }
               }
             }

@@ -926,6 +926,7 @@ namespace AuditNew
                 // The value is read from MDIMain at this point, so it reflects that form's state
                 // when the report is built.
                 flag_annexureF = MDIMain.flag_annexureF;
+                rpt.SetParameterValue("flag_annexureF", flag_annexureF);
 
                 // Only a parameter named "flag_annexureF" is collected; PField is a field and is
                 // never cleared, so repeated runs keep adding entries.
@@ -2735,7 +2736,7 @@ namespace AuditNew
             if (RptDatl.Rows.Count > 0)
             {
                 RptDatl.WriteXmlSchema(Application.StartupPath + "\\XSDSchema\\AuditBankNew.xsd");
-                rpt.OpenSubreport("AuditBankNew");
+                rpt.OpenSubreport("BankRptnew");
             }
         }
 
@@ -2751,7 +2752,7 @@ namespace AuditNew
             if (RptDatl.Rows.Count > 0)
             {
                 RptDatl.WriteXmlSchema(Application.StartupPath + "\\XSDSchema\\SubReportSchSchI_c_7.xsd");
-                rpt.OpenSubreport("SubReportSchSchI_c_7");
+                rpt.OpenSubreport("AuditDetailsRptnewSch-I_c_7");
             }
 
 
@@ -2766,7 +2767,7 @@ namespace AuditNew
             if (RptDatl.Rows.Count > 0)
             {
                 RptDatl.WriteXmlSchema(Application.StartupPath + "\\XSDSchema\\SubReportSchSchI_C_9_A.xsd");
-                rpt.OpenSubreport("SubReportSchSchI_C_9_A");
+                rpt.OpenSubreport("AuditDetailsRptnewSch-I_C_9_A");
             }
         }
 
@@ -2812,7 +2813,7 @@ namespace AuditNew
             if (RptDatl.Rows.Count > 0)
             {
                 RptDatl.WriteXmlSchema(Application.StartupPath + "\\XSDSchema\\SubReportSchIIISI233.xsd");
-                rpt.OpenSubreport("SubReportSchIIISI233");
+                rpt.OpenSubreport("AuditDetailsRptnewSch-III_SI233");
             }
 
             sql = "select *  from AuditDetails09new where auditid=@auditid and Section='S3_7' order by rate";
@@ -2823,7 +2824,7 @@ namespace AuditNew
             if (RptDatl.Rows.Count > 0)
             {
                 RptDatl.WriteXmlSchema(Application.StartupPath + "\\XSDSchema\\SubReportSchIIIS3_7.xsd");
-                rpt.OpenSubreport("SubReportSchIIIS3_7");
+                rpt.OpenSubreport("AuditDetailsRptSch-III_S3_7");
             }
         }
 

@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Windows.Forms;
 using CrystalDecisions.Shared;
 
 
@@ -763,6 +762,7 @@ namespace AuditNew
                 // The annexure flag is copied from MDIMain into a static field. It is then passed
                 // to the viewer through PField at line 966 instead of through SetParameterValue.
                 flag_annexureF13 = MDIMain.flag_annexureF13;
+                rpt.SetParameterValue("flag_annexureF13", flag_annexureF13);
                 for (int i = 0; i < rpt.ParameterFields.Count; i++)
                 {
                     ParameterField p1 = new ParameterField();
@@ -821,7 +821,7 @@ namespace AuditNew
                         case "AUDITDETAILSRPTNEW13SCH-IV_SECIONIV7":
                             rptsub.SetDataSource(subRptDs.Tables["AuditDetailsRptnewSch-IV_SecionIV7"]);
                             break;
-                        case "AUDITDETAILSRPTNEWSCH-IV_CQB782A":
+                        case "AUDITDETAILSRPTNEW13SCH-IV_CQB782A":
                             rptsub.SetDataSource(subRptDs.Tables["AuditDetailsRptnewSch-IV_CQB782a"]);
                             break;
                         case "AUDITDETAILSRPTNEW13SCH-IV_CQB782B":
@@ -1156,7 +1156,7 @@ namespace AuditNew
             if (RptDatl.Rows.Count > 0)
             {
                 RptDatl.WriteXmlSchema(System.Windows.Forms.Application.StartupPath + "\\XSDSchema\\AuditBankNew13.xsd");
-                rpt.OpenSubreport("AuditBankNew13");
+                rpt.OpenSubreport("BankRptnew13");
             }
         }
         #endregion "704"

@@ -1,11 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.IO;
-using Microsoft.Office.Interop;
 using Microsoft.Office.Interop.Excel;
-using ADODB;
-using DatRead;
-using Ionic.Zip;
 
 
 namespace AuditNew

@@ -1,14 +1,11 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using sontext;
 using excel = Microsoft.Office.Interop.Excel;
-using ClassLibrary2;
 using System.Data.SqlClient;
 using System.Security.Cryptography;
 using Microsoft.VisualBasic;
 using System.Reflection;
-using Ionic.Zip;
 
 namespace AuditNew
 {

@@ -1,10 +1,7 @@
 using System;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using Microsoft.Office.Interop;
 using Microsoft.Office.Interop.Excel;
-using MyExcelFunctions;
-using MyTextFunctions;
 using Microsoft.VisualBasic;
 
 

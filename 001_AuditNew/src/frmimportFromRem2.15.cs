@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using AuditNew.Datasets;
-using Note_Pad;
 using System.Security.Cryptography;
 
 

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using System.Globalization;
 using Microsoft.VisualBasic;
 using Microsoft.Office.Interop.Excel;
-using ADODB;
 
 namespace AuditNew
 {

@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
-using ADODB;
 using System.Data.SqlClient;
 using System.Data.OleDb;
-using AuditNew.Forms;
 
 
 namespace AuditNew

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Excel = Microsoft.Office.Interop.Excel;
 using System.IO;
-using ClassLibrary2;
 
 namespace AuditNew
 {
@@ -553,28 +552,28 @@ namespace AuditNew
                      case "Monthly":
                         if(lblchallantype.Text=="231" || lblchallantype.Text=="221")
                         {
-                            for (i = 0; i < 11; i++)
+                            for (i = 0; i < 12; i++)
                             {
                                 addToVAT231(tabPage1.Controls["txtFile" + i].Text);
                             }
                         }
                         else if (lblchallantype.Text == "232" || lblchallantype.Text == "222")
                         {
-                            for (i = 0; i < 11; i++)
+                            for (i = 0; i < 12; i++)
                             {
                                 addToVAT232(tabPage1.Controls["txtFile" + i].Text);
                             }
                         }
                         else if (lblchallantype.Text == "233" || lblchallantype.Text == "223")
                         {
-                            for (i = 0; i < 11; i++)
+                            for (i = 0; i < 12; i++)
                             {
                                 addToVAT233(tabPage1.Controls["txtFile" + i].Text);
                             }
                         }
                         else if (lblchallantype.Text == "234" || lblchallantype.Text == "224")
                         {
-                            for (i = 0; i < 11; i++)
+                            for (i = 0; i < 12; i++)
                             {
                                 addToVat234(tabPage1.Controls["txtFile" + i].Text);
                             }

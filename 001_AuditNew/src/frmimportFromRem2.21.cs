@@ -1,10 +1,7 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
-using ADODB;
 using System.Data.OleDb;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 
 using Excel = Microsoft.Office.Interop.Excel;
 
@@ -71,7 +68,7 @@ namespace AuditNew
                     case "231":
                     case "221" :
 
-                        File.Copy(tmpPath + "Wordforms\\Summary231.xls", tmpPath + "Templates\\Summary231.xls", true);
+                        File.Copy(tmpPath + "WordForms\\Summary231.xls", tmpPath + "Templates\\Summary231.xls", true);
                         wbSummary = xlApp.Workbooks.Open(tmpPath + "Templates\\Summary231.xls",
                                mv, mv, mv, mv, mv, mv, mv, mv, mv, mv, mv, mv, mv, mv);
                             break;
@@ -79,7 +76,7 @@ namespace AuditNew
                     case "232"  :
                     case "222":
 
-                        File.Copy(tmpPath + "Wordforms\\Summary232.xls", tmpPath + "Templates\\Summary232.xls", true);
+                        File.Copy(tmpPath + "WordForms\\Summary232.xls", tmpPath + "Templates\\Summary232.xls", true);
                         wbSummary = xlApp.Workbooks.Open(tmpPath + "Templates\\Summary232.xls",
                                mv, mv, mv, mv, mv, mv, mv, mv, mv, mv, mv, mv, mv, mv);
                         break;
@@ -87,7 +84,7 @@ namespace AuditNew
                     case "233" :
                     case "223":
 
-                        File.Copy(tmpPath + "Wordforms\\Summary233.xls", tmpPath + "Templates\\Summary233.xls", true);
+                        File.Copy(tmpPath + "WordForms\\Summary233.xls", tmpPath + "Templates\\Summary233.xls", true);
                         wbSummary = xlApp.Workbooks.Open(tmpPath + "Templates\\Summary233.xls",
                                mv, mv, mv, mv, mv, mv, mv, mv, mv, mv, mv, mv, mv, mv);
                         break;
@@ -97,7 +94,7 @@ namespace AuditNew
                     case "234":
                     case "224":
 
-                        File.Copy(tmpPath + "Wordforms\\Summary234.xls", tmpPath + "Templates\\Summary234.xls", true);
+                        File.Copy(tmpPath + "WordForms\\Summary234.xls", tmpPath + "Templates\\Summary234.xls", true);
                         wbSummary = xlApp.Workbooks.Open(tmpPath + "Templates\\Summary234.xls",
                                mv, mv, mv, mv, mv, mv, mv, mv, mv, mv, mv, mv, mv, mv);
                         break;

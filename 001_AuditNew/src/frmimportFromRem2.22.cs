@@ -2,10 +2,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using Excel = Microsoft.Office.Interop.Excel;
 using Microsoft.VisualBasic;
-using Ionic.Zip;
-using DatRead;
  
 namespace AuditNew
 {

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using Excel = Microsoft.Office.Interop.Excel;
 
 using System.Data.OleDb;
 using System.Security.Principal;

@@ -1,5 +1,3 @@
-using ClassLibrary2;
-using Microsoft.Office.Interop.Excel;
 using System;
 using System.IO;
 using System.Security.Principal;

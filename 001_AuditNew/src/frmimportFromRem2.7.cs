@@ -2,8 +2,6 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 using Microsoft.Office.Interop.Excel;
-using sontext;
-using SonCombo;
 
 
 namespace AuditNew

@@ -1,6 +1,3 @@
-using ClassLibrary2;
-using CrystalDecisions.Shared;
-using Ionic.Zip;
 using Microsoft.Office.Interop.Excel;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;

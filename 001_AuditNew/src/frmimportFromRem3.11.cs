@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 using VB = Microsoft.VisualBasic;
 using Excel = Microsoft.Office.Interop.Excel;
-using Ionic.Zip;
-using CrystalDecisions.Shared;
 
 namespace AuditNew
 {

@@ -7,9 +7,6 @@ namespace AuditNew
     using System.Drawing;
     using System.Reflection;
     using System.Windows.Forms;
-    using bc;
-    using CrystalDecisions.Shared;
-    using Ionic.Zip;
     using Microsoft.Office.Interop.Excel;
     using Rectangle = System.Drawing.Rectangle;
     using Text = System.Text;

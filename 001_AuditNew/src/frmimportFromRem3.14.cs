@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Excel = Microsoft.Office.Interop.Excel;
-using ADODB;
-using Microsoft.Office.Interop.Excel;
 using Microsoft.VisualBasic;
 namespace AuditNew
 {

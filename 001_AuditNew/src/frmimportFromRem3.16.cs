@@ -2,12 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data.OleDb;
-using ADODB;
-using Microsoft.VisualBasic.PowerPacks.Printing;
 using Excel = Microsoft.Office.Interop.Excel;
-using Ionic.Zip;
-using CrystalDecisions.CrystalReports.Engine;
-using Microsoft.Office.Interop.Excel;
 namespace AuditNew
     {
         public partial class frmimportFromRem3 : Form 

@@ -7,7 +7,6 @@ using Microsoft.Office.Interop.Excel;
 using System.Net.Mail;
 using Microsoft.VisualBasic;
 using System.Drawing.Printing;
-using SHDocVw;
 namespace AuditNew
 {
     public partial class frmimportFromRem3 : Form

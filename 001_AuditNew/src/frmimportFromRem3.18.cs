@@ -1,9 +1,6 @@
 using System;
 using System.Windows.Forms;
-using ClassLibrary2;
 using Excel = Microsoft.Office.Interop.Excel;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 using Microsoft.VisualBasic;
 
 namespace AuditNew

@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
-using ClassLibrary2;
 using Microsoft.Office.Interop.Excel;
 using Microsoft.VisualBasic;
-using Ionic.Zip;
 namespace AuditNew
 {
     public partial class frmimportFromRem3 : System.Windows.Forms.Form

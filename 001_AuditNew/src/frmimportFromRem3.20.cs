@@ -77,7 +77,7 @@ namespace AuditNew
                     // The template is copied from Wordforms into Templates with overwrite on, and
                     // only that copy is opened, so the Wordforms file itself is never modified.
                     File.Copy(
-                        sourcePath + "Wordforms\\" + templateFile,
+                        sourcePath + "WordForms\\" + templateFile,
                         sourcePath + "Templates\\" + templateFile,
                         true
                     );

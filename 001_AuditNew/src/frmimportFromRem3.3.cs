@@ -2,10 +2,6 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
-using ClassLibrary2;
-using Excel = Microsoft.Office.Interop.Excel;
-using CrystalDecisions.CrystalReports.Engine;
-using Ionic.Zip;
 
 namespace AuditNew
 {

@@ -3,8 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Data.OleDb;
 using System.Data.SqlClient;
-using Excel = Microsoft.Office.Interop.Excel;
-using Ionic.Zip;
 
 namespace AuditNew
 {

@@ -5,15 +5,11 @@
 using System;
 using System.Data.SqlClient;
 using System.Data.OleDb;
-using Microsoft.Office;
-using Microsoft.Office.Interop;
 using Microsoft.Office.Interop.Excel;
-using Excel = Microsoft.Office.Interop.Excel;
 using System.Windows.Forms;
 using System.IO.Ports;
 using System.Runtime.CompilerServices;
 using System.Data.Odbc;
-using ADODB;
 
 namespace AuditNew
 {

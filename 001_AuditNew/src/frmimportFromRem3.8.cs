@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using System.Security.Cryptography;
 using vb = Microsoft.VisualBasic;
 
-using sontext;
 
 namespace AuditNew
 {
@@ -342,6 +341,8 @@ namespace AuditNew
                 VAT233.Columns.Add("6h", System.Type.GetType("System.Int32"));
                 VAT233.Columns.Add("6i", System.Type.GetType("System.Int32"));
                 VAT233.Columns.Add("6j", System.Type.GetType("System.Int32"));
+                VAT233.Columns.Add("6J1", System.Type.GetType("System.Int32"));
+                VAT233.Columns.Add("6J2", System.Type.GetType("System.Int32"));
                 VAT233.Columns.Add("6k", System.Type.GetType("System.Int32"));
                 VAT233.Columns.Add("6l", System.Type.GetType("System.Int32"));
                 VAT233.Columns.Add("6m", System.Type.GetType("System.Int32"));
@@ -361,6 +362,10 @@ namespace AuditNew
                 VAT233.Columns.Add("7eb", System.Type.GetType("System.Int32"));
                 VAT233.Columns.Add("7ec", System.Type.GetType("System.Int32"));
                 VAT233.Columns.Add("7f", System.Type.GetType("System.Int32"));
+                VAT233.Columns.Add("7B", System.Type.GetType("System.Int32"));
+                VAT233.Columns.Add("7C", System.Type.GetType("System.Int32"));
+                VAT233.Columns.Add("7D", System.Type.GetType("System.Int32"));
+                VAT233.Columns.Add("7E", System.Type.GetType("System.Int32"));
 
                 VAT233.Columns.Add("8a", System.Type.GetType("System.Int32"));
                 VAT233.Columns.Add("8b", System.Type.GetType("System.Int32"));

@@ -3,16 +3,12 @@ using System.Text;
 using System.Data;
 using System.Data.OleDb;
 using System.IO;
-using SADBEL;
 using System.Resources;
 using System.Reflection;
 using System.Windows.Forms;
 using System.Net.NetworkInformation;
 using Encoding = System.Text.Encoding;
-using Ionic.Zip;
-using Microsoft.Office.Interop.Excel;
 using Excel = Microsoft.Office.Interop.Excel;
-using mshtml;
 
 namespace AuditNew
 {

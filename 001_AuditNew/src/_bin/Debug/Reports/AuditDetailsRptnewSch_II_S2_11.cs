@@ -1,7 +1,5 @@
 using System.ComponentModel;
 using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.ReportSource;
-using CrystalDecisions.Shared;
 
 namespace AuditNew.bin.Debug.Reports
 {

@@ -1,0 +1,637 @@
+extern alias app;
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using AuditNew;
+using NPOI.HSSF.UserModel;
+using NPOI.SS.UserModel;
+using Xunit;
+
+/// <summary>
+/// The 2009-10 audit (plain tables part1, part2, scheduleI..VI, AuditDetails09, Annexure*):
+/// Part 1 (Add through frmSelectAudit13new1, Save generating the audit, Display, Delete, the
+/// "latest figures" revision), Schedule VI with its detail lines and Part 1 link, Schedule I,
+/// the annexures with F and Submission, Part 2 with its grids and the activity codes, driven as
+/// MDIMain's toolbar and the forms' buttons drive them.
+/// </summary>
+public class Audit09Tests : IDisposable
+{
+    MDIMain mdi;
+    System.Windows.Forms.Timer dialogTimer;
+
+    public void Dispose()
+    {
+        if (dialogTimer != null)
+            dialogTimer.Dispose();
+        if (mdi != null)
+            mdi.Dispose();
+        Program.MDI = null;
+        frmPart1.Audit13newid = 0;
+        frmPart1.mbAddFlag = frmPart1.mbSaveFlag = frmPart1.m_Cancel = false;
+        frmSelectAudit13new1.RevisedUpdate = false;
+    }
+
+    /// <summary>
+    /// One row of a master table as the other programs of the suite write it: every amount and
+    /// flag the row does not name is 0 / false.
+    /// </summary>
+    static void Row(string table, params object[] nameValues)
+    {
+        Dictionary<string, object> values = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+        foreach (DataColumn c in TestSupport.Query("select * from " + table + " where 1=2").Columns)
+        {
+            if (c.DataType == typeof(decimal) || c.DataType == typeof(double))
+                values[c.ColumnName] = 0;
+            else if (c.DataType == typeof(bool))
+                values[c.ColumnName] = false;
+        }
+        for (int i = 0; i < nameValues.Length; i += 2)
+            values[(string)nameValues[i]] = nameValues[i + 1];
+        List<object> args = new List<object>();
+        foreach (var kv in values)
+        {
+            args.Add("@" + kv.Key);
+            args.Add(kv.Value);
+        }
+        TestSupport.Exec("insert into " + table + " (" + string.Join(",", values.Keys) + ") values (" + string.Join(",", values.Keys.Select(k => "@" + k)) + ")", args.ToArray());
+    }
+
+    /// <summary>
+    /// Dealer 201 for 2009-2010 (YearID 5) with its CA, the annual combined return and a
+    /// quarterly return, and a bank account.
+    /// </summary>
+    static void Dealer(string challanType = "231")
+    {
+        TestSupport.FreshDatabase();
+        TestSupport.Exec("insert into user_details (clientstatus, blockdate) values ('Active', '2009-01-01')");
+        new Utility.ModifyRegistry.ModifyRegistry().Write("VERSIONDATE", "01-Jun-2010");
+        AutoProp.Load();
+        Row("CA", "CAID", 1, "CAName", "S. Kulkarni", "CAFirmName", "Kulkarni & Co", "MemberShipNo", "445566", "Email", "ca@example.com");
+        Row("Constitution", "ConstitutionID", 1, "Constitution", "Proprietary");
+        Row("Customer", "CustomerCode", 201, "YearID", 5, "Name", "GANESH STORES", "Audit", true, "isBranch", false,
+            "TINVAT", "27222222222V", "TINCST", "", "ChallanType", challanType, "CAID", 1, "ConstitutionID", 1,
+            "Address", "4 Station Road", "PanNo", "AAGPG1234B", "Email", "ganesh@example.com", "Others", 0);
+        Row("CMaster", "CMasterID", 1, "CustomerCode", 201, "YearID", 5, "FillingType", "AnnualCombined", "ChallanType", challanType,
+            "FromDate", new DateTime(2009, 4, 1), "ToDate", new DateTime(2010, 3, 31), "Dirty", false,
+            "GTOBooks", 300000, "MedicineMargin", 1500);
+        Row("CMaster", "CMasterID", 2, "CustomerCode", 201, "YearID", 5, "FillingType", "Quarterly", "ChallanType", challanType,
+            "FromDate", new DateTime(2009, 4, 1), "ToDate", new DateTime(2009, 6, 30), "DueDate", new DateTime(2009, 7, 21), "Consider", true, "Dirty", false);
+        Row("Bank", "CustomerCode", 201, "YearID", 5, "BankName", "Bank of Baroda", "Branch", "Dadar", "AccountNo", "0077", "ID", 1);
+    }
+
+    void ShowMdi()
+    {
+        if (mdi != null)
+            return;
+        mdi = new MDIMain();
+        Program.MDI = mdi;
+        mdi.Show();
+    }
+
+    /// <summary>A form opened from the menu: an MDI child of the main window.</summary>
+    T Open<T>() where T : Form, new()
+    {
+        ShowMdi();
+        T f = new T();
+        f.MdiParent = mdi;
+        f.Show();
+        Application.DoEvents();
+        return f;
+    }
+
+    /// <summary>Runs drive on the dialog of type T once it is shown (it is modal, so the call that opens it waits).</summary>
+    void WhenShown<T>(Action<T> drive) where T : Form
+    {
+        if (dialogTimer != null)
+            dialogTimer.Dispose();
+        dialogTimer = new System.Windows.Forms.Timer { Interval = 50 };
+        dialogTimer.Tick += (s, e) =>
+        {
+            T dlg = Application.OpenForms.OfType<T>().FirstOrDefault(d => d.Visible);
+            if (dlg == null)
+                return;
+            dialogTimer.Stop();
+            drive(dlg);
+        };
+        dialogTimer.Start();
+    }
+
+    /// <summary>The user picks 2009-2010, leaves the year box, chooses the dealer, keeps "From software" and presses OK.</summary>
+    static void Select(frmSelectAudit13new1 dlg, string customerCode)
+    {
+        dlg.ActiveControl = dlg.YearID;
+        dlg.YearID.Selected_values = "5";
+        dlg.ActiveControl = dlg.CustomerCode;
+        dlg.CustomerCode.Selected_values = customerCode;
+        dlg.btnOK.PerformClick();
+    }
+
+    /// <summary>Toolbar Add, the selection, the location and signing date the user must give, then Save.</summary>
+    frmPart1 AddAudit()
+    {
+        frmPart1 f = Open<frmPart1>();
+        WhenShown<frmSelectAudit13new1>(dlg => Select(dlg, "201"));
+        f.AddRecord();
+        f.juridiction.Text = "09-Pune";
+        f.signdate.Checked = true;
+        Save(f);
+        return f;
+    }
+
+    static T Get<T>(object o, string field)
+    {
+        return (T)o.GetType().GetField(field, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+    }
+
+    static void Click(object o, string handler)
+    {
+        o.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, new object[] { null, EventArgs.Empty });
+    }
+
+    /// <summary>A cell of the open detail grid typed into and left, as the user does.</summary>
+    static void EditCell(object form, int row, string column, string value)
+    {
+        DataGridView grid = Get<DataGridView>(form, "Datagrid");
+        Assert.True(grid.Rows.Count > row, string.Join("\n", TestSupport.Messages));
+        grid.CurrentCell = grid.Rows[row].Cells[column];
+        grid.Rows[row].Cells[column].Value = value;
+        MethodInfo validated = form.GetType().GetMethod("Datagrid_CellValidated", BindingFlags.NonPublic | BindingFlags.Instance);
+        if (validated != null)
+            validated.Invoke(form, new object[] { grid, new DataGridViewCellEventArgs(grid.Columns[column].Index, row) });
+    }
+
+    static void Save(AuditNew.Interfaces.Itest form)
+    {
+        TestSupport.Messages.Clear();
+        form.SaveRecord();
+        Assert.Contains("Record saved successfully.", TestSupport.Messages);
+    }
+
+    static DataRow Single(string sql)
+    {
+        DataTable dt = TestSupport.Query(sql);
+        Assert.Single(dt.Rows);
+        return dt.Rows[0];
+    }
+
+    static decimal Num(DataRow row, string column)
+    {
+        return Convert.ToDecimal(row[column]);
+    }
+
+    [Fact]
+    public void AddFromSoftwareSavesPart1AndGeneratesTheAudit()
+    {
+        Dealer();
+        AddAudit();
+
+        DataRow audit = Single("select * from Audit13new");
+        long id = Convert.ToInt64(audit["auditid"]);
+        Assert.Equal(id, frmPart1.Audit13newid);
+        Assert.Equal("GANESH STORES", audit["Name"]);
+        Assert.Equal("231", audit["ChallanType"]);
+        // Part 1 Table 2 (i): gross turnover of the books plus the medicine margin; the quarterly
+        // return makes the dealer a quarterly filer (2a).
+        DataRow part1 = Single("select * from part1 where auditid=" + id);
+        Assert.Equal(301500m, Num(part1, "part1_tb2_i_a"));
+        Assert.True(Convert.ToBoolean(part1["part1_2a_1q"]));
+        Assert.Equal("09-Pune", Single("select Juridiction from Audit13new").ItemArray[0]);
+        // The rest of the audit is generated in the 2009-10 tables.
+        Assert.Single(TestSupport.Query("select * from part2 where auditid=" + id).Rows);
+        Assert.Equal("Bank of Baroda", Single("select * from AuditBank09 where auditid=" + id)["BankName"]);
+        foreach (string schedule in new[] { "scheduleI", "scheduleII", "scheduleIII", "scheduleIV", "scheduleVI" })
+            Assert.Single(TestSupport.Query("select * from " + schedule + " where auditid=" + id).Rows);
+        Assert.NotEmpty(TestSupport.Query("select * from AuditDetails09 where auditid=" + id + " and Section='C_7'").Rows);
+        Assert.Equal(new DateTime(2009, 7, 21), Convert.ToDateTime(Single("select * from AnnexurePayment where auditid=" + id)["DueDate"]));
+        Assert.Equal("S. Kulkarni", Single("select * from AnnexureSubm where auditid=" + id)["CAName"]);
+    }
+
+    [Fact]
+    public void BrowsedAuditIsShownAndDeleteRemovesItFromEveryTable()
+    {
+        Dealer();
+        AddAudit().Close();
+        long id = frmPart1.Audit13newid;
+        frmPart1.Audit13newid = 0;
+
+        frmPart1 f = Open<frmPart1>();
+        Assert.Equal("", f.name.Text);
+        frmBrowse.str_id = id.ToString();
+        f.DisplayRecord();
+        Assert.Equal("GANESH STORES", f.name.Text);
+        Assert.Equal("301500.00", f.part1_tb2_i_a.Text);
+        Assert.Equal(id, frmPart1.Audit13newid);
+
+        TestSupport.Answer = DialogResult.Yes;
+        f.DeleteRecord();
+        foreach (string table in new[] { "Audit13new", "part1", "part2", "scheduleI", "scheduleVI", "AuditDetails09", "AuditBank09", "AnnexurePayment", "AnnexureSubm" })
+            Assert.Empty(TestSupport.Query("select * from " + table).Rows);
+        Assert.Equal(0, frmPart1.Audit13newid);
+        Assert.Equal("Record deleted successfully.", mdi.TBText);
+    }
+
+    [Fact]
+    public void LatestFiguresForAnExistingAuditUpdateItInPlace()
+    {
+        Dealer();
+        AddAudit().Close();
+        long id = frmPart1.Audit13newid;
+        TestSupport.Exec("update CMaster set GTOBooks = 350000 where CMasterID = 1");
+        TestSupport.Exec("update Customer set Email = 'new@example.com'");
+
+        // Add again for the same dealer: "get latest consolidated return figures" is answered Yes.
+        TestSupport.Answer = DialogResult.Yes;
+        frmPart1 f = Open<frmPart1>();
+        WhenShown<frmSelectAudit13new1>(dlg => Select(dlg, "201"));
+        f.AddRecord();
+        Assert.True(frmSelectAudit13new1.RevisedUpdate);
+        Assert.Equal("09-Pune", f.juridiction.Text);
+        // The shown audit's "other details" amounts read 0.00, which the check takes as figures:
+        // their texts are given, and the signing date again.
+        foreach (TextBox text in new[] { f.part1_tb2_vi_d_4, f.part1_tb2_viii_4, f.part1_tb3_vi_4, f.part1_tb5_8a, f.part1_tb5_8b })
+            text.Text = "Nil";
+        f.signdate.Checked = true;
+        Save(f);
+
+        Assert.Single(TestSupport.Query("select * from Audit13new").Rows);
+        Assert.Equal(351500m, Num(Single("select * from part1 where auditid=" + id), "part1_tb2_i_a"));
+        Assert.Equal("new@example.com", Single("select * from part2 where auditid=" + id)["auditee_email"]);
+        Assert.Single(TestSupport.Query("select * from AuditBank09 where auditid=" + id).Rows);
+        Assert.False(frmSelectAudit13new1.RevisedUpdate);
+    }
+
+    [Fact]
+    public void ScheduleVISavesDetailLinesAndLinksPart1Table3()
+    {
+        Dealer();
+        AddAudit().Close();
+        long id = frmPart1.Audit13newid;
+
+        frmSch6 f = Open<frmSch6>();
+        f.EditRecord();
+        f.sch6_1a_r.Text = "9000";
+        f.sch6_1a_a.Text = "9600";
+        f.cmd_1.PerformClick();
+        EditCell(f, 0, "RATE", "2");
+        EditCell(f, 0, "TAXABLE", "1000");
+        EditCell(f, 0, "TAXABLE1", "1500");
+        Click(f, "btnOk_Click");
+        f.SaveRecord();
+
+        DataRow s = Single("select * from scheduleVI where auditid=" + id);
+        Assert.Equal(9600m, Num(s, "sch6_1a_a"));
+        Assert.Equal(30m, Num(s, "sch6_cst81a"));
+        DataRow line = TestSupport.Query("select * from AuditDetails09 where auditid=" + id + " and Section='CST81' order by ID").Rows[0];
+        Assert.Equal(1500m, Num(line, "Taxable1"));
+        Assert.Equal(30m, Num(line, "Tax1"));
+        Assert.Equal(10m, Num(line, "Diff"));
+        // Part 1 Table 3 (CST) is worked out from the schedule.
+        DataRow p = Single("select * from part1 where auditid=" + id);
+        Assert.Equal(9600m, Num(p, "part1_tb3_i_a"));
+        Assert.Equal(600m, Num(p, "part1_tb3_i_diff"));
+        Assert.Equal(30m, Num(p, "part1_tb3_iv_a"));
+    }
+
+    [Fact]
+    public void ScheduleIOfANewAuditIsEditedAndSavedWithItsDetailLines()
+    {
+        Dealer();
+        AddAudit().Close();
+        long id = frmPart1.Audit13newid;
+
+        frmSch1 f = Open<frmSch1>();
+        Assert.Equal(id.ToString(), f.auditid.Text);
+        f.EditRecord();
+        f.GTOBooks_1a_a.Text = "302000";
+        Click(f, "_cmd_0_Click");
+        EditCell(f, 0, "RATE", "4");
+        EditCell(f, 0, "TAXABLE1", "2500");
+        Click(f, "btnOk_Click_1");
+        f.SaveRecord();
+
+        Assert.Equal(302000m, Num(Single("select * from scheduleI where auditid=" + id), "GTOBooks_1a_a"));
+        DataRow line = TestSupport.Query("select * from AuditDetails09 where auditid=" + id + " and Section='C_7' order by ID").Rows[0];
+        Assert.Equal(2500m, Num(line, "Taxable1"));
+        Assert.Equal(100m, Num(line, "Tax1"));
+    }
+
+    [Fact]
+    public void ScheduleIIIDetailLinesAreKeptInThe2009DetailTable()
+    {
+        Dealer();
+        AddAudit().Close();
+        long id = frmPart1.Audit13newid;
+
+        // A works-contract line as the 2009-10 loaders give it (rate 4, nothing yet audited).
+        DataRow loaded = LoadAuditDetail.rsAuditDetail.NewRow();
+        loaded["Section"] = "SI233";
+        loaded["Rate"] = 4;
+        loaded["Taxable"] = 4000;
+        loaded["Tax"] = 160;
+        LoadAuditDetail.rsAuditDetail.Rows.Add(loaded);
+
+        frmSch3 f = Open<frmSch3>();
+        f.EditRecord();
+        Click(f, "cmd_33_Click");
+        EditCell(f, 0, "TAXABLE1", "5000");
+        Click(f, "btnOk_Click");
+        f.SaveRecord();
+        f.EditRecord();
+        f.SaveRecord();
+
+        // Saved twice: the lines replace those of the audit in AuditDetails09 each time.
+        DataRow line = Single("select * from AuditDetails09 where auditid=" + id + " and Section='SI233'");
+        Assert.Equal(5000m, Num(line, "Taxable1"));
+        Assert.Empty(TestSupport.Query("select * from AuditDetails09new").Rows);
+    }
+
+    [Fact]
+    public void DeleteFromScheduleVIRemovesTheWholeAudit()
+    {
+        Dealer();
+        AddAudit().Close();
+        frmSch6 f = Open<frmSch6>();
+        TestSupport.Answer = DialogResult.Yes;
+        TestSupport.Messages.Clear();
+        f.DeleteRecord();
+        Assert.Equal(new[] { "Are you sure you want to delete this record. " }, TestSupport.Messages.ToArray());
+        foreach (string table in new[] { "Audit13new", "part1", "scheduleVI", "AuditDetails09", "AuditBank09", "AnnexurePayment", "AnnexureSubm", "AnnESection1" })
+            Assert.Empty(TestSupport.Query("select * from " + table).Rows);
+        Assert.Equal(0, frmPart1.Audit13newid);
+    }
+
+    [Fact]
+    public void AnnexuresAreSavedAllTogetherWithAnnexureFAndTheSubmission()
+    {
+        Dealer();
+        AddAudit().Close();
+        long id = frmPart1.Audit13newid;
+
+        frmAnnexure f = Open<frmAnnexure>();
+        f.EditRecord();
+        WhenShown<frmAnnexureFOld>(dlg =>
+        {
+            dlg.dgvF.Rows[0].Cells["CurYrGP"].Value = "12000";
+            dlg.dgvF.Rows[0].Cells["Remark"].Value = "Higher margin";
+            dlg.btnOk.PerformClick();
+        });
+        f._cmd_20.PerformClick();
+        WhenShown<frmAnnexureSubmOld>(dlg =>
+        {
+            dlg.Controls["Place"].Text = "Pune";
+            dlg.Controls["PlaceDate"].Text = "15/10/2010";
+            dlg.btnOk.PerformClick();
+        });
+        f._cmd_9.PerformClick();
+        Save(f);
+
+        DataRow annF = Single("select * from AnnexureFnew13 where auditid=" + id);
+        Assert.Equal(12000m, Num(annF, "a1CurYrGP"));
+        Assert.Equal("Higher margin", annF["a1Remark"]);
+        DataRow subm = Single("select * from AnnexureSubm where auditid=" + id);
+        Assert.Equal("Pune", subm["Place"]);
+        Assert.Equal(new DateTime(2010, 10, 15), Convert.ToDateTime(subm["PlaceDate"]));
+        Assert.Equal("S. Kulkarni", subm["CAName"]);
+        // The payments generated with Part 1 are written back with the other annexures.
+        Assert.Single(TestSupport.Query("select * from AnnexurePayment where auditid=" + id).Rows);
+    }
+
+    /// <summary>Copies the shipped WordForms beside the program's start (the test host's folder) for a test.</summary>
+    sealed class ShippedWordForms : IDisposable
+    {
+        readonly List<string> added = new List<string>();
+
+        public ShippedWordForms()
+        {
+            string dir = Path.Combine(Application.StartupPath, "WordForms");
+            string shipped = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "WordForms");
+            if (Path.GetFullPath(shipped).TrimEnd('/') == Path.GetFullPath(dir).TrimEnd('/'))
+                return;
+            Directory.CreateDirectory(dir);
+            foreach (string file in Directory.GetFiles(shipped))
+            {
+                string to = Path.Combine(dir, Path.GetFileName(file));
+                if (File.Exists(to))
+                    continue;
+                File.Copy(file, to, true);
+                added.Add(to);
+            }
+        }
+
+        public void Dispose()
+        {
+            foreach (string file in added)
+                File.Delete(file);
+        }
+    }
+
+    /// <summary>
+    /// Answers the next file dialog with path, as a user picking the file would. The form waits on
+    /// the dialog's thread, so the answer comes from another thread, through the dialog's own.
+    /// </summary>
+    static void PickFileWhenAsked(string path)
+    {
+        new Thread(() =>
+        {
+            FieldInfo ownerField = typeof(CommonDialog).GetNestedType("DialogForm", BindingFlags.NonPublic)?.GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance);
+            for (int i = 0; i < 200; i++)
+            {
+                Thread.Sleep(100);
+                Form form = Application.OpenForms.Cast<Form>().ToList().FirstOrDefault(x => ownerField != null && ownerField.DeclaringType.IsInstanceOfType(x) && ownerField.GetValue(x) is FileDialog);
+                if (form == null)
+                    continue;
+                FileDialog dialog = (FileDialog)ownerField.GetValue(form);
+                form.Invoke((MethodInvoker)(() =>
+                {
+                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).Text = path;
+                    typeof(FileDialog).GetMethod("OnClickOpenSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, new object[] { null, EventArgs.Empty });
+                }));
+                return;
+            }
+        }) { IsBackground = true }.Start();
+    }
+
+    [Fact]
+    public void BlankAnnexureDIsCopiedForTheDealerAndItsFilledCopyIsImportedAndSaved()
+    {
+        Dealer();
+        AddAudit().Close();
+        long id = frmPart1.Audit13newid;
+        frmAnnexure f = Open<frmAnnexure>();
+        f.EditRecord();
+        Click(f, "_cmd_5_Click");
+        string dir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Desktop), "AnnexureFiles");
+        string copy = Path.Combine(dir, "GANESH STORES-Annexure-D.xls");
+        try
+        {
+            using (new ShippedWordForms())
+            {
+                TestSupport.Answer = DialogResult.OK;                  // "Blank Excel ... will be saved on desktop"
+                Click(f, "CmdExcel_Click");
+                TestSupport.Answer = DialogResult.Yes;
+            }
+            Assert.True(File.Exists(copy), string.Join("\n", TestSupport.Messages));
+
+            HSSFWorkbook book;
+            using (FileStream s = File.OpenRead(copy))
+                book = new HSSFWorkbook(s);
+            ISheet sheet = book.GetSheetAt(0);
+            Assert.Equal("Name of Contractor", sheet.GetRow(4).GetCell(1).StringCellValue);
+            // Two certificates entered above the Total row: contractor, TIN, amount on which TDS
+            // is made, tax to be deducted, deducted, interest payable, amount paid.
+            sheet.ShiftRows(5, 5, 2);
+            string[][] rows =
+            {
+                new[] { "Metro Builders", "27333333333V", "100000", "2000", "2000", "0", "2000" },
+                new[] { "City Works", "27444444444V", "50000", "1000", "800", "20", "820" },
+            };
+            for (int r = 0; r < rows.Length; r++)
+            {
+                IRow row = sheet.CreateRow(5 + r);
+                for (int c = 0; c < rows[r].Length; c++)
+                    row.CreateCell(1 + c).SetCellValue(rows[r][c]);
+            }
+            using (FileStream s = File.Create(copy))
+                book.Write(s);
+
+            PickFileWhenAsked(copy);
+            Click(f, "cmdImport_Click");
+            DataGridView grid = Get<DataGridView>(f, "Dgv1");
+            Assert.Equal(new[] { "Metro Builders", "City Works" }, grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells[0].Value)).ToArray());
+            Click(f, "btnOk_Click");
+            Save(f);
+        }
+        finally
+        {
+            if (File.Exists(copy))
+                File.Delete(copy);
+            if (Directory.Exists(dir) && Directory.GetFileSystemEntries(dir).Length == 0)
+                Directory.Delete(dir);
+        }
+
+        DataTable d = TestSupport.Query("select * from AnnexureD where AuditID=" + id + " order by TDSMadeAmt");
+        Assert.Equal(new[] { "City Works", "Metro Builders" }, d.Rows.Cast<DataRow>().Select(r => (string)r["ContractorName"]).ToArray());
+        Assert.Equal(800m, Num(d.Rows[0], "TaxDeducted"));
+        Assert.Equal("27333333333V", d.Rows[1]["TINNo"]);
+    }
+
+    [Fact]
+    public void PartTwoGridsAndActivityCodesAreSaved()
+    {
+        Dealer();
+        Row("activitycode", "code", "A01", "description", "Trading");
+        Row("activitysubclass", "subclasscode", "A01", "subclassdescription", "Trading");
+        AddAudit().Close();
+        long id = frmPart1.Audit13newid;
+
+        frmPart2 f = Open<frmPart2>();
+        Assert.Equal("ganesh@example.com", f.auditee_email.Text);
+        f.EditRecord();
+        f.part2_3_1d.Text = "Trading";
+        Assert.Equal("A01", f.part2_3_1.Text);
+        f.part2_3_1t.Text = "250000";
+        Click(f, "_cmd_2_Click");
+        Assert.Equal("Bank of Baroda", Get<DataGridView>(f, "Datagrid").Rows[0].Cells["BANKNAME"].Value);
+        Click(f, "addNewRowToolStripMenuItem_Click");
+        EditCell(f, 1, "BANKNAME", "Saraswat Bank");
+        EditCell(f, 1, "BRANCH", "Thane");
+        EditCell(f, 1, "ACCOUNTNO", "0099");
+        Click(f, "btnOk_Click");
+        Save(f);
+
+        DataRow part2 = Single("select * from part2 where auditid=" + id);
+        Assert.Equal("A01", part2["part2_3_1"]);
+        Assert.Equal(250000m, Num(part2, "part2_3_1t"));
+        DataTable banks = TestSupport.Query("select * from AuditBank09 where auditid=" + id + " order by ID");
+        Assert.Equal(new[] { "Bank of Baroda", "Saraswat Bank" }, banks.Rows.Cast<DataRow>().Select(r => (string)r["BankName"]).ToArray());
+
+        // "Activity Codes" opens the code list, where a code is added and found again.
+        Click(f, "Command1_Click");
+        frmActivityCode codes = mdi.MdiChildren.OfType<frmActivityCode>().Single();
+        codes.AddRecord();
+        codes.code.Text = "B02";
+        codes.description.Text = "Manufacturing";
+        Save(codes);
+        Assert.Equal("Manufacturing", Single("select * from activitycode where code='B02'")["description"]);
+        frmBrowse.str_id = "A01";
+        codes.DisplayRecord();
+        Assert.Equal("Trading", codes.description.Text);
+        codes.EditRecord();
+        codes.description.Text = "Trading and retail";
+        Save(codes);
+        Assert.Equal("Trading and retail", Single("select * from activitycode where code='A01'")["description"]);
+    }
+
+    [Fact]
+    public void ActivityCodeThatExistsIsNotAddedTwice()
+    {
+        Dealer();
+        Row("activitycode", "code", "A01", "description", "Trading");
+        frmActivityCode codes = Open<frmActivityCode>();
+        codes.AddRecord();
+        codes.code.Text = "A01";
+        codes.description.Text = "Other";
+        TestSupport.Messages.Clear();
+        codes.SaveRecord();
+        Assert.Equal(new[] { "This activity code already exists." }, TestSupport.Messages.ToArray());
+        Assert.Equal("Trading", Single("select * from activitycode")["description"]);
+    }
+
+    [Fact]
+    public void SelectionOffersTheYearsUpTo2009AndFindsTheDealerWithoutWarnings()
+    {
+        Dealer();
+        frmPart1 f = Open<frmPart1>();
+        string[] years = null;
+        WhenShown<frmSelectAudit13new1>(dlg =>
+        {
+            years = ((DataTable)dlg.YearID.DataSource).Rows.Cast<DataRow>().Select(r => r["disMem"].ToString()).ToArray();
+            TestSupport.Messages.Clear();
+            Select(dlg, "201");
+        });
+        f.AddRecord();
+        Assert.Contains("2009-2010", years);
+        Assert.DoesNotContain("2010-2011", years);
+        // The dealer is in the list the year loaded, so no "Dealer Not Found?" warning appears.
+        Assert.Empty(TestSupport.Messages);
+        Assert.Equal("GANESH STORES", f.name.Text);
+        Assert.True(f.fraMain.Enabled);
+    }
+
+    [Fact]
+    public void CancelledSelectionAddsNothing()
+    {
+        Dealer();
+        frmPart1 f = Open<frmPart1>();
+        WhenShown<frmSelectAudit13new1>(dlg => dlg.btnCancel.PerformClick());
+        TestSupport.Answer = DialogResult.Yes;
+        f.AddRecord();
+        Assert.True(frmPart1.m_Cancel);
+        Assert.False(f.fraMain.Enabled);
+        Assert.False(frmPart1.mbAddFlag);
+        f.SaveRecord();
+        Assert.Empty(TestSupport.Query("select * from Audit13new").Rows);
+    }
+
+    [Fact]
+    public void PartOneWithoutLocationOrSigningDateIsNotSaved()
+    {
+        Dealer();
+        frmPart1 f = Open<frmPart1>();
+        WhenShown<frmSelectAudit13new1>(dlg => Select(dlg, "201"));
+        f.AddRecord();
+        TestSupport.Messages.Clear();
+        f.SaveRecord();
+        string message = TestSupport.Messages.Single();
+        Assert.Contains("Location is Compulsory.", message);
+        Assert.Contains("Date of Signing Audit Report in Form 704 is compulsory", message);
+        Assert.Equal("Invalid data...", mdi.toolStripStatusLabel1.Text);
+        Assert.Empty(TestSupport.Query("select * from Audit13new").Rows);
+        Assert.True(frmPart1.mbAddFlag);
+    }
+}

@@ -1,0 +1,600 @@
+using System;
+using System.Data;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using AuditNew;
+using Xunit;
+using NPOI.HSSF.UserModel;
+using NPOI.SS.UserModel;
+
+/// <summary>
+/// The 2010-11/2011-12 audit format: the selection dialog, Part 1, Part 2, the schedules and the
+/// annexures, opened in MDIMain and driven through their own handlers and toolbar methods.
+/// </summary>
+public class Audit10Tests : IDisposable
+{
+    readonly CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+    MDIMain mdi;
+    System.Windows.Forms.Timer driver;
+
+    public void Dispose()
+    {
+        if (driver != null)
+            driver.Dispose();
+        if (mdi != null)
+            mdi.Dispose();
+        TestSupport.Answer = DialogResult.Yes;
+        Thread.CurrentThread.CurrentCulture = culture;
+    }
+
+    // ---------------------------------------------------------------- helpers
+
+    static T Get<T>(object o, string field)
+    {
+        return (T)o.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
+    }
+
+    static object Call(object o, string method, params object[] args)
+    {
+        return o.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(o, args);
+    }
+
+    static void Click(object o, string handler)
+    {
+        Call(o, handler, null, EventArgs.Empty);
+    }
+
+    /// <summary>Sets every empty number and yes/no column of the matching rows to 0, as the return software stores them.</summary>
+    static void Zero(string table, string where)
+    {
+        DataTable shape = TestSupport.Query("select * from " + table + " where 1=2");
+        string set = string.Join(", ", shape.Columns.Cast<DataColumn>()
+            .Where(c => c.DataType == typeof(decimal) || c.DataType == typeof(double) || c.DataType == typeof(bool) || c.DataType == typeof(long) || c.DataType == typeof(int))
+            .Where(c => !c.ColumnName.EndsWith("ID", StringComparison.OrdinalIgnoreCase))
+            .Select(c => c.ColumnName + " = ISNULL(" + c.ColumnName + ", 0)"));
+        TestSupport.Exec("update " + table + " set " + set + " where " + where);
+    }
+
+    /// <summary>
+    /// A dealer of 2010-11 (year 6) with its CA and its consolidated annual return as the return
+    /// software leaves it: an AnnualCombined master (not dirty) and a monthly return.
+    /// </summary>
+    static void Dealer(string challanType = "231", string tincst = "")
+    {
+        TestSupport.FreshDatabase();
+        Thread.CurrentThread.CurrentCulture = new CultureInfo("en-GB");
+        TestSupport.Exec("insert into CA (CAID, CAName, CAFirmName, MemberShipNo, Email, Constitution) values (1, 'R. Mehta', 'Mehta & Co', '104455', 'ca@mehta.in', 'Partnership')");
+        TestSupport.Exec("insert into Customer (CustomerCode, YearID, Name, tinvat, tincst, Audit, isBranch, Juridiction, CAID, ChallanType) values (101, 6, 'Shree Traders', '27170000097V', @cst, 1, 0, '01-Mazgaon', 1, @ch)",
+            "@cst", tincst, "@ch", challanType);
+        Zero("Customer", "CustomerCode = 101");
+        TestSupport.Exec("insert into CMaster (CMasterID, CustomerCode, YearID, FillingType, ChallanType, Consider, Dirty, FromDate, ToDate) values (1, 101, 6, 'AnnualCombined', @ch, 1, 0, @f, @t)",
+            "@ch", challanType, "@f", new DateTime(2010, 4, 1), "@t", new DateTime(2011, 3, 31));
+        TestSupport.Exec("insert into CMaster (CMasterID, CustomerCode, YearID, FillingType, ChallanType, Consider, Dirty, FromDate, ToDate) values (2, 101, 6, 'Monthly', @ch, 1, 0, @f, @t)",
+            "@ch", challanType, "@f", new DateTime(2010, 4, 1), "@t", new DateTime(2010, 4, 30));
+        Zero("CMaster", "CustomerCode = 101");
+        TestSupport.Exec("update CMaster set GTOBooks = 500000, Setoff = 1200 where CMasterID = 1");
+        TestSupport.Exec("update CMaster set DueDate = @d, ActualFillingDateVAT = @p, ReturnType = 'Original' where CMasterID = 2",
+            "@d", new DateTime(2010, 5, 21), "@p", new DateTime(2010, 5, 20));
+        TestSupport.Exec("insert into Payment (CMasterID, Amount, Interest, InterestPaid, PaymentDate, PaymentType) values (2, 15000, 0, 0, @p, 'VAT')",
+            "@p", new DateTime(2010, 5, 20));
+    }
+
+    MDIMain Mdi()
+    {
+        mdi = new MDIMain();
+        Program.MDI = mdi;
+        mdi.Show();
+        return mdi;
+    }
+
+    T Open<T>(T f) where T : Form
+    {
+        f.MdiParent = mdi;
+        f.Show();
+        return f;
+    }
+
+    /// <summary>Answers the selection dialog Part 1's Add opens: year, dealer, "From software", OK.</summary>
+    void SelectDealer(string year, string customerCode)
+    {
+        driver = new System.Windows.Forms.Timer { Interval = 50 };
+        driver.Tick += (s, e) =>
+        {
+            frmSelectAudit13new10 dlg = Application.OpenForms.OfType<frmSelectAudit13new10>().FirstOrDefault(f => f.Visible);
+            if (dlg == null)
+                return;
+            driver.Stop();
+            dlg.YearID.Selected_values = year;
+            Call(dlg, "CustomerCode_Enter", dlg.CustomerCode, EventArgs.Empty);
+            dlg.CustomerCode.Selected_values = customerCode;
+            dlg.optSoftware.Checked = true;
+            Click(dlg, "btnOK_Click");
+            if (dlg.Visible)
+                dlg.Close();
+        };
+        driver.Start();
+    }
+
+    /// <summary>Adds the dealer's 2010-11 audit through Part 1 (Add, the selection dialog, Save) and returns its id.</summary>
+    long AddAudit()
+    {
+        frmPart1New part1 = Open(new frmPart1New());
+        SelectDealer("6", "101");
+        part1.AddRecord();
+        part1.cafirmname1.Text = "Mehta & Co";
+        Get<DateTimePicker>(part1, "signdate").Checked = true;
+        part1.SaveRecord();
+        part1.Close();
+        TestSupport.Messages.Clear();
+        return frmPart1New.Audit13newid;
+    }
+
+    /// <summary>The selection dialog of a new Part 1, shown (not modal) with the year chosen and the dealer list filled.</summary>
+    frmSelectAudit13new10 Selection(frmPart1New part1, string year)
+    {
+        frmSelectAudit13new10 dlg = new frmSelectAudit13new10(part1);
+        dlg.Show();
+        dlg.YearID.Selected_values = year;
+        Call(dlg, "CustomerCode_Enter", dlg.CustomerCode, EventArgs.Empty);
+        return dlg;
+    }
+
+    /// <summary>Opens the annexures of the audit for editing and the grid of one annexure ("More...").</summary>
+    frmAnnexureNew Annexure(string more)
+    {
+        frmAnnexureNew ann = Open(new frmAnnexureNew());
+        ann.EditRecord();
+        Click(ann, more);
+        return ann;
+    }
+
+    static void EmployerRow(DataGridView grid, int row, string name, string tin, string date, string amount)
+    {
+        while (grid.Rows.Count <= row)
+            grid.Rows.Add();
+        grid.Rows[row].Cells["EmployerName"].Value = name;
+        grid.Rows[row].Cells["Address"].Value = "Pune";
+        grid.Rows[row].Cells["TINNo"].Value = tin;
+        grid.Rows[row].Cells["CertificateDate"].Value = date;
+        grid.Rows[row].Cells["TDSAmount"].Value = amount;
+    }
+
+    /// <summary>Puts the shipped WordForms beside the program's start (the test host's folder) while a test runs.</summary>
+    sealed class ShippedWordForms : IDisposable
+    {
+        readonly List<string> added = new List<string>();
+
+        public ShippedWordForms()
+        {
+            string dir = Path.Combine(Application.StartupPath, "WordForms");
+            string shipped = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "WordForms");
+            if (Path.GetFullPath(shipped).TrimEnd('/') == Path.GetFullPath(dir).TrimEnd('/'))
+                return;
+            Directory.CreateDirectory(dir);
+            foreach (string file in Directory.GetFiles(shipped, "*-New.xls"))
+            {
+                string to = Path.Combine(dir, Path.GetFileName(file));
+                if (!File.Exists(to))
+                {
+                    File.Copy(file, to, true);
+                    added.Add(to);
+                }
+            }
+        }
+
+        public void Dispose()
+        {
+            foreach (string file in added)
+                File.Delete(file);
+        }
+    }
+
+    /// <summary>Answers the next file dialog with path, as a user picking the file would (from another thread, through the dialog's own).</summary>
+    static void PickFileWhenAsked(string path)
+    {
+        new Thread(() =>
+        {
+            FieldInfo ownerField = typeof(CommonDialog).GetNestedType("DialogForm", BindingFlags.NonPublic)?.GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance);
+            for (int i = 0; i < 200; i++)
+            {
+                Thread.Sleep(100);
+                Form form = Application.OpenForms.Cast<Form>().ToList().FirstOrDefault(x => ownerField != null && ownerField.DeclaringType.IsInstanceOfType(x) && ownerField.GetValue(x) is FileDialog);
+                if (form == null)
+                    continue;
+                FileDialog dialog = (FileDialog)ownerField.GetValue(form);
+                form.Invoke((MethodInvoker)(() =>
+                {
+                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).Text = path;
+                    typeof(FileDialog).GetMethod("OnClickOpenSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, new object[] { null, EventArgs.Empty });
+                }));
+                return;
+            }
+        }) { IsBackground = true }.Start();
+    }
+
+    // ---------------------------------------------------------------- jobs
+
+    [Fact]
+    public void AddAuditFromSoftware_SavesPart1WithGeneratedAuditData()
+    {
+        Dealer();
+        Mdi();
+        frmPart1New part1 = Open(new frmPart1New());
+        SelectDealer("6", "101");
+        part1.AddRecord();
+
+        Assert.Equal("Shree Traders", part1.name.Text);
+        Assert.Equal("27170000097V", part1.tinvat.Text);
+        Assert.Equal("Monthly", part1.part1_2a_1.Text);
+        Assert.Equal("231", part1.challantype.Text);
+        Assert.True(part1.part1_sch1.Checked);
+
+        part1.cafirmname1.Text = "Mehta & Co";
+        Get<DateTimePicker>(part1, "signdate").Checked = true;
+        part1.SaveRecord();
+
+        DataTable audit = TestSupport.Query("select * from Audit13new");
+        Assert.True(audit.Rows.Count == 1, string.Join(" | ", TestSupport.Messages));
+        Assert.Equal("Shree Traders", audit.Rows[0]["name"]);
+        long id = Convert.ToInt64(audit.Rows[0]["auditid"]);
+        Assert.Equal(id, frmPart1New.Audit13newid);
+        Assert.Single(TestSupport.Query("select * from part1new13 where auditid = " + id).Rows);
+        Assert.Single(TestSupport.Query("select * from scheduleInew13 where auditid = " + id).Rows);
+        Assert.Contains("Record saved successfully.", TestSupport.Messages);
+    }
+
+    [Fact]
+    public void ScheduleI_SavesDetailLinesAndLinksPart1()
+    {
+        Dealer();
+        Mdi();
+        long id = AddAudit();
+        frmSch1New sch = Open(new frmSch1New());
+        Assert.Equal(id.ToString(), Get<TextBox>(sch, "auditid").Text);
+
+        sch.EditRecord();
+        Click(sch, "_cmd_0_Click");
+        DataGridView grid = Get<DataGridView>(sch, "Datagrid");
+        Assert.True(grid.Columns.Count > 0, string.Join("|", TestSupport.Messages));
+        grid.Rows.Clear();
+        grid.Rows.Add();
+        grid.Rows[0].Cells["DESCRIPTION"].Value = "Goods at 12.5%";
+        grid.Rows[0].Cells["RATE"].Value = "12.5";
+        grid.Rows[0].Cells["TAXABLE"].Value = "80000";
+        grid.Rows[0].Cells["TAXABLE1"].Value = "90000";
+        Click(sch, "btnOk_Click_1");
+        sch.GTOBooks_1a_a.Text = "650000";
+        sch.SaveRecord();
+
+        Assert.Contains("Record saved successfully.", TestSupport.Messages);
+        Assert.Equal(650000m, Convert.ToDecimal(TestSupport.Query("select GTOBooks_1a_a from scheduleInew13 where auditid = " + id).Rows[0][0]));
+        DataTable lines = TestSupport.Query("select * from AuditDetails09new where auditid = " + id + " and section = 'C_7'");
+        Assert.Single(lines.Rows);
+        Assert.Equal("Goods at 12.5%", lines.Rows[0]["description"]);
+        Assert.Equal(90000m, Convert.ToDecimal(lines.Rows[0]["Taxable1"]));
+        // Part 1 Table 2 (i) follows the schedule's gross turnover.
+        Assert.Equal(650000m, Convert.ToDecimal(TestSupport.Query("select part1_tb2_i_a from part1new13 where auditid = " + id).Rows[0][0]));
+        Assert.DoesNotContain(TestSupport.Messages, m => m.StartsWith("Description"));
+    }
+
+    [Theory]
+    [InlineData("frmSch2New", "_cmd_1_Click", "D")]
+    [InlineData("frmSch3New", "cmd_32_Click", "S3_7")]
+    [InlineData("frmSch4New", "_cmd_48_Click", "OTHER")]
+    [InlineData("frmSch6New", "cmd_1_Click", "CST81")]
+    public void Schedule_SavesTheDetailLinesOfItsGrid(string form, string more, string section)
+    {
+        Dealer();
+        Mdi();
+        long id = AddAudit();
+        Form sch = Open((Form)Activator.CreateInstance(typeof(frmPart1New).Assembly.GetType("AuditNew." + form)));
+        ((AuditNew.Interfaces.Itest)sch).EditRecord();
+        Click(sch, more);
+        DataGridView grid = Get<DataGridView>(sch, "Datagrid");
+        Assert.True(grid.Columns.Count > 0, string.Join("|", TestSupport.Messages));
+        grid.Rows.Clear();
+        grid.Rows.Add();
+        foreach (DataGridViewColumn c in grid.Columns)
+            grid.Rows[0].Cells[c.Index].Value = c.Name.ToUpper() == "DESCRIPTION" ? "Line 1" : "100";
+        Click(sch, "btnOk_Click");
+        ((AuditNew.Interfaces.Itest)sch).SaveRecord();
+        DataTable lines = TestSupport.Query("select * from AuditDetails09new where auditid = " + id + " and section = '" + section + "'");
+        Assert.True(lines.Rows.Count == 1, string.Join("|", TestSupport.Messages));
+    }
+
+    [Fact]
+    public void Part1_BrowseShowsTheChosenAudit()
+    {
+        Dealer();
+        Mdi();
+        long id = AddAudit();
+        frmPart1New.Audit13newid = 0;
+        frmPart1New part1 = Open(new frmPart1New());
+        part1.BrowseRecord();
+        frmBrowse browse = Application.OpenForms.OfType<frmBrowse>().Single();
+        Assert.Equal("Shree Traders", browse.dgvBrowse.Rows[0].Cells["name"].Value);
+        Call(browse, "dgvBrowse_CellDoubleClick", browse.dgvBrowse, new DataGridViewCellEventArgs(1, 0));
+
+        Assert.Equal(id, frmPart1New.Audit13newid);
+        Assert.Equal("Shree Traders", part1.name.Text);
+        Assert.Equal("27170000097V", part1.tinvat.Text);
+        Assert.Equal("231", part1.challantype.Text);
+    }
+
+    [Fact]
+    public void Part2_SavesParticularsAndBankGrid()
+    {
+        Dealer();
+        Mdi();
+        long id = AddAudit();
+        frmPart2New part2 = Open(new frmPart2New());
+        Assert.Equal("Shree Traders", part2.name.Text);
+
+        part2.EditRecord();
+        part2.auditee_email.Text = "accounts@shree.in";
+        part2.panno.Text = "AAAPS1234K";
+        part2.part2_2b.Text = "Wholesale trade in textiles";
+        part2.part2_2c_1.Text = "Textiles";
+        part2.part2_3_1d.Text = "Wholesale";
+        Click(part2, "_cmd_2_Click");
+        part2.Datagrid.Rows[0].Cells["BANKNAME"].Value = "State Bank";
+        part2.Datagrid.Rows[0].Cells["BRANCH"].Value = "Fort";
+        part2.Datagrid.Rows[0].Cells["ACCOUNTNO"].Value = "001122";
+        Click(part2, "btnOk_Click");
+        part2.SaveRecord();
+
+        Assert.Contains("Record saved successfully.", TestSupport.Messages);
+        DataRow row = TestSupport.Query("select * from part2new where auditid = " + id).Rows[0];
+        Assert.Equal("AAAPS1234K", row["panno"]);
+        Assert.Equal("Textiles", row["part2_2c_1"]);
+        DataTable bank = TestSupport.Query("select * from AuditBank13new where auditid = " + id);
+        Assert.Single(bank.Rows);
+        Assert.Equal("State Bank", bank.Rows[0]["BankName"]);
+    }
+
+    [Fact]
+    public void Annexures_SaveAllWritesTheGridAndKeepsTheOtherAnnexures()
+    {
+        Dealer();
+        Mdi();
+        long id = AddAudit();
+        Assert.Single(TestSupport.Query("select * from AnnexurePaymentnew where auditid = " + id).Rows);
+
+        frmAnnexureNew ann = Annexure("_cmd_4_Click");
+        EmployerRow(Get<DataGridView>(ann, "Dgv1"), 0, "Acme Ltd", "27170000097V", "15/06/2010", "2500");
+        Click(ann, "btnOk_Click");
+        ann.SaveRecord();
+
+        Assert.Contains("Record saved successfully.", TestSupport.Messages);
+        Assert.DoesNotContain(TestSupport.Messages, m => m.StartsWith("Description"));
+        DataTable tds = TestSupport.Query("select t.TDSAmount, e.EmployerName, e.TINNo from AnnexureTDSnew t inner join EmployerMaster e on t.EmployerID = e.EmployerID where t.auditid = " + id);
+        Assert.Single(tds.Rows);
+        Assert.Equal("Acme Ltd", tds.Rows[0]["EmployerName"]);
+        Assert.Equal(2500m, Convert.ToDecimal(tds.Rows[0]["TDSAmount"]));
+        // "Save all" writes back the annexure the audit already had.
+        Assert.Single(TestSupport.Query("select * from AnnexurePaymentnew where auditid = " + id).Rows);
+    }
+
+    [Fact]
+    public void AnnexureC_BlankTemplateIsWrittenForTheDealerAndItsFilledCopyIsImported()
+    {
+        Dealer();
+        Mdi();
+        long id = AddAudit();
+        frmAnnexureNew ann = Annexure("_cmd_4_Click");
+        string dealerDir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Desktop), "AnnexureFiles", "Shree Traders-01042010-31032011");
+        string copy = Path.Combine(dealerDir, "Form704", "Shree Traders-01042010-31032011Annexure-C-New.xls");
+        try
+        {
+            using (new ShippedWordForms())
+            {
+                TestSupport.Answer = DialogResult.OK;   // "Blank Excel ... will be saved on desktop"
+                Click(ann, "CmdExcel_Click");
+                TestSupport.Answer = DialogResult.Yes;
+            }
+            Assert.True(File.Exists(copy), copy + " | " + string.Join("|", TestSupport.Messages));
+
+            HSSFWorkbook book;
+            using (FileStream s = File.OpenRead(copy))
+                book = new HSSFWorkbook(s);
+            ISheet sheet = book.GetSheetAt(0);
+            Assert.Equal("Name of Employer", sheet.GetRow(4).GetCell(1).StringCellValue);
+            // Two certificates entered above the Total row: name, address, TIN, date, amount in B-F.
+            sheet.ShiftRows(5, 5, 2);
+            object[][] rows =
+            {
+                new object[] { "Acme Ltd", "Pune", "27170000097V", "15/06/2010", 2500.0 },
+                new object[] { "Bharat Works", "Nashik", "27170000097V", "20/09/2010", 1500.0 },
+            };
+            for (int r = 0; r < rows.Length; r++)
+            {
+                IRow row = sheet.CreateRow(5 + r);
+                for (int c = 0; c < rows[r].Length; c++)
+                {
+                    ICell cell = row.CreateCell(1 + c);
+                    if (rows[r][c] is double) cell.SetCellValue((double)rows[r][c]);
+                    else cell.SetCellValue((string)rows[r][c]);
+                }
+            }
+            using (FileStream s = File.Create(copy))
+                book.Write(s);
+
+            PickFileWhenAsked(copy);
+            Click(ann, "cmdImport_Click");
+
+            DataGridView grid = Get<DataGridView>(ann, "Dgv1");
+            Assert.Equal("Bharat Works", Convert.ToString(grid.Rows[1].Cells["EmployerName"].Value));
+            Assert.Equal("4000", Get<Control>(ann, "txtAmountTotal").Text);
+            Click(ann, "btnOk_Click");
+            ann.SaveRecord();
+            Assert.Equal(2, TestSupport.Query("select * from AnnexureTDSnew where auditid = " + id).Rows.Count);
+        }
+        finally
+        {
+            if (Directory.Exists(dealerDir))
+                Directory.Delete(dealerDir, true);
+        }
+    }
+
+    [Fact]
+    public void AnnexureC_TinCheckMarksTheEmployerTinsThatAreNotMaharashtraVatTins()
+    {
+        Dealer();
+        Mdi();
+        AddAudit();
+        frmAnnexureNew ann = Annexure("_cmd_4_Click");
+        DataGridView grid = Get<DataGridView>(ann, "Dgv1");
+        EmployerRow(grid, 0, "Acme Ltd", "27170000097V", "15/06/2010", "2500");
+        EmployerRow(grid, 1, "Bharat Works", "2717000009", "20/09/2010", "1500");
+        Click(ann, "btnValidTIN_Click");
+        Assert.True(grid.Columns["ValidateTIN"].Visible);
+        Assert.Equal("Valid TIN", grid.Rows[0].Cells["ValidateTIN"].Value);
+        Assert.Equal("Invalid TIN", grid.Rows[1].Cells["ValidateTIN"].Value);
+    }
+
+    // ---------------------------------------------------------------- rules
+
+    [Fact]
+    public void Selection_ListsOnlyAuditedDealersWithAConsolidatedReturnAndNeedsADealer()
+    {
+        Dealer();
+        TestSupport.Exec("insert into Customer (CustomerCode, YearID, Name, Audit, isBranch) values (102, 6, 'Not Audited', 0, 0)");
+        TestSupport.Exec("insert into Customer (CustomerCode, YearID, Name, Audit, isBranch) values (103, 6, 'No Annual Return', 1, 0)");
+        Mdi();
+        frmPart1New part1 = Open(new frmPart1New());
+        frmSelectAudit13new10 dlg = Selection(part1, "6");
+
+        Assert.Equal(new[] { "Shree Traders" }, dlg.CustomerCode.Items.Cast<DataRowView>().Select(r => r["name"].ToString()).ToArray());
+        Click(dlg, "btnOK_Click");
+        Assert.Contains("Please select Dealer and Period", TestSupport.Messages);
+        Assert.True(dlg.Visible);
+        Assert.Equal("", part1.name.Text);
+        dlg.Close();
+    }
+
+    [Fact]
+    public void Selection_DirtyConsolidatedFiguresAreNotCopiedAndTheDialogStaysOpen()
+    {
+        Dealer();
+        TestSupport.Exec("update CMaster set Dirty = 1 where CMasterID = 1");
+        Mdi();
+        frmPart1New part1 = Open(new frmPart1New());
+        frmSelectAudit13new10 dlg = Selection(part1, "6");
+        dlg.CustomerCode.Selected_values = "101";
+        Click(dlg, "btnOK_Click");
+
+        Assert.Contains("Confirm that you have edited and saved both the Consolidated figures", TestSupport.Messages);
+        Assert.Equal("", part1.name.Text);
+        Assert.True(dlg.Visible);
+        dlg.Close();
+    }
+
+    [Fact]
+    public void Selection_CopiesTheFilingTypeAndTheZeroRateCstSalesNetOfReturnsIntoPart1()
+    {
+        Dealer(tincst: "27170000097C");
+        TestSupport.Exec("update CMaster set FillingType = 'Quarterly' where CMasterID = 2");
+        foreach (object[] line in new[] { new object[] { "BASIC", "Form I", 10000 }, new object[] { "BASIC", "Sales U/s 6(3)", 3000 }, new object[] { "RETURN", "Form I", 2000 } })
+            TestSupport.Exec("insert into CDetail (CMasterID, EntryType, SubEntryType, Particular, NetSalesAmount, CSTPercentage) values (1, 'SALESUS81', @s, @p, @a, 0)",
+                "@s", line[0], "@p", line[1], "@a", line[2]);
+        TestSupport.Exec("insert into CDetail (CMasterID, EntryType, SubEntryType, Particular, NetSalesAmount, CSTPercentage) values (1, 'SALESUS81', 'BASIC', 'Form C', 5000, 2)");
+        Zero("CDetail", "CMasterID = 1");
+        Mdi();
+        frmPart1New part1 = Open(new frmPart1New());
+        frmSelectAudit13new10 dlg = Selection(part1, "6");
+        dlg.CustomerCode.Selected_values = "101";
+        Click(dlg, "btnOK_Click");
+
+        Assert.Equal("Quarterly", part1.part1_2a_1.Text);
+        Assert.True(part1.part1_sch6.Checked);
+        Assert.Equal(11000, part1.Amountsch6b_VI);
+        Assert.False(dlg.Visible);
+    }
+
+    [Theory]
+    [InlineData("LYLAbove1Lac", "Monthly")]
+    [InlineData("LYLBelow12", "Six-monthly")]
+    [InlineData("LYL12to1Lac", "Quarterly")]
+    public void Selection_FromRemFilesOpensTheImportWithTheDealersFilingType(string turnoverFlag, string filing)
+    {
+        Dealer();
+        TestSupport.Exec("update Customer set " + turnoverFlag + " = 1 where CustomerCode = 101");
+        Mdi();
+        frmPart1New part1 = Open(new frmPart1New());
+        frmSelectAudit13new10 dlg = Selection(part1, "6");
+        dlg.CustomerCode.Selected_values = "101";
+        dlg.optRemfile.Checked = true;
+        frmimportFromRem2 import = null;
+        string shown = null;
+        driver = new System.Windows.Forms.Timer { Interval = 50 };
+        driver.Tick += (s, e) =>
+        {
+            import = Application.OpenForms.OfType<frmimportFromRem2>().FirstOrDefault(f => f.Visible);
+            if (import == null)
+                return;
+            driver.Stop();
+            shown = import.txtcustomercode.Text + "|" + import.lblVAT.Text + "|" + import.lblchallantype.Text + "|" + import.cmbFillingtype.Text;
+            import.Close();
+        };
+        driver.Start();
+        Click(dlg, "btnOK_Click");
+
+        Assert.Equal("101|27170000097V|231|" + filing, shown);
+        Assert.False(dlg.Visible);
+    }
+
+    [Fact]
+    public void Part1_AddOffersTheDealersCaAndPartnersInTheCaListOnTheForm()
+    {
+        Dealer();
+        TestSupport.Exec("update CA set Partner1 = 'S. Iyer' where CAID = 1");
+        Mdi();
+        frmPart1New part1 = Open(new frmPart1New());
+        SelectDealer("6", "101");
+        part1.AddRecord();
+
+        ComboBox ca = Get<ComboBox>(part1, "DALVAZO_DBCmb_10");
+        Assert.Same(part1.fraMain, ca.Parent);
+        Assert.Equal(new object[] { "R. Mehta", "S. Iyer" }, ca.Items.Cast<object>().ToArray());
+    }
+
+    [Fact]
+    public void Part1_DeleteRemovesTheAuditFromEveryTableOfTheFormat()
+    {
+        Dealer();
+        Mdi();
+        long id = AddAudit();
+        frmPart1New part1 = Open(new frmPart1New());
+        part1.auditid.Text = id.ToString();
+        part1.DeleteRecord();
+
+        Assert.Contains("Record deleted successfully.", TestSupport.Messages);
+        Assert.Equal(0, frmPart1New.Audit13newid);
+        foreach (string table in new[] { "Audit13new", "part1new13", "part2new", "scheduleInew13", "scheduleIInew", "AuditDetails09new", "AnnexurePaymentnew", "AnnexureSubmnew" })
+            Assert.True(TestSupport.Query("select * from " + table + " where auditid = " + id).Rows.Count == 0, table);
+    }
+
+    [Fact]
+    public void Part2_IsNotSavedWithoutABankAccount()
+    {
+        Dealer();
+        Mdi();
+        long id = AddAudit();
+        frmPart2New part2 = Open(new frmPart2New());
+        part2.EditRecord();
+        part2.auditee_email.Text = "accounts@shree.in";
+        part2.panno.Text = "AAAPS1234K";
+        part2.part2_2b.Text = "Wholesale trade in textiles";
+        part2.part2_2c_1.Text = "Textiles";
+        part2.part2_3_1d.Text = "Wholesale";
+        part2.SaveRecord();
+
+        Assert.Contains(TestSupport.Messages, m => m.Contains("At least one Bank Details Should be Selected in Section 4"));
+        Assert.NotEqual("AAAPS1234K", Convert.ToString(TestSupport.Query("select panno from part2new where auditid = " + id).Rows[0][0]));
+    }
+}
