@@ -78,10 +78,12 @@ public class Audit09Tests : IDisposable
             "Address", "4 Station Road", "PanNo", "AAGPG1234B", "Email", "ganesh@example.com", "Others", 0);
         Row("CMaster", "CMasterID", 1, "CustomerCode", 201, "YearID", 5, "FillingType", "AnnualCombined", "ChallanType", challanType,
             "FromDate", new DateTime(2009, 4, 1), "ToDate", new DateTime(2010, 3, 31), "Dirty", false,
-            "GTOBooks", 300000, "MedicineMargin", 1500);
+            "GTOBooks", 300000, "MedicineMargin", 1500, "RetailerTaxPercentage", 0);
         Row("CMaster", "CMasterID", 2, "CustomerCode", 201, "YearID", 5, "FillingType", "Quarterly", "ChallanType", challanType,
             "FromDate", new DateTime(2009, 4, 1), "ToDate", new DateTime(2009, 6, 30), "DueDate", new DateTime(2009, 7, 21), "Consider", true, "Dirty", false);
         Row("Bank", "CustomerCode", 201, "YearID", 5, "BankName", "Bank of Baroda", "Branch", "Dadar", "AccountNo", "0077", "ID", 1);
+        if (challanType == "234")
+            Row("CustomerEC", "CustomerCode", 201, "EleigibilityCertificateNo", "EC-77", "TotalCeilingOrg", 500000);
     }
 
     void ShowMdi()
@@ -211,6 +213,21 @@ public class Audit09Tests : IDisposable
         Assert.Equal("S. Kulkarni", Single("select * from AnnexureSubm where auditid=" + id)["CAName"]);
     }
 
+    /// <summary>
+    /// Schedules III (233) and IV (234) are generated from the 2009 selection's return figures:
+    /// gross turnover of the books plus the medicine margin.
+    /// </summary>
+    [Theory]
+    [InlineData("233", "scheduleIII", "sch3_1a_a")]
+    [InlineData("234", "scheduleIV", "sch4_4_a_a")]
+    public void ScheduleOfAWorksContractOrIncentiveDealerIsGeneratedFromTheReturn(string challanType, string schedule, string column)
+    {
+        Dealer(challanType);
+        AddAudit();
+
+        Assert.Equal(301500m, Num(Single("select * from " + schedule + " where auditid=" + frmPart1.Audit13newid), column));
+    }
+
     [Fact]
     public void BrowsedAuditIsShownAndDeleteRemovesItFromEveryTable()
     {
@@ -323,17 +340,11 @@ public class Audit09Tests : IDisposable
     [Fact]
     public void ScheduleIIIDetailLinesAreKeptInThe2009DetailTable()
     {
-        Dealer();
+        Dealer("233");
         AddAudit().Close();
         long id = frmPart1.Audit13newid;
-
-        // A works-contract line as the 2009-10 loaders give it (rate 4, nothing yet audited).
-        DataRow loaded = LoadAuditDetail.rsAuditDetail.NewRow();
-        loaded["Section"] = "SI233";
-        loaded["Rate"] = 4;
-        loaded["Taxable"] = 4000;
-        loaded["Tax"] = 160;
-        LoadAuditDetail.rsAuditDetail.Rows.Add(loaded);
+        string section = "select * from AuditDetails09 where auditid=" + id + " and Section='SI233' order by ID";
+        int generated = TestSupport.Query(section).Rows.Count;
 
         frmSch3 f = Open<frmSch3>();
         f.EditRecord();
@@ -345,9 +356,29 @@ public class Audit09Tests : IDisposable
         f.SaveRecord();
 
         // Saved twice: the lines replace those of the audit in AuditDetails09 each time.
-        DataRow line = Single("select * from AuditDetails09 where auditid=" + id + " and Section='SI233'");
-        Assert.Equal(5000m, Num(line, "Taxable1"));
+        DataTable lines = TestSupport.Query(section);
+        Assert.Equal(generated, lines.Rows.Count);
+        Assert.Equal(5000m, Num(lines.Rows[0], "Taxable1"));
         Assert.Empty(TestSupport.Query("select * from AuditDetails09new").Rows);
+    }
+
+    [Theory]
+    [InlineData("232")]
+    [InlineData("234")]
+    public void ScheduleIIAndIVOfTheirDealersAreEditedAndSaved(string challanType)
+    {
+        Dealer(challanType);
+        AddAudit().Close();
+        long id = frmPart1.Audit13newid;
+
+        Form f = challanType == "232" ? (Form)Open<frmSch2>() : Open<frmSch4>();
+        string field = challanType == "232" ? "sch2_10b_a" : "sch4_10d_a_pa";
+        AuditNew.Interfaces.Itest form = (AuditNew.Interfaces.Itest)f;
+        form.EditRecord();
+        f.Controls.Find(field, true)[0].Text = "4200";
+        form.SaveRecord();
+
+        Assert.Equal(4200m, Num(Single("select * from " + (challanType == "232" ? "scheduleII" : "scheduleIV") + " where auditid=" + id), field));
     }
 
     [Fact]

@@ -36,6 +36,8 @@ static class TestSupport
         frmSplash.dsn1 = frmSplash.dsn2 = "Data Source=.;Initial Catalog=audit";
         // As Program.Main: the licence state of this database (no user_details row: not blocked).
         AutoProp.Load();
+        // As at the start: no audit is open in any format's Part 1.
+        frmPart1.Audit13newid = frmPart1New.Audit13newid = frmPart1New13.Audit13newid = 0;
         ShipDataFiles();
         Messages.Clear();
         Answer = DialogResult.Yes;

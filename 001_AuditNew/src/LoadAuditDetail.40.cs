@@ -591,7 +591,7 @@ namespace AuditNew
          drow2["tax1"] = tax;
          drow2["Diff"] = Math.Abs(tax - tax);
          drow2["Section"] = "SI233";
-         drow2["ID"] = 2;
+         drow2["ID"] = 4;
          rsAuditDetail.Rows.Add(drow2);
 
          drow2 = rsAuditDetail.NewRow(); taxable = 0; tax = 0;

@@ -60,10 +60,10 @@ namespace AuditNew
 
 
 
-            // Only these four entry types feed the report. DataTable.Select accepts "||" as OR, so
-            // a line matching any one of them is included. Lines of any other type are never
+            // Only these four entry types feed the report: a line matching any one of them is
+            // included. Lines of any other type are never
             // counted.
-            DataRow[] rsSchIV = rstmp.Select("entrytype='SALESMEDICINE1ST' || entrytype='SALESTAXABLE' || entrytype='SALESMS' || entrytype='SALESEC'");
+            DataRow[] rsSchIV = rstmp.Select("entrytype='SALESMEDICINE1ST' or entrytype='SALESTAXABLE' or entrytype='SALESMS' or entrytype='SALESEC'");
 
             // Each line updates exactly one pair of totals, chosen by its rate. A line whose rate
             // matches none of the branches is skipped without error.

@@ -1,5 +1,5 @@
 // SQL Server stand-in over SQLite: turns the T-SQL the program sends into SQLite's dialect, and
-// holds the SQL Server functions SQLite lacks (CONVERT/CAST, LEN, LEFT, RIGHT, GETDATE) as
+// holds the SQL Server functions SQLite lacks (CONVERT/CAST, LEN, LEFT, RIGHT, GETDATE, STR) as
 // SQLite functions. Dates are kept as text 'yyyy-MM-dd HH:mm:ss' so they compare as dates.
 using System.Collections.Generic;
 using System.Globalization;
@@ -595,9 +595,18 @@ namespace System.Data.SqlClient
             public override object Invoke(object[] args) => DateTime.Now.ToString(DateFormat, CultureInfo.InvariantCulture);
         }
 
+        // STR(x) is x rounded to a whole number as text; the code only compares it with a number,
+        // which SQL Server does by turning the text back into a number, so this gives the number.
+        [SqliteFunction(Name = "str", Arguments = 1, FuncType = FunctionType.Scalar)]
+        sealed class StrFunction : SqliteFunction
+        {
+            public override object Invoke(object[] args) =>
+                args[0] is DBNull ? (object)DBNull.Value : (long)Math.Round(Number(args[0]), MidpointRounding.AwayFromZero);
+        }
+
         internal static void RegisterFunctions()
         {
-            foreach (Type f in new[] { typeof(ConvertFunction), typeof(LenFunction), typeof(LeftFunction), typeof(RightFunction), typeof(GetDateFunction) })
+            foreach (Type f in new[] { typeof(ConvertFunction), typeof(LenFunction), typeof(LeftFunction), typeof(RightFunction), typeof(GetDateFunction), typeof(StrFunction) })
                 SqliteFunction.RegisterFunction(f);
         }
     }
