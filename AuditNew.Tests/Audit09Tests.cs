@@ -31,7 +31,6 @@ public class Audit09Tests : IDisposable
         if (mdi != null)
             mdi.Dispose();
         Program.MDI = null;
-        frmPart1.Audit13newid = 0;
         frmPart1.mbAddFlag = frmPart1.mbSaveFlag = frmPart1.m_Cancel = false;
         frmSelectAudit13new1.RevisedUpdate = false;
     }
@@ -363,22 +362,21 @@ public class Audit09Tests : IDisposable
     }
 
     [Theory]
-    [InlineData("232")]
-    [InlineData("234")]
-    public void ScheduleIIAndIVOfTheirDealersAreEditedAndSaved(string challanType)
+    [InlineData("232", "scheduleII", "sch2_10b_a")]
+    [InlineData("234", "scheduleIV", "sch4_10d_a_pa")]
+    public void ScheduleIIAndIVOfTheirDealersAreEditedAndSaved(string challanType, string schedule, string field)
     {
         Dealer(challanType);
         AddAudit().Close();
         long id = frmPart1.Audit13newid;
 
         Form f = challanType == "232" ? (Form)Open<frmSch2>() : Open<frmSch4>();
-        string field = challanType == "232" ? "sch2_10b_a" : "sch4_10d_a_pa";
         AuditNew.Interfaces.Itest form = (AuditNew.Interfaces.Itest)f;
         form.EditRecord();
         f.Controls.Find(field, true)[0].Text = "4200";
         form.SaveRecord();
 
-        Assert.Equal(4200m, Num(Single("select * from " + (challanType == "232" ? "scheduleII" : "scheduleIV") + " where auditid=" + id), field));
+        Assert.Equal(4200m, Num(Single("select * from " + schedule + " where auditid=" + id), field));
     }
 
     [Fact]

@@ -24,7 +24,6 @@ public class Audit13Tests : IDisposable
         if (mdi != null)
             mdi.Dispose();
         Program.MDI = null;
-        frmPart1New13.Audit13newid = 0;
         MDIMain.flgpart1new13 = "";
     }
 

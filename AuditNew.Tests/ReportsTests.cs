@@ -36,7 +36,6 @@ public class ReportsTests : IDisposable
             files.Dispose();
         TestSupport.Answer = DialogResult.Yes;
         MDIMain.flag_annexureF13 = "";
-        frmPart1New13.Audit13newid = frmPart1New.Audit13newid = 0;
         frmComputationBrowse.ID = frmBrowse.str_id = null;
     }
 

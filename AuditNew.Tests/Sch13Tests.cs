@@ -20,7 +20,6 @@ public class Sch13Tests : IDisposable
     {
         if (mdi != null)
             mdi.Dispose();
-        frmPart1New13.Audit13newid = 0;
     }
 
     /// <summary>Audit 1 of 2012-13 with its Part 1 row and an empty row in every schedule.</summary>
