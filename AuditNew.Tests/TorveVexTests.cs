@@ -74,13 +74,13 @@ public class TorveVexTests : IDisposable
         return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
     }
 
+    /// <summary>Reports > Registers clicked in the main window.</summary>
     frmMain Open()
     {
-        frmMain f = new frmMain();
-        f.MdiParent = mdi;
-        f.Show();
+        ToolStripMenuItem reports = mdi.menuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "Reports");
+        reports.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "Registers").PerformClick();
         Application.DoEvents();
-        return f;
+        return mdi.MdiChildren.OfType<frmMain>().Last();
     }
 
     static void Choose(frmMain f, string report, string year)
@@ -186,6 +186,28 @@ public class TorveVexTests : IDisposable
     }
 
     [Fact]
+    public void ReturnFiledRegisterTakesTheDateRangeOrEveryYear()
+    {
+        Dealer(1, 9, "Anand Traders", "Pune", "27110000001V");
+        Dealer(2, 10, "Bharat Stores", "Pune", "27110000002V");
+        Return(1, 9, "Quarterly", "01/04/2013", "30/06/2013", 100, 1, "E100");
+        Return(1, 9, "Quarterly", "01/07/2013", "30/09/2013", 100, 1, "E200");
+        Return(2, 10, "Quarterly", "01/04/2014", "30/06/2014", 100, 1, "E300");
+        frmMain f = Open();
+        Choose(f, "List of Return Filed", "2013-2014");
+        Get<MaskedTextBox>(f, "txtFromDt").Text = "01/07/2013";
+        Get<MaskedTextBox>(f, "txtToDate").Text = "30/09/2013";
+        Assert.Equal(new[] { "E200" }, Rows(Show(f), 9).Select(x => x[8]));
+
+        frmMain all = Open();
+        Choose(all, "List of Return Filed", null);
+        frmReports r = Show(all);
+
+        Assert.Equal(new[] { "E100", "E200", "E300" }, Rows(r, 9).Select(x => x[8]).OrderBy(x => x));
+        Assert.Single(r.crystalReportViewer1.ParameterFieldInfo, p => p.Name == "col1");
+    }
+
+    [Fact]
     public void ReturnDueRegisterListsMissingAndNilPeriods()
     {
         Dealer(1, 9, "Anand Traders", "Pune", "27110000001V");
@@ -227,6 +249,40 @@ public class TorveVexTests : IDisposable
 
         Assert.Equal(new[] { "Name of Dealer", "Period of Unfilled Returns", "FillingType", "" }, Headings(r).Take(4));
         Assert.Equal(new[] { new[] { "Anand Traders", "01/10/2013-31/03/2014", "Qly" } }, Rows(r, 3));
+    }
+
+    [Fact]
+    public void RefundClaimedListsEachRefundOnce()
+    {
+        Dealer(1, 9, "Anand Traders", "Pune", "27110000001V");
+        Dealer(1, 10, "Anand Traders", "Pune", "27110000001V");
+        Dealer(2, 9, "Bharat Stores", "Pune", "27110000002V");
+        Return(1, 9, "Quarterly", "01/04/2013", "30/06/2013", 100, 1, "E1");
+        Return(2, 9, "Quarterly", "01/04/2013", "30/06/2013", 100, 1, "E2");
+        Exec("update CMaster set SetoffRefund = case CustomerCode when 1 then 2500 else 1000 end");
+        frmMain f = Open();
+        Choose(f, "List of Refund Claimed", null);
+
+        string[][] rows = Rows(Show(f), 5);
+
+        Assert.Equal(new[] { "Anand Traders", "Bharat Stores" }, rows.Select(x => x[0]));
+        Assert.Equal(new[] { 2500.0, 1000.0 }, rows.Select(x => Convert.ToDouble(x[4])));
+    }
+
+    [Fact]
+    public void CFormInformationListsReceivedOrUnreceivedForms()
+    {
+        Dealer(1, 9, "Anand Traders", "Pune", "27110000001V");
+        Dealer(2, 9, "Bharat Stores", "Pune", "27110000002V");
+        Exec("insert into cformapplication (CustomerCode, YearID, formtype, Receiptdate, TotalValueofTrans) values (1, 9, 'C-FORM', @d, 1000), (1, 9, 'F-FORM', null, 500), (2, 9, 'C-FORM', null, 700)",
+            "@d", new DateTime(2013, 6, 1));
+        frmMain f = Open();
+        Choose(f, "List of C form information", "2013-2014");
+        Get<ComboBox>(f, "Receiptdate").SelectedIndex = 0;
+        Assert.Equal(new[] { new[] { "Anand Traders", "1000", "1", "0" } }, Rows(Show(f), 4));
+
+        Get<ComboBox>(f, "Receiptdate").SelectedIndex = -1;
+        Assert.Equal(new[] { new[] { "Anand Traders", "500", "0", "1" }, new[] { "Bharat Stores", "700", "1", "0" } }, Rows(Show(f), 4));
     }
 
     [Fact]

@@ -640,9 +640,9 @@ namespace TorveVex
                 var plist = "Name of Dealer,Tinvat,Tincst,District,SetoffRefund";
                 AddParameters(plist, 5);
                 Report_Alignment("640,3000,4700,6000,7500", 5);
-                // Each CMaster row with a non-zero set-off refund gives one line, so a dealer can
-                // appear several times.
-                SelectQuery = "SELECT Name as Column1,tinvat as Column2,tincst as Column3,District as Column4,SetoffRefund as Column5 FROM Customer INNER JOIN CMaster ON Customer.CustomerCode = CMaster.CustomerCode where CMaster.SetoffRefund<>0";
+                // Each CMaster row with a non-zero set-off refund gives one line, joined to the
+                // dealer's Customer row of the same year.
+                SelectQuery = "SELECT Name as Column1,tinvat as Column2,tincst as Column3,District as Column4,SetoffRefund as Column5 FROM Customer INNER JOIN CMaster ON Customer.CustomerCode = CMaster.CustomerCode AND Customer.YearID = CMaster.YearID where CMaster.SetoffRefund<>0";
                 if (cmbcity.Text == "")
                 {
                     SelectQuery += " order by Name ASC";
@@ -1340,94 +1340,6 @@ namespace TorveVex
                 tmpquery += " order by Name ASC";
             }
 
-            if (strNodeSelect == "List of Return Filed")
-            {
-                var plist = "Name of Dealer,Type,Period of Return,TaxPayable,Tax Paid,,D.O.P.,R.Type,FilingNo";
-                AddParameters(plist, 9);
-                Report_Alignment("640,3000,3500,5200,6300,7500,7600,8300,9000", 9);
-                objRpt.Section2.ReportObjects["col51"].ObjectFormat.HorizontalAlignment = CrystalDecisions.Shared.Alignment.RightAlign;
-                objRpt.Section3.ReportObjects["Column41"].ObjectFormat.HorizontalAlignment = CrystalDecisions.Shared.Alignment.RightAlign;
-                objRpt.Section3.ReportObjects["Column51"].ObjectFormat.HorizontalAlignment = CrystalDecisions.Shared.Alignment.RightAlign;
-
-                SelectQuery = "select max(c.Name)as Column1,case when max(Fillingtype)='Monthly' then 'Mly' when max(Fillingtype)='Quarterly' then 'Qly' else 'Sly' end as Column2,Convert(varchar,a.Fromdate,3)+'-'+ Convert(varchar,a.ToDate,3) as Column3 ,max(TaxableVAT) as Column4,CASE WHEN a.Fromdate BETWEEN '14-Apr-2005' AND '29-Feb-2008' THEN MAX(a.VATWithReturn) WHEN a.Fromdate > '29-Feb-2008' THEN case when MAX(a.VATWithReturn) =0 then Max(VATPaidEarlier) else MAX(a.VATWithReturn) end end as Column5,'' as Column6,";
-                SelectQuery = SelectQuery + "max(Convert(varchar,a.FillingDateVAT,3)) as Column7,max(a.ReturnType) as Column8, case when len(a.EfilingNo)=0 then a.EfilingNoWC else a.EfilingNo end as column9 ";
-                SelectQuery = SelectQuery + "from CMaster a join Customer c on a.CustomerCode=c.CustomerCode join (select CustomerCode,max(RevisionNo)RevisionNo,Fromdate from CMaster group by CustomerCode,Fromdate)b on b.CustomerCode=a.CustomerCode and b.RevisionNo=a.RevisionNo and b.Fromdate=a.Fromdate and Fillingtype not like 'Annual%' ";
-                SelectQuery = SelectQuery + "INNER JOIN YearMaster ON a.YearID = YearMaster.YearID";
-                SelectQuery = SelectQuery + "  WHERE YearMaster.YearID='" + cmbyear.SelectedValue + "' and a.ToDate <= GETDATE()";
-
-                if (cmbcity.Text != "")
-                {
-                    SelectQuery = SelectQuery + " and District = '" + SqlText(cmbcity.Text) + "'";
-                }
-
-                if (txtArea.Text != "")
-                {
-
-                    SelectQuery = SelectQuery + " and (Address like '%" + SqlText(txtArea.Text) + "%' or Address1 like '%" + SqlText(txtArea.Text) + "%' )";
-
-                }
-
-                if (cmbDealerName.Text != "")
-                {
-                    SelectQuery = SelectQuery + " and name='" + SqlText(cmbDealerName.Text) + "'";
-
-
-                }
-
-                if (cmbFillingType.Text != "")
-                {
-                    SelectQuery = SelectQuery + " and FillingType='" + SqlText(cmbFillingType.Text) + "'";
-                }
-                if (cmbyear.Text != "")
-                {
-                    SelectQuery = SelectQuery + " and YearMaster.YearFromTo='" + SqlText(cmbyear.Text) + "'";
-                }
-                SelectQuery += " GROUP BY a.Fromdate,a.CustomerCode,a.EfilingNo,a.EfilingNoWC,a.ToDate, c.Name";
-                SelectQuery += " order by Name ASC";
-            }
-            if (strNodeSelect == "Return Due Register")
-            {
-                var plist = "Name of Dealer,Period of Unfilled Returns,Type of Filling,'E' Ack No.";
-                AddParameters(plist, 4);
-                Report_Alignment("640,3500,6000,8000", 4);
-                SelectQuery = "select max(c.Name)as Column1,case when max(Fillingtype)='Monthly' then 'Mly' when max(Fillingtype)='Quarterly' then 'Qly' else 'Sly' end as Column2,Convert(varchar,a.Fromdate,103) as Column3, Convert(varchar,a.ToDate,103) as Column4,Convert(varchar,YearFrom,103) as Column5,Convert(varchar,YearTo,103) as Column6,a.customercode,max(a.EFilingNo) as EFilingNo ,max(a.EFilingNoWC) as EFilingNoWC from CMaster a join Customer c on a.CustomerCode=c.CustomerCode join (select CustomerCode,max(RevisionNo)RevisionNo,Fromdate from CMaster group by CustomerCode,Fromdate)b on b.CustomerCode=a.CustomerCode and b.RevisionNo=a.RevisionNo and b.Fromdate=a.Fromdate and Fillingtype not like 'Annual%' INNER JOIN YearMaster ON a.YearID = YearMaster.YearID WHERE a.ToDate < GETDATE()";
-
-                tmpquery = "Select distinct a.customercode,name,yearfrom from CMaster a join Customer c on a.CustomerCode=c.CustomerCode join (select CustomerCode,max(RevisionNo)RevisionNo,Fromdate from CMaster group by CustomerCode,Fromdate)b on b.CustomerCode=a.CustomerCode and b.RevisionNo=a.RevisionNo and b.Fromdate=a.Fromdate and Fillingtype not like 'Annual%' INNER JOIN YearMaster ON a.YearID = YearMaster.YearID WHERE a.ToDate < GETDATE()";
-                if (cmbcity.Text != "")
-                {
-                    SelectQuery = SelectQuery + " and District = '" + SqlText(cmbcity.Text) + "'";
-                    tmpquery = tmpquery + " and District = '" + SqlText(cmbcity.Text) + "'";
-
-                }
-
-                if (txtArea.Text != "")
-                {
-                    SelectQuery = SelectQuery + " and (Address like '%" + SqlText(txtArea.Text) + "%' or Address1 like '%" + SqlText(txtArea.Text) + "%' )";
-                    tmpquery = tmpquery + " and (Address like '%" + SqlText(txtArea.Text) + "%' or Address1 like '%" + SqlText(txtArea.Text) + "%' )";
-
-                }
-
-                if (cmbDealerName.Text != "")
-                {
-                    SelectQuery = SelectQuery + " and name='" + SqlText(cmbDealerName.Text) + "'";
-
-                }
-
-                if (cmbFillingType.Text != "")
-                {
-                    SelectQuery = SelectQuery + " and FillingType='" + SqlText(cmbFillingType.Text) + "'";
-                    tmpquery = tmpquery + " and FillingType='" + SqlText(cmbFillingType.Text) + "'";
-                }
-                if (cmbyear.Text != "")
-                {
-                    SelectQuery = SelectQuery + " and YearMaster.YearFromTo='" + SqlText(cmbyear.Text) + "'";
-                    tmpquery = tmpquery + " and YearMaster.YearFromTo='" + SqlText(cmbyear.Text) + "'";
-                }
-                SelectQuery = SelectQuery + " GROUP BY a.Fromdate,a.CustomerCode,a.ToDate,a.FromDate,c.Name,YearTo,YearFrom";
-                tmpquery = tmpquery + " GROUP BY a.Fromdate,a.CustomerCode,a.ToDate,a.FromDate,c.Name,YearTo,YearFrom";
-                SelectQuery += " order by Name ASC";
-                tmpquery += " order by Name ASC";
-            }
             if (strNodeSelect == "List of All CA")
             {
                 var plist = "CAFirmName,Constitution,CAName,M.No,Designation,Address,District,MobileNo";
@@ -1536,17 +1448,17 @@ namespace TorveVex
                     SelectQuery = SelectQuery + " and  A.Name='" + SqlText(cmbDealerName.Text) + "'";
                 }
                 // A filled Receiptdate box lists forms that have a receipt date. An empty box
-                // lists forms that have none. The two tests cover both cases, so the parenthesis
-                // is always closed.
+                // lists forms that have none. Each branch closes the parenthesis first, so the
+                // test is on the listed forms.
                 if (Receiptdate.Text != "")
                 {
-                    SelectQuery += "  and C.Receiptdate IS NOT NULL ) ";
+                    SelectQuery += " ) and C.Receiptdate IS NOT NULL ";
                 }
                 if (Receiptdate.Text == "")
                 {
 
 
-                    SelectQuery += "  and C.Receiptdate IS  NULL ) ";
+                    SelectQuery += " ) and C.Receiptdate IS  NULL ";
 
                 }
 
