@@ -226,12 +226,15 @@ public class Audit13Tests : IDisposable
             Assert.Empty(Rows(table, id).Rows);
     }
 
+    /// <summary>Find by the dealer's name, then by "Name of CA" (a field name with spaces), among two audits.</summary>
     [Fact]
-    public void FindShowsTheAuditFoundByDealerName()
+    public void FindShowsTheAuditFoundByDealerOrCAName()
     {
         Dealer();
         AddAudit();
         long id = AuditId();
+        Row("Audit13new", "AuditID", id + 1, "CustomerCode", 102, "YearID", 8, "Name", "SHRI GANESH STORES", "tinvat", "27222222222V", "ChallanType", "231", "CAName", "K. Shah");
+        Row("part1new13", "AuditID", id + 1);
 
         frmPart1New13 f = OpenPart1();
         f.FindRecord();
@@ -245,6 +248,14 @@ public class Audit13Tests : IDisposable
         Assert.Equal(id.ToString(), f.auditid.Text);
         Assert.Equal("SHREE TRADERS", f.name.Text);
         Assert.Equal(id, frmPart1New13.Audit13newid);
+
+        fields.SelectedItem = "Name of CA";
+        Get<sontext.SIPLtxt>(find, "txtFind").Text = "K. S";
+        Click(find, "btnFind_Click");
+        Assert.Equal(new[] { "SHRI GANESH STORES" }, frmFind.Dt_temp.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["Name"])).ToArray());
+        Assert.Equal("1 / 1", Get<Label>(find, "lbliRecord").Text);
+        Assert.Equal("SHRI GANESH STORES", f.name.Text);
+        NoErrorShown();
     }
 
     [Fact]

@@ -276,13 +276,47 @@ public class RegReturnAnnTests : IDisposable
         Assert.Contains(TestSupport.Messages, m => m.StartsWith("Record already added"));
     }
 
+    /// <summary>
+    /// A new return's lines are saved with it: a Revised one with no Original is refused and
+    /// leaves nothing; as Original, the same Add saves the header and its two J1 and two J2 lines.
+    /// </summary>
     [Fact]
-    public void ARevisedReturnNeedsTheOriginalFirst()
+    public void ANewReturnIsSavedWithItsLinesOnceTheOriginalRulePasses()
     {
         frmRegReturnAnn form = Open();
         AddReturn(form, "Revised");
+        InAnnexure(form, "btnSalesAnn", () =>
+        {
+            EnterLine(form, "27000000012V", "1000", "50");
+            EnterLine(form, "27000000023V", "500", "25");
+            Ok(form);
+        });
+        InAnnexure(form, "btnPurchaseAnn", () =>
+        {
+            EnterLine(form, "27000000034V", "400", "20");
+            EnterLine(form, "27000000045V", "200", "10");
+            Ok(form);
+        });
         form.SaveRecord();
         Assert.Contains(TestSupport.Messages, m => m.StartsWith("Original return is not present"));
+        foreach (string sql in new[] { "select * from RegReturnAnn", "select * from RegReturnJ1", "select * from RegReturnJ2", "select * from RegReturnJDetails" })
+            Assert.Equal(0, TestSupport.Query(sql).Rows.Count);
+
+        SetText(form, "ReturnType", "Original");
+        form.SaveRecord();
+        Assert.StartsWith("Record Added Successfully", TestSupport.Messages.Last());
+        DataTable head = TestSupport.Query("select id, returntype from RegReturnAnn");
+        Assert.Equal(1, head.Rows.Count);
+        Assert.Equal("Original", Convert.ToString(head.Rows[0]["returntype"]));
+        int id = Convert.ToInt32(head.Rows[0]["id"]);
+        DataTable j1 = TestSupport.Query("select tinvat, grosstotal from RegReturnJ1 where id=" + id + " order by tinvat");
+        Assert.Equal(new[] { "27000000012V", "27000000023V" }, j1.Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])).ToArray());
+        Assert.Equal(new[] { 1050.0, 525.0 }, j1.Rows.Cast<DataRow>().Select(r => Convert.ToDouble(r[1])).ToArray());
+        DataTable j2 = TestSupport.Query("select tinvat, grosstotal from RegReturnJ2 where id=" + id + " order by tinvat");
+        Assert.Equal(new[] { "27000000034V", "27000000045V" }, j2.Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])).ToArray());
+        Assert.Equal(new[] { 420.0, 210.0 }, j2.Rows.Cast<DataRow>().Select(r => Convert.ToDouble(r[1])).ToArray());
+        DataTable details = TestSupport.Query("select RegReturnJFlag from RegReturnJDetails where RegReturnAnnID=" + id + " order by RegReturnJFlag");
+        Assert.Equal(new[] { "J1", "J2" }, details.Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])).ToArray());
     }
 
     [Fact]

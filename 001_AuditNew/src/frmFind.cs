@@ -130,8 +130,8 @@ namespace AuditNew
                     MakeFindString_1 = MakeFindString_1 + " " + lstCriteria.Items[i_];
                 }
                 // lstCriteria holds condition, connector, condition, and so on, so joining its
-                // items with spaces gives one filter expression. For example "Name Like 'AB%'",
-                // "AND", "Qty > 5" becomes " Name Like 'AB%' AND Qty > 5".
+                // items with spaces gives one filter expression. For example "[Name] Like 'AB%'",
+                // "AND", "[Qty] > 5" becomes " [Name] Like 'AB%' AND [Qty] > 5".
                 RptView.RowFilter = MakeFindString_1;
                 // ToTable copies the filtered rows. Navigation works on this snapshot until
                 // Dt_temp is assigned again.
@@ -247,15 +247,15 @@ namespace AuditNew
                 {
                     // An empty box gives 0, so the condition becomes for example "Qty = 0". Text
                     // that does not parse makes Convert.ToInt32 throw FormatException.
-                    St =lstFields.SelectedItem + " " + lstOpr.SelectedItem + " " + (!string.IsNullOrEmpty(txtFind.Text) ? Convert.ToInt32(txtFind.Text) : 0);
+                    St ="[" + lstFields.SelectedItem + "] " + lstOpr.SelectedItem + " " + (!string.IsNullOrEmpty(txtFind.Text) ? Convert.ToInt32(txtFind.Text) : 0);
                 }
                 else if (iDataType == "System.Decimal")
                 {
-                    St = lstFields.SelectedItem + " " + lstOpr.SelectedItem + " " + (!string.IsNullOrEmpty(txtFind.Text) ? Convert.ToDecimal(txtFind.Text) : 0);
+                    St = "[" + lstFields.SelectedItem + "] " + lstOpr.SelectedItem + " " + (!string.IsNullOrEmpty(txtFind.Text) ? Convert.ToDecimal(txtFind.Text) : 0);
                 }
                 else if (iDataType == "System.Byte")
                 {
-                    St = lstFields.SelectedItem + " " + lstOpr.SelectedItem + " " + (!string.IsNullOrEmpty(txtFind.Text) ? Convert.ToByte(txtFind.Text) : 0);
+                    St = "[" + lstFields.SelectedItem + "] " + lstOpr.SelectedItem + " " + (!string.IsNullOrEmpty(txtFind.Text) ? Convert.ToByte(txtFind.Text) : 0);
                 }
                 else if (iDataType == "System.DateTime")
                 {
@@ -265,7 +265,7 @@ namespace AuditNew
                     // parse it.
                     if (MskDate.Text != "  /  /")
                     {
-                        St = lstFields.SelectedItem + " " + lstOpr.SelectedItem + " '" + Convert.ToDateTime(MskDate.Text).ToString("dd/MM/yyyy") + "'";                        
+                        St = "[" + lstFields.SelectedItem + "] " + lstOpr.SelectedItem + " '" + Convert.ToDateTime(MskDate.Text).ToString("dd/MM/yyyy") + "'";                        
                     }
                 }
                 else if (iDataType == "System.String")
@@ -275,15 +275,15 @@ namespace AuditNew
                     // calls changes what each choice does.
                     if (cboMatch.Selected_Indexs == 0)
                     {
-                        St = lstFields.SelectedItem + " " + lstOpr.SelectedItem + " '%" + txtFind.Text + "%'";
+                        St = "[" + lstFields.SelectedItem + "] " + lstOpr.SelectedItem + " '%" + txtFind.Text + "%'";
                     }
                     else if (cboMatch.Selected_Indexs == 1)
                     {
-                        St = lstFields.SelectedItem + " " + lstOpr.SelectedItem + " '" + txtFind.Text + "'";                       
+                        St = "[" + lstFields.SelectedItem + "] " + lstOpr.SelectedItem + " '" + txtFind.Text + "'";                       
                     }
                     else if (cboMatch.Selected_Indexs == 2)
                     {
-                        St = lstFields.SelectedItem + " " + lstOpr.SelectedItem + " '" + txtFind.Text + "%'";
+                        St = "[" + lstFields.SelectedItem + "] " + lstOpr.SelectedItem + " '" + txtFind.Text + "%'";
                     }
                 }
 
@@ -298,7 +298,7 @@ namespace AuditNew
             lstOpr.Items.Clear();
             // lstFields holds column captions (see FillList), but Columns[string] looks a column
             // up by ColumnName. This works while Caption keeps its default, which is the column
-            // name. The same text also becomes the column name inside the filter expression.
+            // name. The same text, in brackets, also becomes the column name inside the filter expression.
             iDataType =Convert.ToString(Dt_Record.Columns[Convert.ToString(lstFields.SelectedItem)].DataType);
             if (iDataType == "System.Int32" || iDataType == "System.Int64" || iDataType == "System.Decimal" || iDataType == "System.Byte")
             {

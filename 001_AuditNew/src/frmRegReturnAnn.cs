@@ -139,6 +139,9 @@ namespace AuditNew
                         frmBrowse.str_id = (Function.Scope_id).ToString();
                         frmComputationBrowse.ID = frmBrowse.str_id;
                         SaveDataGrid();
+                        // The original-return rule runs after the insert, so a refused return is removed again.
+                        if (Fun.SaveFlag == 0)
+                            Fun.Delete("RegReturnAnn", "id", Convert.ToInt32(id.Text));
 
                     }
 
@@ -181,8 +184,8 @@ namespace AuditNew
         }
 
         /// <summary>
-        /// With mbaddflag set, this method runs the original-return rule. Otherwise it writes the
-        /// four grid tables to the database.
+        /// With mbaddflag set, this method first runs the original-return rule. Once the rule
+        /// passes, or with mbaddflag clear, it writes the four grid tables to the database.
         /// </summary>
         public void SaveDataGrid()
         {
@@ -258,7 +261,6 @@ namespace AuditNew
 
             #endregion
 
-            else
             {
                 if (DT_rsAnnJ1.Rows.Count > 0)
                 {
