@@ -92,6 +92,12 @@ public class Audit10Tests : IDisposable
         return mdi;
     }
 
+    /// <summary>An entry of the main window's "Audit 2010-12" menu.</summary>
+    ToolStripItem Entry(string text)
+    {
+        return mdi.menuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "Audit 2010-12").DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == text);
+    }
+
     T Open<T>(T f) where T : Form
     {
         f.MdiParent = mdi;
@@ -246,6 +252,27 @@ public class Audit10Tests : IDisposable
         Assert.Single(TestSupport.Query("select * from part1new13 where auditid = " + id).Rows);
         Assert.Single(TestSupport.Query("select * from scheduleInew13 where auditid = " + id).Rows);
         Assert.Contains("Record saved successfully.", TestSupport.Messages);
+        // The menu opens the schedule of the challan type; without a CST TIN no Schedule VI.
+        Assert.True(Entry("Schedule I").Enabled);
+        Assert.False(Entry("Schedule VI").Enabled);
+    }
+
+    [Fact]
+    public void AddAuditOfACstDealer_OpensScheduleVIFromTheMenuWithTheCstFigures()
+    {
+        Dealer(tincst: "27170000097C");
+        // The CST returns: 100000 sold under section 8(1), 20000 sent to branches, 5000 returned.
+        TestSupport.Exec("update CMaster set SalesUS81 = 100000, SalesOMSBranch = 20000, CSTGR = 5000");
+        Mdi();
+        AddAudit();
+
+        Assert.True(Entry("Schedule I").Enabled);
+        Assert.True(Entry("Schedule VI").Enabled);
+        Entry("Schedule VI").PerformClick();
+        frmSch6New f = mdi.MdiChildren.OfType<frmSch6New>().Single();
+        Assert.Equal(500000m, Convert.ToDecimal(f.sch6_1a_a.Text));
+        Assert.Equal(375000m, Convert.ToDecimal(f.sch6_1b_a.Text));
+        Assert.Equal(5000m, Convert.ToDecimal(f.sch6_1d_a.Text));
     }
 
     [Fact]

@@ -56,7 +56,7 @@ public class Audit13Tests : IDisposable
     /// Dealer 101 for 2012-2013 (YearID 8) with its CA, the annual combined return (books), the
     /// annual combined return as filed, the quarterly returns, and a bank account.
     /// </summary>
-    static void Dealer(string challanType = "231")
+    static void Dealer(string challanType = "231", string tinCst = "")
     {
         TestSupport.FreshDatabase();
         TestSupport.Exec("insert into user_details (clientstatus, blockdate) values ('Active', '2012-01-01')");
@@ -65,7 +65,7 @@ public class Audit13Tests : IDisposable
         Row("CA", "CAID", 1, "CAName", "R. Mehta", "CAFirmName", "Mehta & Co", "MemberShipNo", "112233", "Email", "mehta@example.com");
         Row("Constitution", "ConstitutionID", 1, "Constitution", "Proprietary");
         Row("Customer", "CustomerCode", 101, "YearID", 8, "Name", "SHREE TRADERS", "Audit", true, "isBranch", false,
-            "TINVAT", "27111111111V", "TINCST", "", "ChallanType", challanType, "CAID", 1, "ConstitutionID", 1,
+            "TINVAT", "27111111111V", "TINCST", tinCst, "ChallanType", challanType, "CAID", 1, "ConstitutionID", 1,
             "Address", "12 Market Road", "Juridiction", "09-Pune", "PanNo", "AAAPA1234A", "Email", "shree@example.com");
         Row("CMaster", "CMasterID", 1, "CustomerCode", 101, "YearID", 8, "FillingType", "AnnualCombined", "ChallanType", challanType,
             "FromDate", new DateTime(2012, 4, 1), "ToDate", new DateTime(2013, 3, 31), "Dirty", false,
@@ -140,6 +140,12 @@ public class Audit13Tests : IDisposable
         return f;
     }
 
+    /// <summary>An entry of one of the main window's menus.</summary>
+    ToolStripItem Entry(string menu, string text)
+    {
+        return mdi.menuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == menu).DropDownItems.Cast<ToolStripItem>().SingleOrDefault(i => i.Text == text);
+    }
+
     static long AuditId()
     {
         return Convert.ToInt64(TestSupport.Query("select max(auditid) from Audit13new").Rows[0][0]);
@@ -197,11 +203,34 @@ public class Audit13Tests : IDisposable
         Assert.Equal("shree@example.com", part2.Rows[0]["auditee_email"]);
         Assert.Equal("State Bank", Rows("AuditBank13new", id).Rows[0]["BankName"]);
         Assert.Single(Rows("scheduleInew13", id).Rows);
+        // The menu opens the schedule of the challan type; without a CST TIN no Schedule VI.
+        Assert.True(Entry("Audit 2012-13", "Schedule I").Enabled);
+        Assert.False(Entry("Audit 2012-13", "Schedule VI").Enabled);
         DataTable annA = TestSupport.Query("select * from AnnexurePaymentnew13 where auditid=" + id + " order by FromDate");
         Assert.Equal(4, annA.Rows.Count);
         Assert.All(annA.Rows.Cast<DataRow>(), r => Assert.Equal(10000m, Convert.ToDecimal(r["TaxPaidAmount"])));
         Assert.Equal(new[] { 0m, 0m, 0m, 123m }, annA.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["InterestAmount"])));
         Assert.Single(Rows("AnnexureSubmnew13", id).Rows);
+    }
+
+    [Fact]
+    public void CstDealersSaveOpensScheduleVIFromTheMenuWithTheCstFigures()
+    {
+        Dealer(tinCst: "27111111111C");
+        // The CST returns: 100000 sold under section 8(1), 20000 sent to branches, 5000 returned.
+        TestSupport.Exec("update CMaster set SalesUS81=100000, SalesOMSBranch=20000, CSTGR=5000 where CMasterID in (1, 2)");
+        AddAudit();
+
+        Assert.True(Entry("Audit 2012-13", "Schedule I").Enabled);
+        ToolStripItem sch6 = Entry("Audit 2012-13", "Schedule VI");
+        Assert.True(sch6.Enabled);
+        sch6.PerformClick();
+        frmSch6New13 f = mdi.MdiChildren.OfType<frmSch6New13>().Single();
+        Assert.Equal(500000m, Convert.ToDecimal(f.sch6_1a_a.Text));
+        Assert.Equal(375000m, Convert.ToDecimal(f.sch6_1b_a.Text));
+        Assert.Equal(5000m, Convert.ToDecimal(f.sch6_1d_a.Text));
+        // The Reports menu has no entry for the J1 viewer, which loads no report.
+        Assert.Null(Entry("Reports", "Sales Annexure J1 report"));
     }
 
     [Fact]

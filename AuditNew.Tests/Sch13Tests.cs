@@ -247,6 +247,7 @@ public class Sch13Tests : IDisposable
     public void ScheduleVISavesFigureDetailLinesAndLinksPart1()
     {
         SavedAudit("231", "235");
+        TestSupport.Exec("update Audit13new set tincst = '27111111111C' where auditid = 1");
         Figures("scheduleVInew13", "sch6_1a_r = 9000, sch6_1a_a = 9000");
         Detail(1, "CST81", 1, 2, 1000, 20, 1000, 20);
         frmSch6New13 f = Open<frmSch6New13>("Schedule VI", "231", "235");
@@ -281,7 +282,7 @@ public class Sch13Tests : IDisposable
         string[] entries = { "Schedule I", "Schedule II", "Schedule III", "Schedule IV", "Schedule VI" };
         Assert.All(entries, e => Assert.False(Entry(e).Enabled));
         mdi.setPartIIIOpnew13("232", "235", 1);
-        Assert.Equal(new[] { false, true, false, false, true }, entries.Select(e => Entry(e).Enabled).ToArray());
+        Assert.Equal(new[] { false, true, false, false, false }, entries.Select(e => Entry(e).Enabled).ToArray());
         mdi.setPartIIIOpnew13("232", "235", 0);
         Assert.All(entries, e => Assert.False(Entry(e).Enabled));
     }

@@ -38,6 +38,8 @@ static class TestSupport
         AutoProp.Load();
         // As at the start: no audit is open in any format's Part 1.
         frmPart1.Audit13newid = frmPart1New.Audit13newid = frmPart1New13.Audit13newid = 0;
+        // ... and no CST TIN kept from an audit saved before (Part 1 sets it, nothing clears it).
+        LoadAuditDetail.tincst = "";
         ShipDataFiles();
         Messages.Clear();
         Answer = DialogResult.Yes;

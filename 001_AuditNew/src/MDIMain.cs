@@ -47,7 +47,7 @@ namespace AuditNew
             AddSchedule(mnuAudit13, "Schedule II", "2", () => new frmSch2New13());
             AddSchedule(mnuAudit13, "Schedule III", "3", () => new frmSch3New13());
             AddSchedule(mnuAudit13, "Schedule IV", "4", () => new frmSch4New13());
-            AddSchedule(mnuAudit13, "Schedule VI", "5", () => new frmSch6New13());
+            AddSchedule(mnuAudit13, "Schedule VI", "CST", () => new frmSch6New13());
             AddForm(mnuAudit13, "Annexures", () => new frmAnnexureNew13());
             AddForm(mnuAudit13, "Copy audit from 2010-12", () => new frmAuditNewCopy13());
             AddForm(mnuAudit10, "Part 1", () => new frmPart1New());
@@ -56,7 +56,7 @@ namespace AuditNew
             AddSchedule(mnuAudit10, "Schedule II", "2", () => new frmSch2New());
             AddSchedule(mnuAudit10, "Schedule III", "3", () => new frmSch3New());
             AddSchedule(mnuAudit10, "Schedule IV", "4", () => new frmSch4New());
-            AddSchedule(mnuAudit10, "Schedule VI", "5", () => new frmSch6New());
+            AddSchedule(mnuAudit10, "Schedule VI", "CST", () => new frmSch6New());
             AddForm(mnuAudit10, "Annexures", () => new frmAnnexureNew());
             AddForm(mnuAudit09, "Part 1", () => new frmPart1());
             AddForm(mnuAudit09, "Part 2", () => new frmPart2());
@@ -74,7 +74,6 @@ namespace AuditNew
             AddForm(mnuReports, "Annexure F (2012-13 audit open in Part 1)", () => { frmReportViewer f = new frmReportViewer(); f.ShowAnnxureFNew13(); return f; });
             AddForm(mnuReports, "Annexure F (2010-12 audit open in Part 1)", () => { frmReportViewer f = new frmReportViewer(); f.ShowAnnxureFNew(); return f; });
             AddForm(mnuReports, "Regular Return Annexure print", () => { frmShowAnnexure f = new frmShowAnnexure { Text = "RegReturnAnn" }; f.Shown += (s, e) => f.showAnnexure(); return f; });
-            AddForm(mnuReports, "Sales Annexure J1 report", () => new frmAnnexureNew13_SalesAnnexureJ1_Report());
             AddForm(mnuReports, "Registers", () => new TorveVex.frmMain());
 
             toolStrip = new ToolStrip();
@@ -130,7 +129,8 @@ namespace AuditNew
         }
 
         /// <summary>
-        /// A schedule entry: it opens only for an audit of its challan type (see SetSchedules).
+        /// A schedule entry: it opens only for an audit of its challan type, Schedule VI ("CST")
+        /// for an audit with a CST TIN (see SetSchedules).
         /// </summary>
         void AddSchedule(ToolStripMenuItem menu, string text, string challanSuffix, Func<Form> create)
         {
@@ -204,7 +204,8 @@ namespace AuditNew
 
         /// <summary>
         /// The 2012-13 audit shown in Part 1: its schedule entries open for the audit's challan
-        /// types (231 and 221 Schedule I, 232 II, 233 III, 234 IV, 235 CST Schedule VI).
+        /// types (231 and 221 Schedule I, 232 II, 233 III, 234 IV) and Schedule VI when the audit
+        /// has a CST TIN (its tincst), as Part 1's save builds it.
         /// </summary>
         public void setPartIIIOpnew13(string challantype, string mixChallantype, long auditId)
         {
@@ -219,11 +220,15 @@ namespace AuditNew
 
         void SetSchedules(ToolStripMenuItem menu, string challantype, string mixChallantype, long auditId)
         {
+            System.Data.SqlClient.SqlDataAdapter da = new System.Data.SqlClient.SqlDataAdapter("select auditid from Audit13new where auditid=@auditid and isnull(tincst,'')<>''", frmSplash.dsn1);
+            da.SelectCommand.Parameters.AddWithValue("@auditid", auditId);
+            System.Data.DataTable cst = new System.Data.DataTable();
+            da.Fill(cst);
             foreach (ToolStripItem item in menu.DropDownItems)
             {
                 string type = item.Tag as string;
                 if (type != null)
-                    item.Enabled = auditId != 0 && (challantype.EndsWith(type) || mixChallantype.EndsWith(type));
+                    item.Enabled = auditId != 0 && (type == "CST" ? cst.Rows.Count > 0 : challantype.EndsWith(type) || mixChallantype.EndsWith(type));
             }
         }
 
