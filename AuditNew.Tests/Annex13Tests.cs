@@ -418,6 +418,23 @@ public class Annex13Tests : IDisposable
     }
 
     [Fact]
+    public void AnnexureJ2ConsolidationTakesTheRegularReturnsJ2Figures()
+    {
+        Audit();
+        TestSupport.Exec("insert into RegReturnAnn (ID, CustomerCode, YearID, FillingType, ReturnType) values (5, 101, 9, 'Annual', '1')");
+        TestSupport.Exec("insert into RegReturnJ2 (ID, tinvat, NetAmount, vatamount) values (5, '27701234567V', 1000, 125), (5, '27437654321V', 2000, 250)");
+        TestSupport.Exec("insert into RegReturnJDetails (RegReturnAnnID, RegReturnJFlag, LocalNetAmount, LocalVatAmount, GrossNetAmount) values (5, 'J1', 900, 90, 9), (5, 'J2', 400, 40, 4)");
+        frmAnnexureNew13 f = Open();
+        Click(f, "_cmd_18_Click");                                  // Annexure J2
+        Click(f, "btnconsolidation_Click");
+        Assert.Equal("27437654321V", Get<DataGridView>(f, "Dgv2").Rows[1].Cells["tinvat"].Value);
+        Assert.Equal(new[] { "400", "40", "4" }, new[] { Text(f, "txtAmount1"), Text(f, "txtAmount4"), Text(f, "txtAmount7") }.Select(t => t.Split('.')[0]));
+        Click(f, "btnJOk_Click");
+        f.SaveRecord();
+        Assert.Equal(400.0, Convert.ToDouble(Scalar("select NetAmount from annJDetailsnew13 where auditid = 1 and AnnejFlag = 'J2'")));
+    }
+
+    [Fact]
     public void AnnexureFEnteredInItsFormIsSavedWithTheAnnexures()
     {
         Audit();

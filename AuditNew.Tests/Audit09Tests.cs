@@ -550,6 +550,32 @@ public class Audit09Tests : IDisposable
     }
 
     [Fact]
+    public void AnnexureCGridIsShownAndItsOkGivesTheToolbarBack()
+    {
+        Dealer();
+        AddAudit().Close();
+        long id = frmPart1.Audit13newid;
+        Row("EmployerMaster", "EmployerName", "Metro Builders", "TINNo", "27333333333V");
+        Row("EmployerMaster", "EmployerName", "City Works", "TINNo", "27444444444V");
+        frmAnnexure f = Open<frmAnnexure>();
+        f.EditRecord();
+        f._cmd_4.PerformClick();                                    // Annexure C "More..."
+        DataGridView grid = Get<DataGridView>(f, "Dgv1");
+        Assert.True(Get<Panel>(f, "PanelGrid").Visible && grid.Visible);
+        Assert.False(mdi.toolStrip.Enabled);
+        string[][] rows = { new[] { "Metro Builders", "27333333333V", "5000" }, new[] { "City Works", "27444444444V", "700" } };
+        for (int r = 0; r < rows.Length; r++)
+        {
+            grid.Rows.Add();
+            grid.Rows[r].SetValues(rows[r][0], "Pune", rows[r][1], new DateTime(2010, 3, 1), rows[r][2]);
+        }
+        Get<Button>(f, "btnOk").PerformClick();
+        Assert.True(mdi.toolStrip.Enabled && mdi.toolStrip1.Enabled);
+        Save(f);
+        Assert.Equal(new[] { 700m, 5000m }, TestSupport.Query("select * from AnnexureTDS where auditid=" + id + " order by TDSAmount").Rows.Cast<DataRow>().Select(r => Num(r, "TDSAmount")));
+    }
+
+    [Fact]
     public void PartTwoGridsAndActivityCodesAreSaved()
     {
         Dealer();

@@ -2268,7 +2268,6 @@ namespace AuditNew
 			lblTotal1.Text = "Total :";
 			// groupBox4
 			groupBox4.BackColor = Color.Transparent;
-			groupBox4.Controls.Add(PanelGrid);
 			groupBox4.Controls.Add(groupBox6);
 			groupBox4.Controls.Add(button6);
 			groupBox4.Controls.Add(Dgv2);
@@ -2468,6 +2467,7 @@ namespace AuditNew
 			this.BackColor = Color.WhiteSmoke;
 			this.BackgroundImageLayout = ImageLayout.Stretch;
 			this.ClientSize = new Size(1028, 587);
+			this.Controls.Add(PanelGrid);
 			this.Controls.Add(PanelJ);
 			this.Controls.Add(PanelE6);
 			this.Controls.Add(panel1);

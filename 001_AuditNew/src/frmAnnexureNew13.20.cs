@@ -339,7 +339,7 @@ namespace AuditNew
                     strq += " inner join RegReturnAnn on RegReturnJDetails.RegReturnAnnID=RegReturnAnn.id ";
                     strq += " where customercode=@customercode";
                     strq += " and yearid=@yearid";
-                    strq += " and FillingType='Annual' and RegReturnJFlag='J1'";
+                    strq += " and FillingType='Annual' and RegReturnJFlag='J2'";
                     strq += " and returntype=(select max(returntype)";
                     strq += " from RegReturnAnn inner join RegReturnJ2 on RegReturnAnn.id=RegReturnJ2.id";
                     strq += " where customercode=@customercode and yearid=@yearid and FillingType='Annual')";
