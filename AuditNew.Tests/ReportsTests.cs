@@ -218,9 +218,11 @@ public class ReportsTests : IDisposable
         Assert.Empty(TestSupport.Messages);
     }
 
-    /// <summary>A saved audit in the oldest layout ("1.2.0"): Audit13new with part1, part2 and schedules I-VI.</summary>
-    [Fact]
-    public void Form704InOldLayoutShowsTheAudit()
+    /// <summary>A saved audit in the oldest layout ("1.2.0"): Audit13new with part1, part2 and schedules I-VI; Part 2's working capital given or left empty.</summary>
+    [Theory]
+    [InlineData(2, "Two Lac  Rupees ")]
+    [InlineData(null, "NIL")]
+    public void Form704InOldLayoutShowsTheAudit(object workingCapital, string inWords)
     {
         TestSupport.FreshDatabase();
         files = new ShippedFiles();
@@ -233,7 +235,7 @@ public class ReportsTests : IDisposable
         TestSupport.Exec("insert into part1 (auditid, Part1_sch1, Part1_sch2, Part1_sch3, Part1_sch4, Part1_sch5, Part1_sch6, part1_2a_1m, part1_2a_1q, part1_2a_1s, part1_2a_1a)"
             + " values (1, 1, 0, 0, 0, 0, 0, 1, 0, 0, 0)");
         TestSupport.Exec("insert into part2 (auditid, Constitution, part2_2i, manufacturer, restaurant, reseller, wholesaler, Importer, liquor, works_contractor, job_worker)"
-            + " values (1, 'Partnership', 2, 0, 0, 1, 0, 0, 0, 0, 0)");
+            + " values (1, 'Partnership', @w, 0, 0, 1, 0, 0, 0, 0, 0)", "@w", workingCapital ?? DBNull.Value);
         TestSupport.Exec("insert into AuditBank09 (auditid, BankName, Branch, AccountNo) values (1, 'Union Bank', 'Camp', 'UB-7')");
         TestSupport.Exec("insert into AnnexureK (auditid, Colomn1) values (1, 1500)");
 
@@ -245,6 +247,7 @@ public class ReportsTests : IDisposable
         Assert.False(rpt.ReportDefinition.ReportObjects["ImageM"].ObjectFormat.EnableSuppress);
         Assert.Equal("Union Bank", rpt.Subreports["BankRptOld"].Database.Tables[0].Data.Rows[0]["BankName"]);
         Assert.Equal(1500m, Convert.ToDecimal(rpt.Subreports["AnnexureK_Old"].Database.Tables[0].Data.Rows[0]["Colomn1"]));
+        Assert.Equal(inWords, Param(rpt, "txtinwords"));
     }
 
     [Fact]

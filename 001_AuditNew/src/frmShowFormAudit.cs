@@ -1651,7 +1651,7 @@ namespace AuditNew
                     lblExpansion.ObjectFormat.EnableSuppress = true;
 
                 string part2_2i_inWords = "NIL";
-                if (Convert.ToDouble(RptDatl.Rows[0]["part2_2i"]) > 0) part2_2i_inWords = mFun.ToWords(Convert.ToString(Convert.ToDouble(RptDatl.Rows[0]["part2_2i"]) * 100000));
+                if (Convert.ToString(RptDatl.Rows[0]["part2_2i"]) != "" && Convert.ToDouble(RptDatl.Rows[0]["part2_2i"]) > 0) part2_2i_inWords = mFun.ToWords(Convert.ToString(Convert.ToDouble(RptDatl.Rows[0]["part2_2i"]) * 100000));
 
                 if (flag)
                 {
