@@ -264,9 +264,12 @@ public class Audit10Tests : IDisposable
         grid.Rows.Clear();
         grid.Rows.Add();
         grid.Rows[0].Cells["DESCRIPTION"].Value = "Goods at 12.5%";
-        grid.Rows[0].Cells["RATE"].Value = "12.5";
-        grid.Rows[0].Cells["TAXABLE"].Value = "80000";
-        grid.Rows[0].Cells["TAXABLE1"].Value = "90000";
+        foreach (string[] cell in new[] { new[] { "RATE", "12.5" }, new[] { "TAXABLE", "80000" }, new[] { "TAXABLE1", "90000" } })
+        {
+            grid.CurrentCell = grid.Rows[0].Cells[cell[0]];
+            grid.CurrentCell.Value = cell[1];
+            Call(sch, "Datagrid_CellValidated", grid, new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, 0));
+        }
         Click(sch, "btnOk_Click_1");
         sch.GTOBooks_1a_a.Text = "650000";
         sch.SaveRecord();
@@ -277,6 +280,7 @@ public class Audit10Tests : IDisposable
         Assert.Single(lines.Rows);
         Assert.Equal("Goods at 12.5%", lines.Rows[0]["description"]);
         Assert.Equal(90000m, Convert.ToDecimal(lines.Rows[0]["Taxable1"]));
+        Assert.Equal(1250m, Convert.ToDecimal(lines.Rows[0]["Diff"]));     // 11250 - 10000
         // Part 1 Table 2 (i) follows the schedule's gross turnover.
         Assert.Equal(650000m, Convert.ToDecimal(TestSupport.Query("select part1_tb2_i_a from part1new13 where auditid = " + id).Rows[0][0]));
         Assert.DoesNotContain(TestSupport.Messages, m => m.StartsWith("Description"));

@@ -137,6 +137,7 @@ public class Sch13Tests : IDisposable
         DataRow c7 = Row("select * from AuditDetails13new where auditid = 1 and Section = 'C_7'");
         Assert.Equal(1200, Num(c7, "taxable1"));
         Assert.Equal(150, Num(c7, "tax1"));
+        Assert.Equal(50, Num(c7, "Diff"));                          // of the recomputed taxes
         Row("select * from AuditDetails13new where auditid = 1 and Section = 'D'");
         DataRow p = Row("select * from part1new13 where auditid = 1");
         Assert.Equal(1000, Num(p, "part1_tb2_i_r"));

@@ -597,9 +597,6 @@ namespace AuditNew
 			{
                 if (Flag_Btn0 == 1)
                 {
-                    // DIFF is taken from TAX and TAX1 as they stood before the recalculation
-                    // below. It reflects the new tax only after the cell is validated again.
-                    grd.Rows[irow].Cells["DIFF"].Value = Convert.ToInt64(grd.Rows[irow].Cells["TAX1"].Value) - Convert.ToInt64(grd.Rows[irow].Cells["TAX"].Value);
                     if (Convert.ToInt64(grd.Rows[irow].Cells["TAXABLE"].Value) > 0 && Convert.ToDouble(grd.Rows[irow].Cells["RATE"].Value) > 0)
                     {
                         // Tax is taxable value times rate percent, rounded by Math.Round. That
@@ -612,6 +609,7 @@ namespace AuditNew
                     {
                         grd.Rows[irow].Cells["TAX1"].Value = Math.Round(Convert.ToInt64(grd.Rows[irow].Cells["TAXABLE1"].Value) * Convert.ToDouble(grd.Rows[irow].Cells["RATE"].Value) / 100);
                     }
+                    grd.Rows[irow].Cells["DIFF"].Value = Convert.ToInt64(grd.Rows[irow].Cells["TAX1"].Value) - Convert.ToInt64(grd.Rows[irow].Cells["TAX"].Value);
                     // These indices depend on the column order built in SetDatagrid: 4 is SETOFF,
                     // 8 is SETOFF1 and 10 is GROSS. So GROSS gets audited set-off minus returned
                     // set-off. Reordering or inserting columns there changes what this line reads

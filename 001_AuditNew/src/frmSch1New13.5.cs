@@ -604,14 +604,12 @@ namespace AuditNew
             {
                 if (Flag_Btn0 == 1)
                 {
-                    // DIFF is computed here from the TAX and TAX1 values as they stand before the
-                    // two recomputes below.
-                    grd.Rows[irow].Cells["DIFF"].Value = Convert.ToInt64(grd.Rows[irow].Cells["TAX1"].Value) - Convert.ToInt64(grd.Rows[irow].Cells["TAX"].Value);
                     // Math.Round rounds halves to the even number. For example, taxable 10000 at
                     // rate 12.5 gives 1250, while taxable 10 at rate 5 gives 0.5, which rounds to
                     // 0.
                     if (Convert.ToInt64(grd.Rows[irow].Cells["TAXABLE"].Value) > 0 && Convert.ToDouble(grd.Rows[irow].Cells["RATE"].Value) > 0) grd.Rows[irow].Cells["TAX"].Value = Math.Round(Convert.ToInt64(grd.Rows[irow].Cells["TAXABLE"].Value) * Convert.ToDouble(grd.Rows[irow].Cells["RATE"].Value) / 100);
                     if (Convert.ToInt64(grd.Rows[irow].Cells["TAXABLE1"].Value) > 0 && Convert.ToDouble(grd.Rows[irow].Cells["RATE"].Value) > 0) grd.Rows[irow].Cells["TAX1"].Value = Math.Round(Convert.ToInt64(grd.Rows[irow].Cells["TAXABLE1"].Value) * Convert.ToDouble(grd.Rows[irow].Cells["RATE"].Value) / 100);
+                    grd.Rows[irow].Cells["DIFF"].Value = Convert.ToInt64(grd.Rows[irow].Cells["TAX1"].Value) - Convert.ToInt64(grd.Rows[irow].Cells["TAX"].Value);
                     // Columns are addressed by position, so this relies on the order built in
                     // SetDatagrid: 10 is GROSS, 8 is SETOFF1 and 4 is SETOFF. Reordering the
                     // columns there changes what this line writes.
