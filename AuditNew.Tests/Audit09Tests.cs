@@ -346,6 +346,7 @@ public class Audit09Tests : IDisposable
         int generated = TestSupport.Query(section).Rows.Count;
 
         frmSch3 f = Open<frmSch3>();
+        Assert.Equal("301500", f.Controls.Find("sch3_1a_a", true)[0].Text);   // whole rupees, as the form keeps them
         f.EditRecord();
         Click(f, "cmd_33_Click");
         EditCell(f, 0, "TAXABLE1", "5000");
@@ -359,6 +360,7 @@ public class Audit09Tests : IDisposable
         Assert.Equal(generated, lines.Rows.Count);
         Assert.Equal(5000m, Num(lines.Rows[0], "Taxable1"));
         Assert.Empty(TestSupport.Query("select * from AuditDetails09new").Rows);
+        Assert.Equal(301500m, Num(Single("select * from scheduleIII where auditid=" + id), "sch3_1a_a"));
     }
 
     [Theory]

@@ -312,6 +312,20 @@ public class Audit10Tests : IDisposable
     }
 
     [Fact]
+    public void ScheduleVI_AmountIsShownAndSavedInWholeRupees()
+    {
+        Dealer();
+        Mdi();
+        long id = AddAudit();
+        TestSupport.Exec("update scheduleVInew set sch6_1a_a = 301500 where auditid = " + id);
+        frmSch6New sch = Open(new frmSch6New());
+        Assert.Equal("301500", sch.Controls.Find("sch6_1a_a", true)[0].Text);
+        sch.EditRecord();
+        sch.SaveRecord();
+        Assert.Equal(301500m, Convert.ToDecimal(TestSupport.Query("select sch6_1a_a from scheduleVInew where auditid = " + id).Rows[0][0]));
+    }
+
+    [Fact]
     public void Part1_BrowseShowsTheChosenAudit()
     {
         Dealer();
