@@ -346,6 +346,7 @@ public class Audit09Tests : IDisposable
         int generated = TestSupport.Query(section).Rows.Count;
 
         frmSch3 f = Open<frmSch3>();
+        Assert.Equal("301500", f.Controls.Find("sch3_1a_a", true)[0].Text);   // whole rupees, as the form keeps them
         f.EditRecord();
         Click(f, "cmd_33_Click");
         EditCell(f, 0, "TAXABLE1", "5000");
@@ -359,6 +360,7 @@ public class Audit09Tests : IDisposable
         Assert.Equal(generated, lines.Rows.Count);
         Assert.Equal(5000m, Num(lines.Rows[0], "Taxable1"));
         Assert.Empty(TestSupport.Query("select * from AuditDetails09new").Rows);
+        Assert.Equal(301500m, Num(Single("select * from scheduleIII where auditid=" + id), "sch3_1a_a"));
     }
 
     [Theory]
@@ -547,6 +549,32 @@ public class Audit09Tests : IDisposable
         Assert.Equal(new[] { "City Works", "Metro Builders" }, d.Rows.Cast<DataRow>().Select(r => (string)r["ContractorName"]).ToArray());
         Assert.Equal(800m, Num(d.Rows[0], "TaxDeducted"));
         Assert.Equal("27333333333V", d.Rows[1]["TINNo"]);
+    }
+
+    [Fact]
+    public void AnnexureCGridIsShownAndItsOkGivesTheToolbarBack()
+    {
+        Dealer();
+        AddAudit().Close();
+        long id = frmPart1.Audit13newid;
+        Row("EmployerMaster", "EmployerName", "Metro Builders", "TINNo", "27333333333V");
+        Row("EmployerMaster", "EmployerName", "City Works", "TINNo", "27444444444V");
+        frmAnnexure f = Open<frmAnnexure>();
+        f.EditRecord();
+        f._cmd_4.PerformClick();                                    // Annexure C "More..."
+        DataGridView grid = Get<DataGridView>(f, "Dgv1");
+        Assert.True(Get<Panel>(f, "PanelGrid").Visible && grid.Visible);
+        Assert.False(mdi.toolStrip.Enabled);
+        string[][] rows = { new[] { "Metro Builders", "27333333333V", "5000" }, new[] { "City Works", "27444444444V", "700" } };
+        for (int r = 0; r < rows.Length; r++)
+        {
+            grid.Rows.Add();
+            grid.Rows[r].SetValues(rows[r][0], "Pune", rows[r][1], new DateTime(2010, 3, 1), rows[r][2]);
+        }
+        Get<Button>(f, "btnOk").PerformClick();
+        Assert.True(mdi.toolStrip.Enabled && mdi.toolStrip1.Enabled);
+        Save(f);
+        Assert.Equal(new[] { 700m, 5000m }, TestSupport.Query("select * from AnnexureTDS where auditid=" + id + " order by TDSAmount").Rows.Cast<DataRow>().Select(r => Num(r, "TDSAmount")));
     }
 
     [Fact]
