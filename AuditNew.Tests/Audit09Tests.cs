@@ -166,6 +166,14 @@ public class Audit09Tests : IDisposable
             validated.Invoke(form, new object[] { grid, new DataGridViewCellEventArgs(grid.Columns[column].Index, row) });
     }
 
+    /// <summary>A button of MDIMain's toolbar pressed: it must be enabled, as for the user.</summary>
+    void Tool(string text)
+    {
+        ToolStripItem button = mdi.toolStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == text);
+        Assert.True(button.Enabled, text + " is disabled");
+        button.PerformClick();
+    }
+
     static void Save(AuditNew.Interfaces.Itest form)
     {
         TestSupport.Messages.Clear();
@@ -322,13 +330,16 @@ public class Audit09Tests : IDisposable
 
         frmSch1 f = Open<frmSch1>();
         Assert.Equal(id.ToString(), f.auditid.Text);
-        f.EditRecord();
+        // The form switches no toolbar button itself: MDIMain's toolbar does.
+        Tool("Edit");
         f.GTOBooks_1a_a.Text = "302000";
         Click(f, "_cmd_0_Click");
         EditCell(f, 0, "RATE", "4");
         EditCell(f, 0, "TAXABLE1", "2500");
         Click(f, "btnOk_Click_1");
-        f.SaveRecord();
+        Tool("Save");
+        // Add and Edit are back for a next record, Save is off again.
+        Assert.Equal(new[] { true, true, false }, mdi.toolStrip.Items.Cast<ToolStripItem>().Take(3).Select(i => i.Enabled));
 
         Assert.Equal(302000m, Num(Single("select * from scheduleI where auditid=" + id), "GTOBooks_1a_a"));
         DataRow line = TestSupport.Query("select * from AuditDetails09 where auditid=" + id + " and Section='C_7' order by ID").Rows[0];
@@ -571,7 +582,10 @@ public class Audit09Tests : IDisposable
         EditCell(f, 1, "BRANCH", "Thane");
         EditCell(f, 1, "ACCOUNTNO", "0099");
         Click(f, "btnOk_Click");
-        Save(f);
+        // OK gives the toolbar back, so the second bank is saved through it.
+        TestSupport.Messages.Clear();
+        Tool("Save");
+        Assert.Contains("Record saved successfully.", TestSupport.Messages);
 
         DataRow part2 = Single("select * from part2 where auditid=" + id);
         Assert.Equal("A01", part2["part2_3_1"]);

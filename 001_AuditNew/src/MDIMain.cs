@@ -107,10 +107,20 @@ namespace AuditNew
             b.Click += (s, e) =>
             {
                 Form child = ActiveMdiChild;
+                switched = false;
                 if (child is Itest)
                     command((Itest)child);
                 else if (child != null && text == "Close")
                     child.Close();
+                // Where the form did not switch the toolbar itself: Add and Edit leave Save and
+                // Cancel on; a Save the form accepted (SaveFlag 1) or a Cancel the user did not
+                // decline (a No leaves FindFlag 2) brings Add, Edit, Delete, Find and Browse back.
+                if (!(child is Itest) || switched)
+                    return;
+                if (text == "Add" || text == "Edit")
+                    ToolBarAdd();
+                else if (text == "Save" ? new Function().SaveFlag == 1 : text == "Cancel" && new Function().FindFlag != 2)
+                    ToolBarBrowse();
             };
             strip.Items.Add(b);
             return b;
@@ -158,8 +168,12 @@ namespace AuditNew
             mnuReturn.Checked = key == "e-704" || key == "Regular Return Annexure";
         }
 
+        /// <summary>Set when a toolbar method runs, so a toolbar command can tell whether the form switched it.</summary>
+        bool switched;
+
         void SetButtons(bool add, bool edit, bool save, bool delete, bool cancel, bool find, bool browse)
         {
+            switched = true;
             btnAdd.Enabled = add;
             btnEdit.Enabled = edit;
             btnSave.Enabled = save;

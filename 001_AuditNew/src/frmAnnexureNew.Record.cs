@@ -79,16 +79,17 @@ namespace AuditNew
                 m_IsLoaded = false;
                 mGUID = "GUID";
                 m_IsLoaded = true;
-                // An audit ID of zero means no audit is selected, so Display is skipped.
+                // An audit ID of zero means no audit is selected, so Display is skipped and the
+                // toolbar is the one of a fresh load; a shown audit gets the browse toolbar.
                 // setCaptionBar still runs below and falls back to the module name when no row
                 // matches.
                 if (AuditNew.frmPart1New.Audit13newid == 0)
                 {
-                
+                    tmpForm.ToolBarFrmLoad();
                 }
                 else
                 {
-               
+                    tmpForm.ToolBarBrowse();
                     Display("auditid=" + AuditNew.frmPart1New.Audit13newid + " ");
                 }
                  

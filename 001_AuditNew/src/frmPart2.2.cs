@@ -109,6 +109,11 @@ namespace AuditNew
                 // Cancelling leaves the stored tables untouched. Only the grid is emptied, so the
                 // last saved entries come back the next time the list is opened.
                 Datagrid.RowCount = 0;
+                fraMain.Enabled = true;
+                MDIMain M = (MDIMain)MdiParent;
+                M.toolStrip.Enabled = true;
+                M.toolStrip1.Enabled = true;
+                M.menuStrip.Enabled = true;
             }
         }
 
@@ -208,6 +213,11 @@ namespace AuditNew
             Datagrid.DataSource = null;
             Datagrid.RowCount = 0;
             Grid_Flag = 0;
+            fraMain.Enabled = true;
+            MDIMain M = (MDIMain)MdiParent;
+            M.toolStrip.Enabled = true;
+            M.toolStrip1.Enabled = true;
+            M.menuStrip.Enabled = true;
         }
 
         private void Datagrid_MouseClick(object sender, MouseEventArgs e)
