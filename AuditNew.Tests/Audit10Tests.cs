@@ -95,7 +95,7 @@ public class Audit10Tests : IDisposable
     /// <summary>An entry of the main window's "Audit 2010-12" menu.</summary>
     ToolStripItem Entry(string text)
     {
-        return mdi.menuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "Audit 2010-12").DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == text);
+        return TestSupport.Entry(mdi, "Audit 2010-12", text);
     }
 
     T Open<T>(T f) where T : Form

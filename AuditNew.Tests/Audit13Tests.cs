@@ -143,7 +143,7 @@ public class Audit13Tests : IDisposable
     /// <summary>An entry of one of the main window's menus.</summary>
     ToolStripItem Entry(string menu, string text)
     {
-        return mdi.menuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == menu).DropDownItems.Cast<ToolStripItem>().SingleOrDefault(i => i.Text == text);
+        return TestSupport.Entry(mdi, menu, text);
     }
 
     static long AuditId()

@@ -76,8 +76,7 @@ public class Sch13Tests : IDisposable
 
     ToolStripItem Entry(string text)
     {
-        ToolStripMenuItem audit13 = mdi.menuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "Audit 2012-13");
-        return audit13.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == text);
+        return TestSupport.Entry(mdi, "Audit 2012-13", text);
     }
 
     static T Get<T>(object o, string field)

@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using AuditNew;
@@ -84,6 +85,12 @@ static class TestSupport
     static IEnumerable<Form> Cast(this FormCollection forms)
     {
         foreach (Form f in forms) yield return f;
+    }
+
+    /// <summary>An entry of one of the main window's menus (null when the menu has none of that name).</summary>
+    public static ToolStripItem Entry(MDIMain mdi, string menu, string text)
+    {
+        return mdi.menuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == menu).DropDownItems.Cast<ToolStripItem>().SingleOrDefault(i => i.Text == text);
     }
 
     public static void Exec(string sql, params object[] nameValues)

@@ -77,8 +77,7 @@ public class TorveVexTests : IDisposable
     /// <summary>Reports > Registers clicked in the main window.</summary>
     frmMain Open()
     {
-        ToolStripMenuItem reports = mdi.menuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "Reports");
-        reports.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "Registers").PerformClick();
+        TestSupport.Entry(mdi, "Reports", "Registers").PerformClick();
         Application.DoEvents();
         return mdi.MdiChildren.OfType<frmMain>().Last();
     }
