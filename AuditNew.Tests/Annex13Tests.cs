@@ -435,6 +435,21 @@ public class Annex13Tests : IDisposable
     }
 
     [Fact]
+    public void AnnexureJ1ConsolidationSavesTheRegularReturnsGrossAmount()
+    {
+        Audit();
+        TestSupport.Exec("insert into RegReturnAnn (ID, CustomerCode, YearID, FillingType, ReturnType) values (5, 101, 9, 'Annual', '1')");
+        TestSupport.Exec("insert into RegReturnJ1 (ID, tinvat, NetAmount, vatamount) values (5, '27701234567V', 1000, 125)");
+        TestSupport.Exec("insert into RegReturnJDetails (RegReturnAnnID, RegReturnJFlag, LocalNetAmount, LocalVatAmount, GrossNetAmount) values (5, 'J1', 900, 90, 4000)");
+        frmAnnexureNew13 f = Open();
+        Click(f, "_cmd_19_Click");                                  // Annexure J1
+        Click(f, "btnconsolidation_Click");
+        Click(f, "btnJOk_Click");
+        f.SaveRecord();
+        Assert.Equal(4000.0, Convert.ToDouble(Scalar("select GrossNetAmount from annJDetailsnew13 where auditid = 1 and AnnejFlag = 'J1'")));
+    }
+
+    [Fact]
     public void AnnexureFEnteredInItsFormIsSavedWithTheAnnexures()
     {
         Audit();

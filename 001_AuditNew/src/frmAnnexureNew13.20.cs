@@ -356,7 +356,7 @@ namespace AuditNew
                     // further rows are ignored.
                     txtAmount1.Text = ds2.Tables[0].Rows[0]["LocalNetAmount"].ToString();
                     txtAmount4.Text = ds2.Tables[0].Rows[0]["LocalVatAmount"].ToString();
-                    txtAmount7.Text = ds2.Tables[0].Rows[0]["GrossNetAmount"].ToString();
+                    txtAmount2.Text = ds2.Tables[0].Rows[0]["GrossNetAmount"].ToString();
                 }
 
                 // This is checked after the detail query, so the three boxes above may already be
