@@ -285,6 +285,23 @@ public class TorveVexTests : IDisposable
     }
 
     [Fact]
+    public void CFormInformationListsEachFormInItsOwnYear()
+    {
+        Dealer(1, 8, "Anand Traders", "Pune", "27110000001V");
+        Dealer(1, 9, "Anand Traders", "Pune", "27110000001V");
+        Exec("insert into cformapplication (CustomerCode, YearID, formtype, Receiptdate, TotalValueofTrans) values (1, 8, 'EI-FORM', @e, 300), (1, 9, 'C-FORM', @d, 1000), (1, 9, 'F-FORM', null, 500)",
+            "@e", new DateTime(2012, 6, 1), "@d", new DateTime(2013, 6, 1));
+        frmMain f = Open();
+        Choose(f, "List of C form information", "2013-2014");
+        Get<ComboBox>(f, "Receiptdate").SelectedIndex = 0;
+        Assert.Equal(new[] { new[] { "Anand Traders", "1000", "1", "0", "0", "0" } }, Rows(Show(f), 6));
+
+        frmMain all = Open();
+        Choose(all, "List of C form information", null);
+        Assert.Equal(new[] { new[] { "Anand Traders", "500", "0", "1", "0", "0" } }, Rows(Show(all), 6));
+    }
+
+    [Fact]
     public void PrintSettingsAreSavedReloadedAndAppliedToTheReport()
     {
         // The schema's row holds the reset layout: margins 1.28, no paper size or orientation.

@@ -1437,7 +1437,7 @@ namespace TorveVex
                 // The NOLOCK hint reads cformapplication without taking shared locks. The IN
                 // subquery opened here is closed by whichever Receiptdate branch runs below, so
                 // exactly one of those two branches must add the closing parenthesis.
-                SelectQuery += " FROM cformapplication  C ( NOLOCK ) join Customer A  on a.CustomerCode=c.CustomerCode INNER JOIN  YearMaster ON A.YearID = YearMaster.YearID where A.CustomerCode in  (select customercode from cformapplication  C ";
+                SelectQuery += " FROM cformapplication  C ( NOLOCK ) join Customer A  on a.CustomerCode=c.CustomerCode and a.YearID=c.YearID INNER JOIN  YearMaster ON A.YearID = YearMaster.YearID where A.CustomerCode in  (select customercode from cformapplication  C ";
                 SelectQuery += " where customercode=A.CustomerCode and Yearid=A.YearId    ";
                 if (cmbyear.Text != "")
                 {
