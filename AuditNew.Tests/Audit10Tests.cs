@@ -276,6 +276,28 @@ public class Audit10Tests : IDisposable
     }
 
     [Fact]
+    public void Part1_ADealerWithoutACstTinSavedAfterACstDealerGetsNoScheduleVIFigures()
+    {
+        Dealer(tincst: "27170000097C");
+        Mdi();
+        frmPart1New part1 = Open(new frmPart1New());
+        foreach (string code in new[] { "101", "102" })
+        {
+            SelectDealer("6", code);
+            part1.AddRecord();
+            part1.cafirmname1.Text = "Mehta & Co";
+            Get<DateTimePicker>(part1, "signdate").Checked = true;
+            part1.SaveRecord();
+            // The same returns again, as dealer 102 without a CST TIN, added in the same window.
+            TestSupport.Exec("update Customer set CustomerCode = 102, tincst = ''");
+            TestSupport.Exec("update CMaster set CustomerCode = 102");
+        }
+
+        Assert.Equal(new object[] { 500000m, DBNull.Value }, TestSupport.Query("select sch6_1a_a from scheduleVInew order by auditid").Rows.Cast<DataRow>().Select(r => r[0] is DBNull ? r[0] : Convert.ToDecimal(r[0])));
+        Assert.Equal("", LoadAuditDetail.tincst);
+    }
+
+    [Fact]
     public void ScheduleI_SavesDetailLinesAndLinksPart1()
     {
         Dealer();

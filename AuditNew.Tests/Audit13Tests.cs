@@ -128,10 +128,10 @@ public class Audit13Tests : IDisposable
     }
 
     /// <summary>Toolbar Add, the selection, the returns verified (2(a)(5), which the masters do not give), then Save.</summary>
-    frmPart1New13 AddAudit()
+    frmPart1New13 AddAudit(frmPart1New13 f = null, string customerCode = "101")
     {
-        frmPart1New13 f = OpenPart1();
-        WhenShown<frmSelectAudit13>(dlg => Select(dlg, "101"));
+        f = f ?? OpenPart1();
+        WhenShown<frmSelectAudit13>(dlg => Select(dlg, customerCode));
         f.AddRecord();
         f.part1_2a_5_ai.Text = "All";
         f.part1_2a_5_aii.Text = "Not Filled";
@@ -231,6 +231,20 @@ public class Audit13Tests : IDisposable
         Assert.Equal(5000m, Convert.ToDecimal(f.sch6_1d_a.Text));
         // The Reports menu has no entry for the J1 viewer, which loads no report.
         Assert.Null(Entry("Reports", "Sales Annexure J1 report"));
+    }
+
+    [Fact]
+    public void ADealerWithoutACstTinSavedAfterACstDealerGetsNoScheduleVIFigures()
+    {
+        Dealer(tinCst: "27111111111C");
+        frmPart1New13 f = AddAudit();
+        // The same returns again, as dealer 102 without a CST TIN, added in the same window.
+        TestSupport.Exec("update Customer set CustomerCode = 102, TINCST = ''");
+        TestSupport.Exec("update CMaster set CustomerCode = 102");
+        AddAudit(f, "102");
+
+        Assert.Equal(new object[] { 500000m, DBNull.Value }, TestSupport.Query("select sch6_1a_a from scheduleVInew13 order by auditid").Rows.Cast<DataRow>().Select(r => r[0] is DBNull ? r[0] : Convert.ToDecimal(r[0])));
+        Assert.Equal("", LoadAuditDetail.tincst);
     }
 
     [Fact]

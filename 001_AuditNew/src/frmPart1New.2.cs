@@ -599,8 +599,7 @@ namespace AuditNew
                         LoadAuditDetail.iCustomerCode = Convert.ToInt64(customercode.Text);
                         LoadAuditDetail.iYearId = Convert.ToInt64(yearid.Text);
 
-                        if (tincst.Text != "")
-                            LoadAuditDetail.tincst = tincst.Text;
+                        LoadAuditDetail.tincst = tincst.Text;
 
                         str = "SELECT * FROM Audit13new INNER JOIN part1new13 ON Audit13new.auditid = part1new13.auditid where Audit13new.auditid = " + Convert.ToInt64(auditid.Text) + "";
 
@@ -662,8 +661,7 @@ namespace AuditNew
                         LoadAuditDetail.iCustomerCode = Convert.ToInt64(customercode.Text);
                         LoadAuditDetail.iYearId = Convert.ToInt64(yearid.Text);
 
-                        if (tincst.Text != "")
-                            LoadAuditDetail.tincst = tincst.Text;
+                        LoadAuditDetail.tincst = tincst.Text;
 
                         // While updating Revised records, delete and update Evidences and Additional Evidences
                         if (frmSelectAudit13new10.RevisedUpdate == true)
@@ -757,8 +755,7 @@ namespace AuditNew
                     if (part1_6_viii_c.Text != "")
                         LoadAuditDetail.part1_6_viii_c = Convert.ToInt64(part1_6_viii_c.Text);
 
-                    if (tincst.Text != "")
-                        LoadAuditDetail.tincst = tincst.Text;
+                    LoadAuditDetail.tincst = tincst.Text;
 
                     // The static values above must all be set before this call, since
                     // SaveAuditDetailNew reads them.

@@ -33,8 +33,7 @@ namespace AuditNew
 					LoadAuditDetail.iCustomerCode = System.Convert.ToInt64(customercode.Text);
 					LoadAuditDetail.iYearId = System.Convert.ToInt64(yearid.Text);
 					LoadAuditDetail.iTinvat = System.Convert.ToString(tinvat.Text);
-					if (tincst.Text != "")
-						LoadAuditDetail.tincst = tincst.Text;
+					LoadAuditDetail.tincst = tincst.Text;
 					// The header and part1new13 row are read back by the new auditid. recMaster
 					// then reflects what was stored rather than the form, and is rebuilt fresh on
 					// every save.
@@ -119,8 +118,7 @@ namespace AuditNew
 					LoadAuditDetail.iCustomerCode = System.Convert.ToInt64(customercode.Text);
 					LoadAuditDetail.iYearId = System.Convert.ToInt64(yearid.Text);
 					LoadAuditDetail.iTinvat = System.Convert.ToString(tinvat.Text);
-					if (tincst.Text != "")
-						LoadAuditDetail.tincst = tincst.Text;
+					LoadAuditDetail.tincst = tincst.Text;
 					// The revised-return reload happens only when the select screen raised
 					// RevisedUpdate. The flag is cleared after either branch, so it applies to one
 					// save only.
@@ -209,8 +207,7 @@ namespace AuditNew
 					LoadAuditDetail.part1_6_vii_c = System.Convert.ToInt64(part1_6_vii_c.Text);
 				if (part1_6_viii_c.Text != "")
 					LoadAuditDetail.part1_6_viii_c = System.Convert.ToInt64(part1_6_viii_c.Text);
-				if (tincst.Text != "")
-					LoadAuditDetail.tincst = tincst.Text;
+				LoadAuditDetail.tincst = tincst.Text;
 				frmSelectAudit13.RevisedUpdate = false;
 				// The cached annual and return tables on this form and on frmSelectAudit13 are
 				// emptied, so the next selection reloads them from the database.
