@@ -167,12 +167,7 @@ public class Audit09Tests : IDisposable
     }
 
     /// <summary>A button of MDIMain's toolbar pressed: it must be enabled, as for the user.</summary>
-    void Tool(string text)
-    {
-        ToolStripItem button = mdi.toolStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == text);
-        Assert.True(button.Enabled, text + " is disabled");
-        button.PerformClick();
-    }
+    void Tool(string text) => TestSupport.Tool(mdi, text);
 
     static void Save(AuditNew.Interfaces.Itest form)
     {
@@ -621,13 +616,18 @@ public class Audit09Tests : IDisposable
         DataTable banks = TestSupport.Query("select * from AuditBank09 where auditid=" + id + " order by ID");
         Assert.Equal(new[] { "Bank of Baroda", "Saraswat Bank" }, banks.Rows.Cast<DataRow>().Select(r => (string)r["BankName"]).ToArray());
 
-        // "Activity Codes" opens the code list, where a code is added and found again.
+        // "Activity Codes" opens the code list, where a code is added and found again. A Save
+        // refused for the missing code leaves Save on (Part 2's accepted Save does not count).
         Click(f, "Command1_Click");
         frmActivityCode codes = mdi.MdiChildren.OfType<frmActivityCode>().Single();
-        codes.AddRecord();
-        codes.code.Text = "B02";
+        Tool("Add");
         codes.description.Text = "Manufacturing";
-        Save(codes);
+        Tool("Save");
+        Assert.Equal("The activity code is compulsory.", TestSupport.Messages.Last());
+        codes.code.Text = "B02";
+        Tool("Save");
+        Assert.Equal("Record saved successfully.", TestSupport.Messages.Last());
+        Assert.Equal(new[] { true, true, false }, mdi.toolStrip.Items.Cast<ToolStripItem>().Take(3).Select(i => i.Enabled));
         Assert.Equal("Manufacturing", Single("select * from activitycode where code='B02'")["description"]);
         frmBrowse.str_id = "A01";
         codes.DisplayRecord();

@@ -146,6 +146,9 @@ public class Audit13Tests : IDisposable
         return TestSupport.Entry(mdi, menu, text);
     }
 
+    /// <summary>A button of MDIMain's toolbar pressed: it must be enabled, as for the user.</summary>
+    void Tool(string text) => TestSupport.Tool(mdi, text);
+
     static long AuditId()
     {
         return Convert.ToInt64(TestSupport.Query("select max(auditid) from Audit13new").Rows[0][0]);
@@ -296,10 +299,12 @@ public class Audit13Tests : IDisposable
         frmPart1New13 f = OpenPart1();
         bool dialogShown = false;
         WhenShown<frmSelectAudit13>(dlg => { dialogShown = true; dlg.btnCancel.PerformClick(); });
-        f.AddRecord();
+        Tool("Add");
         Application.DoEvents();
         Assert.False(dialogShown);
         Assert.Equal(AutoProp.messageforblock, TestSupport.Messages.Last());
+        // The refused Add leaves the toolbar as it was: a stored audit can still be browsed.
+        Assert.True(mdi.toolStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == "Browse").Enabled);
 
         // A save reached all the same (the form filled and in Add) is refused as well.
         f.name.Text = "SHREE TRADERS";
@@ -462,13 +467,15 @@ public class Audit13Tests : IDisposable
         Click(p2, "Command1_Click");
         frmActivityCodeNew codes = mdi.MdiChildren.OfType<frmActivityCodeNew>().Single();
 
-        codes.AddRecord();
+        Tool("Add");
         codes.GroupCode.Text = "52";
         codes.ClassCode.Text = "521";
         codes.SubClassCode.Text = "5211";
         codes.SubClassDescription.Text = "Retail trade";
-        codes.SaveRecord();
+        Tool("Save");
         Assert.Equal("Record saved successfully.", TestSupport.Messages.Last());
+        // The accepted Save gives Add, Edit, Delete, Find and Browse back.
+        Assert.Equal(new[] { true, true, false }, mdi.toolStrip.Items.Cast<ToolStripItem>().Take(3).Select(i => i.Enabled));
         Assert.Single(TestSupport.Query("select * from activitysubclass where GroupCode='52' and ClassCode='521' and SubClassCode='5211' and SubClassDescription='Retail trade'").Rows);
 
         // The same three codes again are refused.

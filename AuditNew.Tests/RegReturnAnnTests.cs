@@ -251,6 +251,41 @@ public class RegReturnAnnTests : IDisposable
         });
     }
 
+    /// <summary>A button of MDIMain's toolbar pressed: it must be enabled, as for the user.</summary>
+    void Tool(string text) => TestSupport.Tool(mdi, text);
+
+    /// <summary>
+    /// Freshly opened from the menu, a return picked in Browse gets Edit and Delete: it is edited
+    /// with a J1 line and saved, then another picked return is deleted.
+    /// </summary>
+    [Fact]
+    public void AReturnPickedInBrowseIsEditedAndDeletedThroughTheToolbar()
+    {
+        frmRegReturnAnn seed = Open();
+        AddReturn(seed);
+        seed.SaveRecord();
+        int id = Convert.ToInt32(Text(seed, "id"));
+        AddReturn(seed);
+        SetText(seed, "fromdate", "01/05/2014");
+        SetText(seed, "todate", "31/05/2014");
+        seed.SaveRecord();
+        seed.Close();
+
+        TestSupport.Entry(mdi, "Return Annexures", "Regular Return Annexure").PerformClick();
+        frmRegReturnAnn form = mdi.MdiChildren.OfType<frmRegReturnAnn>().Single();
+        Tool("Browse");
+        DataGridView picks = mdi.MdiChildren.OfType<frmComputationBrowse>().Single().dgvBrowse;
+        Call(picks, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 0));
+        Tool("Edit");
+        InAnnexure(form, "btnSalesAnn", () => { EnterLine(form, "27000000012V", "1000", "50"); Ok(form); });
+        Tool("Save");
+        Assert.Equal("27000000012V", TestSupport.Query("select tinvat from RegReturnJ1 where id=" + id).Rows[0][0]);
+
+        Call(picks, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 1));
+        Tool("Delete");
+        Assert.Equal(id, Convert.ToInt32(TestSupport.Query("select id from RegReturnAnn").Rows.Cast<DataRow>().Single()[0]));
+    }
+
     [Fact]
     public void DeleteRemovesTheReturnAndItsLines()
     {

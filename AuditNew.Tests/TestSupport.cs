@@ -93,6 +93,14 @@ static class TestSupport
         return mdi.menuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == menu).DropDownItems.Cast<ToolStripItem>().SingleOrDefault(i => i.Text == text);
     }
 
+    /// <summary>A button of the main window's toolbar pressed: it must be enabled, as for the user.</summary>
+    public static void Tool(MDIMain mdi, string text)
+    {
+        ToolStripItem button = mdi.toolStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == text);
+        Assert.True(button.Enabled, text + " is disabled");
+        button.PerformClick();
+    }
+
     public static void Exec(string sql, params object[] nameValues)
     {
         using (SqlConnection con = new SqlConnection(frmSplash.dsn1))

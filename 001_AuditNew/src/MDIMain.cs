@@ -107,16 +107,20 @@ namespace AuditNew
             {
                 Form child = ActiveMdiChild;
                 switched = false;
+                // Cleared first: a Save the form refuses leaves it as it was, an accepted one sets 1.
+                if (text == "Save")
+                    new Function().SaveFlag = 0;
                 if (child is Itest)
                     command((Itest)child);
                 else if (child != null && text == "Close")
                     child.Close();
-                // Where the form did not switch the toolbar itself: Add and Edit leave Save and
+                // Where the form did not switch the toolbar itself: Add (unless the licence check
+                // refused it, as every AddRecord does while blocked) and Edit leave Save and
                 // Cancel on; a Save the form accepted (SaveFlag 1) or a Cancel the user did not
                 // decline (a No leaves FindFlag 2) brings Add, Edit, Delete, Find and Browse back.
                 if (!(child is Itest) || switched)
                     return;
-                if (text == "Add" || text == "Edit")
+                if (text == "Add" && AutoProp.Status != "Block" || text == "Edit")
                     ToolBarAdd();
                 else if (text == "Save" ? new Function().SaveFlag == 1 : text == "Cancel" && new Function().FindFlag != 2)
                     ToolBarBrowse();

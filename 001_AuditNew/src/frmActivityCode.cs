@@ -172,6 +172,7 @@ namespace AuditNew
             strCode = newCode;
             mbAddFlag = false;
             mbSaveFlag = false;
+            Fun.SaveFlag = 1;
             fraMain.Enabled = false;
             MessageBox.Show("Record saved successfully.", "Activity Codes", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }

@@ -188,6 +188,7 @@ namespace AuditNew
             strSubClass = SubClassCode.Text.Trim();
             mbAddFlag = false;
             mbSaveFlag = false;
+            Fun.SaveFlag = 1;
             fraMain.Enabled = false;
             MessageBox.Show("Record saved successfully.", "Activity Codes", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }

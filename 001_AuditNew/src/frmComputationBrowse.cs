@@ -26,6 +26,7 @@ namespace AuditNew
         {
             ID = id;
             base.ReturnRecord(id);
+            ((MDIMain)MdiParent).ToolBarBrowse();
         }
     }
 }
