@@ -348,6 +348,28 @@ public class Audit09Tests : IDisposable
     }
 
     [Fact]
+    public void ScheduleIDetailLineDiffIsTakenFromTheRecomputedTaxes()
+    {
+        Dealer();
+        AddAudit().Close();
+        long id = frmPart1.Audit13newid;
+
+        TestSupport.Entry(mdi, "Audit 2009-10", "Schedule I").PerformClick();
+        frmSch1 f = mdi.MdiChildren.OfType<frmSch1>().Single();
+        Tool("Edit");
+        Click(f, "_cmd_0_Click");
+        EditCell(f, 0, "RATE", "5");
+        EditCell(f, 0, "TAXABLE", "100000");
+        EditCell(f, 0, "TAXABLE1", "105000");
+        Click(f, "btnOk_Click_1");
+        Tool("Save");
+
+        DataRow line = TestSupport.Query("select * from AuditDetails09 where auditid=" + id + " and Section='C_7' order by ID").Rows[0];
+        Assert.Equal(5000m, Num(line, "Tax"));
+        Assert.Equal(250m, Num(line, "Diff"));     // 5250 - 5000
+    }
+
+    [Fact]
     public void ScheduleIIIDetailLinesAreKeptInThe2009DetailTable()
     {
         Dealer("233");

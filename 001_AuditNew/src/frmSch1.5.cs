@@ -543,9 +543,6 @@ namespace AuditNew
         {
             if (Flag_Btn0 == 1)
             {
-                // DIFF is taken from the TAX and TAX1 values before they are recomputed below, so
-                // it reflects the amounts shown before this pass.
-                grd.Rows[irow].Cells["DIFF"].Value = (Convert.ToInt64(grd.Rows[irow].Cells["TAX1"].Value) - Convert.ToInt64(grd.Rows[irow].Cells["TAX"].Value));
                 if (Convert.ToInt64(grd.Rows[irow].Cells["TAXABLE"].Value) > 0 && Convert.ToDouble(grd.Rows[irow].Cells["RATE"].Value) > 0)
                 {
                     // Tax = taxable x rate / 100, rounded with Math.Round's default to-even rule.
@@ -557,6 +554,7 @@ namespace AuditNew
                 {
                     grd.Rows[irow].Cells["TAX1"].Value = Math.Round(Convert.ToInt64(grd.Rows[irow].Cells["TAXABLE1"].Value) * Convert.ToDouble(grd.Rows[irow].Cells["RATE"].Value) / 100);
                 }
+                grd.Rows[irow].Cells["DIFF"].Value = (Convert.ToInt64(grd.Rows[irow].Cells["TAX1"].Value) - Convert.ToInt64(grd.Rows[irow].Cells["TAX"].Value));
                 // By the column order SetDatagrid builds, index 10 is GROSS, 8 is SETOFF1 and 4 is
                 // SETOFF. So GROSS holds audited set-off minus returned set-off. Reordering the
                 // columns changes what this line writes.
