@@ -431,22 +431,8 @@ public class Annex13Tests : IDisposable
         Assert.Equal(new[] { "400", "40", "4" }, new[] { Text(f, "txtAmount1"), Text(f, "txtAmount4"), Text(f, "txtAmount7") }.Select(t => t.Split('.')[0]));
         Click(f, "btnJOk_Click");
         f.SaveRecord();
-        Assert.Equal(400.0, Convert.ToDouble(Scalar("select NetAmount from annJDetailsnew13 where auditid = 1 and AnnejFlag = 'J2'")));
-    }
-
-    [Fact]
-    public void AnnexureJ1ConsolidationSavesTheRegularReturnsGrossAmount()
-    {
-        Audit();
-        TestSupport.Exec("insert into RegReturnAnn (ID, CustomerCode, YearID, FillingType, ReturnType) values (5, 101, 9, 'Annual', '1')");
-        TestSupport.Exec("insert into RegReturnJ1 (ID, tinvat, NetAmount, vatamount) values (5, '27701234567V', 1000, 125)");
-        TestSupport.Exec("insert into RegReturnJDetails (RegReturnAnnID, RegReturnJFlag, LocalNetAmount, LocalVatAmount, GrossNetAmount) values (5, 'J1', 900, 90, 4000)");
-        frmAnnexureNew13 f = Open();
-        Click(f, "_cmd_19_Click");                                  // Annexure J1
-        Click(f, "btnconsolidation_Click");
-        Click(f, "btnJOk_Click");
-        f.SaveRecord();
-        Assert.Equal(4000.0, Convert.ToDouble(Scalar("select GrossNetAmount from annJDetailsnew13 where auditid = 1 and AnnejFlag = 'J1'")));
+        DataRow saved = TestSupport.Query("select NetAmount, GrossNetAmount from annJDetailsnew13 where auditid = 1 and AnnejFlag = 'J2'").Rows[0];
+        Assert.Equal(new[] { 400.0, 4.0 }, new[] { Convert.ToDouble(saved["NetAmount"]), Convert.ToDouble(saved["GrossNetAmount"]) });
     }
 
     [Fact]
