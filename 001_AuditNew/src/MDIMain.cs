@@ -107,9 +107,10 @@ namespace AuditNew
             {
                 Form child = ActiveMdiChild;
                 switched = false;
+                Function Fun = new Function();
                 // Cleared first: a Save the form refuses leaves it as it was, an accepted one sets 1.
                 if (text == "Save")
-                    new Function().SaveFlag = 0;
+                    Fun.SaveFlag = 0;
                 if (child is Itest)
                     command((Itest)child);
                 else if (child != null && text == "Close")
@@ -122,7 +123,7 @@ namespace AuditNew
                     return;
                 if (text == "Add" && AutoProp.Status != "Block" || text == "Edit")
                     ToolBarAdd();
-                else if (text == "Save" ? new Function().SaveFlag == 1 : text == "Cancel" && new Function().FindFlag != 2)
+                else if (text == "Save" ? Fun.SaveFlag == 1 : text == "Cancel" && Fun.FindFlag != 2)
                     ToolBarBrowse();
             };
             strip.Items.Add(b);
