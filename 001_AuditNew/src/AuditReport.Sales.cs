@@ -120,17 +120,17 @@ namespace AuditNew
 								// There is no separate zero-rate test for returns. A zero-rate
 								// return falls to the last branch and reduces the same pooled
 								// total that zero-rate sales raised.
-								if(Convert.ToInt16(orDataRow[i]["VATPErcentage"]) ==4)
+								if(Convert.ToString(orDataRow[i]["VATPErcentage"]).ToUpper()!="DISCOUNT" && Convert.ToInt16(orDataRow[i]["VATPErcentage"]) ==4)
 								{
 									dVAT_4ValueForVATPercentage=Convert.ToDouble(dVAT_4ValueForVATPercentage)-Convert.ToDouble(orDataRow[i]["NetSalesAmount"]);
 									dVAT_4VatTaxForVATPercentege=Convert.ToDouble(dVAT_4VatTaxForVATPercentege)-Convert.ToDouble(orDataRow[i]["VatTaxAmount"]);
 								}
-								else if(Convert.ToInt16(orDataRow[i]["VATPErcentage"])==1)
+								else if(Convert.ToString(orDataRow[i]["VATPErcentage"]).ToUpper()!="DISCOUNT" && Convert.ToInt16(orDataRow[i]["VATPErcentage"])==1)
 								{
 									dVAT_1ValueForVATPercentage=Convert.ToDouble(dVAT_1ValueForVATPercentage)-Convert.ToDouble(orDataRow[i]["NetSalesAmount"]);
 									dVAT_1VatTaxForVATPercentege=Convert.ToDouble(dVAT_1VatTaxForVATPercentege)-Convert.ToDouble(orDataRow[i]["VatTaxAmount"]);
 								}
-								else if(Convert.ToDouble(orDataRow[i]["VATPErcentage"])==12.5)
+								else if(Convert.ToString(orDataRow[i]["VATPErcentage"]).ToUpper()!="DISCOUNT" && Convert.ToDouble(orDataRow[i]["VATPErcentage"])==12.5)
 								{
 									dVAT_12_5ValueForVATPercentage=Convert.ToDouble(dVAT_12_5ValueForVATPercentage)-Convert.ToDouble(orDataRow[i]["NetSalesAmount"]);
 									dVAT_12_5VatTaxForVATPercentege=Convert.ToDouble(dVAT_12_5VatTaxForVATPercentege)-Convert.ToDouble(orDataRow[i]["VatTaxAmount"]);
@@ -199,7 +199,7 @@ namespace AuditNew
 							}
 							else if(orDataRow[i]["subEntryTYpe"].ToString()=="RETURN")
 							{
-								if(Convert.ToInt16(orDataRow[i]["VATPErcentage"]) ==4)
+								if(Convert.ToString(orDataRow[i]["VATPErcentage"]).ToUpper()!="DISCOUNT" && Convert.ToInt16(orDataRow[i]["VATPErcentage"]) ==4)
 								{
 									// Exempt returns mirror exempt sales with the signs reversed.
 									// The _eod share and the remaining share are each rounded
@@ -209,14 +209,14 @@ namespace AuditNew
 									dVAT_4ValueForVATPercentage=Convert.ToDouble(dVAT_4ValueForVATPercentage)-Math.Round(Fun.setValue(orDataRow[i]["NetSalesAmount"].ToString())-Math.Round((Fun.setValue(orDataRow[i]["NetSalesAmount"].ToString())*Fun.setValue(orDTCMaster.Rows[0]["PercentageEOD"].ToString()))/100));
 									dVAT_4VatTaxForVATPercentege=Convert.ToDouble(dVAT_4VatTaxForVATPercentege)-Math.Round(Fun.setValue(orDataRow[i]["VatTaxAmount"].ToString())-Math.Round((Fun.setValue(orDataRow[i]["VatTaxAmount"].ToString())*Fun.setValue(orDTCMaster.Rows[0]["PercentageEOD"].ToString()))/100));
 								}
-								else if(Convert.ToInt16(orDataRow[i]["VATPErcentage"])==1)
+								else if(Convert.ToString(orDataRow[i]["VATPErcentage"]).ToUpper()!="DISCOUNT" && Convert.ToInt16(orDataRow[i]["VATPErcentage"])==1)
 								{
 									dVAT_1ValueForVATPercentage_eod=Convert.ToDouble(dVAT_1ValueForVATPercentage_eod)-Math.Round((Fun.setValue(orDataRow[i]["NetSalesAmount"].ToString())*Fun.setValue(orDataRow[i]["PercentageEOD"].ToString()))/100);
 									dVAT_1VatTaxForVATPercentege_eod=Convert.ToDouble(dVAT_1VatTaxForVATPercentege_eod)-Math.Round((Fun.setValue(orDataRow[i]["VatTaxAmount"].ToString())*Fun.setValue(orDataRow[i]["PercentageEOD"].ToString()))/100);
 									dVAT_1ValueForVATPercentage=Convert.ToDouble(dVAT_1ValueForVATPercentage)-Math.Round(Fun.setValue(orDataRow[i]["NetSalesAmount"].ToString())-Math.Round((Fun.setValue(orDataRow[i]["NetSalesAmount"].ToString())*Fun.setValue(orDTCMaster.Rows[0]["PercentageEOD"].ToString()))/100));
 									dVAT_1VatTaxForVATPercentege=Convert.ToDouble(dVAT_1VatTaxForVATPercentege)-Math.Round(Fun.setValue(orDataRow[i]["VatTaxAmount"].ToString())-Math.Round((Fun.setValue(orDataRow[i]["VatTaxAmount"].ToString())*Fun.setValue(orDTCMaster.Rows[0]["PercentageEOD"].ToString()))/100));
 								}
-								else if(Convert.ToDouble(orDataRow[i]["VATPErcentage"])==12.5)
+								else if(Convert.ToString(orDataRow[i]["VATPErcentage"]).ToUpper()!="DISCOUNT" && Convert.ToDouble(orDataRow[i]["VATPErcentage"])==12.5)
 								{
 									dVAT_12_5ValueForVATPercentage_eod=Convert.ToDouble(dVAT_12_5ValueForVATPercentage_eod)-Math.Round((Fun.setValue(orDataRow[i]["NetSalesAmount"].ToString())*Fun.setValue(orDataRow[i]["PercentageEOD"].ToString()))/100);
 									dVAT_12_5VatTaxForVATPercentege_eod=Convert.ToDouble(dVAT_12_5VatTaxForVATPercentege_eod)-Math.Round((Fun.setValue(orDataRow[i]["VatTaxAmount"].ToString())*Fun.setValue(orDataRow[i]["PercentageEOD"].ToString()))/100);
