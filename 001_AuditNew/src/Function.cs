@@ -6,6 +6,7 @@ using System.IO;
 using Microsoft.VisualBasic;
 using System.Diagnostics;
 using System.Runtime.InteropServices;
+using System.Globalization;
 
 namespace AuditNew
 {
@@ -653,6 +654,10 @@ namespace AuditNew
                     }
                     catch (Exception e)
                     {
+                        // Only typed text that does not convert to its column is reported; a control
+                        // without a column in this table (or without a Tag), or an empty box, is skipped.
+                        if (e is FormatException || (e.InnerException is FormatException && Ctr1.Text != ""))
+                            RaiseError(e, "other_Check", "Function.cs, Control : " + Ctr1.Name);
                     }
                     Cursor.Current = Cursors.Default;
                 }
@@ -967,7 +972,9 @@ namespace AuditNew
                     }
                 }
             }
-            return Convert.ToDouble(Text);
+            double dVal;
+            if (double.TryParse(Text, out dVal)) return dVal;
+            return iVal;
 
         }
         public bool CheckForInternetConnection()
@@ -1199,7 +1206,7 @@ namespace AuditNew
             }
             catch (Exception ex)
             {
-                RaiseError(ex, "CheckLogFile", "Function.cs");
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -1225,7 +1232,7 @@ namespace AuditNew
             }
             catch (Exception ex)
             {
-                RaiseError(ex, "CreateLogFile", "Function.cs");
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -1356,12 +1363,12 @@ namespace AuditNew
                 if (Date != "")
                 {
                     string l_Rdate;
-                    // The text is rebuilt as dd/MM/yyyy and parsed with the current culture, so
-                    // the result depends on the system date format.
+                    // The text is rebuilt as dd/MM/yyyy and parsed with that exact format, so
+                    // the result does not depend on the system date format.
                     lsDate = Date.Substring(6, 2) + "/" + Date.Substring(4, 2) + "/" + Date.Substring(0, 4);
 
-                    l_Rdate = Convert.ToString(Convert.ToDateTime(lsDate).ToString("dd/MM/yyyy"));
-                    sl_Date = Convert.ToDateTime(string.Format("{0:dd/MM/yyyy}", lsDate));
+                    l_Rdate = Convert.ToString(DateTime.ParseExact(lsDate, "dd/MM/yyyy", CultureInfo.InvariantCulture).ToString("dd/MM/yyyy"));
+                    sl_Date = DateTime.ParseExact(lsDate, "dd/MM/yyyy", CultureInfo.InvariantCulture);
                 }
 
             }
