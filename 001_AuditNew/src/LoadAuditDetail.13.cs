@@ -449,9 +449,8 @@ namespace AuditNew
                 for (int i = 0; i < rstemp.Rows.Count; i++)
                 {
                     DataRow dRow1 = rsAnnSection3.NewRow();
-                    // Convert.ToInt16 throws an OverflowException for an audit id above 32767,
-                    // which is then passed to RaiseError and stops the save.
-                    dRow1["AuditID"] = Convert.ToInt16(iAuditId);
+                    // The audit id is stored as is, the same way as in the other sections.
+                    dRow1["AuditID"] = iAuditId;
                     dRow1["Taxrate"] = Fun.setValue(rstemp.Rows[i]["Taxrate"].ToString());
                     dRow1["NetAmount"] = Fun.setValue(rstemp.Rows[i]["NetAmount"].ToString());
                     dRow1["TaxAmount"] = Fun.setValue(rstemp.Rows[i]["TaxAmount"].ToString());
