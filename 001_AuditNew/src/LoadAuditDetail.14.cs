@@ -121,11 +121,11 @@ namespace AuditNew
                 // Running the same text a second time against the return filing depends on the
                 // filing type appearing only as the literal 'AnnualCombined'. Every branch carries
                 // that literal, so all of them move to 'AnnualCombinedReturn' together. The
-                // @CMasterID value is still taken from the AnnualCombined grid row.
+                // @CMasterID value is taken from the AnnualCombinedReturn grid row.
                 str = str.Replace("AnnualCombined", "AnnualCombinedReturn");
                 rstempReturn.Rows.Clear();
                 Da = new SqlDataAdapter(str, Con);
-                Da.SelectCommand.Parameters.AddWithValue("@CMasterID", frmPart1New13.rsAnnualCombined.Rows[0]["Cmasterid"]);
+                Da.SelectCommand.Parameters.AddWithValue("@CMasterID", frmPart1New13.rsAnnualCombinedReturn.Rows[0]["Cmasterid"]);
                 Da.Fill(rstempReturn);
 
                 // One row is added per category with its label and no amounts, so each category
