@@ -492,7 +492,8 @@ namespace AuditNew
                     Sql = "SELECT * from cmaster where cmasterid=@CMasterID";
                     Da = new System.Data.SqlClient.SqlDataAdapter(Sql, Con);
                     Da.SelectCommand.Parameters.AddWithValue("@CMasterID", frmPart1New.rsAnnualCombinedReturn.Rows[0]["Cmasterid"]);
-                    Da.Fill(Ds, "rsCmasterSchIII"); rsTemp = Ds.Tables["rsCmasterSchIII"];
+                    DataTable rsTempReturn = new DataTable();
+                    Da.Fill(rsTempReturn); rsTemp = rsTempReturn;
                     RetailerDeductionR = Fun.setValue(rsTemp.Rows[0]["RetailerDeduction"].ToString()) + Purchase14R;
                     EDG = RetailerGrossExcluded_IIIReturn + RetailerDeductionR;
                     RetailerDeductionNewR = RetailerGross_IIIReturn - EDG;
@@ -1012,6 +1013,7 @@ namespace AuditNew
                     //end tax
 
                     //  sales sch III
+                    rsTemp = Ds.Tables["rsCmasterSchIII"];
                     Taxable135 += Fun.setValue(rsTemp.Rows[0]["SalesWCBalance1135Percent"].ToString()) + Fun.setValue(rsTemp.Rows[0]["SalesWCBalance2135Percent"].ToString());
                     Tax135 += Fun.setValue(rsTemp.Rows[0]["SalesWCTax1135Percent"].ToString()) + Fun.setValue(rsTemp.Rows[0]["SalesWCTax2135Percent"].ToString());
                     Taxable6 += Fun.setValue(rsTemp.Rows[0]["SalesWCBalance16Percent"].ToString()) + Fun.setValue(rsTemp.Rows[0]["SalesWCBalance26Percent"].ToString());
@@ -1034,6 +1036,7 @@ namespace AuditNew
                     Taxable8 += Fun.setValue(rsTemp.Rows[0]["SalesWCBalance48Percent"].ToString()) + Fun.setValue(rsTemp.Rows[0]["SalesWCBalance38Percent"].ToString());
                     Tax8 += Fun.setValue(rsTemp.Rows[0]["SalesWCTax48Percent"].ToString()) + Fun.setValue(rsTemp.Rows[0]["SalesWCTax38Percent"].ToString());
                     // end sales sch III
+                    rsTemp = rsTempReturn;
 
                     Taxable135R += Fun.setValue(rsTemp.Rows[0]["SalesWCBalance1135Percent"].ToString()) + Fun.setValue(rsTemp.Rows[0]["SalesWCBalance2135Percent"].ToString());
                     Tax135R += Fun.setValue(rsTemp.Rows[0]["SalesWCTax1135Percent"].ToString()) + Fun.setValue(rsTemp.Rows[0]["SalesWCTax2135Percent"].ToString());
