@@ -91,9 +91,9 @@ namespace AuditNew
                 for (i = 0; i < row.Length; i++)
                 {
                     // For an Exemption return, entries marked Exempted are left out of every
-                    // total. A null Exempted value makes Convert.ToBoolean return false, so that
+                    // total. A null Exempted value counts as false, so that
                     // entry is kept.
-                    if (frmPart1New.rsAnnualCombined.Rows[0]["EODType"].ToString() == "Exemption" && Convert.ToBoolean(row[i]["Exempted"]))
+                    if (frmPart1New.rsAnnualCombined.Rows[0]["EODType"].ToString() == "Exemption" && !row[i].IsNull("Exempted") && Convert.ToBoolean(row[i]["Exempted"]))
                         continue;
                     // BASIC entries add to their rate's totals and all other sub-entry types
                     // subtract. The exceptions are rate 0, which always adds, and rate 10, which
@@ -193,7 +193,7 @@ namespace AuditNew
                 {
                     // The exemption test uses the linked return's own EODType, not the first
                     // return's.
-                    if (frmPart1New.rsAnnualCombinedReturn.Rows[0]["EODType"].ToString() == "Exemption" && Convert.ToBoolean(row[i]["Exempted"]))
+                    if (frmPart1New.rsAnnualCombinedReturn.Rows[0]["EODType"].ToString() == "Exemption" && !row[i].IsNull("Exempted") && Convert.ToBoolean(row[i]["Exempted"]))
                         continue;
                     if (row[i]["SubEntryType"].ToString() == "BASIC")
                     {
