@@ -319,17 +319,17 @@ namespace AuditNew
                         }
                         else if (z == 25)
                         {
-                            // At this rate only the remaining part is added to the ordinary
-                            // totals; the split-off share goes into no total.
+                            // At this rate there is no split; the whole row is added to the
+                            // ordinary totals.
                             if (rsannual[i]["SUbENtryType"].ToString() != "RETURN")
                             {
-                                RateTwentyFive = RateTwentyFive + (System.Math.Round(Fun.setValue(rsannual[i]["NetSalesAMount"].ToString()) - System.Math.Round(Fun.setValue(rsannual[i]["NetSalesAMount"].ToString()) * Fun.setValue(frmPart1New.rsAnnualCombined.Rows[0]["PercentageEOD"].ToString()) / 100)));
-                                RateTwentyFiveTax = RateTwentyFiveTax + (System.Math.Round(Fun.setValue(rsannual[i]["VATTaxAmount"].ToString()) - System.Math.Round(Fun.setValue(rsannual[i]["VATTaxAmount"].ToString()) * Fun.setValue(frmPart1New.rsAnnualCombined.Rows[0]["PercentageEOD"].ToString()) / 100)));
+                                RateTwentyFive = RateTwentyFive + Fun.setValue(rsannual[i]["NetSalesAMount"].ToString());
+                                RateTwentyFiveTax = RateTwentyFiveTax + Fun.setValue(rsannual[i]["VATTaxAmount"].ToString());
                             }
                             else
                             {
-                                RateTwentyFive = RateTwentyFive - (System.Math.Round(Fun.setValue(rsannual[i]["NetSalesAMount"].ToString()) - System.Math.Round(Fun.setValue(rsannual[i]["NetSalesAMount"].ToString()) * Fun.setValue(frmPart1New.rsAnnualCombined.Rows[0]["PercentageEOD"].ToString()) / 100)));
-                                RateTwentyFiveTax = RateTwentyFiveTax - (System.Math.Round(Fun.setValue(rsannual[i]["VATTaxAmount"].ToString()) - System.Math.Round(Fun.setValue(rsannual[i]["VATTaxAmount"].ToString()) * Fun.setValue(frmPart1New.rsAnnualCombined.Rows[0]["PercentageEOD"].ToString()) / 100)));
+                                RateTwentyFive = RateTwentyFive - Fun.setValue(rsannual[i]["NetSalesAMount"].ToString());
+                                RateTwentyFiveTax = RateTwentyFiveTax - Fun.setValue(rsannual[i]["VATTaxAmount"].ToString());
                             }
 
                         }
@@ -656,16 +656,16 @@ namespace AuditNew
                         }
                         else if (z == 25)
                         {
-                            // As in the first pass, at this rate only the remaining part is kept.
+                            // As in the first pass, at this rate the whole row is kept.
                             if (rsannualreturn[i]["SUbENtryType"].ToString() != "RETURN")
                             {
-                                RateTwentyFiveRet = RateTwentyFiveRet + (System.Math.Round(Fun.setValue(rsannualreturn[i]["NetSalesAMount"].ToString()) - System.Math.Round(Fun.setValue(rsannualreturn[i]["NetSalesAMount"].ToString()) * Fun.setValue(frmPart1New.rsAnnualCombinedReturn.Rows[0]["PercentageEOD"].ToString()) / 100)));
-                                RateTwentyFiveRetTax = RateTwentyFiveRetTax + (System.Math.Round(Fun.setValue(rsannualreturn[i]["VATTaxAmount"].ToString()) - System.Math.Round(Fun.setValue(rsannualreturn[i]["VATTaxAmount"].ToString()) * Fun.setValue(frmPart1New.rsAnnualCombinedReturn.Rows[0]["PercentageEOD"].ToString()) / 100)));
+                                RateTwentyFiveRet = RateTwentyFiveRet + Fun.setValue(rsannualreturn[i]["NetSalesAMount"].ToString());
+                                RateTwentyFiveRetTax = RateTwentyFiveRetTax + Fun.setValue(rsannualreturn[i]["VATTaxAmount"].ToString());
                             }
                             else
                             {
-                                RateTwentyFiveRet = RateTwentyFiveRet - (System.Math.Round(Fun.setValue(rsannualreturn[i]["NetSalesAMount"].ToString()) - System.Math.Round(Fun.setValue(rsannualreturn[i]["NetSalesAMount"].ToString()) * Fun.setValue(frmPart1New.rsAnnualCombinedReturn.Rows[0]["PercentageEOD"].ToString()) / 100)));
-                                RateTwentyFiveRetTax = RateTwentyFiveRetTax - (System.Math.Round(Fun.setValue(rsannualreturn[i]["VATTaxAmount"].ToString()) - System.Math.Round(Fun.setValue(rsannualreturn[i]["VATTaxAmount"].ToString()) * Fun.setValue(frmPart1New.rsAnnualCombinedReturn.Rows[0]["PercentageEOD"].ToString()) / 100)));
+                                RateTwentyFiveRet = RateTwentyFiveRet - Fun.setValue(rsannualreturn[i]["NetSalesAMount"].ToString());
+                                RateTwentyFiveRetTax = RateTwentyFiveRetTax - Fun.setValue(rsannualreturn[i]["VATTaxAmount"].ToString());
                             }
 
                         }
@@ -807,6 +807,39 @@ namespace AuditNew
                     Add["Diff"] = RateTwentyEODTax - RateTwentyRetEODTax;
                     Add["Section"] = "CQB782a";
                     Add["ID"] = 6;
+                    rsAuditDetail.Rows.Add(Add);
+
+                    Add = rsAuditDetail.NewRow();
+                    Add["rate"] = 3;
+                    Add["taxable"] = RateThreeRetEOD;
+                    Add["tax"] = RateThreeRetEODTax;
+                    Add["taxable1"] = RateThreeEOD;
+                    Add["tax1"] = RateThreeEODTax;
+                    Add["Diff"] = RateThreeEODTax - RateThreeRetEODTax;
+                    Add["Section"] = "CQB782a";
+                    Add["ID"] = 7;
+                    rsAuditDetail.Rows.Add(Add);
+
+                    Add = rsAuditDetail.NewRow();
+                    Add["rate"] = 30;
+                    Add["taxable"] = RateThirtyRetEOD;
+                    Add["tax"] = RateThirtyRetEODTax;
+                    Add["taxable1"] = RateThirtyEOD;
+                    Add["tax1"] = RateThirtyEODTax;
+                    Add["Diff"] = RateThirtyEODTax - RateThirtyRetEODTax;
+                    Add["Section"] = "CQB782a";
+                    Add["ID"] = 8;
+                    rsAuditDetail.Rows.Add(Add);
+
+                    Add = rsAuditDetail.NewRow();
+                    Add["rate"] = 45;
+                    Add["taxable"] = RateFortyFiveRetEOD;
+                    Add["tax"] = RateFortyFiveRetEODTax;
+                    Add["taxable1"] = RateFortyFiveEOD;
+                    Add["tax1"] = RateFortyFiveEODTax;
+                    Add["Diff"] = RateFortyFiveEODTax - RateFortyFiveRetEODTax;
+                    Add["Section"] = "CQB782a";
+                    Add["ID"] = 9;
                     rsAuditDetail.Rows.Add(Add);
                 }
                 // Under this EODType the ordinary per-rate rows are added after the EOD rows, so
