@@ -106,9 +106,9 @@ namespace AuditNew
                     nDays = Convert.ToInt16(DateAndTime.DateDiff(DateInterval.Day, Convert.ToDateTime(rstemp.Rows[i]["DueDate"]), Convert.ToDateTime(rstemp.Rows[i]["PaymentDate"]), FirstDayOfWeek.System, FirstWeekOfYear.System).ToString());
                     // Interest at 15% a year on a 365-day basis, rounded to whole units. For
                     // example, 30 days late on 10000 gives 30*10000*0.15/365 = 123.29, stored as
-                    // 123. If the amount is positive but the payment was early, nDays is negative
-                    // and so is the figure.
-                    if (nDays > 0 || Convert.ToInt64(rstemp.Rows[i]["TaxPaidAmount"]) > 0)
+                    // 123. A payment made on or before the due date, or a non-positive amount,
+                    // stores 0.
+                    if (nDays > 0 && Convert.ToInt64(rstemp.Rows[i]["TaxPaidAmount"]) > 0)
                         dr["InterestAmount"] = Math.Round(nDays * Convert.ToInt64(rstemp.Rows[i]["TaxPaidAmount"]) * 0.15 / 365);
                     else
                         dr["InterestAmount"] = 0;
