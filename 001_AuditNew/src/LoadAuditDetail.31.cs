@@ -409,6 +409,8 @@ namespace AuditNew
                 str = str + " AND dbo.CDetail.Restriction534B = 0 ";
                 str = str + " AND dbo.CDetail.Restriction537 = 0 ";
                 str = str + " AND dbo.CDetail.Restriction532B = 0 ";
+                str = str + " AND dbo.CDetail.Restriction537B = 0 ";
+                str = str + " AND dbo.CDetail.Restriction5310 = 0 ";
                 // Rows are excluded when these four tax columns add up to anything other than
                 // zero.
                 str = str + " AND NetTax5361 + NetTax5364 + NetTax536125 + NetTax53620 = 0 ";
