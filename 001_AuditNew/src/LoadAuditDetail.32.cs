@@ -171,7 +171,7 @@ namespace AuditNew
 					dataTable.Rows[0]["sch1_2Taxable1"] = Audit13new.scheduleI_2_taxable_a;
 					dataTable.Rows[0]["sch1_2Tax"] = Audit13new.scheduleI_2_tax_r;
 					dataTable.Rows[0]["sch1_2Tax1"] = Audit13new.scheduleI_2_tax_a;
-					dataTable.Rows[0]["sch1_6b_a_r"] = Audit13new.scheduleI_2_taxable_r;
+					dataTable.Rows[0]["sch1_6b_a_r"] = Audit13new.scheduleI_2_tax_r;
 					dataTable.Rows[0]["sch1_6b_a_a"] = Audit13new.scheduleI_2_tax_a;
 					dataTable.Rows[0]["sch1_6b_h_r"] = frmSelectAudit13new10.Dt_rsCustomerReturn.Rows[0]["SetoffCF"];
 					dataTable.Rows[0]["sch1_6b_h_a"] = frmSelectAudit13new10.Dt_rsCustomer.Rows[0]["SetoffCF"];
