@@ -160,10 +160,9 @@ namespace AuditNew
                     // Return
                     rs.Rows[0]["sch3_1r_4_r"] = DeductAmount + Convert.ToInt64(frmSelectAudit13new10.Dt_rsCustomerReturn.Rows[0]["SalesWCLandCost1"]) + Convert.ToInt64(frmSelectAudit13new10.Dt_rsCustomerReturn.Rows[0]["SalesWCLandCost2"]) + Convert.ToInt64(frmSelectAudit13new10.Dt_rsCustomerReturn.Rows[0]["SalesWCDevelopment1"]) + Convert.ToInt64(frmSelectAudit13new10.Dt_rsCustomerReturn.Rows[0]["SalesWCDevelopment2"]);
 
-                    // This call reads a different form's customer table from the one used for the
-                    // land and development amounts on the assessed line, so DeductAmount comes
-                    // from that table.
-                    OtherDeductions(frmSelectAudit13.Dt_rsCustomer);
+                    // This call reads the same customer table as the land and development amounts
+                    // on the assessed line, so DeductAmount comes from that table.
+                    OtherDeductions(frmSelectAudit13new10.Dt_rsCustomer);
                     // Assessed
                     rs.Rows[0]["sch3_1r_4_a"] = DeductAmount + Convert.ToInt64(frmSelectAudit13new10.Dt_rsCustomer.Rows[0]["SalesWCLandCost1"]) + Convert.ToInt64(frmSelectAudit13new10.Dt_rsCustomer.Rows[0]["SalesWCLandCost2"]) + Convert.ToInt64(frmSelectAudit13new10.Dt_rsCustomer.Rows[0]["SalesWCDevelopment1"]) + Convert.ToInt64(frmSelectAudit13new10.Dt_rsCustomer.Rows[0]["SalesWCDevelopment2"]);
 
