@@ -24,9 +24,8 @@ namespace AuditNew
             // buckets.
             dr = rstemp.Select("entrytype='SALESMEDICINE1ST' or EntryType='SALESMS' or EntryType='SALESEC' or EntryType='SALESTAXABLE'");
             double SalesAmount = 0, SalesTax = 0, SalesTaxSF = 0;
-            // A short index limits this loop to 32767 rows; past that the counter overflows before
-            // it can reach dr.Length.
-            for (short ii = 0; ii < dr.Length; ii++)
+            // An int index lets this loop reach dr.Length for any number of rows.
+            for (int ii = 0; ii < dr.Length; ii++)
             {
                 // The exemption mode is read from the first row of rsAnnualCombined on every pass,
                 // so that table must hold at least one row before this method runs.
@@ -598,7 +597,7 @@ namespace AuditNew
                     else if (dr[i]["CompType"].ToString() == "Caterer")
                     {
                         txtCatererNet = txtCatererNet - Fun.setValue(dr[i]["NetSalesAmount"].ToString());
-                        if (System.Convert.ToInt16(dr[i]["VatPercentage"].ToString()) == 6)
+                        if (System.Convert.ToInt16(dr[i]["VatPercentage"]) == 6)
                         {
                             VAT5P5Per_482 = VAT5P5Per_482 - Fun.setValue(dr[i]["NetSalesAmount"].ToString());
                         }
