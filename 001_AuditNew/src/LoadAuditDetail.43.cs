@@ -365,11 +365,15 @@ namespace AuditNew
 								sales1 += Fun.setValue(array[index]["NetSalesAmount"].ToString());
 								tax1 += Fun.setValue(array[index]["CSTTaxAmount"].ToString());
 							}
+							else if (System.Convert.ToInt16(array[index]["CSTPercentage"]) == 5)
+							{
+								sales5 += Fun.setValue(array[index]["NetSalesAmount"].ToString());
+								tax5 += Fun.setValue(array[index]["CSTTaxAmount"].ToString());
+							}
 							else
 							{
-								// Rates other than 1, 2, 3, 4 and 10, including 5, go into
-								// salesOther and taxOther, so sales5 and tax5 are never increased
-								// by any row.
+								// Rates other than 1, 2, 3, 4, 5 and 10 go into salesOther and
+								// taxOther.
 								salesOther += Fun.setValue(array[index]["NetSalesAmount"].ToString());
 								taxOther += Fun.setValue(array[index]["CSTTaxAmount"].ToString());
 							}
@@ -400,6 +404,11 @@ namespace AuditNew
 						sales10 -= Fun.setValue(array[index]["NetSalesAmount"].ToString());
 						tax10 -= Fun.setValue(array[index]["CSTTaxAmount"].ToString());
 					}
+					else if (System.Convert.ToInt16(array[index]["CSTPercentage"]) == 5)
+					{
+						sales5 -= Fun.setValue(array[index]["NetSalesAmount"].ToString());
+						tax5 -= Fun.setValue(array[index]["CSTTaxAmount"].ToString());
+					}
 					else if (System.Convert.ToInt16(array[index]["CSTPercentage"]) == 0)
 					{
 						salesZero += Fun.setValue(array[index]["NetSalesAmount"].ToString());
@@ -414,8 +423,8 @@ namespace AuditNew
 			}
 			// totalSales and totalTax add up every bucket, but neither total is written to
 			// rsAuditDetail.
-			totalSales = sales4 + sales3 + sales2 + sales1 + salesOther + salesZero + sales10;
-			totalTax = tax4 + tax3 + tax2 + tax1 + taxOther + taxZero + tax10;
+			totalSales = sales4 + sales3 + sales2 + sales1 + salesOther + salesZero + sales10 + sales5;
+			totalTax = tax4 + tax3 + tax2 + tax1 + taxOther + taxZero + tax10 + tax5;
 			DataRow dataRow = rsAuditDetail.NewRow();
 			dataRow["rate"] = 1;
 			dataRow["taxable"] = sales1;
@@ -457,8 +466,6 @@ namespace AuditNew
 			dataRow["ID"] = 4;
 			rsAuditDetail.Rows.Add(dataRow);
 			// Rate 10 gets ID 6 and rate 5 gets ID 7, so rows are ordered by ID and not by rate.
-			// The rate 5 row always shows zero taxable and tax, since no row ever adds to sales5
-			// or tax5.
 			dataRow = rsAuditDetail.NewRow();
 			dataRow["rate"] = 10;
 			dataRow["taxable"] = sales10;
