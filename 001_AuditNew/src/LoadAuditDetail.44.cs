@@ -408,6 +408,11 @@ namespace AuditNew
                             sumpot1 = sumpot1 + Fun.setValue(dr[i]["NetSalesAmount"].ToString());
                             sumcwp1 = sumcwp1 + Fun.setValue(dr[i]["CSTTaxAmount"].ToString());
                         }
+                        else if (Convert.ToInt16(dr[i]["CSTPercentage"]) == 5)
+                        {
+                            sumpot5 = sumpot5 + Fun.setValue(dr[i]["NetSalesAmount"].ToString());
+                            sumcwp5 = sumcwp5 + Fun.setValue(dr[i]["CSTTaxAmount"].ToString());
+                        }
                         else
                         {
                             // This is the catch-all for rates not listed. It counts toward the
@@ -450,6 +455,11 @@ namespace AuditNew
                             sum0 = sum0 + Fun.setValue(dr[i]["NetSalesAmount"].ToString());
                             sumctp0 = sumctp0 + Fun.setValue(dr[i]["CSTTaxAmount"].ToString());
                         }
+                        else if (Convert.ToInt16(dr[i]["CSTPercentage"]) == 5)
+                        {
+                            sumpot5 = sumpot5 - Fun.setValue(dr[i]["NetSalesAmount"].ToString());
+                            sumcwp5 = sumcwp5 - Fun.setValue(dr[i]["CSTTaxAmount"].ToString());
+                        }
                         else
                         {
                             sum5 = sum5 - Fun.setValue(dr[i]["NetSalesAmount"].ToString());
@@ -460,8 +470,8 @@ namespace AuditNew
             }
             // The totals cover every bucket, including the catch-all and rate 0, so they can
             // exceed the sum of the rows appended below.
-            TOTAL12310 = sumpot4 + sumpot3 + sumpot2 + sumpot1 + sum5 + sum0 + sumpot10;
-            SUM12310 = sumcwp4 + sumcwp3 + sumcwp2 + sumcwp1 + sumctp5 + sumctp0 + sumcwp10;
+            TOTAL12310 = sumpot4 + sumpot3 + sumpot2 + sumpot1 + sum5 + sum0 + sumpot10 + sumpot5;
+            SUM12310 = sumcwp4 + sumcwp3 + sumcwp2 + sumcwp1 + sumctp5 + sumctp0 + sumcwp10 + sumcwp5;
 
 
             // The rows are appended in a fixed order: rates 1, 2, 3, 4, 10 and 5. Their IDs run 1,
