@@ -89,9 +89,9 @@ namespace AuditNew {
                 // when paid on the due date. Convert.ToInt16 throws if the gap is over 32767 days,
                 // and a null date throws in Convert.ToDateTime.
                 l_No_of_days = Convert.ToInt16(DateAndTime.DateDiff(DateInterval.Day, Convert.ToDateTime(rstemp.Rows[i]["DueDate"]), Convert.ToDateTime(rstemp.Rows[i]["PaymentDate"]), FirstDayOfWeek.System, FirstWeekOfYear.System).ToString());
-                // Either test alone is enough to compute interest. An early payment with tax above
-                // zero therefore gets a negative interest amount.
-                if (l_No_of_days > 0 || Convert.ToInt64(rstemp.Rows[i]["TaxPaidAmount"]) > 0)
+                // Interest is computed only when the payment is late and tax is above zero. An
+                // early payment therefore gets zero interest.
+                if (l_No_of_days > 0 && Convert.ToInt64(rstemp.Rows[i]["TaxPaidAmount"]) > 0)
                 {
                     // Interest at 15% a year, prorated by day. For example, 30 days late on 10000
                     // gives 30 × 10000 × 0.15 / 365 = 123.29, rounded to 123. Math.Round rounds
@@ -125,6 +125,7 @@ namespace AuditNew {
             str += " WHERE (C.FillingType <> 'AnnualCombined') ";
             str += "  AND C.CustomerCode = " + iCustomerCode + " ";
             str += "  AND C.YearID = " + iYearId + " ";
+            str += "  AND C.Consider = 1 ";
             str += "  AND C.CMasterID NOT IN (SELECT DISTINCT dbo.Payment.CMasterID ";
             str += "      FROM dbo.Payment INNER JOIN dbo.CMaster ON dbo.Payment.CMasterID = dbo.CMaster.CMasterID ";
             str += "      WHERE dbo.Payment.PaymentType <> 'CST' ";
@@ -185,6 +186,7 @@ namespace AuditNew {
                 str += " WHERE (C.FillingType <> 'AnnualCombined') ";
                 str += "  AND C.CustomerCode = " + iCustomerCode + " ";
                 str += "  AND C.YearID = " + iYearId + " ";
+                str += "  AND C.Consider = 1 ";
                 str += "  AND C.CMasterID NOT IN (SELECT DISTINCT dbo.Payment.CMasterID ";
                 str += "      FROM dbo.Payment INNER JOIN dbo.CMaster ON dbo.Payment.CMasterID = dbo.CMaster.CMasterID ";
                 str += "      WHERE dbo.Payment.PaymentType = 'CST' ";
