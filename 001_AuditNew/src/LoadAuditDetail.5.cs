@@ -303,13 +303,13 @@ namespace AuditNew
                 else if (Convert.ToInt16(rscmaster.Rows[0]["RetailerTaxPercentage"]) == 8) { SchIII8BaRate += SchIII_3B_A; SchIII8BaRate1 += Math.Round((SchIII_3B_A * 8) / 100); }
                 else if (Convert.ToInt16(rscmaster.Rows[0]["RetailerTaxPercentage"]) == 6) { SchIII6BaRate += SchIII_3B_A; SchIII6BaRate1 += Math.Round((SchIII_3B_A * 6) / 100); }
 
-                // The cmaster row of the rsAnnualCombinedReturn side is filled into the same
-                // DataSet table name, and rscmaster again points to that table.
+                // The cmaster row of the rsAnnualCombinedReturn side is filled into its own
+                // DataSet table, and rscmaster now points to that table.
                 Sql = "SELECT * from cmaster where cmasterid=@cmasterid";
                 Da = new SqlDataAdapter(Sql, Con);
                 Da.SelectCommand.Parameters.AddWithValue("@cmasterid", frmPart1New13.rsAnnualCombinedReturn.Rows[0]["Cmasterid"]);
-                Da.Fill(Ds, "rsCmasterSchIII");
-                rscmaster = Ds.Tables["rsCmasterSchIII"];
+                Da.Fill(Ds, "rsCmasterSchIIIReturn");
+                rscmaster = Ds.Tables["rsCmasterSchIIIReturn"];
 
                 // This is the same deduction, floor and tax calculation as above, with results
                 // going to the totals ending in R.
@@ -1379,6 +1379,7 @@ namespace AuditNew
                 // The works contract balances and tax are added from columns of rscmaster Rows[0].
                 // Each rate takes the fixed list of columns named here, and a null or empty value
                 // becomes whatever Fun.setValue returns for it.
+                rscmaster = Ds.Tables["rsCmasterSchIII"];
                 SchIII13_5BaRate = SchIII13_5BaRate + Fun.setValue(rscmaster.Rows[0]["SalesWCBalance1135Percent"].ToString()) + Fun.setValue(rscmaster.Rows[0]["SalesWCBalance2135Percent"].ToString());
                 SchIII13_5BaRate1 = SchIII13_5BaRate1 + Fun.setValue(rscmaster.Rows[0]["SalesWCTax1135Percent"].ToString()) + Fun.setValue(rscmaster.Rows[0]["SalesWCTax2135Percent"].ToString());
                 SchIII6BaRate = SchIII6BaRate + Fun.setValue(rscmaster.Rows[0]["SalesWCBalance16Percent"].ToString()) + Fun.setValue(rscmaster.Rows[0]["SalesWCBalance26Percent"].ToString());
@@ -1401,8 +1402,9 @@ namespace AuditNew
                 SchIII8BaRate1 = SchIII8BaRate1 + Fun.setValue(rscmaster.Rows[0]["SalesWCTax48Percent"].ToString()) + Fun.setValue(rscmaster.Rows[0]["SalesWCTax38Percent"].ToString()) + Fun.setValue(rscmaster.Rows[0]["SalesWCTax28Percent"].ToString());
                 SchIII5_5BaRate = SchIII5_5BaRate + Fun.setValue(rscmaster.Rows[0]["SalesWCBalance14Percent"].ToString()) + Fun.setValue(rscmaster.Rows[0]["SalesWCBalance24Percent"].ToString());
                 SchIII5_5BaRate1 = SchIII5_5BaRate1 + Fun.setValue(rscmaster.Rows[0]["SalesWCTax14Percent"].ToString()) + Fun.setValue(rscmaster.Rows[0]["SalesWCTax24Percent"].ToString());
-                // The totals ending in R take the same columns from the same rscmaster Rows[0]
-                // read above.
+                // The totals ending in R take the same columns from the cmaster row of the
+                // rsAnnualCombinedReturn side.
+                rscmaster = Ds.Tables["rsCmasterSchIIIReturn"];
                 SchIII13_5BaRateR = SchIII13_5BaRateR + Fun.setValue(rscmaster.Rows[0]["SalesWCBalance1135Percent"].ToString()) + Fun.setValue(rscmaster.Rows[0]["SalesWCBalance2135Percent"].ToString());
                 SchIII13_5BaRateR1 = SchIII13_5BaRateR1 + Fun.setValue(rscmaster.Rows[0]["SalesWCTax1135Percent"].ToString()) + Fun.setValue(rscmaster.Rows[0]["SalesWCTax2135Percent"].ToString());
                 SchIII6BaRateR = SchIII6BaRateR + Fun.setValue(rscmaster.Rows[0]["SalesWCBalance16Percent"].ToString()) + Fun.setValue(rscmaster.Rows[0]["SalesWCBalance26Percent"].ToString());
