@@ -70,8 +70,8 @@ namespace AuditNew
                             }
                             else if (System.Convert.ToDouble(arrRow[k]["CSTPercentage"].ToString()) == 10)
                             {
-                                taxable10 -= Fun.setValue(arrRow[k]["NetSalesAmount"].ToString());
-                                tax10 -= Fun.setValue(arrRow[k]["CSTTaxAmount"].ToString());
+                                taxable10 += Fun.setValue(arrRow[k]["NetSalesAmount"].ToString());
+                                tax10 += Fun.setValue(arrRow[k]["CSTTaxAmount"].ToString());
                             }
                             else if (System.Convert.ToDouble(arrRow[k]["CSTPercentage"].ToString()) == 2)
                             {
@@ -87,6 +87,11 @@ namespace AuditNew
                             {
                                 taxableWORKS += Fun.setValue(arrRow[k]["NetSalesAmount"].ToString());
                                 taxWORKS += Fun.setValue(arrRow[k]["CSTTaxAmount"].ToString());
+                            }
+                            else if (System.Convert.ToDouble(arrRow[k]["CSTPercentage"].ToString()) == 5)
+                            {
+                                taxable5 += Fun.setValue(arrRow[k]["NetSalesAmount"].ToString());
+                                tax5 += Fun.setValue(arrRow[k]["CSTTaxAmount"].ToString());
                             }
                             else
                             {
@@ -131,6 +136,11 @@ namespace AuditNew
                                 taxableWORKS -= Fun.setValue(arrRow[k]["NetSalesAmount"].ToString());
                                 taxWORKS -= Fun.setValue(arrRow[k]["CSTTaxAmount"].ToString());
                             }
+                            else if (System.Convert.ToDouble(arrRow[k]["CSTPercentage"].ToString()) == 5)
+                            {
+                                taxable5 -= Fun.setValue(arrRow[k]["NetSalesAmount"].ToString());
+                                tax5 -= Fun.setValue(arrRow[k]["CSTTaxAmount"].ToString());
+                            }
                             else
                             {
                                 taxableOTH -= Fun.setValue(arrRow[k]["NetSalesAmount"].ToString());
@@ -168,8 +178,8 @@ namespace AuditNew
                             }
                             else if (System.Convert.ToDouble(arrRow[k]["CSTPercentage"].ToString()) == 10)
                             {
-                                taxable10Return -= Fun.setValue(arrRow[k]["NetSalesAmount"].ToString());
-                                tax10Return -= Fun.setValue(arrRow[k]["CSTTaxAmount"].ToString());
+                                taxable10Return += Fun.setValue(arrRow[k]["NetSalesAmount"].ToString());
+                                tax10Return += Fun.setValue(arrRow[k]["CSTTaxAmount"].ToString());
                             }
                             else if (System.Convert.ToDouble(arrRow[k]["CSTPercentage"].ToString()) == 2)
                             {
@@ -185,6 +195,11 @@ namespace AuditNew
                             {
                                 taxableWORKSReturn += Fun.setValue(arrRow[k]["NetSalesAmount"].ToString());
                                 taxWORKSReturn += Fun.setValue(arrRow[k]["CSTTaxAmount"].ToString());
+                            }
+                            else if (System.Convert.ToDouble(arrRow[k]["CSTPercentage"].ToString()) == 5)
+                            {
+                                taxable5Return += Fun.setValue(arrRow[k]["NetSalesAmount"].ToString());
+                                tax5Return += Fun.setValue(arrRow[k]["CSTTaxAmount"].ToString());
                             }
                             else
                             {
@@ -229,6 +244,11 @@ namespace AuditNew
                                 taxableWORKSReturn -= Fun.setValue(arrRow[k]["NetSalesAmount"].ToString());
                                 taxWORKSReturn -= Fun.setValue(arrRow[k]["CSTTaxAmount"].ToString());
                             }
+                            else if (System.Convert.ToDouble(arrRow[k]["CSTPercentage"].ToString()) == 5)
+                            {
+                                taxable5Return -= Fun.setValue(arrRow[k]["NetSalesAmount"].ToString());
+                                tax5Return -= Fun.setValue(arrRow[k]["CSTTaxAmount"].ToString());
+                            }
                             else
                             {
                                 taxableOTHReturn -= Fun.setValue(arrRow[k]["NetSalesAmount"].ToString());
@@ -241,12 +261,12 @@ namespace AuditNew
                 // The taxable totals are local only. Tax85_total and Tax85_totalReturn are public
                 // fields read after this call, and both are reset at the start so a second call
                 // does not double them.
-                tax85_totalori = taxableLABCESS + taxable6 + taxable2 + taxable1 + taxableOTH + taxablezero + taxable10 + taxableWORKS;
+                tax85_totalori = taxableLABCESS + taxable6 + taxable2 + taxable1 + taxableOTH + taxablezero + taxable10 + taxableWORKS + taxable5;
                 // The sum includes the zero and OTH buckets, so Tax85_total can be larger than the
                 // sum of the tax1 column in the rows added below.
-                Tax85_total = taxLABCESS + tax6 + tax2 + tax1 + taxOTH + taxzero + tax10 + taxWORKS;
-                tax85_totalReturnori = taxableLABCESSReturn + taxable6Return + taxable2Return + taxable1Return + taxableOTHReturn + taxablezeroReturn + taxable10Return + taxableWORKSReturn;
-                Tax85_totalReturn = taxLABCESSReturn + tax6Return + tax2Return + tax1Return + taxOTHReturn + taxzeroReturn + tax10Return + taxWORKSReturn;
+                Tax85_total = taxLABCESS + tax6 + tax2 + tax1 + taxOTH + taxzero + tax10 + taxWORKS + tax5;
+                tax85_totalReturnori = taxableLABCESSReturn + taxable6Return + taxable2Return + taxable1Return + taxableOTHReturn + taxablezeroReturn + taxable10Return + taxableWORKSReturn + taxable5Return;
+                Tax85_totalReturn = taxLABCESSReturn + tax6Return + tax2Return + tax1Return + taxOTHReturn + taxzeroReturn + tax10Return + taxWORKSReturn + tax5Return;
                 // Each comparison row puts the return figures in taxable and tax, the audited
                 // figures in taxable1 and tax1, and Diff as audited minus return. Example: tax1 of
                 // 300 against tax1Return of 250 gives a Diff of 50, meaning more tax was found
@@ -314,8 +334,6 @@ namespace AuditNew
                 dr1["ID"] = 6;
                 rsAuditDetail.Rows.Add(dr1);
 
-                // Nothing in the loops adds to taxable5 or tax5, so this row always shows zeros on
-                // both sides.
                 dr1 = rsAuditDetail.NewRow();
                 dr1["rate"] = 5;
                 dr1["taxable"] = taxable5Return;
