@@ -543,8 +543,9 @@ namespace AuditNew
                 }
 
             }
-            catch (Exception)
+            catch (Exception e)
             {
+                Fun.RaiseError(e, "LoadAnnexureFnew13", "LoadAuditDetail.cs");
             }
         }
 
