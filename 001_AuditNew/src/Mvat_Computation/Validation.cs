@@ -3,6 +3,7 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Text.RegularExpressions;
+using System.Globalization;
 using sontext;
 
 namespace Mvat_Computation
@@ -157,31 +158,34 @@ namespace Mvat_Computation
         /// <param name="parent">FirstPage</param>
         public static void checkEmpty(Control parent)
         {
+            checkEmptyFound(parent);
+        }
+
+        private static bool checkEmptyFound(Control parent)
+        {
             foreach (Control child in parent.Controls)
             {
-                if (child.Controls.Count > 0)
-                    checkEmpty(child);
-                child.TabIndex = 0;
-                for (; child.TabIndex < parent.Controls.Count; child.TabIndex++)
-                    if (child is TextBox && child.Text == "" && child.Tag.ToString() == "*")
-                    {
+                if (child.Controls.Count > 0 && checkEmptyFound(child))
+                    return true;
+                if (child is TextBox && child.Text == "" && child.Tag.ToString() == "*")
+                {
 
-                        // A box tagged "*" is required, and its AccessibleDescription is the
-                        // message shown when it is empty.
-                        MessageBox.Show(child.AccessibleDescription);
-                        child.Focus();
-                        child.BackColor = Color.OrangeRed;
-                        return;
-                    }
+                    // A box tagged "*" is required, and its AccessibleDescription is the
+                    // message shown when it is empty.
+                    MessageBox.Show(child.AccessibleDescription);
+                    child.Focus();
+                    child.BackColor = Color.OrangeRed;
+                    return true;
+                }
             }
+            return false;
         }
 
         public static void checkEmptyTextBox(Control parent)
         {
             if (parent.HasChildren)
             {
-                Control child = parent.GetNextControl(parent, true);
-                checkEmptyTextBox(child);
+                checkEmptyFound(parent);
             }
             else
             {
@@ -306,7 +310,7 @@ namespace Mvat_Computation
                 strTemp = strTIN.Substring(0, strTIN.Length - 1);
                 double dd;
                 // The first 11 characters must parse as a number before any substring is taken.
-                if (!(double.TryParse(strTemp, out dd)))
+                if (!(double.TryParse(strTemp, NumberStyles.None, CultureInfo.InvariantCulture, out dd)))
                 {
                     blnChk = false;
                 }
