@@ -110,6 +110,11 @@ namespace AuditNew
             Da.Fill(Ds, "rsLinkAuditDetails");
             rsLinkAuditDetails = Ds.Tables["rsLinkAuditDetails"];
 
+            // A schedule with no row yet for the audit counts as zero: a blank row stands in for it.
+            foreach (DataTable rsLinkSchedule in new DataTable[] { rsLinkSchedule1, rsLinkSchedule2, rsLinkSchedule3, rsLinkSchedule4 })
+                if (rsLinkSchedule.Rows.Count == 0)
+                    rsLinkSchedule.Rows.Add(rsLinkSchedule.NewRow());
+
             // The summary is recalculated only when a part-one row already exists for the audit.
             // Otherwise nothing is computed or written, and the tables are just cleared below.
             if (rsLinkPart1.Rows.Count > 0)
