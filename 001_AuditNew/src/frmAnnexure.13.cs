@@ -85,6 +85,7 @@ namespace AuditNew
                                     l++;
                                 }
                             }
+                            CloseExcel(oExcel, oBook, b1);
                         }
                         else
                         {
@@ -142,6 +143,7 @@ namespace AuditNew
                                     l++;
                                 }
                             }
+                            CloseExcel(oExcel, oBook, b1);
                         }
                         else
                         {
@@ -182,6 +184,7 @@ namespace AuditNew
                                     l++;
                                 }
                             }
+                            CloseExcel(oExcel, oBook, b1);
                         }
                         else
                         {
@@ -217,6 +220,7 @@ namespace AuditNew
                                     l++;
                                 }
                             }
+                            CloseExcel(oExcel, oBook, b1);
                         }
                         else
                         {
@@ -250,6 +254,7 @@ namespace AuditNew
                                     l++;
                                 }
                             }
+                            CloseExcel(oExcel, oBook, b1);
                         }
                         else
                         {
@@ -287,6 +292,7 @@ namespace AuditNew
                                         l++;
                                     }
                                 }
+                                CloseExcel(oExcel, oBook, b1);
                             }
                             else
                             {
@@ -318,6 +324,7 @@ namespace AuditNew
                                         l++;
                                     }
                                 }
+                                CloseExcel(oExcel, oBook, b1);
                             }
                             else
                             {
@@ -360,6 +367,7 @@ namespace AuditNew
                                         l++;
                                     }
                                 }
+                                CloseExcel(oExcel, oBook, b1);
                             }
                             else
                             {
@@ -395,6 +403,7 @@ namespace AuditNew
                                         l++;
                                     }
                                 }
+                                CloseExcel(oExcel, oBook, b1);
                             }
                             else
                             {
@@ -428,6 +437,7 @@ namespace AuditNew
                                         l++;
                                     }
                                 }
+                                CloseExcel(oExcel, oBook, b1);
                             }
                             else
                             {
@@ -456,6 +466,7 @@ namespace AuditNew
                                         l++;
                                     }
                                 }
+                                CloseExcel(oExcel, oBook, b1);
                             }
                             else
                             {
@@ -494,6 +505,7 @@ namespace AuditNew
                                         l++;
                                     }
                                 }
+                                CloseExcel(oExcel, oBook, b1);
                             }
                             else
                             {
@@ -527,6 +539,7 @@ namespace AuditNew
                                         l++;
                                     }
                                 }
+                                CloseExcel(oExcel, oBook, b1);
                             }
                             else
                             {
@@ -542,6 +555,13 @@ namespace AuditNew
                 // stored data for the current selection instead of from a file.
                 SetDataIntoGrid(i_ButtonSelection);
             }
+        }
+
+        private void CloseExcel(Excel.ApplicationClass oExcel, Excel.Workbook oBook, Excel.Workbook b1)
+        {
+            b1.Close(false, Type.Missing, Type.Missing);
+            oBook.Close(false, Type.Missing, Type.Missing);
+            oExcel.Quit();
         }
     }
 }
