@@ -211,6 +211,9 @@ namespace AuditNew
                             txtFromDt.Text = Convert.ToString(((Excel.Range)ws.Cells[9, 3]).Value2);
                             txtToDt.Text = Convert.ToString(((Excel.Range)ws.Cells[10, 3]).Value2);
                             txtAmount2.Text = Convert.ToString(((Excel.Range)ws.Cells[9, 5]).Value2);
+                            workbook.Close(false, Type.Missing, Type.Missing);
+                            wb.Close(false, Type.Missing, Type.Missing);
+                            excelapp.Quit();
                         }
                         else
                         {
@@ -259,6 +262,9 @@ namespace AuditNew
                             txtFromDt.Text = Convert.ToString(((Excel.Range)ws.Cells[9, 3]).Value2);
                             txtToDt.Text = Convert.ToString(((Excel.Range)ws.Cells[10, 3]).Value2);
                             txtAmount2.Text = Convert.ToString(((Excel.Range)ws.Cells[9, 5]).Value2);
+                            workbook.Close(false, Type.Missing, Type.Missing);
+                            wb.Close(false, Type.Missing, Type.Missing);
+                            excelapp.Quit();
                         }
                         else
                         {
@@ -307,6 +313,9 @@ namespace AuditNew
                             txtFromDt.Text = Convert.ToString(((Excel.Range)ws.Cells[9, 3]).Value2);
                             txtToDt.Text = Convert.ToString(((Excel.Range)ws.Cells[10, 3]).Value2);
                             txtAmount2.Text = Convert.ToString(((Excel.Range)ws.Cells[9, 5]).Value2);
+                            workbook.Close(false, Type.Missing, Type.Missing);
+                            wb.Close(false, Type.Missing, Type.Missing);
+                            excelapp.Quit();
                         }
                         else
                         {
@@ -355,6 +364,9 @@ namespace AuditNew
                             txtFromDt.Text = Convert.ToString(((Excel.Range)ws.Cells[9, 3]).Value2);
                             txtToDt.Text = Convert.ToString(((Excel.Range)ws.Cells[10, 3]).Value2);
                             txtAmount2.Text = Convert.ToString(((Excel.Range)ws.Cells[9, 5]).Value2);
+                            workbook.Close(false, Type.Missing, Type.Missing);
+                            wb.Close(false, Type.Missing, Type.Missing);
+                            excelapp.Quit();
                         }
                         else
                         {
