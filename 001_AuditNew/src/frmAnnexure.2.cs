@@ -242,6 +242,7 @@ namespace AuditNew
 				// Only the ten computed values are parameters. The audit id comes from a
 				// Convert.ToInt64 result, so it is always numeric.
 				sqlString = "UPDATE Part1 SET part1_tb2_vii_r=@vii_r, part1_tb2_vii_a=@vii_a,part1_tb2_ix_r=@ix_r,part1_tb2_ix_a=@ix_a,part1_tb2_xii_b_r=@xii_b_r,part1_tb2_xii_b_a=@xii_b_a,part1_tb2_xiii_r=@xiii_r,part1_tb2_xiii_a=@xiii_a,part1_tb2_vi_c_r=@vi_c_r,part1_tb2_vi_c_a=@vi_c_a where auditid ="+ Convert.ToInt64(frmPart1.Audit13newid);
+				if(Con.State == System.Data.ConnectionState.Closed){ Con.Open(); }
 				SqlCommand cmdtext = new SqlCommand(sqlString,Con);
 				cmdtext.Parameters.AddWithValue("@vii_r", rspart1.Rows[0]["part1_tb2_vii_r"]);
 				cmdtext.Parameters.AddWithValue("@vii_a", rspart1.Rows[0]["part1_tb2_vii_a"]);
