@@ -87,8 +87,8 @@ namespace AuditNew
 
                     if (rsRAO.Rows.Count > 0)
                     {
-                        rsPart1.Rows[0]["part1_tb2_vi_b_r"] = Fun.setValue(rsPart1.Rows[0]["part1_tb2_vi_b_r"].ToString()) + rsRAO.Rows[0]["Amount"].ToString() == null ? Fun.setValue(Convert.ToString(0)).ToString() : Fun.setValue(rsRAO.Rows[0]["Amount"].ToString()).ToString();
-                        rsPart1.Rows[0]["part1_tb2_vi_b_a"] = Fun.setValue(rsPart1.Rows[0]["part1_tb2_vi_b_a"].ToString()) + rsRAO.Rows[0]["Amount"].ToString() == null ? Fun.setValue(Convert.ToString(0)).ToString() : Fun.setValue(rsRAO.Rows[0]["Amount"].ToString()).ToString();
+                        rsPart1.Rows[0]["part1_tb2_vi_b_r"] = Fun.setValue(rsPart1.Rows[0]["part1_tb2_vi_b_r"].ToString()).ToString();
+                        rsPart1.Rows[0]["part1_tb2_vi_b_a"] = Fun.setValue(rsPart1.Rows[0]["part1_tb2_vi_b_a"].ToString()).ToString();
                     }
 
                     // The new vi_b is applied. For example, with vii = 1000, ix = 500, an old vi_b
@@ -158,6 +158,9 @@ namespace AuditNew
                                                 + ",part1_tb2_vi_d3_r=@vi_d3_r"
                                                 + ",part1_tb2_vi_d3_a=@vi_d3_a"
 
+                                                + ",part1_tb2_vii_r=@vii_r"
+                                                + ",part1_tb2_vii_a=@vii_a"
+
                                                 + ",part1_tb2_ix_r=@ix_r"
                                                 + ",part1_tb2_ix_a=@ix_a"
 
@@ -174,6 +177,8 @@ namespace AuditNew
                 svcmd.Parameters.AddWithValue("@vi_b_a", rsPart1.Rows[0]["part1_tb2_vi_b_a"]);
                 svcmd.Parameters.AddWithValue("@vi_d3_r", rsPart1.Rows[0]["part1_tb2_vi_d3_r"]);
                 svcmd.Parameters.AddWithValue("@vi_d3_a", rsPart1.Rows[0]["part1_tb2_vi_d3_a"]);
+                svcmd.Parameters.AddWithValue("@vii_r", rsPart1.Rows[0]["part1_tb2_vii_r"]);
+                svcmd.Parameters.AddWithValue("@vii_a", rsPart1.Rows[0]["part1_tb2_vii_a"]);
                 svcmd.Parameters.AddWithValue("@ix_r", rsPart1.Rows[0]["part1_tb2_ix_r"]);
                 svcmd.Parameters.AddWithValue("@ix_a", rsPart1.Rows[0]["part1_tb2_ix_a"]);
                 svcmd.Parameters.AddWithValue("@xii_b_r", rsPart1.Rows[0]["part1_tb2_xii_b_r"]);
