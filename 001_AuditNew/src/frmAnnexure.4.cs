@@ -94,6 +94,8 @@ namespace AuditNew
 				}
 			}
 
+			if (rsSchIII.Rows.Count == 0)
+				return;
 			// Opens the shared connection only if it is closed, so a connection that is already
 			// open is reused rather than opened twice.
 			if (Con.State == ConnectionState.Closed)
@@ -163,6 +165,8 @@ namespace AuditNew
 				}
 			}
 
+			if (rspart1.Rows.Count == 0)
+				return;
 			if (Con.State == ConnectionState.Closed)
 				Con.Open();
 			strsql = "UPDATE Part1 SET " + "part1_tb2_xiii_r=" + rspart1.Rows[0]["part1_tb2_xiii_r"] + ",part1_tb2_xiii_a=" + rspart1.Rows[0]["part1_tb2_xiii_a"] + ",part1_tb2_xii_i_r=" + rspart1.Rows[0]["part1_tb2_xii_i_r"] + ",part1_tb2_xii_i_a=" + rspart1.Rows[0]["part1_tb2_xii_i_a"];
@@ -220,6 +224,8 @@ namespace AuditNew
 				}
 			}
 
+			if (rspart1.Rows.Count == 0)
+				return;
 			if (Con.State == ConnectionState.Closed)
 				Con.Open();
 			strsql = "UPDATE Part1 SET ";
