@@ -617,7 +617,7 @@ namespace AuditNew
 
 
                 MyDataTable.Reset();
-                // InvoiceDate is assigned here without the empty-date guard that AnnexureI uses
+                // InvoiceDate uses the same empty-date guard that AnnexureI uses
                 // below.
                 qry = "SELECT SupplierID, InvoiceNo, InvoiceDate, TaxableAmount, TaxRate, TaxAmountCo8, AuditID "
                     + " FROM AnnexureH where 1=2";
@@ -633,7 +633,7 @@ namespace AuditNew
 
                     r["SupplierID"] = Convert.ToString(rsAnnH.Rows[i]["SupplierID"]);
                     r["InvoiceNo"] = Convert.ToString(rsAnnH.Rows[i]["InvoiceNo"]);
-                    r["InvoiceDate"] = Convert.ToString(rsAnnH.Rows[i]["InvoiceDate"]);
+                    if (Convert.ToString(rsAnnH.Rows[i]["InvoiceDate"]) != "") r["InvoiceDate"] = Convert.ToString(rsAnnH.Rows[i]["InvoiceDate"]);
                     r["TaxableAmount"] = Convert.ToString(rsAnnH.Rows[i]["TaxableAmount"]);
                     r["TaxRate"] = Convert.ToString(rsAnnH.Rows[i]["TaxRate"]);
                     r["TaxAmountCo8"] = Convert.ToString(rsAnnH.Rows[i]["TaxAmountCo8"]);
