@@ -109,10 +109,11 @@ namespace AuditNew
 				else
 					Fun.DeleteFlag = 1;
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
 				Cursor.Current = Cursors.Default;
 				Fun.DeleteFlag = 1;
+				MessageBox.Show("Record could not be deleted completely. " + ex.Message, "RenbeVan's MVAT Computation", MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			Cursor.Current = Cursors.Default;
 		}
@@ -278,7 +279,7 @@ namespace AuditNew
 			}
 			else
 			{
-				System.Windows.Forms.MessageBox.Show("CST no. not available for dealer -" + tb3.Rows[0]["name"] + "Annexure-B");
+				System.Windows.Forms.MessageBox.Show("CST no. not available for dealer -" + (tb3.Rows.Count > 0 ? tb3.Rows[0]["name"] : "") + "Annexure-B");
 			}
 			Cursor.Current = Cursors.Default;
 		}
