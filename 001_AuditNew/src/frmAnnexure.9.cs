@@ -101,7 +101,7 @@ namespace AuditNew
                 // The employer lookup runs for the row that has focus, not for every row. When no
                 // EmployerMaster row matches the name, that row's Address and TINNo cells keep
                 // their current values.
-                if (Dgv1.CurrentRow.Cells[0].Value.ToString() != "" || Dgv1.CurrentRow.Cells[1].Value != null)
+                if (Convert.ToString(Dgv1.CurrentRow.Cells[0].Value) != "" || Dgv1.CurrentRow.Cells[1].Value != null)
                 {
                     String nn = System.Convert.ToString(Dgv1.CurrentRow.Cells["EmployerName"].Value);
                     // The employer name goes in as a parameter, so quotes in a name cannot change
@@ -386,7 +386,9 @@ namespace AuditNew
         /// </summary>
         private void Dgv1_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
-            TextBox tb;
+            TextBox tb = e.Control as TextBox;
+            // The shared editor loses the filter here; numeric columns add it back below.
+            if (tb != null) tb.KeyPress -= new System.Windows.Forms.KeyPressEventHandler(tx1_KeyPress);
             if (i_ButtonSelection == "A-A1" || i_ButtonSelection == "B-B1")
             {
                 if (Dgv1.CurrentCell.ColumnIndex == 8 || Dgv1.CurrentCell.ColumnIndex == 11)
