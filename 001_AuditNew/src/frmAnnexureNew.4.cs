@@ -117,7 +117,7 @@ namespace AuditNew
                     statement = "";
                     if (Fun.rowHasData(Dgv1, i))
                     {
-                        if (Convert.ToString(Dgv1.Rows[i].Cells[2].Value).Length == 0)
+                        if (Convert.ToString(Dgv1.Rows[i].Cells[0].Value).Length == 0)
                         {
                             statement = statement + "Employer\n";
                         }
@@ -323,9 +323,9 @@ namespace AuditNew
                     }
                     else
                     {
-                        // The date is turned into dd/MM/yyyy text and parsed back at the return,
+                        // The date is turned into yyyy-MM-dd text and parsed back at the return,
                         // so both branches end up as text before conversion.
-                        getDueDate = Convert.ToDateTime(Ds.Tables["Yearwiseduedates"].Rows[0]["duedate"]).ToString("dd/MM/yyyy");
+                        getDueDate = Convert.ToDateTime(Ds.Tables["Yearwiseduedates"].Rows[0]["duedate"]).ToString("yyyy-MM-dd");
                     }
                 }
             }
@@ -337,9 +337,9 @@ namespace AuditNew
             {
 
             }
-            // When no due-date row matches, the text is still empty when it reaches this
-            // conversion.
-            return Convert.ToDateTime(getDueDate);
+            // When no due-date row matches, the text is still empty and DateTime.MinValue is
+            // returned.
+            return getDueDate.Length == 0 ? DateTime.MinValue : Convert.ToDateTime(getDueDate);
         }
         void Ok_DD_1()
         {
