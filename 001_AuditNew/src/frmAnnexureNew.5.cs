@@ -86,12 +86,10 @@ namespace AuditNew
 
 									if (Count > 0)
 									{
-										// Unlike the count above, the copy starts at row 1, not
-										// row 5. Header rows above the data are copied too if
-										// columns 1, 5, 7, 8, 9 and 10 are all filled. The last
+										// Like the count above, the copy starts at row 5. The last
 										// row of the block is excluded because the bound is
 										// lastRow.
-										for (i = 1; i < lastRow; i++)
+										for (i = 5; i < lastRow; i++)
 										{
 											// A row is copied only if all six source columns are
 											// non-blank. A single blank cell skips the whole row,
@@ -702,10 +700,9 @@ namespace AuditNew
 
 										if (Count > 0)
 										{
-											// This loop stops one row earlier than the other copy
-											// loops, at lastRow - 2. The last two rows of the
-											// block are therefore never copied for this selection.
-											for (i = 6; i < lastRow - 1; i++)
+											// This loop uses the same bound as the other copy
+											// loops, so it stops at lastRow - 1.
+											for (i = 6; i < lastRow; i++)
 											{
 												if (Convert.ToString(((Microsoft.Office.Interop.Excel.Range)MySheet.Cells[i, 2]).Value2).Length > 0)
 												{
@@ -914,6 +911,9 @@ namespace AuditNew
 			}
 			finally
 			{
+				objExcel.DisplayAlerts = false;
+				objExcel.Workbooks.Close();
+				objExcel.Quit();
 			}
 		}
 	}
