@@ -105,6 +105,8 @@ namespace AuditNew
         {
             try
             {
+                TextBox editTx = e.Control as TextBox;
+                if (editTx != null) editTx.KeyPress -= new KeyPressEventHandler(tx1_KeyPress);
                 // Tables that have no case here, such as K-K1 and the J tables, get no digits-only
                 // filtering from this handler.
                 switch (i_ButtonSelection)
@@ -889,7 +891,7 @@ namespace AuditNew
                                 // When the State column does not match the prefix of the tax
                                 // number, the user is told which state the number belongs to and
                                 // the State cell is overwritten with that name.
-                                if (sb != Dgv1.Rows[Dgv1.CurrentRow.Index].Cells["State"].Value.ToString())
+                                if (sb != Convert.ToString(Dgv1.Rows[Dgv1.CurrentRow.Index].Cells["State"].Value))
                                 {
                                     MessageBox.Show("This Tin No." + Dgv1.Rows[Dgv1.CurrentRow.Index].Cells["TinRCNo"].Value.ToString() + " belongs to " + sb, "MVAT Audit", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                     Dgv1.Rows[Dgv1.CurrentRow.Index].Cells["State"].Value = b;
