@@ -330,10 +330,10 @@ namespace AuditNew
 		/// <summary>
 		/// Finds the return due date for the month of ToDate in the audit's year. The company type
 		/// is read first because a "Six-monthly" company with a YearID above 5 takes the DueDateS
-		/// text instead of duedate. If no due-date row exists, dueDate stays empty when it is
-		/// converted at the end.
+		/// text instead of duedate. If no due-date row exists, dueDate stays empty and null is
+		/// returned, so the Due Date cell is left empty for the user to fill.
 		/// </summary>
-		DateTime getDueDate(DateTime ToDate)
+		DateTime? getDueDate(DateTime ToDate)
 		{
 
 			SqlDataReader ssqldr = null;
@@ -400,7 +400,7 @@ namespace AuditNew
 			}
 			finally {
 			}
-			return Convert.ToDateTime(dueDate);
+			return string.IsNullOrEmpty(dueDate) ? (DateTime?)null : Convert.ToDateTime(dueDate);
 		}
 
 
