@@ -46,7 +46,7 @@ namespace AuditNew
                     }
                     else
                     {
-                        Dgv1.Rows.Clear();
+                        continue;
                     }
 
                     // msg is reset at the top of each row, so the message lists only the fields
@@ -58,12 +58,12 @@ namespace AuditNew
                         return;
                     }
                 }
-                // The table is cleared and rebuilt from the whole grid, so every confirm replaces
-                // the earlier rows instead of adding to them. Rows that hold no data are copied
-                // here too, because this loop does not test rowHasData.
+                // The table is cleared and rebuilt from the grid, so every confirm replaces the
+                // earlier rows instead of adding to them. Rows that hold no data are skipped.
                 rsAnnI.Clear();
                 for (int i = 0; i < Dgv1.Rows.Count; i++)
                 {
+                    if (!Fun.rowHasData(Dgv1, i)) continue;
                     tmp = rsAnnI.NewRow();
                     // Single quotes are removed from the supplier name both in the grid cell and
                     // in the copied value. Because the cell itself is changed, rsAnnItmp below
@@ -108,6 +108,7 @@ namespace AuditNew
                 rsAnnItmp.Clear();
                 for (int i = 0; i < Dgv1.Rows.Count; i++)
                 {
+                    if (!Fun.rowHasData(Dgv1, i)) continue;
                     tmp = rsAnnItmp.NewRow();
                     tmp["SupplierName"] = Convert.ToString(Dgv1.Rows[i].Cells[0].Value);
                     tmp["SupplierTIN"] = Convert.ToString(Dgv1.Rows[i].Cells[1].Value);
