@@ -576,8 +576,11 @@ namespace AuditNew
                         if (Convert.ToString(Dgv1.Rows[i].Cells[3].Value).Length == 0)
                             strError = strError + "   Issuing State\n";
 
+                        decimal declNo;
                         if (Convert.ToString(Dgv1.Rows[i].Cells[4].Value).Length == 0)
                             strError = strError + "   Declaration No\n";
+                        else if (!decimal.TryParse(Convert.ToString(Dgv1.Rows[i].Cells[4].Value), out declNo))
+                            strError = strError + "   Numeric Declaration No\n";
 
                         if (Convert.ToString(Dgv1.Rows[i].Cells[5].Value).Length == 0)
                             strError = strError + "   Gross Amount\n";
@@ -607,8 +610,8 @@ namespace AuditNew
                         myDataRow["TinRCNo"] = Convert.ToString(Dgv1.Rows[i].Cells["TinRCNo"].Value);
                         myDataRow["CertType"] = Convert.ToString(Dgv1.Rows[i].Cells["CertType"].Value);
                         myDataRow["State"] = Convert.ToString(Dgv1.Rows[i].Cells["State"].Value);
-                        // DeclNo is converted to decimal, so a declaration number that is not
-                        // numeric throws and nothing after this row is added.
+                        // DeclNo is converted to decimal. Declaration numbers that are not
+                        // numeric are rejected by the check above, before the table is cleared.
                         myDataRow["DeclNo"] = Convert.ToDecimal(Dgv1.Rows[i].Cells["DeclNo"].Value);
                         myDataRow["GrossAmount"] = Convert.ToDecimal(Dgv1.Rows[i].Cells["GrossAmount"].Value);
                         myDataRow["DeclAmount"] = Convert.ToDecimal(Dgv1.Rows[i].Cells["DeclAmount"].Value);
