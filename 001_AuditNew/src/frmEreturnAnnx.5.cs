@@ -198,6 +198,12 @@ namespace AuditNew
             panel1.AutoScroll = true;
         }
 
+        private static bool IsDecimalCell(object value)
+        {
+            decimal d;
+            return value == null || decimal.TryParse(Convert.ToString(value), out d);
+        }
+
         private void Ok_J()
         {
             DataRow dR;
@@ -212,6 +218,8 @@ namespace AuditNew
                     if (Convert.ToString(Dgv2.Rows[row].Cells[0].Value).Length == 0) sMissing = sMissing + "   Tin Vat \n";
                     if (Convert.ToString(Dgv2.Rows[row].Cells[1].Value).Length == 0) sMissing = sMissing + "   Net Amount \n";
                     if (Convert.ToString(Dgv2.Rows[row].Cells[2].Value).Length == 0) sMissing = sMissing + "   Vat Amount \n";
+                    if (!IsDecimalCell(Dgv2.Rows[row].Cells["netamount"].Value) || !IsDecimalCell(Dgv2.Rows[row].Cells["vatamount"].Value)
+                        || !IsDecimalCell(Dgv2.Rows[row].Cells["GrossTotal"].Value)) sMissing = sMissing + "   Numeric Amounts \n";
                 }
             }
             if (sMissing.Length > 0)
@@ -232,8 +240,7 @@ namespace AuditNew
                         {
                             dR = Data.Tables["rsAnnJSuppliment"].NewRow();
                             dR["tinvat"] = Convert.ToString(Dgv2.Rows[i].Cells["tinvat"].Value);
-                            // Decimal conversion throws on non-numeric text. Nothing here catches
-                            // it.
+                            // Amounts were checked as numeric above, before the table was cleared.
                             dR["netamount"] = Convert.ToDecimal(Dgv2.Rows[i].Cells["netamount"].Value);
                             dR["vatamount"] = Convert.ToDecimal(Dgv2.Rows[i].Cells["vatamount"].Value);
                             dR["GrossTotal"] = Convert.ToDecimal(Dgv2.Rows[i].Cells["GrossTotal"].Value);
