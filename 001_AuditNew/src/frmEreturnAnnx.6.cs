@@ -180,8 +180,9 @@ namespace AuditNew
                     SetDataIntoGrid(i_ButtonSelection);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                System.Windows.Forms.MessageBox.Show(ex.Message, "Import", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
