@@ -46,10 +46,10 @@ namespace AuditNew
                                 int Rows = sh.get_Range("A6", mv).get_End(Microsoft.Office.Interop.Excel.XlDirection.xlDown).Row;
                                 kount = 0;
                                 string T = ""; int j;
-                                // This pass only decides whether the sheet has any data. It stops
-                                // two rows short of Rows. For example, with Rows = 10 it looks at
-                                // rows 6 to 8, while the import loop below reads rows 6 to 9.
-                                for (j = 6; j < Rows - 1; j++)
+                                // This pass only decides whether the sheet has any data. It covers
+                                // the same rows as the import loop below. For example, with
+                                // Rows = 10 both look at rows 6 to 9.
+                                for (j = 6; j < Rows; j++)
                                 {
                                     T = Convert.ToString((object)((Microsoft.Office.Interop.Excel.Range)sh.Cells[j, 2]).Value2);
                                     if (T.Length > 0)
@@ -126,7 +126,7 @@ namespace AuditNew
                                 int Rows = sh.get_Range("A6", mv).get_End(Microsoft.Office.Interop.Excel.XlDirection.xlDown).Row;
                                 kount = 0;
                                 string T = ""; int j;
-                                for (j = 6; j < Rows - 1; j++)
+                                for (j = 6; j < Rows; j++)
                                 {
                                     T = Convert.ToString((object)((Microsoft.Office.Interop.Excel.Range)sh.Cells[j, 2]).Value2);
                                     if (T.Length > 0)
@@ -188,7 +188,7 @@ namespace AuditNew
                                 int Rows = sh.get_Range("B7", mv).get_End(Microsoft.Office.Interop.Excel.XlDirection.xlDown).Row;
                                 kount = 0;
                                 string T = ""; int j;
-                                for (j = 7; j < Rows - 1; j++)
+                                for (j = 7; j < Rows; j++)
                                 {
                                     T = Convert.ToString((object)((Microsoft.Office.Interop.Excel.Range)sh.Cells[j, 3]).Value2);
                                     // The summary row labelled "Remaining transaction total" is
@@ -242,7 +242,7 @@ namespace AuditNew
                                 int Rows = sh.get_Range("A6", mv).get_End(Microsoft.Office.Interop.Excel.XlDirection.xlDown).Row;
                                 kount = 0;
                                 string T = ""; int j;
-                                for (j = 6; j < Rows - 1; j++)
+                                for (j = 6; j < Rows; j++)
                                 {
                                     T = Convert.ToString((object)((Microsoft.Office.Interop.Excel.Range)sh.Cells[j, 2]).Value2);
                                     if (T.Length > 0)
@@ -287,7 +287,7 @@ namespace AuditNew
                                 int Rows = sh.get_Range("A6", mv).get_End(Microsoft.Office.Interop.Excel.XlDirection.xlDown).Row;
                                 kount = 0;
                                 string T = ""; int j;
-                                for (j = 6; j < Rows - 1; j++)
+                                for (j = 6; j < Rows; j++)
                                 {
                                     T = Convert.ToString((object)((Microsoft.Office.Interop.Excel.Range)sh.Cells[j, 2]).Value2);
                                     if (T.Length > 0)
@@ -342,8 +342,9 @@ namespace AuditNew
                     Dgv1.Rows.Add();
                 }
             }
-            catch (Exception )
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
             finally
             {
