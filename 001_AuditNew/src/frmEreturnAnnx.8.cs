@@ -219,8 +219,8 @@ namespace AuditNew
 
         /// <summary>
         /// Runs the check named by the selected checklist item against Dgv2. Column 1 holds the
-        /// supplier TIN and column 6 receives the result. Any exception is swallowed, so a failed
-        /// check shows nothing.
+        /// supplier TIN and column 6 receives the result. Any exception is shown to the user in a
+        /// message box.
         /// </summary>
         private void chklist_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -270,12 +270,14 @@ namespace AuditNew
                 {
                     
                     this.VALIDTIN.Visible = false;
-                    Dgv2.Rows[Dgv2.CurrentRow.Index].Cells[5].Value = null;
+                    Dgv2.Rows[Dgv2.CurrentRow.Index].Cells[6].Value = null;
                     Object ValueMissing = System.Reflection.Missing.Value;
                     if (Dgv2.Rows.Count > 0 && Convert.ToString(Dgv2.Rows[0].Cells[1].Value) != "")
                     {
                         string wordfilename1 = System.Windows.Forms.Application.StartupPath + "\\WordForms\\Hawala_List.xls";
                         Excel.ApplicationClass objexcel = new Excel.ApplicationClass();
+                        try
+                        {
                         Excel.Workbook objbook = objexcel.Workbooks.Open(wordfilename1, ValueMissing, ValueMissing, ValueMissing, ValueMissing, ValueMissing, ValueMissing, ValueMissing, ValueMissing, ValueMissing, ValueMissing, ValueMissing, ValueMissing, ValueMissing, ValueMissing);
                         Excel.Worksheet objsheet = (Excel.Worksheet)objbook.ActiveSheet;
                         // This is the sheet row number of the last used row, not a count of rows.
@@ -305,6 +307,9 @@ namespace AuditNew
                                 st[index] = Convert.ToString(((Excel.Range)objsheet.Cells[j, 2]).Value2);
                             }
                         }
+                        }
+                        finally
+                        {
                         if (objexcel.Workbooks.Count != 0)
                         {
                             // The first workbook is closed with its save flag set to true, and
@@ -313,6 +318,7 @@ namespace AuditNew
                             objexcel.Workbooks[1].Close(true, ValueMissing, ValueMissing);
                         }
                         objexcel.Quit();
+                        }
 
                         for (i = 0; i < Dgv2.RowCount; i++)
                         {
@@ -351,6 +357,8 @@ namespace AuditNew
                     {
                         string wordfilename1 = System.Windows.Forms.Application.StartupPath + "\\WordForms\\Non_Filer_List_14-15.xlsx";
                         Excel.ApplicationClass objexcel = new Excel.ApplicationClass();
+                        try
+                        {
                         Excel.Workbook objbook = objexcel.Workbooks.Open(wordfilename1, ValueMissing, ValueMissing, ValueMissing, ValueMissing, ValueMissing, ValueMissing, ValueMissing, ValueMissing, ValueMissing, ValueMissing, ValueMissing, ValueMissing, ValueMissing, ValueMissing);
                         Excel.Worksheet objsheet = (Excel.Worksheet)objbook.ActiveSheet;
                         int lastindex = objsheet.UsedRange.Row + objsheet.UsedRange.Rows.Count - 1;
@@ -372,11 +380,15 @@ namespace AuditNew
                                 st[index] = Convert.ToString(((Excel.Range)objsheet.Cells[j, 6]).Value2);
                             }
                         }
+                        }
+                        finally
+                        {
                         if (objexcel.Workbooks.Count != 0)
                         {
                             objexcel.Workbooks[1].Close(true, ValueMissing, ValueMissing);
                         }
                         objexcel.Quit();
+                        }
 
                         for (i = 0; i < Dgv2.RowCount; i++)
                         {
@@ -409,6 +421,8 @@ namespace AuditNew
                     {
                         string wordfilename1 = System.Windows.Forms.Application.StartupPath + "\\WordForms\\Short_Filer_List_14-15.xlsx";
                         Excel.ApplicationClass objexcel = new Excel.ApplicationClass();
+                        try
+                        {
                         Excel.Workbook objbook = objexcel.Workbooks.Open(wordfilename1, ValueMissing, ValueMissing, ValueMissing, ValueMissing, ValueMissing, ValueMissing, ValueMissing, ValueMissing, ValueMissing, ValueMissing, ValueMissing, ValueMissing, ValueMissing, ValueMissing);
                         Excel.Worksheet objsheet = (Excel.Worksheet)objbook.ActiveSheet;
                         int lastindex = objsheet.UsedRange.Row + objsheet.UsedRange.Rows.Count - 1;
@@ -429,11 +443,15 @@ namespace AuditNew
                                 st[index] = Convert.ToString(((Excel.Range)objsheet.Cells[j, 6]).Value2);
                             }
                         }
+                        }
+                        finally
+                        {
                         if (objexcel.Workbooks.Count != 0)
                         {
                             objexcel.Workbooks[1].Close(true, ValueMissing, ValueMissing);
                         }
                         objexcel.Quit();
+                        }
 
                         for (i = 0; i < Dgv2.RowCount; i++)
                         {
@@ -442,7 +460,7 @@ namespace AuditNew
                                 if ((Convert.ToString(Dgv2.Rows[i].Cells[1].Value)) != "" && Convert.ToString(Dgv2.Rows[i].Cells[1].Value) == st[k])
                                 {
                                     this.VALIDTIN.Visible = true;
-                                    Dgv2.Rows[i].Cells[6].Value = "Suspicious";
+                                    Dgv2.Rows[i].Cells[6].Value = "Short Filer";
                                 }
                             }
                         }
@@ -467,6 +485,8 @@ namespace AuditNew
                         // The cancelled-dealer list is read from column 2, starting at row 4.
                         string wordfilename1 = System.Windows.Forms.Application.StartupPath + "\\WordForms\\vat_Cancelled_dealers_details.xlsx";
                         Excel.ApplicationClass objexcel = new Excel.ApplicationClass();
+                        try
+                        {
                         Excel.Workbook objbook = objexcel.Workbooks.Open(wordfilename1, ValueMissing, ValueMissing, ValueMissing, ValueMissing, ValueMissing, ValueMissing, ValueMissing, ValueMissing, ValueMissing, ValueMissing, ValueMissing, ValueMissing, ValueMissing, ValueMissing);
                         Excel.Worksheet objsheet = (Excel.Worksheet)objbook.ActiveSheet;
                         int lastindex = objsheet.UsedRange.Row + objsheet.UsedRange.Rows.Count - 1;
@@ -488,11 +508,15 @@ namespace AuditNew
                                 st[index] = Convert.ToString(((Excel.Range)objsheet.Cells[j, 2]).Value2);
                             }
                         }
+                        }
+                        finally
+                        {
                         if (objexcel.Workbooks.Count != 0)
                         {
                             objexcel.Workbooks[1].Close(true, ValueMissing, ValueMissing);
                         }
                         objexcel.Quit();
+                        }
 
                         for (i = 0; i < Dgv2.RowCount; i++)
                         {
@@ -501,7 +525,7 @@ namespace AuditNew
                                 if ((Convert.ToString(Dgv2.Rows[i].Cells[1].Value)) != "" && Convert.ToString(Dgv2.Rows[i].Cells[1].Value) == st[k])
                                 {
                                     this.VALIDTIN.Visible = true;
-                                    Dgv2.Rows[i].Cells[6].Value = "Suspicious";
+                                    Dgv2.Rows[i].Cells[6].Value = "RC Cancelled";
                                 }
                             }
                         }
@@ -525,6 +549,8 @@ namespace AuditNew
                     {
                         string wordfilename1 = System.Windows.Forms.Application.StartupPath + "\\WordForms\\Composition_dealers .xls";
                         Excel.ApplicationClass objexcel = new Excel.ApplicationClass();
+                        try
+                        {
                         Excel.Workbook objbook = objexcel.Workbooks.Open(wordfilename1, ValueMissing, ValueMissing, ValueMissing, ValueMissing, ValueMissing, ValueMissing, ValueMissing, ValueMissing, ValueMissing, ValueMissing, ValueMissing, ValueMissing, ValueMissing, ValueMissing);
                         Excel.Worksheet objsheet = (Excel.Worksheet)objbook.ActiveSheet;
                         int lastindex = objsheet.UsedRange.Row + objsheet.UsedRange.Rows.Count - 1;
@@ -547,11 +573,15 @@ namespace AuditNew
                                 st[index] = Convert.ToString(((Excel.Range)objsheet.Cells[j, 2]).Value2);
                             }
                         }
+                        }
+                        finally
+                        {
                         if (objexcel.Workbooks.Count != 0)
                         {
                             objexcel.Workbooks[1].Close(true, ValueMissing, ValueMissing);
                         }
                         objexcel.Quit();
+                        }
 
                         for (i = 0; i < Dgv2.RowCount; i++)
                         {
@@ -616,7 +646,9 @@ namespace AuditNew
                 }
             }/// END OF TRY ENDS
             catch (Exception Ex)
-            { }
+            {
+                MessageBox.Show(Ex.Message, "RenbeVan's MVAT Audit", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }/// END OF FUNCTION CHKLIST_SEELECTEDINDEXCHANGED
         /// <summary>
         /// Compares every pair of rows by the TIN in column 1. If several duplicate pairs exist,
@@ -703,12 +735,12 @@ namespace AuditNew
                             if ((Dgv2.Rows[i].Cells[1].Value.ToString()) == (Dgv2.Rows[j].Cells[1].Value.ToString()))
                             {
                                 string TinNo = Dgv2.Rows[i].Cells[1].Value.ToString();
-                                double TurnOverTaxAble = Convert.ToDouble(Dgv2.Rows[i].Cells[2].Value.ToString());
-                                double TurnOverTaxAble1 = Convert.ToDouble(Dgv2.Rows[j].Cells[2].Value.ToString());
-                                double InputTaxAmt = Convert.ToDouble(Dgv2.Rows[i].Cells[3].Value.ToString());
-                                double InputTaxAmt1 = Convert.ToDouble(Dgv2.Rows[j].Cells[3].Value.ToString());
-                                double InputTaxAmt24 = Convert.ToDouble(Dgv2.Rows[i].Cells[4].Value.ToString());
-                                double InputTaxAmt241 = Convert.ToDouble(Dgv2.Rows[j].Cells[4].Value.ToString());
+                                double TurnOverTaxAble = Convert.ToDouble(Fun.setValue(Convert.ToString(Dgv2.Rows[i].Cells[2].Value)));
+                                double TurnOverTaxAble1 = Convert.ToDouble(Fun.setValue(Convert.ToString(Dgv2.Rows[j].Cells[2].Value)));
+                                double InputTaxAmt = Convert.ToDouble(Fun.setValue(Convert.ToString(Dgv2.Rows[i].Cells[3].Value)));
+                                double InputTaxAmt1 = Convert.ToDouble(Fun.setValue(Convert.ToString(Dgv2.Rows[j].Cells[3].Value)));
+                                double InputTaxAmt24 = Convert.ToDouble(Fun.setValue(Convert.ToString(Dgv2.Rows[i].Cells[4].Value)));
+                                double InputTaxAmt241 = Convert.ToDouble(Fun.setValue(Convert.ToString(Dgv2.Rows[j].Cells[4].Value)));
                                 double TurnOverTaxable = TurnOverTaxAble + TurnOverTaxAble1;
                                 double InputTaxAmtAdd = InputTaxAmt + InputTaxAmt1;
                                 double InputTaxAmt24Add = InputTaxAmt24 + InputTaxAmt241;
