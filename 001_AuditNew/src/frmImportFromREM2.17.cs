@@ -166,7 +166,7 @@ namespace AuditNew
                     if (Convert.ToString((object)shrim.get_Range(strRange1, mv).Value2) != "" && (object)shrim.get_Range(strRange1, mv).Value2 != null)
                     {
                         shSummay.Cells[j1, col] = shrim.get_Range(strRange1, mv).Value2;
-                        shSummay.Cells[j1, col + 1] = String.Format("{0:dd/MM/yyyy}", Convert.ToString(shrim.get_Range(strRange2, mv).Value2));
+                        shSummay.Cells[j1, col + 1] = String.Format("{0:dd/MM/yyyy}", (object)shrim.get_Range(strRange2, mv).get_Value(mv));
                         j1++;
                     }
                 }
@@ -180,7 +180,7 @@ namespace AuditNew
                     if (Convert.ToString((object)shrim.get_Range(strRange1, mv).Value2) != "" && (object)shrim.get_Range(strRange1, mv).Value2 != null)
                     {
                         shSummay.Cells[j1, col] = shrim.get_Range(strRange1, mv).Value2;
-                        shSummay.Cells[j1, col + 1] = String.Format("{0:dd/MM/yyyy}", Convert.ToString(shrim.get_Range(strRange2, mv).Value2));
+                        shSummay.Cells[j1, col + 1] = String.Format("{0:dd/MM/yyyy}", (object)shrim.get_Range(strRange2, mv).get_Value(mv));
                         j1++;
                     }
                 }

@@ -61,6 +61,16 @@ namespace Microsoft.Office.Interop.Excel
             set { Put(value); }
         }
 
+        // Value: as Value2, but a number in a date-formatted cell comes as a DateTime (one cell).
+        public object get_Value(object RangeValueDataType)
+        {
+            var cell = Cell(Row1, Col1, false);
+            object value = Read(cell);
+            if (value is double && DateUtil.IsCellDateFormatted(cell))
+                return DateUtil.GetJavaDate((double)value);
+            return value;
+        }
+
         // The first cell's value as shown: formatted by its number format.
         public dynamic Text
         {
