@@ -82,7 +82,7 @@ namespace AuditNew
 					string text = "F" + Convert.ToString(num);
 					string text2 = "J" + Convert.ToString(num);
 					string text3 = "V" + Convert.ToString(num);
-					if ((object)rimSh.get_Range(text, this.mv).Value2 != "" && (object)rimSh.get_Range(text, this.mv).Value2 != null)
+					if (Convert.ToString(rimSh.get_Range(text, this.mv).Value2) != "" && (object)rimSh.get_Range(text, this.mv).Value2 != null)
 					{
 						string text4;
 						// The labels "4%" and "12.5%" are kept as written. Any other value is read
@@ -161,7 +161,7 @@ namespace AuditNew
 					string text = "F" + Convert.ToString(num);
 					string text2 = "J" + Convert.ToString(num);
 					string text3 = "V" + Convert.ToString(num);
-					if ((object)rimSh.get_Range(text, this.mv).Value2 != "" && (object)rimSh.get_Range(text, this.mv).Value2 != null)
+					if (Convert.ToString(rimSh.get_Range(text, this.mv).Value2) != "" && (object)rimSh.get_Range(text, this.mv).Value2 != null)
 					{
 						string text4;
 						if (Conversions.ToString(rimSh.get_Range(text, this.mv).Value2) == "4%")
@@ -253,7 +253,7 @@ namespace AuditNew
 					if ((object)rimSh.get_Range(text5, this.mv).Value2 != "" && (object)rimSh.get_Range(text5, this.mv).Value2 != null)
 					{
 						this.shSummay.Cells[num3, col] = rimSh.get_Range(text5, this.mv).Value2;
-						this.shSummay.Cells[num3, col + 1L] = string.Format("{0:dd/MM/yyyy}", Convert.ToString(rimSh.get_Range(text6, this.mv).Value2));
+						this.shSummay.Cells[num3, col + 1L] = string.Format("{0:dd/MM/yyyy}", rimSh.get_Range(text6, this.mv).get_Value(this.mv));
 						num3++;
 					}
 					num++;
@@ -270,7 +270,7 @@ namespace AuditNew
 					if ((object)rimSh.get_Range(text5, this.mv).Value2 != "" && (object)rimSh.get_Range(text5, this.mv).Value2 != null)
 					{
 						this.shSummay.Cells[num3, col] = rimSh.get_Range(text5, this.mv).Value2;
-						this.shSummay.Cells[num3, col + 1L] = string.Format("{0:dd/MM/yyyy}", Convert.ToString(rimSh.get_Range(text6, this.mv).Value2));
+						this.shSummay.Cells[num3, col + 1L] = string.Format("{0:dd/MM/yyyy}", rimSh.get_Range(text6, this.mv).get_Value(this.mv));
 						num3++;
 					}
 					num++;
