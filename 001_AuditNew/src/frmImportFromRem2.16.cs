@@ -91,9 +91,9 @@ namespace AuditNew
                                 {
                                     // The sheet holds the rate as a fraction while the slots hold
                                     // it as a percentage. The cell is therefore scaled by 100 and
-                                    // compared as a number, so a cell of 0.125 matches a slot
-                                    // holding "12.5".
-                                    if (Convert.ToDouble(CST4ARate[g]) == Convert.ToDouble(excelws2.get_Range(d50, missing).Value2) * 100)
+                                    // compared in the text form the slot is written in, so a cell
+                                    // of 0.125 matches a slot holding "12.5".
+                                    if (CST4ARate[g] == (Convert.ToDouble(excelws2.get_Range(d50, missing).Value2) * 100).ToString())
                                     {
                                         CST4ARate[g] = (Convert.ToDouble(excelws2.get_Range(d50, missing).Value2) * 100).ToString();
                                         // Slot totals are kept as strings written by
@@ -135,7 +135,7 @@ namespace AuditNew
                             {
                                 if (CST4BRate[g] != "" && CST4BRate[g] != null)
                                 {
-                                    if (Convert.ToDouble(CST4BRate[g]) == Convert.ToDouble(excelws2.get_Range(d50, missing).Value2) * 100)
+                                    if (CST4BRate[g] == (Convert.ToDouble(excelws2.get_Range(d50, missing).Value2) * 100).ToString())
                                     {
                                         CST4BRate[g] = (Convert.ToDouble(excelws2.get_Range(d50, missing).Value2) * 100).ToString();
                                         CST4BSales[g] = (Convert.ToDouble(CST4BSales[g]) + Convert.ToDouble(excelws2.get_Range(d51, missing).Value2)).ToString();
@@ -166,7 +166,7 @@ namespace AuditNew
                             {
                                 if (CST4CRate[g] != "" && CST4CRate[g] != null)
                                 {
-                                    if (Convert.ToDouble(CST4CRate[g]) == Convert.ToDouble(excelws2.get_Range(d50, missing).Value2) * 100)
+                                    if (CST4CRate[g] == (Convert.ToDouble(excelws2.get_Range(d50, missing).Value2) * 100).ToString())
                                     {
                                         CST4CRate[g] = (Convert.ToDouble(excelws2.get_Range(d50, missing).Value2) * 100).ToString();
                                         CST4CSales[g] = (Convert.ToDouble(CST4CSales[g]) + Convert.ToDouble(excelws2.get_Range(d51, missing).Value2)).ToString();
@@ -276,9 +276,9 @@ namespace AuditNew
                     // either throws into the catch below. Entries the file does not reach stay
                     // null, not empty.
                     string[,] strArray = new string[300, 14];
-                    // This FileStream constructor requests read and write access, so a read-only
-                    // file fails to open.
-                    FileStream fs = new FileStream(filename, FileMode.Open);
+                    // The file is opened for reading only, and other open handles to it are
+                    // allowed.
+                    FileStream fs = new FileStream(filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                     StreamReader sr = new StreamReader(fs);
                     while (!sr.EndOfStream)
                     {
@@ -609,10 +609,9 @@ namespace AuditNew
                         rw["8"] = (rw["8"] != DBNull.Value ? Convert.ToDouble(rw["8"]) : 0) + Fun.setValue(strArray[63, 4]);
                         rw["9a"] = (rw["9a"] != DBNull.Value ? Convert.ToDouble(rw["9a"]) : 0) + Fun.setValue(strArray[64, 4]);
                         rw["9b"] = (rw["9b"] != DBNull.Value ? Convert.ToDouble(rw["9b"]) : 0) + Fun.setValue(strArray[65, 4]);
-                        // This layout has no 9c figure, so the running 9c total is set to 0 rather
-                        // than added to. A 9c amount summed from an earlier file in the newer
-                        // layout is dropped.
-                        rw["9c"] = 0;
+                        // This layout has no 9c figure, so the running 9c total is kept as it is,
+                        // or set to 0 when it is still empty.
+                        rw["9c"] = (rw["9c"] != DBNull.Value ? Convert.ToDouble(rw["9c"]) : 0);
                         rw["10"] = (rw["10"] != DBNull.Value ? Convert.ToDouble(rw["10"]) : 0) + Fun.setValue(strArray[66, 4]);
                         rw["10a"] = (rw["10a"] != DBNull.Value ? Convert.ToDouble(rw["10a"]) : 0) + Fun.setValue(strArray[68, 4]);
                         rw["10b"] = (rw["10b"] != DBNull.Value ? Convert.ToDouble(rw["10b"]) : 0) + Fun.setValue(strArray[69, 4]);
