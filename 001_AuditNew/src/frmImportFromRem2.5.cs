@@ -336,18 +336,15 @@ namespace AuditNew
                                     if (!string.IsNullOrEmpty(TaxRate1[u])) {
                                         if (TaxRate1[u] == st) {
                                             TaxRate1[u] = st;
-                                            // Summation here goes through Convert.ToInt32(string),
-                                            // so a field containing a decimal point throws
-                                            // FormatException.
-                                            Net1[u] = Convert.ToString(Convert.ToInt32(Net1[u]) + Convert.ToInt32(strRow));
-                                            TaxAmt1[u] = Convert.ToString(Convert.ToInt32(TaxAmt1[u]) + Convert.ToInt32(strRow2));
+                                            Net1[u] = Convert.ToString(Convert.ToDouble(Net1[u]) + Convert.ToDouble(strRow));
+                                            TaxAmt1[u] = Convert.ToString(Convert.ToDouble(TaxAmt1[u]) + Convert.ToDouble(strRow2));
                                             break;
                                         }
                                     }
                                     else {
                                         TaxRate1[u] = st;
-                                        Net1[u] = Convert.ToString(Convert.ToInt32(Net1[u]) + Convert.ToInt32(strRow));
-                                        TaxAmt1[u] = Convert.ToString(Convert.ToInt32(TaxAmt1[u]) + Convert.ToInt32(strRow2));
+                                        Net1[u] = Convert.ToString(Convert.ToDouble(Net1[u]) + Convert.ToDouble(strRow));
+                                        TaxAmt1[u] = Convert.ToString(Convert.ToDouble(TaxAmt1[u]) + Convert.ToDouble(strRow2));
                                         Array.Resize(ref TaxRate1, TaxRate1.Length + 1);
                                         Array.Resize(ref Net1, Net1.Length + 1);
                                         Array.Resize(ref TaxAmt1, TaxAmt1.Length + 1);
@@ -359,7 +356,7 @@ namespace AuditNew
                         // Row 51 holds the sales totals: field 3 is the net total and field 4 the
                         // tax total.
                         _with29["11TotalSale"] = (_with29["11TotalSale"] != System.DBNull.Value ? Convert.ToDouble(_with29["11TotalSale"]) : 0) + Convert.ToDouble(strData[51, 3] != "" ? strData[51, 3] : "0");
-                        _with29["11TotalTax"] = (_with29["11TotalTax"] != System.DBNull.Value ? Convert.ToDouble(_with29["11TotalTax"]) : 0) + Convert.ToInt32(strData[51, 4] != "" ? strData[51, 4] : "0");
+                        _with29["11TotalTax"] = (_with29["11TotalTax"] != System.DBNull.Value ? Convert.ToDouble(_with29["11TotalTax"]) : 0) + Convert.ToDouble(strData[51, 4] != "" ? strData[51, 4] : "0");
                         _with29["12a"] = (_with29["12a"] != System.DBNull.Value ? Convert.ToDouble(_with29["12a"]) : 0) + Convert.ToDouble(strData[53, 4] != "" ? strData[53, 4] : "0");
                         _with29["12b"] = (_with29["12b"] != System.DBNull.Value ? Convert.ToDouble(_with29["12b"]) : 0) + Convert.ToDouble(strData[54, 4] != "" ? strData[54, 4] : "0");
                         _with29["12c"] = (_with29["12c"] != System.DBNull.Value ? Convert.ToDouble(_with29["12c"]) : 0) + Convert.ToDouble(strData[55, 4] != "" ? strData[55, 4] : "0");
@@ -510,7 +507,7 @@ namespace AuditNew
                         _with29["9a"] = (_with29["9a"] != System.DBNull.Value ? Convert.ToDouble(_with29["9a"]) : 0) + Convert.ToDouble(strData[29, 4] != "" ? strData[29, 4] : "0");
                         _with29["9b"] = (_with29["9b"] != System.DBNull.Value ? Convert.ToDouble(_with29["9b"]) : 0) + Convert.ToDouble(strData[30, 4] != "" ? strData[30, 4] : "0");
                         _with29["9c"] = (_with29["9c"] != System.DBNull.Value ? Convert.ToDouble(_with29["9c"]) : 0) + Convert.ToDouble(strData[31, 4] != "" ? strData[31, 4] : "0");
-                        _with29["10"] = (_with29["10"] != System.DBNull.Value ? Convert.ToDouble(_with29["10"]) : 0) + Convert.ToDouble(strData[32, 3] != "" ? strData[32, 4] : "0");
+                        _with29["10"] = (_with29["10"] != System.DBNull.Value ? Convert.ToDouble(_with29["10"]) : 0) + Convert.ToDouble(strData[32, 3] != "" ? strData[32, 3] : "0");
 
 
                         // Sales rate rows 34 to 40 are laid out like the rows in the other text
