@@ -44,7 +44,7 @@ namespace AuditNew
                     Saletax = "J" + Convert.ToString(i);
                     SaleBILL = "V" + Convert.ToString(i);
 
-                    if ((object)shrim.get_Range(SaleADD,mv).Value2 != (object)"" && (object)shrim.get_Range(SaleADD,mv).Value2 != null)
+                    if (Convert.ToString(shrim.get_Range(SaleADD,mv).Value2) != "" && (object)shrim.get_Range(SaleADD,mv).Value2 != null)
                     {
                         // The rate may be the text "4%" or a fraction. A fraction is scaled, so
                         // 0.05 gives "5", which is compared with the label "5%".
@@ -105,7 +105,7 @@ namespace AuditNew
                     Saletax = "J" + Convert.ToString(i);
                     SaleBILL = "V" + Convert.ToString(i);
 
-                    if ((object)shrim.get_Range(SaleADD,mv).Value2 != (object)"" && (object)shrim.get_Range(SaleADD,mv).Value2 != null)
+                    if (Convert.ToString(shrim.get_Range(SaleADD,mv).Value2) != "" && (object)shrim.get_Range(SaleADD,mv).Value2 != null)
                     {
                         if (shrim.get_Range(SaleADD).Value2.ToString() == "4%") 
                             VS = "4";
@@ -179,7 +179,7 @@ namespace AuditNew
                     if ((object)shrim.get_Range(Saletax,mv).Value2 != (object)"" && (object)shrim.get_Range(Saletax,mv).Value2 != null)
                     {
                         shSummay.Cells[j, col] = shrim.get_Range(Saletax,mv).Value2;
-                        shSummay.Cells[j, col + 1] = string.Format("{0:dd/MM/yyyy}", Convert.ToString(shrim.get_Range(SaleADD,mv).Value2));
+                        shSummay.Cells[j, col + 1] = shrim.get_Range(SaleADD,mv).Value2 is double ? string.Format("{0:dd/MM/yyyy}", DateTime.FromOADate((double)shrim.get_Range(SaleADD,mv).Value2)) : Convert.ToString(shrim.get_Range(SaleADD,mv).Value2);
                         j++;
                     }
                 }
@@ -195,7 +195,7 @@ namespace AuditNew
                     if ((object)shrim.get_Range(Saletax,mv).Value2 != (object)"" && (object)shrim.get_Range(Saletax,mv).Value2 != null)
                     {
                         shSummay.Cells[j, col] = shrim.get_Range(Saletax,mv).Value2;
-                        shSummay.Cells[j, col + 1] = string.Format("{0:dd/MM/yyyy}", Convert.ToString(shrim.get_Range(SaleADD,mv).Value2));
+                        shSummay.Cells[j, col + 1] = shrim.get_Range(SaleADD,mv).Value2 is double ? string.Format("{0:dd/MM/yyyy}", DateTime.FromOADate((double)shrim.get_Range(SaleADD,mv).Value2)) : Convert.ToString(shrim.get_Range(SaleADD,mv).Value2);
                         j++;
                     }
                 }
