@@ -447,7 +447,8 @@ namespace AuditNew
 
 		private static bool IsPositive(TextBox iTB)
 		{
-			return iTB.Text.Length > 0 && Convert.ToDouble(iTB.Text) > 0.0;
+			double value;
+			return iTB.Text.Length > 0 && (!double.TryParse(iTB.Text, out value) || value > 0.0);
 		}
 
 		/// <summary>
@@ -480,15 +481,15 @@ namespace AuditNew
 			{
 				this.part1_2b_a, this.part1_2b_b, this.part1_2b_c, this.part1_2b_d, this.part1_2b_e,
 				this.part1_2b_f, this.part1_2b_g, this.part1_2b_h, this.part1_2b_i, this.part1_2b_j,
-				this.part1_2b_k, this.part1_2b_l, this.part1_2b_m, this.part1_2b_n, this.part1_2b_p
+				this.part1_2b_k, this.part1_2b_l, this.part1_2b_m, this.part1_2b_n, this.part1_2b_oi, this.part1_2b_p
 			};
 			TextBox[] reasons = new TextBox[]
 			{
 				this.part1_2b_a_r, this.part1_2b_b_r, this.part1_2b_c_r, this.part1_2b_d_r, this.part1_2b_e_r,
 				this.part1_2b_f_r, this.part1_2b_g_r, this.part1_2b_h_r, this.part1_2b_i_r, this.part1_2b_j_r,
-				this.part1_2b_k_r, this.part1_2b_l_r, this.part1_2b_m_r, this.part1_2b_n_r, this.part1_2b_p_r
+				this.part1_2b_k_r, this.part1_2b_l_r, this.part1_2b_m_r, this.part1_2b_n_r, this.part1_2b_oi_r, this.part1_2b_p_r
 			};
-			string[] sections = new string[] { "a", "b", "c", "d", "e", "f", "g", "h", "i", "j", "k", "l", "m", "n", "p" };
+			string[] sections = new string[] { "a", "b", "c", "d", "e", "f", "g", "h", "i", "j", "k", "l", "m", "n", "o", "p" };
 
 			// A Table row's description text is required only when either of its two amounts holds
 			// a real figure. Empty text and a bare "0" both count as no figure.
