@@ -213,9 +213,10 @@ namespace AuditNew
             obj.setPartIIIOpnew(recMaster.Rows[0]["challantype"].ToString(), recMaster.Rows[0]["Mixchallantype"].ToString(), Audit13newid);
             obj.buttonOnBrowse(false, true, true, true);
             // Shows the summary-sheet button only when the record has imported remarks
-            // (importrem=1). ExecuteReader needs Con already open at this point; Display itself
-            // never opens it.
+            // (importrem=1). ExecuteReader needs Con open, so it is opened here when closed.
             str = "select importrem from Audit13new where auditid=" + Fun.setValue(Convert.ToString(Audit13newid)) + " and importrem=1";
+            if (Con.State == System.Data.ConnectionState.Closed)
+                Con.Open();
             Cmd = new SqlCommand(str, Con);
             Dr = Cmd.ExecuteReader();
             if (Dr.Read())
@@ -557,7 +558,6 @@ namespace AuditNew
                 {
                     // When the user answers No, the record stays as it is and FindFlag 2 records
                     // the refusal.
-                    mbAddFlag = false;
                     setCaptionBar();
                     Fun.FindFlag = 2;
                 }
@@ -582,6 +582,56 @@ namespace AuditNew
                 {
                     System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
                     LoadAuditDetail ld = new LoadAuditDetail();
+                    // Boxes that hold text overwrite the matching static value; an empty box
+                    // sets it to zero. LoadAnnSubm below reads them, so they are set first.
+                    if (part1_6_i_v.Text != "")
+                        LoadAuditDetail.part1_6_i_v = Convert.ToInt64(part1_6_i_v.Text);
+                    else LoadAuditDetail.part1_6_i_v = 0;
+                    if (part1_6_ii_v.Text != "")
+                        LoadAuditDetail.part1_6_ii_v = Convert.ToInt64(part1_6_ii_v.Text);
+                    else LoadAuditDetail.part1_6_ii_v = 0;
+                    if (part1_6_iii_v.Text != "")
+                        LoadAuditDetail.part1_6_iii_v = Convert.ToInt64(part1_6_iii_v.Text);
+                    else LoadAuditDetail.part1_6_iii_v = 0;
+                    if (part1_6_iv_v.Text != "")
+                        LoadAuditDetail.part1_6_iv_v = Convert.ToInt64(part1_6_iv_v.Text);
+                    else LoadAuditDetail.part1_6_iv_v = 0;
+                    if (part1_6_v_v.Text != "")
+                        LoadAuditDetail.part1_6_v_v = Convert.ToInt64(part1_6_v_v.Text);
+                    else LoadAuditDetail.part1_6_v_v = 0;
+                    if (part1_6_vi_v.Text != "")
+                        LoadAuditDetail.part1_6_vi_v = Convert.ToInt64(part1_6_vi_v.Text);
+                    else LoadAuditDetail.part1_6_vi_v = 0;
+                    if (part1_6_vii_v.Text != "")
+                        LoadAuditDetail.part1_6_vii_v = Convert.ToInt64(part1_6_vii_v.Text);
+                    else LoadAuditDetail.part1_6_vii_v = 0;
+                    if (part1_6_viii_v.Text != "")
+                        LoadAuditDetail.part1_6_viii_v = Convert.ToInt64(part1_6_viii_v.Text);
+                    else LoadAuditDetail.part1_6_viii_v = 0;
+                    if (part1_6_i_c.Text != "")
+                        LoadAuditDetail.part1_6_i_c = Convert.ToInt64(part1_6_i_c.Text);
+                    else LoadAuditDetail.part1_6_i_c = 0;
+                    if (part1_6_ii_c.Text != "")
+                        LoadAuditDetail.part1_6_ii_c = Convert.ToInt64(part1_6_ii_c.Text);
+                    else LoadAuditDetail.part1_6_ii_c = 0;
+                    if (part1_6_iii_c.Text != "")
+                        LoadAuditDetail.part1_6_iii_c = Convert.ToInt64(part1_6_iii_c.Text);
+                    else LoadAuditDetail.part1_6_iii_c = 0;
+                    if (part1_6_iv_c.Text != "")
+                        LoadAuditDetail.part1_6_iv_c = Convert.ToInt64(part1_6_iv_c.Text);
+                    else LoadAuditDetail.part1_6_iv_c = 0;
+                    if (part1_6_v_c.Text != "")
+                        LoadAuditDetail.part1_6_v_c = Convert.ToInt64(part1_6_v_c.Text);
+                    else LoadAuditDetail.part1_6_v_c = 0;
+                    if (part1_6_vi_c.Text != "")
+                        LoadAuditDetail.part1_6_vi_c = Convert.ToInt64(part1_6_vi_c.Text);
+                    else LoadAuditDetail.part1_6_vi_c = 0;
+                    if (part1_6_vii_c.Text != "")
+                        LoadAuditDetail.part1_6_vii_c = Convert.ToInt64(part1_6_vii_c.Text);
+                    else LoadAuditDetail.part1_6_vii_c = 0;
+                    if (part1_6_viii_c.Text != "")
+                        LoadAuditDetail.part1_6_viii_c = Convert.ToInt64(part1_6_viii_c.Text);
+                    else LoadAuditDetail.part1_6_viii_c = 0;
                     if (mbAddFlag == true)
                     {
                         #region Procedure 1
@@ -719,41 +769,6 @@ namespace AuditNew
                         Fun.SaveFlag = 1;
                         #endregion
                     }
-
-                    // Only boxes that hold text overwrite the matching static value. An empty box
-                    // leaves whatever an earlier save stored in LoadAuditDetail.
-                    if (part1_6_i_v.Text != "")
-                        LoadAuditDetail.part1_6_i_v = Convert.ToInt64(part1_6_i_v.Text);
-                    if (part1_6_ii_v.Text != "")
-                        LoadAuditDetail.part1_6_ii_v = Convert.ToInt64(part1_6_ii_v.Text);
-                    if (part1_6_iii_v.Text != "")
-                        LoadAuditDetail.part1_6_iii_v = Convert.ToInt64(part1_6_iii_v.Text);
-                    if (part1_6_iv_v.Text != "")
-                        LoadAuditDetail.part1_6_iv_v = Convert.ToInt64(part1_6_iv_v.Text);
-                    if (part1_6_v_v.Text != "")
-                        LoadAuditDetail.part1_6_v_v = Convert.ToInt64(part1_6_v_v.Text);
-                    if (part1_6_vi_v.Text != "")
-                        LoadAuditDetail.part1_6_vi_v = Convert.ToInt64(part1_6_vi_v.Text);
-                    if (part1_6_vii_v.Text != "")
-                        LoadAuditDetail.part1_6_vii_v = Convert.ToInt64(part1_6_vii_v.Text);
-                    if (part1_6_viii_v.Text != "")
-                        LoadAuditDetail.part1_6_viii_v = Convert.ToInt64(part1_6_viii_v.Text);
-                    if (part1_6_i_c.Text != "")
-                        LoadAuditDetail.part1_6_i_c = Convert.ToInt64(part1_6_i_c.Text);
-                    if (part1_6_ii_c.Text != "")
-                        LoadAuditDetail.part1_6_ii_c = Convert.ToInt64(part1_6_ii_c.Text);
-                    if (part1_6_iii_c.Text != "")
-                        LoadAuditDetail.part1_6_iii_c = Convert.ToInt64(part1_6_iii_c.Text);
-                    if (part1_6_iv_c.Text != "")
-                        LoadAuditDetail.part1_6_iv_c = Convert.ToInt64(part1_6_iv_c.Text);
-                    if (part1_6_v_c.Text != "")
-                        LoadAuditDetail.part1_6_v_c = Convert.ToInt64(part1_6_v_c.Text);
-                    if (part1_6_vi_c.Text != "")
-                        LoadAuditDetail.part1_6_vi_c = Convert.ToInt64(part1_6_vi_c.Text);
-                    if (part1_6_vii_c.Text != "")
-                        LoadAuditDetail.part1_6_vii_c = Convert.ToInt64(part1_6_vii_c.Text);
-                    if (part1_6_viii_c.Text != "")
-                        LoadAuditDetail.part1_6_viii_c = Convert.ToInt64(part1_6_viii_c.Text);
 
                     LoadAuditDetail.tincst = tincst.Text;
 
