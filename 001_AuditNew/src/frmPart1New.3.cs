@@ -263,7 +263,7 @@ namespace AuditNew
                 strsplitsch[3] = "";
                 strsplitsch[4] = "";
                 i = 0;
-                while (i < frmSelectAudit13new10.Dt_rsCustomer.Rows.Count)
+                while (i < frmSelectAudit13new10.Dt_rsCustomer.Rows.Count && i < strsplit.Length)
                 {
                     strsplit[i] = frmSelectAudit13new10.Dt_rsCustomer.Rows[i]["Commodity"].ToString();
                     strsplitsch[i] = frmSelectAudit13new10.Dt_rsCustomer.Rows[i]["ScheduleEntry"].ToString();
@@ -395,7 +395,7 @@ namespace AuditNew
                     oPart2Row["BankName"] = dtBank.Rows[i]["BankName"];
                     oPart2Row["Branch"] = dtBank.Rows[i]["Branch"];
                     oPart2Row["AccountNo"] = dtBank.Rows[i]["AccountNo"];
-                    oPart2Row["auditid"] = Convert.ToInt16(auditid.Text);
+                    oPart2Row["auditid"] = Convert.ToInt64(auditid.Text);
                     Dt_rsAuditbank09.Rows.Add(oPart2Row);
                 }
                 Da = new SqlDataAdapter("SELECT BankName,Branch,AccountNo,AuditID,ID FROM AuditBank13new where 1=2", Con);
