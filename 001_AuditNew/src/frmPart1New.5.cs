@@ -61,8 +61,7 @@ namespace AuditNew
                 message = message + "Date of Signing Audit Report in Form 704 is compulsory " + "\n";
             }
             // A certification answered "No" needs a reason; any other text in the answer box,
-            // including empty, needs none. The comparison is exact and case-sensitive. Section 2B
-            // has no (o) check.
+            // including empty, needs none. The comparison is exact and case-sensitive.
             if (part1_2b_a.Text == "No" && part1_2b_a_r.Text.Trim() == "") message = message + "Reason for certifcation Not Entered for section 2B(a)" + "\n";
             if (part1_2b_b.Text == "No" && part1_2b_b_r.Text.Trim() == "") message = message + "Reason for certifcation Not Entered for section 2B(b)" + "\n";
             if (part1_2b_c.Text == "No" && part1_2b_c_r.Text.Trim() == "") message = message + "Reason for certifcation Not Entered for section 2B(c)" + "\n";
@@ -77,6 +76,7 @@ namespace AuditNew
             if (part1_2b_l.Text == "No" && part1_2b_l_r.Text.Trim() == "") message = message + "Reason for certifcation Not Entered for section 2B(l)" + "\n";
             if (part1_2b_m.Text == "No" && part1_2b_m_r.Text.Trim() == "") message = message + "Reason for certifcation Not Entered for section 2B(m)" + "\n";
             if (part1_2b_n.Text == "No" && part1_2b_n_r.Text.Trim() == "") message = message + "Reason for certifcation Not Entered for section 2B(n)" + "\n";
+            if (part1_2b_oi.Text == "No" && part1_2b_oi_r.Text.Trim() == "") message = message + "Reason for certifcation Not Entered for section 2B(o)" + "\n";
             if (part1_2b_p.Text == "No" && part1_2b_p_r.Text.Trim() == "") message = message + "Reason for certifcation Not Entered for section 2B(p)" + "\n";
             // A description is required only when a figure other than empty or the literal "0" is
             // entered; "0.00" or " 0" still counts as a figure and requires the description.
@@ -121,7 +121,8 @@ namespace AuditNew
             if (part1_tb2_xv_r.Text.Length > 0)
             {
 
-                if (Convert.ToDouble(part1_tb2_xv_r.Text) > 0)
+                double xvValue;
+                if (!double.TryParse(part1_tb2_xv_r.Text, out xvValue) || xvValue > 0)
                 {
                     // This line and the next such line add no newline, so when both fire the two
                     // messages run together.
@@ -130,7 +131,8 @@ namespace AuditNew
             }
             if (part1_tb2_xv_a.Text.Length > 0)
             {
-                if (Convert.ToDouble(part1_tb2_xv_a.Text) > 0)
+                double xvValue;
+                if (!double.TryParse(part1_tb2_xv_a.Text, out xvValue) || xvValue > 0)
                 {
                     message = message + "Less: Excess Credit carried forward to subsequent tax period should be negative.";
                 }
@@ -270,6 +272,11 @@ namespace AuditNew
                     part1_2b_n_r.Focus();
                     return false;
                 }
+                if (part1_2b_oi.Text == "No" && part1_2b_oi_r.Text.Trim() == "")
+                {
+                    part1_2b_oi_r.Focus();
+                    return false;
+                }
                 if (part1_2b_p.Text == "No" && part1_2b_p_r.Text.Trim() == "")
                 {
                     part1_2b_p_r.Focus();
@@ -320,7 +327,8 @@ namespace AuditNew
                 }
                 if (part1_tb2_xv_r.Text.Length > 0)
                 {
-                    if (Convert.ToDouble(part1_tb2_xv_r.Text) > 0)
+                    double xvValue;
+                    if (!double.TryParse(part1_tb2_xv_r.Text, out xvValue) || xvValue > 0)
                     {
                         part1_tb2_xv_r.Focus();
                         return false;
@@ -328,7 +336,8 @@ namespace AuditNew
                 }
                 if (part1_tb2_xv_a.Text.Length > 0)
                 {
-                    if (Convert.ToDouble(part1_tb2_xv_a.Text) > 0)
+                    double xvValue;
+                    if (!double.TryParse(part1_tb2_xv_a.Text, out xvValue) || xvValue > 0)
                     {
                         part1_tb2_xv_a.Focus();
                         return false;
