@@ -45,9 +45,7 @@ namespace AuditNew
             System.Data.DataTable rsLinkSchedule4 = new DataTable();
             System.Data.DataTable rsLinkAuditDetails = new DataTable();
 
-            // Only the first row of each schedule table is read below. Each schedule therefore
-            // needs at least one row for this audit, or indexing Rows[0] throws once a part-one
-            // row exists.
+            // Only the first row of each schedule table is read below.
             strSQL = "select * from part1new13 where auditid=" + iAuditID + "";
             Ds = new DataSet();
             Da = new SqlDataAdapter(strSQL, Con);
@@ -91,6 +89,11 @@ namespace AuditNew
             Da = new SqlDataAdapter(strSQL, Con);
             Da.Fill(Ds, "rsLinkAuditDetails");
             rsLinkAuditDetails = Ds.Tables["rsLinkAuditDetails"];
+
+            // A schedule with no row yet for the audit counts as zero: a blank row stands in for it.
+            foreach (DataTable rsLinkSchedule in new DataTable[] { rsLinkSchedule1, rsLinkSchedule2, rsLinkSchedule3, rsLinkSchedule4 })
+                if (rsLinkSchedule.Rows.Count == 0)
+                    rsLinkSchedule.Rows.Add(rsLinkSchedule.NewRow());
 
             // Nothing is computed or saved when the audit has no part-one row. The tables are
             // still cleared below.
