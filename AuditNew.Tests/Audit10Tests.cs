@@ -361,6 +361,27 @@ public class Audit10Tests : IDisposable
     }
 
     [Fact]
+    public void ScheduleIII_LinksPart1WhenAnotherScheduleHasNoRowYet()
+    {
+        Dealer("233");
+        Mdi();
+        long id = AddAudit();
+        TestSupport.Exec("delete from scheduleIVnew where auditid = " + id);
+        TestSupport.Exec("update scheduleInew13 set GTOBooks_1a_a = 0, sch1_1b_a = 0 where auditid = " + id);
+        TestSupport.Exec("update scheduleIInew set sch2_1_a = 0, sch2_2_a = 0 where auditid = " + id);
+        TestSupport.Exec("update scheduleIIInew set sch3_1b_a = 0 where auditid = " + id);
+        Entry("Schedule III").PerformClick();
+        frmSch3New sch = mdi.MdiChildren.OfType<frmSch3New>().Single();
+        sch.EditRecord();
+        sch.sch3_1a_a.Text = "700000";
+        sch.SaveRecord();
+
+        Assert.DoesNotContain(TestSupport.Messages, m => m.StartsWith("Description"));
+        // Part 1 Table 2 (i) follows the schedule; the missing Schedule IV counts as nothing.
+        Assert.Equal(700000m, Convert.ToDecimal(TestSupport.Query("select part1_tb2_i_a from part1new13 where auditid = " + id).Rows[0][0]));
+    }
+
+    [Fact]
     public void ScheduleVI_AmountIsShownAndSavedInWholeRupees()
     {
         Dealer();

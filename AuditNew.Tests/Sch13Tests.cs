@@ -385,4 +385,18 @@ public class Sch13Tests : IDisposable
         Assert.Equal("0", Get<TextBox>(f, "sch2_13c_d_a").Text);
         Assert.Empty(TestSupport.Messages);
     }
+
+    [Fact]
+    public void ScheduleIReportsAFigureItCannotStore()
+    {
+        SavedAudit("231", "");
+        Figures("scheduleInew13", "GTOBooks_1a_r = 1000, GTOBooks_1a_a = 1000");
+        frmSch1New13 f = Open<frmSch1New13>("Schedule I", "231", "");
+        f.EditRecord();
+        Type(f, "GTOBooks_1a_a", "1500.50");                       // paise in a whole-rupee column
+        TestSupport.Messages.Clear();
+        f.SaveRecord();
+        // The figure cannot be stored: the user is told so, as for any other failed save.
+        Assert.Contains(TestSupport.Messages, m => m.Contains("GTOBooks_1a_a"));
+    }
 }
