@@ -346,8 +346,9 @@ namespace AuditNew
                 }
 
             }
-            catch (Exception)
+            catch (Exception e)
             {
+                Fun.RaiseError(e, "LoadAnnexureF", "LoadAuditDetail.cs");
             }
         }
 
