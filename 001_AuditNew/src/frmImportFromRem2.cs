@@ -266,7 +266,7 @@ namespace AuditNew
                     FileStream fs;
                     StreamReader sr;
 
-                    fs = new FileStream(filename, FileMode.Open);
+                    fs = new FileStream(filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                     sr = new StreamReader(fs);
 
                     while (sr.EndOfStream == false)
