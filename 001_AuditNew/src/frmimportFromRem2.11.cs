@@ -29,7 +29,7 @@ namespace AuditNew
             {
                 // FileMode.Open throws if the file does not exist. That exception and every later
                 // one are handled by the catch at the end of the method.
-                FileStream F = new FileStream(txtfile, FileMode.Open);              // just open the text file
+                FileStream F = new FileStream(txtfile, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);              // just open the text file
                 StreamReader S = new StreamReader(F);
                 
                 // c is the zero-based line number, so a[30, 4] is the fifth field of the 31st
