@@ -25,7 +25,7 @@ namespace AuditNew
                 String[] tmp;
                 String str;
                 String[,] arr = new String[300, 14];
-                FileStream fs = new FileStream(shrim, System.IO.FileMode.Open);
+                FileStream fs = new FileStream(shrim, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
                 StreamReader str_rd = new StreamReader(fs);
                 while (!str_rd.EndOfStream)
                 {
