@@ -31,7 +31,7 @@ namespace AuditNew
 				// Slots that no line fills stay null.
 				string[,] VAT231Row = new string[300, 14];
 
-				FileStream fs = new FileStream(shrim, FileMode.Open);
+				FileStream fs = new FileStream(shrim, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
 				// Without an explicit encoding, StreamReader reads UTF-8 unless a byte order mark
 				// says otherwise.
 				StreamReader viewrd = new StreamReader(fs);
