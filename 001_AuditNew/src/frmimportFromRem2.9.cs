@@ -341,7 +341,7 @@ namespace AuditNew
                     vals = new string[300, 14];
                     // FileMode.Open requires the file to exist. The stream is closed once every
                     // line is in the grid, before any figure is parsed.
-                    fs = new FileStream(fileName, FileMode.Open);
+                    fs = new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                     sr = new StreamReader(fs);
                     cx = 0;
                     cy = 0;
