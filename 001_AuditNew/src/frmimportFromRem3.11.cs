@@ -30,7 +30,7 @@ namespace AuditNew
             {
                 // FileMode.Open requires the file to exist. A missing file throws, and the catch
                 // below reports it.
-                FileStream fs = new FileStream(txtfile, FileMode.Open);
+                FileStream fs = new FileStream(txtfile, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader z = new StreamReader(fs);
                 string sline;
                 int x=0, y=0;
