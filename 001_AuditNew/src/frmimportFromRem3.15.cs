@@ -329,7 +329,7 @@ namespace AuditNew
 					// IndexOutOfRange and ends the import. Fields a line does not reach stay null,
 					// and null is not equal to "" in the checks below.
 					string[,] cst = new string[300,14];
-					FileStream fstreamCST = new FileStream(filename, FileMode.Open);
+					FileStream fstreamCST = new FileStream(filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
 					StreamReader streamCSTfile = new StreamReader(fstreamCST);
 					i=0;
 					while( !streamCSTfile.EndOfStream )
