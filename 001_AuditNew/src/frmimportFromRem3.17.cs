@@ -34,7 +34,7 @@ namespace AuditNew
                 String Path1 = @shrim;
                 // FileMode.Open throws if the file does not exist. Like every other exception
                 // here, that goes to Fun.RaiseError, and nothing is written to the workbook.
-                FileStream fs = new FileStream(Path1, FileMode.Open);
+                FileStream fs = new FileStream(Path1, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader file = new StreamReader(fs);
                 while (!file.EndOfStream)
                 {
