@@ -344,7 +344,7 @@ namespace AuditNew
                     // line or field is absent, and "" means it is present but blank.
                     string[,] RData;
                     RData = new string[300, 14];
-                    FileStream fsField = new FileStream(fileName, FileMode.Open);
+                    FileStream fsField = new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                     StreamReader reader = new StreamReader(fsField);
 
                     int r = 0;
