@@ -308,7 +308,7 @@ namespace AuditNew
                     // summary is left as it was. A field that is present but empty reads as "" and
                     // is skipped by the tests below. A field missing from a short line stays null.
                     exceltable = new string[300, 14];
-                    fs = new FileStream(filename, FileMode.Open);
+                    fs = new FileStream(filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                     sr = new StreamReader(fs);
                     while (!sr.EndOfStream)
                     {
