@@ -179,7 +179,7 @@ namespace AuditNew
                         celll = "V" + Convert.ToString(count);
                         // Rows with nothing in the rate column F are skipped, and any amounts in J
                         // and V on such rows are not counted.
-                        if ((object)Wrkst.get_Range(cell4).Value2 != "" && (object)Wrkst.get_Range(cell4).Value2 != null)
+                        if (Convert.ToString(Wrkst.get_Range(cell4).Value2) != "" && (object)Wrkst.get_Range(cell4).Value2 != null)
                         {
                             // TaxRate1, Net1 and TaxAmt1 are parallel arrays: slot i holds one
                             // rate and the net and tax summed for it, all as strings. Filled slots
@@ -249,7 +249,7 @@ namespace AuditNew
                         cell4 = "F" + Convert.ToString(count);
                         cell = "J" + Convert.ToString(count);
                         celll = "V" + Convert.ToString(count);
-                        if ((object)Wrkst.get_Range(cell4).Value2 != "" && (object)Wrkst.get_Range(cell4).Value2 != null)
+                        if (Convert.ToString(Wrkst.get_Range(cell4).Value2) != "" && (object)Wrkst.get_Range(cell4).Value2 != null)
                         {
                             for (int i = 0; i < TaxRate2.Length; i++)
                             {
@@ -302,7 +302,7 @@ namespace AuditNew
                         cell4 = "F" + Convert.ToString(count);
                         cell = "J" + Convert.ToString(count);
                         celll = "V" + Convert.ToString(count);
-                        if ((object)Wrkst.get_Range(cell4).Value2 != "" && (object)Wrkst.get_Range(cell4).Value2 != null)
+                        if (Convert.ToString(Wrkst.get_Range(cell4).Value2) != "" && (object)Wrkst.get_Range(cell4).Value2 != null)
                         {
                             for (int i = 0; i < TaxRate3.Length; i++)
                             {
@@ -355,7 +355,7 @@ namespace AuditNew
                         cell4 = "F" + Convert.ToString(count);
                         cell = "J" + Convert.ToString(count);
                         celll = "V" + Convert.ToString(count);
-                        if ((object)Wrkst.get_Range(cell4).Value2 != "" && (object)Wrkst.get_Range(cell4).Value2 != null)
+                        if (Convert.ToString(Wrkst.get_Range(cell4).Value2) != "" && (object)Wrkst.get_Range(cell4).Value2 != null)
                         {
                             for (int i = 0; i < TaxRate4.Length; i++)
                             {
@@ -408,7 +408,7 @@ namespace AuditNew
                         cell4 = "F" + Convert.ToString(count);
                         cell = "J" + Convert.ToString(count);
                         celll = "V" + Convert.ToString(count);
-                        if ((object)Wrkst.get_Range(cell4).Value2 != "" && (object)Wrkst.get_Range(cell4).Value2 != null)
+                        if (Convert.ToString(Wrkst.get_Range(cell4).Value2) != "" && (object)Wrkst.get_Range(cell4).Value2 != null)
                         {
                             for (int i = 0; i < TaxRate5.Length; i++)
                             {
