@@ -177,6 +177,23 @@ public class EreturnAnnxTests : IDisposable
     }
 
     [Fact]
+    public void DeclarationNumberWithLettersIsRefusedAndTheEarlierRowsStay()
+    {
+        Master();
+        frmEreturnAnnx f = Open();
+        Header(f, "1");
+        AnnexureG(f);
+        Click(f, "btnAnnG_Click");
+        Get<DataGridView>(f, "Dgv1").Rows[0].Cells["DeclNo"].Value = "C/1001";
+        Click(f, "btnOk_Click");
+        Assert.Contains(TestSupport.Messages, m => m.Contains("Numeric Declaration No"));
+
+        f.SaveRecord();
+        DataTable g = TestSupport.Query("select DeclNo from EReturnG where id = " + SavedId() + " order by DeclNo");
+        Assert.Equal(new[] { "1001", "1002" }, g.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["DeclNo"])));
+    }
+
+    [Fact]
     public void SecondSetWithTheSameYearDealerSheetAndReturnTypeIsRefused()
     {
         Master();
