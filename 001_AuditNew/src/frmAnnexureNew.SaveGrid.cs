@@ -1239,10 +1239,10 @@ namespace AuditNew
 					for (i = 0; i<= rsAnnH.Rows.Count-1; i++) {
 						drnew = dt.NewRow();
 						drnew["InvoiceNo"] = Convert.ToString(rsAnnH.Rows[i]["InvoiceNo"]);
-						// Unlike the other date columns, InvoiceDate here has no empty check. An
-						// empty string reaches the date column as "", and whether that is accepted
-						// depends on the column type.
-						drnew["InvoiceDate"] = Convert.ToString(rsAnnH.Rows[i]["InvoiceDate"]);
+						// Like the other date columns, an empty InvoiceDate is left unset, because
+						// "" cannot be converted into a date column.
+						if (Convert.ToString(rsAnnH.Rows[i]["InvoiceDate"]) != "")
+							drnew["InvoiceDate"] = Convert.ToString(rsAnnH.Rows[i]["InvoiceDate"]);
 						drnew["SupplierID"] = Convert.ToString(rsAnnH.Rows[i]["SupplierID"]);
 						if (rsAnnH.Rows[i]["TaxableAmount"] == System.DBNull.Value)
 							drnew["TaxableAmount"] = 0;
