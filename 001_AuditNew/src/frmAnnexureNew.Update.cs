@@ -431,6 +431,9 @@ namespace AuditNew
                                                     + ",part1_tb2_xii_b_a=@part1_tb2_xii_b_a"
                                                     + ", part1_tb2_xiii_r=@part1_tb2_xiii_r"
                                                     + ",part1_tb2_xiii_a= @part1_tb2_xiii_a"
+                                                    + ",part1_tb2_vii_r=@part1_tb2_vii_r"
+                                                    + ",part1_tb2_vii_a=@part1_tb2_vii_a"
+                                                    + ",part1_tb2_vi_b_diff=@part1_tb2_vi_b_diff"
                                                     + " where auditid =@auditid", Con);
                     cmd.Parameters.AddWithValue("@part1_tb2_vi_b_r", rspart1.Rows[0]["part1_tb2_vi_b_r"]);
                     cmd.Parameters.AddWithValue("@part1_tb2_vi_b_a", rspart1.Rows[0]["part1_tb2_vi_b_a"]);
@@ -442,6 +445,9 @@ namespace AuditNew
                     cmd.Parameters.AddWithValue("@part1_tb2_xii_b_a", rspart1.Rows[0]["part1_tb2_xii_b_a"]);
                     cmd.Parameters.AddWithValue("@part1_tb2_xiii_r", rspart1.Rows[0]["part1_tb2_xiii_r"]);
                     cmd.Parameters.AddWithValue("@part1_tb2_xiii_a", rspart1.Rows[0]["part1_tb2_xiii_a"]);
+                    cmd.Parameters.AddWithValue("@part1_tb2_vii_r", rspart1.Rows[0]["part1_tb2_vii_r"]);
+                    cmd.Parameters.AddWithValue("@part1_tb2_vii_a", rspart1.Rows[0]["part1_tb2_vii_a"]);
+                    cmd.Parameters.AddWithValue("@part1_tb2_vi_b_diff", rspart1.Rows[0]["part1_tb2_vi_b_diff"]);
                     cmd.Parameters.AddWithValue("@auditid", Convert.ToInt64(frmPart1New.Audit13newid));
                     // ExecuteReader runs the UPDATE. The connection is closed right after, and
                     // closing it also releases the reader.
