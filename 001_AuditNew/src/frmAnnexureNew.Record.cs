@@ -1156,9 +1156,9 @@ namespace AuditNew
 
             s = "";
             s = "select case when sum(totalpaid) is null then 0 else sum(totalpaid) end as totalpaid ";
-            // Because of GROUP BY, no rows come back when there are no E1 records, rather than a 0
-            // row. That empty case is reported as J2 being less than E1.
-            s = s + "from annesection1new where auditid = " + Convert.ToInt64(frmPart1New.Audit13newid) + " group by auditid";
+            // Without GROUP BY, exactly one row comes back, holding 0 when there are no E1
+            // records, so that case is compared like any other total.
+            s = s + "from annesection1new where auditid = " + Convert.ToInt64(frmPart1New.Audit13newid);
 
             if (Con.State == System.Data.ConnectionState.Closed) Con.Open();
             dataAdapter = new System.Data.SqlClient.SqlDataAdapter(s, Con);
