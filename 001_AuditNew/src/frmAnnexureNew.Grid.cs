@@ -819,13 +819,13 @@ namespace AuditNew
                 if (i_ButtonSelection == "C-C1")
                 {
                     txtAmountTotal.Text = "0";
-                    AfterAmount = 0;
+                    BeforeAmount = 0;
                     for (i = 0; i < Dgv1.Rows.Count; i++)
                     {
                         txtAmountTotal.Text = (Fun.setValue(txtAmountTotal.Text) + Fun.setValue(Convert.ToString(Dgv1.Rows[i].Cells[4].Value))).ToString();
                     }
 
-                    AfterAmount = Fun.setValue(txtAmountTotal.Text);
+                    BeforeAmount = Fun.setValue(txtAmountTotal.Text);
                 } 
 
                 // Looks up the number for the party in column 0 of the current row and writes it
@@ -903,7 +903,6 @@ namespace AuditNew
                     for (i = 0; i < Dgv1.Rows.Count; i++)
                     {
                         txtAmountTotal.Text = (Fun.setValue(txtAmountTotal.Text) + Fun.setValue(Convert.ToString(Dgv1.Rows[i].Cells[8].Value))).ToString();
-                        txtInterestTotal.Text = (Fun.setValue(txtInterestTotal.Text) + Fun.setValue(Convert.ToString(Dgv1.Rows[i].Cells[10].Value))).ToString();
                         txtInterestPaid.Text = (Fun.setValue(txtInterestPaid.Text) + Fun.setValue(Convert.ToString(Dgv1.Rows[i].Cells[11].Value))).ToString();
                         // Interest is recomputed only for rows that have both a from date in
                         // column 4 and a to date in column 9. A row with either cell empty keeps
@@ -972,10 +971,9 @@ namespace AuditNew
                                     int intamt1 = (int)Math.Round(day3 * Convert.ToDouble(Dgv1.Rows[i].Cells[8].Value) * 0.02 / 30);
                                     // The three rounded slab amounts are added, and the sum
                                     // becomes the computed interest in column 10. This runs before
-                                    // the totals are copied out, but the interest total for this
-                                    // row was added to txtInterestTotal earlier in the same pass,
-                                    // so it holds the column 10 value as it stood before this
-                                    // recompute.
+                                    // the totals are copied out, and the interest total for this
+                                    // row is added to txtInterestTotal after this recompute, so it
+                                    // holds the new column 10 value.
                                     int iprvamt = (Int32)interestamount + (Int32)intamt + (Int32)intamt1;
                                     int prvamt = 0;
                                     int TotalInt = 0;
@@ -989,9 +987,10 @@ namespace AuditNew
 
 
                         }
+                        txtInterestTotal.Text = (Fun.setValue(txtInterestTotal.Text) + Fun.setValue(Convert.ToString(Dgv1.Rows[i].Cells[10].Value))).ToString();
                     }
-                    // CST adds only the amount and the interest to the after figure, while VAT
-                    // also adds the interest paid.
+                    // VAT and CST add the amount, the interest and the interest paid to the
+                    // after figure.
                     if (m_EntryType == "VAT")
                     {
                         dbtxt_0.Text = txtAmountTotal.Text;
@@ -1002,7 +1001,7 @@ namespace AuditNew
                     {
                         dbtxt_4.Text = txtAmountTotal.Text;
                         dbtxt_5.Text = txtInterestPaid.Text;
-                        AfterAmount = Fun.setValue(txtAmountTotal.Text) + Fun.setValue(txtInterestTotal.Text);
+                        AfterAmount = Fun.setValue(txtAmountTotal.Text) + Fun.setValue(txtInterestTotal.Text) + Fun.setValue(txtInterestPaid.Text);
                     }
                     else if (m_EntryType == "CMP")
                     {
