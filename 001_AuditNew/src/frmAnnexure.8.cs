@@ -617,7 +617,7 @@ namespace AuditNew
         /// </summary>
         private void MakeDataGridCalculation()
         {
-            // BeforeAmount is reset on every call. Only the A/B branches set it again, so for
+            // BeforeAmount is reset on every call. Only the A/B and C branches set it again, so for
             // other annexures it stays 0 after this method runs.
             BeforeAmount = 0;
             if (i_ButtonSelection == "A-A1" || i_ButtonSelection == "B-B1")
@@ -680,15 +680,14 @@ namespace AuditNew
             if (i_ButtonSelection == "C-C1")
             {
                 txtAmountTotal.Text = "0";
-                // For C-C1 only AfterAmount is set, from the sum of cell 4. BeforeAmount was
-                // zeroed above and is not restored here.
-                AfterAmount = 0;
+                // For C-C1 BeforeAmount is set from the sum of cell 4.
+                BeforeAmount = 0;
                 for (i = 0; Dgv1.Rows.Count > i; i++)
                 {
                     txtAmountTotal.Text = (Fun.setValue(txtAmountTotal.Text) + Fun.setValue(Convert.ToString(Dgv1.Rows[i].Cells[4].Value))).ToString();
 
                 }
-                AfterAmount = Fun.setValue(txtAmountTotal.Text);
+                BeforeAmount = Fun.setValue(txtAmountTotal.Text);
             }
             if (i_ButtonSelection == "G-G1")
             {
