@@ -154,6 +154,24 @@ public class Annex13Tests : IDisposable
     }
 
     [Fact]
+    public void ResavedPaymentsMovePart1sAmountPaidWithItsBalanceAndNoE1GivesNoJ2Warning()
+    {
+        Audit();
+        // Part 1 as saved before with 1000 paid: amount paid (vii) 1000, liability left (ix) 4000.
+        TestSupport.Exec("update part1new13 set part1_tb2_vi_b_r = 1000, part1_tb2_vi_b_a = 1000, part1_tb2_vii_r = 1000, part1_tb2_vii_a = 1000, part1_tb2_ix_r = 4000, part1_tb2_ix_a = 4000 where auditid = 1");
+        frmAnnexureNew13 f = Open();
+        Click(f, "_cmd_0_Click");
+        PaymentRow(f, 0, new DateTime(2012, 4, 1), new DateTime(2012, 4, 30), "3000", new DateTime(2012, 5, 15), "0");
+        Click(f, "btnOk_Click");
+        f.SaveRecord();
+        DataRow part1 = TestSupport.Query("select part1_tb2_vi_b_a, part1_tb2_vi_b_diff, part1_tb2_vii_a, part1_tb2_ix_a from part1new13 where auditid = 1").Rows[0];
+        Assert.Equal(new[] { 3000.0, 2000.0, 3000.0, 2000.0 }, new[] { "part1_tb2_vi_b_a", "part1_tb2_vi_b_diff", "part1_tb2_vii_a", "part1_tb2_ix_a" }.Select(c => Convert.ToDouble(part1[c])));
+        // No E1 records and no J2 figures: the totals agree, so the save warns of nothing.
+        Assert.DoesNotContain(TestSupport.Messages, m => m.Contains("not be validated"));
+        Assert.Contains("Record saved successfully.", TestSupport.Messages);
+    }
+
+    [Fact]
     public void DueDateComesFromTheYearsDueDatesAndSixMonthlyDealersGetTheirOwn()
     {
         Audit();
@@ -183,6 +201,22 @@ public class Annex13Tests : IDisposable
         PaymentRow(f, 1, new DateTime(2012, 4, 1), new DateTime(2012, 4, 30), "100000", new DateTime(2012, 5, 10), "0");
         Assert.Equal(0, Convert.ToInt32(Get<DataGridView>(f, "Dgv1").Rows[1].Cells["InterestAmount"].Value));
         Assert.Equal("4383", Text(f, "txtInterestTotal"));
+    }
+
+    [Fact]
+    public void InterestTotalFollowsAnEditedPaymentDateAtOnce()
+    {
+        Audit();
+        frmAnnexureNew13 f = Open();
+        Click(f, "_cmd_0_Click");
+        PaymentRow(f, 0, new DateTime(2012, 4, 1), new DateTime(2012, 4, 30), "100000", new DateTime(2012, 8, 21), "0");
+        Assert.Equal("4383", Text(f, "txtInterestTotal"));
+        DataGridView g = Get<DataGridView>(f, "Dgv1");
+        g.Rows[0].Cells["PaymentDate"].Value = new DateTime(2012, 5, 10);  // paid before the due date after all
+        g.CurrentCell = g.Rows[0].Cells["PaymentDate"];
+        Call(f, "Dgv1_CellValidated", g, new DataGridViewCellEventArgs(g.Columns["PaymentDate"].Index, 0));
+        Assert.Equal(0, Convert.ToInt32(g.Rows[0].Cells["InterestAmount"].Value));
+        Assert.Equal("0", Text(f, "txtInterestTotal"));
     }
 
     /// <summary>Copies the shipped WordForms beside the program's start (the test host's folder) for a test.</summary>
