@@ -25,6 +25,8 @@ namespace AuditNew
 			// skipped sheet rows leave no gaps in the grid.
 			int i_ImportDGVCnt = 0;
 			string filename = "";
+			System.Collections.ArrayList excelBefore = new System.Collections.ArrayList();
+			foreach (Process worker in Process.GetProcessesByName("EXCEL")) excelBefore.Add(worker.Id);
 			// Excel is started before the file dialog opens, so an instance exists even when the
 			// user cancels. The finally block is what clears it up on every path, including an
 			// exception.
@@ -546,15 +548,15 @@ namespace AuditNew
 				// in place.
 				Fun.RaiseError(ex, "importexcel", "frmAnnexureNew13");
 			} finally {
-				// Excel processes are found by name, so this reaches every running EXCEL.EXE. It
-				// runs even after an exception, when Quit was never called.
+				// Excel processes are found by name; only those started while this method ran are
+				// ended. It runs even after an exception, when Quit was never called.
 				Process[] workers = Process.GetProcessesByName("EXCEL");
 				if (workers.Length > 0) {
 					foreach (Process worker in workers) {
-						// Only processes with an empty main window title are killed. Excel windows
-						// the user has open on screen have a title and are left alone, while a
+						// Only new processes with an empty main window title are killed. Excel
+						// windows the user has open on screen have a title and are left alone, while a
 						// hidden instance like the one this method starts has none.
-						if (worker.MainWindowTitle.ToString() == "") {
+						if (!excelBefore.Contains(worker.Id) && worker.MainWindowTitle.ToString() == "") {
 							worker.Kill();
 						}
 					}
