@@ -13,6 +13,8 @@ namespace AuditNew
     {
         public void ShowExcelNew()
         {
+            ArrayList excelBefore = new ArrayList();
+            foreach (Process localProcess in Process.GetProcessesByName("EXCEL")) excelBefore.Add(localProcess.Id);
             try
             {
                 // Range is shared with the place and bank loops below, and each loop sets its own
@@ -793,16 +795,15 @@ namespace AuditNew
             finally
             {
                 // This runs on every exit from the try block, including the early returns when the
-                // user declines an overwrite and any exception. It kills every EXCEL process whose
-                // main window title is empty, not just the one started here. That includes
-                // windowless instances started by other programs.
+                // user declines an overwrite and any exception. It kills only the EXCEL processes
+                // with an empty main window title that started while this method ran.
                 Process[] process = Process.GetProcessesByName("EXCEL");
                 if (process.Length > 0)
                 {
                     Hashtable localHashtable = new Hashtable();
                     foreach (Process localProcess in process)
                     {
-                        if (localProcess.MainWindowTitle.ToString() == "")
+                        if (!excelBefore.Contains(localProcess.Id) && localProcess.MainWindowTitle.ToString() == "")
                         {
                             localProcess.Kill();
                         }
