@@ -16,6 +16,8 @@ namespace AuditNew
     {
         public void Copy_BlankAnnexure(string FileName)
         {
+            System.Collections.ArrayList excelBefore = new System.Collections.ArrayList();
+            foreach (System.Diagnostics.Process exProc in System.Diagnostics.Process.GetProcessesByName("EXCEL")) excelBefore.Add(exProc.Id);
             try
             {
                 string sourcefile = System.Windows.Forms.Application.StartupPath + "\\WordForms\\" + FileName + ".xls";
@@ -72,10 +74,9 @@ namespace AuditNew
                     {
                         exProcess = exProc;
                         // This runs in the finally block, so it also runs after the early return
-                        // when the user declines the overwrite, and after an error. It ends every
-                        // EXCEL process without a main window title, including windowless
-                        // instances this method did not start.
-                        if (exProcess.MainWindowTitle.ToString() == "")
+                        // when the user declines the overwrite, and after an error. It ends only
+                        // the windowless EXCEL processes that started while this method ran.
+                        if (!excelBefore.Contains(exProcess.Id) && exProcess.MainWindowTitle.ToString() == "")
                         {
                             exProcess.Kill();
                         }
