@@ -582,6 +582,7 @@ namespace AuditNew
             int n = 0;
             int k = 0;
             string FName = "";
+            Microsoft.Office.Interop.Excel.ApplicationClass XcelApp = null;
             try
             {
                 GetFileNameClass GFN = new GetFileNameClass();
@@ -611,7 +612,7 @@ namespace AuditNew
                 // the whole import without any message.
                 if (FName != "" && System.IO.File.Exists(FName) == true)
                 {
-                    Microsoft.Office.Interop.Excel.ApplicationClass XcelApp = new Microsoft.Office.Interop.Excel.ApplicationClass();
+                    XcelApp = new Microsoft.Office.Interop.Excel.ApplicationClass();
                     Microsoft.Office.Interop.Excel.Workbook excelWorkbook;
                     Microsoft.Office.Interop.Excel.Worksheet excelWorksheet;
                     
@@ -643,9 +644,9 @@ namespace AuditNew
                                     Dgv2.Rows.Add();
                                     Dgv2.Rows[k].Cells[0].Value = Convert.ToString(k+1);
                                     Dgv2.Rows[k].Cells[1].Value = Convert.ToString(((Range)excelWorksheet.Cells[i, 3]).Value2);
-                                    Dgv2.Rows[k].Cells[2].Value = Math.Round(Convert.ToDouble(Convert.ToString(((Range)excelWorksheet.Cells[i, 4]).Value2)));
-                                    Dgv2.Rows[k].Cells[3].Value = Math.Round(Convert.ToDouble(Convert.ToString(((Range)excelWorksheet.Cells[i, 5]).Value2)));
-                                    Dgv2.Rows[k].Cells[4].Value = Math.Round(Convert.ToDouble(Convert.ToString(((Range)excelWorksheet.Cells[i, 6]).Value2)));
+                                    Dgv2.Rows[k].Cells[2].Value = Math.Round(Convert.ToDouble(Fun.Val(Convert.ToString(((Range)excelWorksheet.Cells[i, 4]).Value2))));
+                                    Dgv2.Rows[k].Cells[3].Value = Math.Round(Convert.ToDouble(Fun.Val(Convert.ToString(((Range)excelWorksheet.Cells[i, 5]).Value2))));
+                                    Dgv2.Rows[k].Cells[4].Value = Math.Round(Convert.ToDouble(Fun.Val(Convert.ToString(((Range)excelWorksheet.Cells[i, 6]).Value2))));
                                     // The running totals are added to whatever the text boxes
                                     // already hold and are never cleared in this branch. A second
                                     // import therefore adds onto the first. The totals are built
@@ -715,9 +716,9 @@ namespace AuditNew
                                     Dgv2.Rows.Add();
                                     Dgv2.Rows[k].Cells[0].Value = Convert.ToString(k+1);
                                     Dgv2.Rows[k].Cells[1].Value = Convert.ToString(((Range)excelWorksheet.Cells[i, 3]).Value2);
-                                    Dgv2.Rows[k].Cells[2].Value = Math.Round(Convert.ToDouble(Convert.ToString(((Range)excelWorksheet.Cells[i, 4]).Value2)));
-                                    Dgv2.Rows[k].Cells[3].Value = Math.Round(Convert.ToDouble(Convert.ToString(((Range)excelWorksheet.Cells[i, 5]).Value2)));
-                                    Dgv2.Rows[k].Cells[4].Value = Math.Round(Convert.ToDouble(Convert.ToString(((Range)excelWorksheet.Cells[i, 6]).Value2)));
+                                    Dgv2.Rows[k].Cells[2].Value = Math.Round(Convert.ToDouble(Fun.Val(Convert.ToString(((Range)excelWorksheet.Cells[i, 4]).Value2))));
+                                    Dgv2.Rows[k].Cells[3].Value = Math.Round(Convert.ToDouble(Fun.Val(Convert.ToString(((Range)excelWorksheet.Cells[i, 5]).Value2))));
+                                    Dgv2.Rows[k].Cells[4].Value = Math.Round(Convert.ToDouble(Fun.Val(Convert.ToString(((Range)excelWorksheet.Cells[i, 6]).Value2))));
                                     txtAmount3.Text = Convert.ToString(Fun.Val(txtAmount3.Text) + Fun.Val(Convert.ToString(Dgv2.Rows[k].Cells[2].Value)));
                                     txtAmount5.Text = Convert.ToString(Fun.Val(txtAmount5.Text) + Fun.Val(Convert.ToString(Dgv2.Rows[k].Cells[3].Value)));
                                     txtAmount8.Text = Convert.ToString(Fun.Val(txtAmount8.Text) + Fun.Val(Convert.ToString(Dgv2.Rows[k].Cells[4].Value)));
@@ -872,6 +873,14 @@ namespace AuditNew
             }
             finally
             {
+                if (XcelApp != null)
+                {
+                    XcelApp.Workbooks.Close();
+                    XcelApp.Quit();
+                    XcelApp = null;
+                    GC.Collect();
+                    GC.WaitForPendingFinalizers();
+                }
             }
         }
 
