@@ -1364,6 +1364,8 @@ namespace AuditNew
         {
             try
             {
+                TextBox editTx = e.Control as TextBox;
+                if (editTx != null) editTx.KeyPress -= new KeyPressEventHandler(tx1_KeyPress);
                 // Tables that have no case here, such as K-K1 and the J tables, get no digits-only
                 // filtering from this handler.
                 switch (i_ButtonSelection)
