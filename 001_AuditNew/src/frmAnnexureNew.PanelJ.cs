@@ -92,8 +92,9 @@ namespace AuditNew
                     {
                         if ((this.Dgv2.CurrentCell.ColumnIndex == 1) || (this.Dgv2.CurrentCell.ColumnIndex == 2))
                         {
-                            // The same handler can be attached again on every visit. Each "-="
-                            // removes only one copy.
+                            // Any earlier copy is removed first, so the handler is attached only
+                            // once.
+                            control.KeyPress -= new KeyPressEventHandler(this.tx1_KeyPress);
                             control.KeyPress += new KeyPressEventHandler(this.tx1_KeyPress);
                         }
                         else
@@ -106,15 +107,16 @@ namespace AuditNew
                         control.KeyPress -= new KeyPressEventHandler(this.tx1_KeyPress);
                     }
                 }
-                // For J5 and J6, only column 3 gets the key filter. Other columns are left alone
-                // and are not detached here.
+                // For J5 and J6, only column 3 gets the key filter. Other columns have it
+                // detached here.
                 if ((this.i_ButtonSelection == "J-J5") || (this.i_ButtonSelection == "J-J6"))
                 {
-                    if (this.Dgv2.CurrentCell.ColumnIndex == 3)
+                    if (e.Control is TextBox)
                     {
                         control = e.Control as TextBox;
                         if (this.Dgv2.CurrentCell.ColumnIndex == 3)
                         {
+                            control.KeyPress -= new KeyPressEventHandler(this.tx1_KeyPress);
                             control.KeyPress += new KeyPressEventHandler(this.tx1_KeyPress);
                         }
                         else
