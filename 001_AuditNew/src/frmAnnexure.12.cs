@@ -73,6 +73,8 @@ namespace AuditNew
 
         private void Dgv2_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
+            TextBox editTx = e.Control as TextBox;
+            if (editTx != null) editTx.KeyPress -= new KeyPressEventHandler(tx1_KeyPress);
             // For the J sections, editing columns 1 and 2 gets the tx1_KeyPress handler attached
             // to the editing TextBox.
             if (i_ButtonSelection == "J-J1" || i_ButtonSelection == "J-J2" || i_ButtonSelection == "J-J3" || i_ButtonSelection == "J-J4")
