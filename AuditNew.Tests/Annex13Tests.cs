@@ -219,6 +219,21 @@ public class Annex13Tests : IDisposable
         Assert.Equal("0", Text(f, "txtInterestTotal"));
     }
 
+    [Fact]
+    public void DueDateIsLeftEmptyForAMonthWithoutADueDate()
+    {
+        Audit();
+        frmAnnexureNew13 f = Open();
+        Click(f, "_cmd_0_Click");
+        TestSupport.Messages.Clear();
+        // only April has a due date for the year: a May return gets none
+        PaymentRow(f, 0, new DateTime(2012, 5, 1), new DateTime(2012, 5, 31), "10000", new DateTime(2012, 6, 20), "0");
+        DataGridViewRow row = Get<DataGridView>(f, "Dgv1").Rows[0];
+        Assert.Null(row.Cells["DueDate"].Value);
+        Assert.Equal(0, Convert.ToInt32(row.Cells["InterestAmount"].Value));
+        Assert.Empty(TestSupport.Messages);
+    }
+
     /// <summary>Copies the shipped WordForms beside the program's start (the test host's folder) for a test.</summary>
     sealed class ShippedWordForms : IDisposable
     {
@@ -467,6 +482,73 @@ public class Annex13Tests : IDisposable
         f.SaveRecord();
         DataRow saved = TestSupport.Query("select NetAmount, GrossNetAmount from annJDetailsnew13 where auditid = 1 and AnnejFlag = 'J2'").Rows[0];
         Assert.Equal(new[] { 400.0, 4.0 }, new[] { Convert.ToDouble(saved["NetAmount"]), Convert.ToDouble(saved["GrossNetAmount"]) });
+    }
+
+    [Fact]
+    public void AnnexureIConfirmedWithATrailingBlankRowKeepsItsRowsAndSavesNoBlankOne()
+    {
+        Audit();
+        TestSupport.Exec("insert into Supplier (SupplierName, tincst) values ('Alpha Traders', '27701234567C')");
+        frmAnnexureNew13 f = Open();
+        Click(f, "_cmd_8_Click");                                   // Annexure I
+        DataGridView g = Get<DataGridView>(f, "Dgv1");
+        g.Rows[0].Cells["SupplierName"].Value = "Alpha Traders";
+        g.Rows[0].Cells["CertificateType"].Value = "C-FORM";
+        g.Rows[0].Cells["InvoiceNo"].Value = "A-1";
+        g.Rows[0].Cells["InvoiceDate"].Value = new DateTime(2012, 6, 1);
+        g.Rows[0].Cells["TaxableAmount"].Value = "1000";
+        g.Rows[0].Cells["TaxAmount"].Value = "40";
+        g.CurrentCell = g.Rows[0].Cells["TaxAmount"];
+        Click(f, "addNewRowToolStripMenuItem_Click");               // left blank
+        Click(f, "btnOk_Click");
+        f.SaveRecord();
+        DataTable saved = TestSupport.Query("select SupplierName, TaxableAmount from AnnexureInew13 where auditid = 1");
+        Assert.Equal(1, saved.Rows.Count);
+        Assert.Equal("Alpha Traders", saved.Rows[0]["SupplierName"]);
+        Assert.Equal(1000.0, Convert.ToDouble(saved.Rows[0]["TaxableAmount"]));
+    }
+
+    [Fact]
+    public void AnnexureJ1ImportTakesABlankAmountAsZero()
+    {
+        Audit();
+        frmAnnexureNew13 f = Open();
+        Click(f, "_cmd_19_Click");                                  // Annexure J1
+        string path = Path.Combine(Path.GetTempPath(), "Annex13Tests-J1-" + Guid.NewGuid().ToString("N") + ".xls");
+        HSSFWorkbook book = new HSSFWorkbook();
+        ISheet sheet = book.CreateSheet("J1");
+        object[][] rows =
+        {
+            new object[] { "27701234567V", 1000.0, 125.0, 1125.0 },
+            new object[] { "27437654321V", 2000.0, null, 2000.0 },  // VAT cell left blank
+        };
+        for (int r = 0; r < rows.Length; r++)
+        {
+            IRow row = sheet.CreateRow(10 + r);                     // from row 11, columns C to F
+            row.CreateCell(2).SetCellValue((string)rows[r][0]);
+            for (int c = 1; c < 4; c++)
+                if (rows[r][c] != null)
+                    row.CreateCell(2 + c).SetCellValue((double)rows[r][c]);
+        }
+        try
+        {
+            using (FileStream s = File.Create(path))
+                book.Write(s);
+            PickFileWhenAsked(path);
+            TestSupport.Messages.Clear();
+            Click(f, "button5_Click");                              // Import
+            DataGridView j = Get<DataGridView>(f, "Dgv2");
+            Assert.Equal(2, j.Rows.Count);
+            Assert.Equal("27437654321V", j.Rows[1].Cells["tinvat"].Value);
+            Assert.Equal("0", Convert.ToString(j.Rows[1].Cells["vatamount"].Value));
+            Assert.Equal("3000", Text(f, "txtAmount3"));
+            Assert.Equal("125", Text(f, "txtAmount5"));
+            Assert.Empty(TestSupport.Messages);
+        }
+        finally
+        {
+            File.Delete(path);
+        }
     }
 
     [Fact]
