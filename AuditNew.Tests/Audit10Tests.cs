@@ -298,6 +298,29 @@ public class Audit10Tests : IDisposable
     }
 
     [Fact]
+    public void Part1_SectionSixFiguresReachTheSubmissionOfTheirOwnAuditOnly()
+    {
+        Dealer();
+        Mdi();
+        frmPart1New part1 = Open(new frmPart1New());
+        foreach (string code in new[] { "101", "102" })
+        {
+            SelectDealer("6", code);
+            part1.AddRecord();
+            part1.cafirmname1.Text = "Mehta & Co";
+            Get<DateTimePicker>(part1, "signdate").Checked = true;
+            // Section 6 (i) VAT: 500 for the first audit, left blank for the second.
+            part1.part1_6_i_v.Text = code == "101" ? "500" : "";
+            part1.SaveRecord();
+            // The same returns again, as dealer 102, added in the same window.
+            TestSupport.Exec("update Customer set CustomerCode = 102");
+            TestSupport.Exec("update CMaster set CustomerCode = 102");
+        }
+
+        Assert.Equal(new[] { 500m, 0m }, TestSupport.Query("select VAT1 from AnnexureSubmnew order by auditid").Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r[0])));
+    }
+
+    [Fact]
     public void ScheduleI_SavesDetailLinesAndLinksPart1()
     {
         Dealer();
