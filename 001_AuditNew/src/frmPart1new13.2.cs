@@ -19,6 +19,57 @@ namespace AuditNew
 				}
 				Cursor.Current = Cursors.WaitCursor;
 				LoadAuditDetail objDetail = new LoadAuditDetail();
+				// A blank section-6 box sets its LoadAuditDetail value to zero. LoadAnnSubmnew13
+				// below reads these values, so they are set first. Non-numeric text throws
+				// FormatException from Convert.ToInt64.
+				if (part1_6_i_v.Text != "")
+					LoadAuditDetail.part1_6_i_v = System.Convert.ToInt64(part1_6_i_v.Text);
+				else LoadAuditDetail.part1_6_i_v = 0;
+				if (part1_6_ii_v.Text != "")
+					LoadAuditDetail.part1_6_ii_v = System.Convert.ToInt64(part1_6_ii_v.Text);
+				else LoadAuditDetail.part1_6_ii_v = 0;
+				if (part1_6_iii_v.Text != "")
+					LoadAuditDetail.part1_6_iii_v = System.Convert.ToInt64(part1_6_iii_v.Text);
+				else LoadAuditDetail.part1_6_iii_v = 0;
+				if (part1_6_iv_v.Text != "")
+					LoadAuditDetail.part1_6_iv_v = System.Convert.ToInt64(part1_6_iv_v.Text);
+				else LoadAuditDetail.part1_6_iv_v = 0;
+				if (part1_6_v_v.Text != "")
+					LoadAuditDetail.part1_6_v_v = System.Convert.ToInt64(part1_6_v_v.Text);
+				else LoadAuditDetail.part1_6_v_v = 0;
+				if (part1_6_vi_v.Text != "")
+					LoadAuditDetail.part1_6_vi_v = System.Convert.ToInt64(part1_6_vi_v.Text);
+				else LoadAuditDetail.part1_6_vi_v = 0;
+				if (part1_6_vii_v.Text != "")
+					LoadAuditDetail.part1_6_vii_v = System.Convert.ToInt64(part1_6_vii_v.Text);
+				else LoadAuditDetail.part1_6_vii_v = 0;
+				if (part1_6_viii_v.Text != "")
+					LoadAuditDetail.part1_6_viii_v = System.Convert.ToInt64(part1_6_viii_v.Text);
+				else LoadAuditDetail.part1_6_viii_v = 0;
+				if (part1_6_i_c.Text != "")
+					LoadAuditDetail.part1_6_i_c = System.Convert.ToInt64(part1_6_i_c.Text);
+				else LoadAuditDetail.part1_6_i_c = 0;
+				if (part1_6_ii_c.Text != "")
+					LoadAuditDetail.part1_6_ii_c = System.Convert.ToInt64(part1_6_ii_c.Text);
+				else LoadAuditDetail.part1_6_ii_c = 0;
+				if (part1_6_iii_c.Text != "")
+					LoadAuditDetail.part1_6_iii_c = System.Convert.ToInt64(part1_6_iii_c.Text);
+				else LoadAuditDetail.part1_6_iii_c = 0;
+				if (part1_6_iv_c.Text != "")
+					LoadAuditDetail.part1_6_iv_c = System.Convert.ToInt64(part1_6_iv_c.Text);
+				else LoadAuditDetail.part1_6_iv_c = 0;
+				if (part1_6_v_c.Text != "")
+					LoadAuditDetail.part1_6_v_c = System.Convert.ToInt64(part1_6_v_c.Text);
+				else LoadAuditDetail.part1_6_v_c = 0;
+				if (part1_6_vi_c.Text != "")
+					LoadAuditDetail.part1_6_vi_c = System.Convert.ToInt64(part1_6_vi_c.Text);
+				else LoadAuditDetail.part1_6_vi_c = 0;
+				if (part1_6_vii_c.Text != "")
+					LoadAuditDetail.part1_6_vii_c = System.Convert.ToInt64(part1_6_vii_c.Text);
+				else LoadAuditDetail.part1_6_vii_c = 0;
+				if (part1_6_viii_c.Text != "")
+					LoadAuditDetail.part1_6_viii_c = System.Convert.ToInt64(part1_6_viii_c.Text);
+				else LoadAuditDetail.part1_6_viii_c = 0;
 				// The add path inserts the header and part1 rows, then loads every annexure and
 				// schedule for the new audit.
 				if (mbAddFlag == true) {
@@ -173,40 +224,6 @@ namespace AuditNew
 					Fun.SaveFlag = 1;
 				}
 				
-				// Blank section-6 boxes are skipped and keep whatever value LoadAuditDetail
-				// already held. Non-numeric text throws FormatException from Convert.ToInt64.
-				if (part1_6_i_v.Text != "")
-					LoadAuditDetail.part1_6_i_v = System.Convert.ToInt64(part1_6_i_v.Text);
-				if (part1_6_ii_v.Text != "")
-					LoadAuditDetail.part1_6_ii_v = System.Convert.ToInt64(part1_6_ii_v.Text);
-				if (part1_6_iii_v.Text != "")
-					LoadAuditDetail.part1_6_iii_v = System.Convert.ToInt64(part1_6_iii_v.Text);
-				if (part1_6_iv_v.Text != "")
-					LoadAuditDetail.part1_6_iv_v = System.Convert.ToInt64(part1_6_iv_v.Text);
-				if (part1_6_v_v.Text != "")
-					LoadAuditDetail.part1_6_v_v = System.Convert.ToInt64(part1_6_v_v.Text);
-				if (part1_6_vi_v.Text != "")
-					LoadAuditDetail.part1_6_vi_v = System.Convert.ToInt64(part1_6_vi_v.Text);
-				if (part1_6_vii_v.Text != "")
-					LoadAuditDetail.part1_6_vii_v = System.Convert.ToInt64(part1_6_vii_v.Text);
-				if (part1_6_viii_v.Text != "")
-					LoadAuditDetail.part1_6_viii_v = System.Convert.ToInt64(part1_6_viii_v.Text);
-				if (part1_6_i_c.Text != "")
-					LoadAuditDetail.part1_6_i_c = System.Convert.ToInt64(part1_6_i_c.Text);
-				if (part1_6_ii_c.Text != "")
-					LoadAuditDetail.part1_6_ii_c = System.Convert.ToInt64(part1_6_ii_c.Text);
-				if (part1_6_iii_c.Text != "")
-					LoadAuditDetail.part1_6_iii_c = System.Convert.ToInt64(part1_6_iii_c.Text);
-				if (part1_6_iv_c.Text != "")
-					LoadAuditDetail.part1_6_iv_c = System.Convert.ToInt64(part1_6_iv_c.Text);
-				if (part1_6_v_c.Text != "")
-					LoadAuditDetail.part1_6_v_c = System.Convert.ToInt64(part1_6_v_c.Text);
-				if (part1_6_vi_c.Text != "")
-					LoadAuditDetail.part1_6_vi_c = System.Convert.ToInt64(part1_6_vi_c.Text);
-				if (part1_6_vii_c.Text != "")
-					LoadAuditDetail.part1_6_vii_c = System.Convert.ToInt64(part1_6_vii_c.Text);
-				if (part1_6_viii_c.Text != "")
-					LoadAuditDetail.part1_6_viii_c = System.Convert.ToInt64(part1_6_viii_c.Text);
 				LoadAuditDetail.tincst = tincst.Text;
 				frmSelectAudit13.RevisedUpdate = false;
 				// The cached annual and return tables on this form and on frmSelectAudit13 are
