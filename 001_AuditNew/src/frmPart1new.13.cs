@@ -376,9 +376,7 @@ namespace AuditNew
 					drNewRow1["BankName"] = rsBank.Rows[i]["BankName"];
 					drNewRow1["Branch"] = rsBank.Rows[i]["Branch"];
 					drNewRow1["AccountNo"] = rsBank.Rows[i]["AccountNo"];
-					// Convert.ToInt16 throws OverflowException when auditid is above 32767, even
-					// though other statements here parse it as Int64.
-					drNewRow1["auditid"] = Convert.ToInt16(auditid.Text);
+					drNewRow1["auditid"] = Convert.ToInt64(auditid.Text);
 					rsAuditbank09.Rows.Add(drNewRow1);
 				}
 				Da = new System.Data.SqlClient.SqlDataAdapter(strAuditBank09,Con);
