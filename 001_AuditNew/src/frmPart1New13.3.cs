@@ -270,9 +270,7 @@ namespace AuditNew
                         myrow2["BankName"] = rsReceipt.Rows[i]["BankName"];
                         myrow2["Branch"] = rsReceipt.Rows[i]["Branch"];
                         myrow2["AccountNo"] = rsReceipt.Rows[i]["AccountNo"];
-                        // auditid must parse as a 16-bit integer here. Text that is not numeric,
-                        // or a value above 32767, throws, and the outer catch reports it.
-                        myrow2["auditid"] = Convert.ToInt16(auditid.Text);
+                        myrow2["auditid"] = Convert.ToInt64(auditid.Text);
                         rsBank.Rows.Add(myrow2);
                     }
                     // The builder is attached to Da1, the schema-only adapter, so the generated
