@@ -378,7 +378,8 @@ namespace AuditNew
             
             if (part1_tb2_xv_r.Text.Length > 0)
             {
-                if (Convert.ToDouble(part1_tb2_xv_r.Text) > 0)
+                double xvValue;
+                if (!double.TryParse(part1_tb2_xv_r.Text, out xvValue) || xvValue > 0)
                 {
                     sMessage += "Less: Excess Credit carried forward to subsequent tax period should be negative.";
                 }
@@ -388,7 +389,8 @@ namespace AuditNew
             // sentence, so the message can repeat it.
             if (part1_tb2_xv_a.Text.Length > 0)
             {
-                if (Convert.ToDouble(part1_tb2_xv_a.Text) > 0)
+                double xvValue;
+                if (!double.TryParse(part1_tb2_xv_a.Text, out xvValue) || xvValue > 0)
                 {
                     sMessage += "Less: Excess Credit carried forward to subsequent tax period should be negative.";
                 }
@@ -593,7 +595,8 @@ namespace AuditNew
 
                 if (part1_tb2_xv_r.Text.Length > 0)
                 {
-                    if (Convert.ToDouble(part1_tb2_xv_r.Text) > 0)
+                    double xvValue;
+                    if (!double.TryParse(part1_tb2_xv_r.Text, out xvValue) || xvValue > 0)
                     {
                         this.part1_tb2_xv_r.Focus();
                         return false;
@@ -602,7 +605,8 @@ namespace AuditNew
 
                 if (part1_tb2_xv_a.Text.Length > 0)
                 {
-                    if (Convert.ToDouble(part1_tb2_xv_a.Text) > 0)
+                    double xvValue;
+                    if (!double.TryParse(part1_tb2_xv_a.Text, out xvValue) || xvValue > 0)
                     {
                         this.part1_tb2_xv_a.Focus();
                         return false;
