@@ -331,6 +331,8 @@ namespace AuditNew
                 sMessage += "Reason for certifcation Not Entered for section 2B(m)\n";
             if (part1_2b_n.Text == "No" && this.part1_2b_n_r.Text.Trim() == "")
                 sMessage += "Reason for certifcation Not Entered for section 2B(n)\n";
+            if (part1_2b_oi.Text == "No" && this.part1_2b_oi_r.Text.Trim() == "")
+                sMessage += "Reason for certifcation Not Entered for section 2B(o)\n";
             if (part1_2b_p.Text == "No" && this.part1_2b_p_r.Text.Trim() == "")
                 sMessage += "Reason for certifcation Not Entered for section 2B(p)\n";
             // A figure counts as entered when the text is non-empty and not exactly "0". So "0.00"
@@ -540,6 +542,11 @@ namespace AuditNew
                 if (part1_2b_n.Text == "No" && this.part1_2b_n_r.Text.Trim() == "")
                 {
                     this.part1_2b_n_r.Focus();
+                    return false;
+                }
+                if (part1_2b_oi.Text == "No" && this.part1_2b_oi_r.Text.Trim() == "")
+                {
+                    this.part1_2b_oi_r.Focus();
                     return false;
                 }
                 if (part1_2b_p.Text == "No" && this.part1_2b_p_r.Text.Trim() == "")
