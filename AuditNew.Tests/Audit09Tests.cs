@@ -727,4 +727,23 @@ public class Audit09Tests : IDisposable
         Assert.Empty(TestSupport.Query("select * from Audit13new").Rows);
         Assert.True(frmPart1.mbAddFlag);
     }
+
+    [Fact]
+    public void PartOneWithANoFor2BoWithoutReasonOrALoneMinusAsExcessCreditIsNotSaved()
+    {
+        Dealer();
+        frmPart1 f = Open<frmPart1>();
+        WhenShown<frmSelectAudit13new1>(dlg => Select(dlg, "201"));
+        f.AddRecord();
+        f.juridiction.Text = "09-Pune";
+        f.signdate.Checked = true;
+        f.part1_2b_oi.SelectedItem = "No";
+        f.part1_tb2_xv_r.Text = "-";
+        TestSupport.Messages.Clear();
+        f.SaveRecord();
+        string message = TestSupport.Messages.Single();
+        Assert.Contains("Reason for certifcation Not Entered for section 2B(o)", message);
+        Assert.Contains("Less: Excess Credit carried forward to subsequent tax period should be negative.", message);
+        Assert.Empty(TestSupport.Query("select * from Audit13new").Rows);
+    }
 }
