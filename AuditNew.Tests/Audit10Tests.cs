@@ -298,6 +298,28 @@ public class Audit10Tests : IDisposable
     }
 
     [Fact]
+    public void Part1_AnAddKeptAfterADeclinedCancelIsSavedAsANewAudit()
+    {
+        Dealer();
+        Mdi();
+        Open(new frmPart1New());
+        SelectDealer("6", "101");
+        TestSupport.Tool(mdi, "Add");
+        frmPart1New part1 = (frmPart1New)mdi.ActiveMdiChild;
+        part1.cafirmname1.Text = "Mehta & Co";
+        Get<DateTimePicker>(part1, "signdate").Checked = true;
+        TestSupport.Answer = DialogResult.No;
+        TestSupport.Tool(mdi, "Cancel");
+        TestSupport.Answer = DialogResult.Yes;
+        TestSupport.Messages.Clear();
+        TestSupport.Tool(mdi, "Save");
+
+        Assert.Contains("Record saved successfully.", TestSupport.Messages);
+        Assert.Single(TestSupport.Query("select * from Audit13new where name = 'Shree Traders'").Rows);
+        Assert.Equal(frmPart1New.Audit13newid, Convert.ToInt64(TestSupport.Query("select auditid from part1new13").Rows[0][0]));
+    }
+
+    [Fact]
     public void Part1_SectionSixFiguresReachTheSubmissionOfTheirOwnAuditOnly()
     {
         Dealer();
