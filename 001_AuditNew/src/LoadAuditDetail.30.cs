@@ -542,7 +542,7 @@ namespace AuditNew
                     for (int i = 0; i < rstemp.Rows.Count; i++)
                     {
                         dNewRw = rsAnnSection3.NewRow();
-                        dNewRw["AuditID"] = System.Convert.ToInt16(iAuditId);
+                        dNewRw["AuditID"] = iAuditId;
                         dNewRw["Taxrate"] = Fun.setValue(rstemp.Rows[i]["Taxrate"].ToString());
                         dNewRw["NetAmount"] = Fun.setValue(rstemp.Rows[i]["NetAmount"].ToString());
                         dNewRw["TaxAmount"] = Fun.setValue(rstemp.Rows[i]["TaxAmount"].ToString());
