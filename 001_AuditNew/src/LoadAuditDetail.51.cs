@@ -247,7 +247,7 @@ namespace AuditNew
                     // When bOnlyList is set, the select returns nothing, so a new row is added and
                     // inserted instead of updating a stored row for this audit.
                     if (!bOnlyList)
-                        str = str + "FROM AnnexureFnew WHERE AuditID=" + Convert.ToInt16(iAuditId) + "";
+                        str = str + "FROM AnnexureFnew WHERE AuditID=" + iAuditId + "";
                     else
                         str = str + "FROM AnnexureFnew WHERE 1=2";
 
@@ -263,9 +263,7 @@ namespace AuditNew
                         if (!(rsAnnF.Rows.Count > 0))
                             rsAnnF.Rows.Add(new object[] { });
 
-                        // Convert.ToInt16 throws for audit IDs above 32767, which leaves the
-                        // method before anything is saved.
-                        rsAnnF.Rows[0]["AuditID"] = Convert.ToInt16(iAuditId);
+                        rsAnnF.Rows[0]["AuditID"] = iAuditId;
                         // Each CurYr column from last year maps to the matching PrvYr column,
                         // field by field. The two selects must list the same groups (a1–a2,
                         // b1–b12, Other1–Other15).
