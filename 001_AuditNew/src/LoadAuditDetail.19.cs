@@ -2335,9 +2335,7 @@ namespace AuditNew
                     Sql = "SELECT description,Rate,Taxable,Tax,SetOff,Taxable1,qty,Tax1,SetOff1,Diff,Gross,AuditID,ID,section FROM AuditDetails09new where AuditID=@AuditID order by id";
                     Ds1 = new DataSet();
                     Da1 = new SqlDataAdapter(Sql, Con);
-                    // Convert.ToInt16 throws OverflowException for values outside ±32,767. The
-                    // catch below would then handle it.
-                    Da1.SelectCommand.Parameters.AddWithValue("@AuditID", Convert.ToInt16(frmPart1New.Audit13newid));
+                    Da1.SelectCommand.Parameters.AddWithValue("@AuditID", frmPart1New.Audit13newid);
                     Da1.Fill(Ds1, "rsAuditDetail");
                     rsAuditDetail = Ds1.Tables["rsAuditDetail"];
                 }
