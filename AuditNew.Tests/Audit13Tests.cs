@@ -251,6 +251,26 @@ public class Audit13Tests : IDisposable
     }
 
     [Fact]
+    public void AnAuditWithAnIdAbove32767SavesItsBankAndCapitalGoodsPurchases()
+    {
+        Dealer();
+        // Enough audits were made before that the next id is 40001.
+        TestSupport.Exec("insert into Audit13new (auditid, Name) values (40000, 'OLD')");
+        TestSupport.Exec("delete from Audit13new");
+        // Plant and machinery bought at 5%: Annexure E, Section III (full set-off).
+        Row("CDetail", "CMasterID", 1, "EntryType", "PURCHASERD", "SubEntryType", "BASIC", "VATPercentage", "5",
+            "RDDescription", "Plant and machinery", "NetPurchaseAmount", 100000, "VATTaxAmount", 5000, "GrossPurchaseAmount", 105000);
+        AddAudit();
+
+        long id = AuditId();
+        Assert.Equal(40001, id);
+        Assert.Equal("State Bank", Rows("AuditBank13new", id).Rows[0]["BankName"]);
+        DataTable e3 = Rows("AnnESection3new13", id);
+        Assert.Equal(100000m, Convert.ToDecimal(e3.Rows.Cast<DataRow>().Single()["NetAmount"]));
+        Assert.Equal(5000m, Convert.ToDecimal(e3.Rows[0]["TaxAmount"]));
+    }
+
+    [Fact]
     public void BrowseDisplaysTheAuditAndDeleteRemovesItFromEveryTable()
     {
         Dealer();
