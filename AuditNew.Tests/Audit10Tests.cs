@@ -276,6 +276,19 @@ public class Audit10Tests : IDisposable
     }
 
     [Fact]
+    public void AnnexureA_APaymentMadeBeforeItsDueDateBearsNoInterest()
+    {
+        // The dealer's VAT of 15000 was paid on 20 May 2010, a day before its due date.
+        Dealer();
+        Mdi();
+        long id = AddAudit();
+
+        DataTable annA = TestSupport.Query("select TaxPaidAmount, InterestAmount from AnnexurePaymentnew where auditid = " + id);
+        Assert.Equal(15000m, Convert.ToDecimal(annA.Rows.Cast<DataRow>().Single()["TaxPaidAmount"]));
+        Assert.Equal(0m, Convert.ToDecimal(annA.Rows[0]["InterestAmount"]));
+    }
+
+    [Fact]
     public void Part1_ADealerWithoutACstTinSavedAfterACstDealerGetsNoScheduleVIFigures()
     {
         Dealer(tincst: "27170000097C");
