@@ -105,6 +105,8 @@ namespace AuditNew
                     // All ten columns are written back together, so the reversed and reapplied
                     // totals stay consistent with the stored vi_c. The summary row is edited in
                     // memory, so this UPDATE is the only thing that persists it.
+                    if (Con.State == ConnectionState.Closed)
+                        Con.Open();
                     SqlCommand Sqlcmsta1 = new SqlCommand("UPDATE part1new13 SET part1_tb2_vii_r=@vii_r, part1_tb2_vii_a=@vii_a," +
                                                                  "part1_tb2_ix_r=@ix_r,part1_tb2_ix_a=@ix_a,part1_tb2_xii_b_r=@xii_b_r,part1_tb2_xii_b_a=@xii_b_a," +
                                                                  "part1_tb2_xiii_r=@xiii_r,part1_tb2_xiii_a=@xiii_a,part1_tb2_vi_c_r=@vi_c_r,part1_tb2_vi_c_a=@vi_c_a where auditid =" + Convert.ToInt64(frmPart1New.Audit13newid) + "", this.Con);
