@@ -588,6 +588,56 @@ public class Audit10Tests : IDisposable
     }
 
     [Fact]
+    public void AnnexureK_FilledCopyIsImportedWithoutItsHeaderRows()
+    {
+        Dealer();
+        Mdi();
+        AddAudit();
+        frmAnnexureNew ann = Annexure("_cmd_30_Click");
+        string dealerDir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Desktop), "AnnexureFiles", "Shree Traders-01042010-31032011");
+        string copy = Path.Combine(dealerDir, "Form704", "Shree Traders-01042010-31032011Annexure-K-New.xls");
+        try
+        {
+            using (new ShippedWordForms())
+            {
+                TestSupport.Answer = DialogResult.OK;   // "Blank Excel ... will be saved on desktop"
+                Click(ann, "CmdExcel_Click");
+                TestSupport.Answer = DialogResult.Yes;
+            }
+            Assert.True(File.Exists(copy), copy + " | " + string.Join("|", TestSupport.Messages));
+
+            HSSFWorkbook book;
+            using (FileStream s = File.OpenRead(copy))
+                book = new HSSFWorkbook(s);
+            ISheet sheet = book.GetSheetAt(0);
+            Assert.Equal("Particulars", sheet.GetRow(3).GetCell(0).StringCellValue);
+            // Two lines entered above the Total row, in columns A, E, G, H, I and J.
+            sheet.ShiftRows(4, 4, 2);
+            string[][] rows = { new[] { "Gross sales as per books", "500000", "450000", "30000", "15000", "5000" }, new[] { "Gross purchases as per books", "300000", "280000", "10000", "6000", "4000" } };
+            int[] columns = { 0, 4, 6, 7, 8, 9 };
+            for (int r = 0; r < rows.Length; r++)
+            {
+                IRow row = sheet.CreateRow(4 + r);
+                for (int c = 0; c < columns.Length; c++)
+                    row.CreateCell(columns[c]).SetCellValue(rows[r][c]);
+            }
+            using (FileStream s = File.Create(copy))
+                book.Write(s);
+
+            PickFileWhenAsked(copy);
+            Click(ann, "cmdImport_Click");
+
+            DataGridView grid = Get<DataGridView>(ann, "Dgv1");
+            Assert.Equal(new[] { "Gross sales as per books", "Gross purchases as per books" }, grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells[0].Value)).ToArray());
+        }
+        finally
+        {
+            if (Directory.Exists(dealerDir))
+                Directory.Delete(dealerDir, true);
+        }
+    }
+
+    [Fact]
     public void AnnexureC_TinCheckMarksTheEmployerTinsThatAreNotMaharashtraVatTins()
     {
         Dealer();
