@@ -13,8 +13,8 @@ namespace AuditNew
             {
                 double taxable30 = 0, tax30 = 0, taxable20 = 0, tax20 = 0, taxable1 = 0, tax1 = 0, taxable0 = 0, tax0 = 0, taxable10 = 0, tax10 = 0 , totalTaxable, totalTax, taxable5=0, tax5=0;
                 double taxableOther = 0, taxOther = 0, taxable63 = 0, taxable00 = 0, tax00 = 0;
-                double treturn4=0, treturn3=0, treturn2=0, treturn1=0, treturn0=0, treturn10=0, treturnOther=0, treturn63=0 ,Treturn_totalreturn;
-                double taxreturn4 = 0, taxreturn3 = 0, taxreturn2 = 0, taxreturn1 = 0, taxreturn0 = 0, taxreturn10 = 0, taxreturnOther = 0;
+                double treturn4=0, treturn3=0, treturn2=0, treturn1=0, treturn0=0, treturn10=0, treturnOther=0, treturn63=0, treturn5=0, Treturn_totalreturn;
+                double taxreturn4 = 0, taxreturn3 = 0, taxreturn2 = 0, taxreturn1 = 0, taxreturn0 = 0, taxreturn10 = 0, taxreturnOther = 0, taxreturn5 = 0;
 
                 // The field is reset before any work starts, so if a failure follows it reads 0
                 // rather than an earlier run's total.
@@ -112,6 +112,11 @@ namespace AuditNew
                             taxable1 = taxable1 + Fun.setValue(foundRows[i]["NetSalesAmount"].ToString());
                             tax1 = tax1 + Fun.setValue(foundRows[i]["CSTTaxAmount"].ToString());
                         }
+                        else if (Convert.ToDouble(foundRows[i]["CSTPercentage"].ToString()) == 5)
+                        {
+                            taxable00 = taxable00 + Fun.setValue(foundRows[i]["NetSalesAmount"].ToString());
+                            tax00 = tax00 + Fun.setValue(foundRows[i]["CSTTaxAmount"].ToString());
+                        }
                         else
                         {
                             taxableOther = taxableOther + Fun.setValue(foundRows[i]["NetSalesAmount"].ToString());
@@ -153,6 +158,11 @@ namespace AuditNew
                         {
                             taxable0 = taxable0 + Fun.setValue(foundRows[i]["NetSalesAmount"].ToString());
                             tax0 = tax0 + Fun.setValue(foundRows[i]["CSTTaxAmount"].ToString());
+                        }
+                        else if (Convert.ToDouble(foundRows[i]["CSTPercentage"].ToString()) == 5)
+                        {
+                            taxable00 = taxable00 - Fun.setValue(foundRows[i]["NetSalesAmount"].ToString());
+                            tax00 = tax00 - Fun.setValue(foundRows[i]["CSTTaxAmount"].ToString());
                         }
                         else
                         {
@@ -202,6 +212,11 @@ namespace AuditNew
                             treturn1 = treturn1 + Fun.setValue(foundRows[i]["NetSalesAmount"].ToString());
                             taxreturn1 = taxreturn1 + Fun.setValue(foundRows[i]["CSTTaxAmount"].ToString());
                         }
+                        else if (Convert.ToDouble(foundRows[i]["CSTPercentage"].ToString()) == 5)
+                        {
+                            treturn5 = treturn5 + Fun.setValue(foundRows[i]["NetSalesAmount"].ToString());
+                            taxreturn5 = taxreturn5 + Fun.setValue(foundRows[i]["CSTTaxAmount"].ToString());
+                        }
                         else
                         {
                             treturnOther = treturnOther + Fun.setValue(foundRows[i]["NetSalesAmount"].ToString());
@@ -241,6 +256,11 @@ namespace AuditNew
                             treturn0 = treturn0 + Fun.setValue(foundRows[i]["NetSalesAmount"].ToString());
                             taxreturn0 = taxreturn0 + Fun.setValue(foundRows[i]["CSTTaxAmount"].ToString());
                         }
+                        else if (Convert.ToDouble(foundRows[i]["CSTPercentage"].ToString()) == 5)
+                        {
+                            treturn5 = treturn5 - Fun.setValue(foundRows[i]["NetSalesAmount"].ToString());
+                            taxreturn5 = taxreturn5 - Fun.setValue(foundRows[i]["CSTTaxAmount"].ToString());
+                        }
                         else
                         {
                             treturnOther = treturnOther - Fun.setValue(foundRows[i]["NetSalesAmount"].ToString());
@@ -252,12 +272,12 @@ namespace AuditNew
                        
                                             
 
-            totalTaxable = taxable30 + taxable20 + taxable5 + taxable1 + taxableOther + taxable0 + taxable10 ;
-            totalTax = tax30 + tax20 + tax5 + tax1 + taxOther + tax0 + tax10 ;
-            Treturn_totalreturn = treturn4 + treturn3 + treturn2 + treturn1 + treturnOther + treturn0 + treturn10 ;
+            totalTaxable = taxable30 + taxable20 + taxable5 + taxable1 + taxableOther + taxable0 + taxable10 + taxable00;
+            totalTax = tax30 + tax20 + tax5 + tax1 + taxOther + tax0 + tax10 + tax00;
+            Treturn_totalreturn = treturn4 + treturn3 + treturn2 + treturn1 + treturnOther + treturn0 + treturn10 + treturn5;
            // This total covers every bucket, including the 0% and non-standard rates that have no
            // row of their own, and it is kept in a field for use outside this method.
-           Tax81_totalReturn = taxreturn4 + taxreturn3 + taxreturn2 + taxreturn1 + taxreturnOther + taxreturn0 + taxreturn10;
+           Tax81_totalReturn = taxreturn4 + taxreturn3 + taxreturn2 + taxreturn1 + taxreturnOther + taxreturn0 + taxreturn10 + taxreturn5;
         
             
             // Rows go in ascending rate order: 1, 2, 3, 4, 10, then 5. Each row is tagged with
@@ -323,14 +343,12 @@ namespace AuditNew
             rsAuditDetail.Rows.Add(MyNewRow);
 
             MyNewRow = rsAuditDetail.NewRow();
-            // The return side of the rate-5 row is always zero, so its Diff equals the audited
-            // tax00.
             MyNewRow["rate"] = 5;
-            MyNewRow["taxable"] = 0d;
-            MyNewRow["tax"] = 0d;
+            MyNewRow["taxable"] = treturn5;
+            MyNewRow["tax"] = taxreturn5;
             MyNewRow["taxable1"] = taxable00;
             MyNewRow["tax1"] = tax00;
-            MyNewRow["Diff"] = tax00 - 0;
+            MyNewRow["Diff"] = tax00 - taxreturn5;
             MyNewRow["Section"] = "CST81";
             MyNewRow["ID"] = 7;
             rsAuditDetail.Rows.Add(MyNewRow);
