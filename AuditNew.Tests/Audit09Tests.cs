@@ -746,4 +746,49 @@ public class Audit09Tests : IDisposable
         Assert.Contains("Less: Excess Credit carried forward to subsequent tax period should be negative.", message);
         Assert.Empty(TestSupport.Query("select * from Audit13new").Rows);
     }
+
+    /// <summary>
+    /// CST sales at 5% under section 8(1) and section 5, as the return lists them: the rate-5
+    /// lines of the generated audit carry them, net of the goods returned.
+    /// </summary>
+    [Fact]
+    public void CstSalesAtFivePercentAreShownOnTheirRateLines()
+    {
+        Dealer();
+        Row("formtype", "formname", "C Form Sales", "CSTSection", 1, "YearID", 5);
+        Row("formtype", "formname", "Export Sales", "CSTSection", 5, "YearID", 5);
+        Row("CDetail", "CMasterID", 1, "EntryType", "SALESUS81", "SubEntryType", "BASIC", "Particular", "C Form Sales", "CSTPercentage", 5, "NetSalesAmount", 20000, "CSTTaxAmount", 1000);
+        Row("CDetail", "CMasterID", 1, "EntryType", "SALESUS81", "SubEntryType", "RETURN", "Particular", "C Form Sales", "CSTPercentage", 5, "NetSalesAmount", 2000, "CSTTaxAmount", 100);
+        Row("CDetail", "CMasterID", 1, "EntryType", "SALESUS81", "SubEntryType", "BASIC", "Particular", "Export Sales", "CSTPercentage", 5, "NetSalesAmount", 8000, "CSTTaxAmount", 400);
+        AddAudit().Close();
+        long id = frmPart1.Audit13newid;
+
+        DataRow cst81 = Single("select * from AuditDetails09 where auditid=" + id + " and Section='CST81' and rate=5");
+        Assert.Equal(18000m, Num(cst81, "Taxable1"));
+        Assert.Equal(900m, Num(cst81, "Tax1"));
+        DataRow cst85 = Single("select * from AuditDetails09 where auditid=" + id + " and Section='CST85' and rate=5");
+        Assert.Equal(8000m, Num(cst85, "Taxable1"));
+        Assert.Equal(400m, Num(cst85, "Tax1"));
+    }
+
+    /// <summary>
+    /// Annexure A of a CST dealer: a VAT payment made 10 days before its due date bears no
+    /// interest, and a return not taken into account (Consider off) gets no line, VAT or CST.
+    /// </summary>
+    [Fact]
+    public void AnnexureAChargesNoInterestOnAnEarlyPaymentAndLeavesOutReturnsNotConsidered()
+    {
+        Dealer();
+        TestSupport.Exec("update Customer set TINCST = '27222222222C'");
+        Row("Payment", "CMasterID", 2, "PaymentType", "VAT", "Amount", 10000, "PaymentDate", new DateTime(2009, 7, 11));
+        Row("CMaster", "CMasterID", 3, "CustomerCode", 201, "YearID", 5, "FillingType", "Quarterly", "ChallanType", "231",
+            "FromDate", new DateTime(2009, 7, 1), "ToDate", new DateTime(2009, 9, 30), "DueDate", new DateTime(2009, 10, 21), "Consider", false, "Dirty", false);
+        AddAudit().Close();
+        long id = frmPart1.Audit13newid;
+
+        DataRow vat = Single("select * from AnnexurePayment where auditid=" + id + " and PaymentType='VAT'");
+        Assert.Equal(10000m, Num(vat, "TaxPaidAmount"));
+        Assert.Equal(0m, Num(vat, "InterestAmount"));
+        Assert.Equal(new DateTime(2009, 4, 1), Convert.ToDateTime(Single("select * from AnnexurePayment where auditid=" + id + " and PaymentType='CST'")["FromDate"]));
+    }
 }

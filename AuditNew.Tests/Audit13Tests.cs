@@ -534,4 +534,28 @@ public class Audit13Tests : IDisposable
         codes.DeleteRecord();
         Assert.Empty(TestSupport.Query("select * from activitysubclass").Rows);
     }
+
+    /// <summary>
+    /// Section 5 CST sales at 10% and 5% in the books and in the return as filed: the CST85
+    /// lines of those rates, saved with Part 1 for a CST dealer, compare them, each side adding
+    /// its sales.
+    /// </summary>
+    [Fact]
+    public void CstSection5SalesAtTenAndFivePercentAreComparedOnTheirRateLines()
+    {
+        Dealer(tinCst: "27111111111C");
+        Row("formtype", "formname", "Export Sales", "CSTSection", 5, "YearID", 8);
+        foreach (object[] sale in new[] { new object[] { 1, 10, 5000, 500 }, new object[] { 2, 10, 4000, 400 }, new object[] { 1, 5, 3000, 150 }, new object[] { 2, 5, 2000, 100 } })
+            Row("CDetail", "CMasterID", sale[0], "EntryType", "SALESUS81", "SubEntryType", "BASIC", "Particular", "Export Sales",
+                "CSTPercentage", sale[1], "NetSalesAmount", sale[2], "CSTTaxAmount", sale[3]);
+        AddAudit();
+        long id = AuditId();
+
+        // Return taxable and tax, then the books' taxable and tax.
+        foreach (var (rate, expected) in new[] { (10, new[] { 4000m, 400m, 5000m, 500m }), (5, new[] { 2000m, 100m, 3000m, 150m }) })
+        {
+            DataRow r = TestSupport.Query("select * from AuditDetails13new where auditid=" + id + " and Section='CST85' and rate=" + rate).Rows.Cast<DataRow>().Single();
+            Assert.Equal(expected, new[] { "taxable", "tax", "taxable1", "tax1" }.Select(c => Convert.ToDecimal(r[c])));
+        }
+    }
 }
