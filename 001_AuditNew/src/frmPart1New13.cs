@@ -184,6 +184,8 @@ namespace AuditNew
 
             // The summary sheet button is visible only while this audit has importrem set to 1.
             str = "select importrem from audit13new where auditid=" + Fun.setValue(Convert.ToString(Audit13newid)) + " and importrem=1";
+            if (Con.State == ConnectionState.Closed)
+                Con.Open();
             Cmd = new SqlCommand(str, Con);
             Dr = Cmd.ExecuteReader();
             if (Dr.Read())
@@ -311,7 +313,7 @@ namespace AuditNew
                     part1_annE.Checked = false;
                 }
 
-                if (obj.rsAnnSection6.Rows.Count > 0)
+                if (obj.rsAnnSection1.Rows.Count > 0 || obj.rsAnnSection2.Rows.Count > 0 || obj.rsAnnSection3.Rows.Count > 0 || obj.rsAnnSection4.Rows.Count > 0 || obj.rsAnnSection5.Rows.Count > 0 || obj.rsAnnSection6.Rows.Count > 0)
                 {
                     part1_annE.Checked = true;
                 }
