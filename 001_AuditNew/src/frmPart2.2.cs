@@ -465,7 +465,7 @@ namespace AuditNew
         }
         private void part2_3_6t_TextChanged(object sender, EventArgs e)
         {
-            CheckValidation(part2_3_1t);
+            CheckValidation(part2_3_6t);
         }
         private void frmPart2_MouseMove(object sender, MouseEventArgs e)
         {
