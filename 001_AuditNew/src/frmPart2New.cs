@@ -268,6 +268,7 @@ namespace AuditNew
                 int flag = 0;
                 for (int Row = 0; Row < Datagrid.Rows.Count; ++Row)
                 {
+                    flag = 0;
                     for (int i = 0; i < Datagrid.Columns.Count; i++)
                     {
                         // A row counts as filled when any cell is non-null, and only while the
@@ -299,6 +300,7 @@ namespace AuditNew
                 int flag = 0;
                 for (int Row = 0; Row < Datagrid.Rows.Count; ++Row)
                 {
+                    flag = 0;
                     for (int i = 0; i < Datagrid.Columns.Count; i++)
                     {
                         if (Datagrid.Rows[Row].Cells[i].Value != null && Panel.Visible) flag = 1;
@@ -326,6 +328,7 @@ namespace AuditNew
                 int flag = 0;
                 for (int Row = 0; Row < Datagrid.Rows.Count; ++Row)
                 {
+                    flag = 0;
                     for (int i = 0; i < Datagrid.Columns.Count; i++)
                     {
                         if (Datagrid.Rows[Row].Cells[i].Value != null && Panel.Visible) flag = 1;
