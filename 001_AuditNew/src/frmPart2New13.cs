@@ -89,7 +89,7 @@ namespace AuditNew
             }
             setCaptionBar();
             if (recMaster.Rows.Count > 0)
-                frmPart1New13.Audit13newid = Convert.ToInt16(recMaster.Rows[0]["auditid"].ToString());
+                frmPart1New13.Audit13newid = Convert.ToInt32(recMaster.Rows[0]["auditid"].ToString());
             Cursor.Current = Cursors.Default;
         }
         public void setCaptionBar()
@@ -294,7 +294,7 @@ namespace AuditNew
             else
             {
                 sql = "SELECT AdditionalPlaces,buildingname,street,city,pincode,district,AuditID,ID " +
-                         "FROM AdditionalPlaces13new where auditid=" + Convert.ToInt16(auditid.Text) + " order by id";
+                         "FROM AdditionalPlaces13new where auditid=" + Convert.ToInt64(auditid.Text) + " order by id";
                 Da = new SqlDataAdapter(sql, Con);
                 Da.Fill(Ds, "rs");
                 rs = Ds.Tables["rs"];
@@ -322,14 +322,14 @@ namespace AuditNew
                 else
                 {
                     sql = "SELECT RCNo,buildingname,street,city,pincode,district,SECTION,AuditID,ID " +
-                        "FROM OtherPlaces13new where AuditID=" + Convert.ToInt16(auditid.Text) + " order by id";
+                        "FROM OtherPlaces13new where AuditID=" + Convert.ToInt64(auditid.Text) + " order by id";
                     rs.Rows.Clear();
                 }
             }
             else
             {
                 sql = "SELECT RCNo,buildingname,street,city,pincode,district,SECTION,AuditID,ID " +
-                        "FROM OtherPlaces13new where AuditID=" + Convert.ToInt16(auditid.Text) + " order by id";
+                        "FROM OtherPlaces13new where AuditID=" + Convert.ToInt64(auditid.Text) + " order by id";
                 Da = new SqlDataAdapter(sql, Con);
                 Da.Fill(Ds, "rs");
                 rs = Ds.Tables["rs"];
@@ -369,7 +369,7 @@ namespace AuditNew
             else
             {
                 sql = "SELECT BankName,Branch,AccountNo,AuditID,ID FROM AuditBank13new" +
-                         " where AuditID=" + Convert.ToInt16(auditid.Text) + " order by id";
+                         " where AuditID=" + Convert.ToInt64(auditid.Text) + " order by id";
                 Da = new SqlDataAdapter(sql, Con);
                 Da.Fill(Ds, "rs");
                 rs = Ds.Tables["rs"];
