@@ -277,7 +277,7 @@ namespace AuditNew
 				{
 					this.rsAdditionalPlaces.Clear();
 					count = 0;
-					 for (i=0;i<this.Datagrid.Rows.Count; i++)
+					 for (i=0;i<this.Datagrid.Rows.Count; i++, count = 0)
 					{	
 							for (int x=0;x<this.Datagrid.Columns.Count; x++)
 							{		
@@ -305,7 +305,7 @@ namespace AuditNew
 				{
 					this.rsOtherPlaces.Clear();
 					count = 0;
-						for (i=0;i<this.Datagrid.Rows.Count; i++)
+						for (i=0;i<this.Datagrid.Rows.Count; i++, count = 0)
 						{	
 								for (int x=0;x<this.Datagrid.Columns.Count; x++)
 								{		
@@ -334,7 +334,7 @@ namespace AuditNew
 				{
 					this.rsBank.Clear();
 					count = 0;
-					for (i = 0; i <= this.Datagrid.Rows.Count - 1; i++)
+					for (i = 0; i <= this.Datagrid.Rows.Count - 1; i++, count = 0)
 					{
 						for (int x = 0; x <= this.Datagrid.Columns.Count - 1; x++)
 						{
