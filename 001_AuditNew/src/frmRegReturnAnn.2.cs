@@ -214,7 +214,7 @@ namespace AuditNew
                             }
                             else
                             {
-                                if (date >= Convert.ToDateTime("01/03/" + year.Substring(5, 4)))
+                                if (date < Convert.ToDateTime("01/04/" + year.Substring(5, 4)))
                                 {
                                     fromdate.Text = date.ToShortDateString();
                                     //set cityname
@@ -266,10 +266,9 @@ namespace AuditNew
                                         }
                                         else
                                         {
-                                            // This uses ToString, not ToShortDateString, so this
-                                            // branch leaves a time part in todate.Text, unlike the
-                                            // other branches.
-                                            todate.Text = date1.AddDays(1).ToString();
+                                            // This sets the last day of date1's month, without a
+                                            // time part, like the other branches.
+                                            todate.Text = new DateTime(date1.Year, date1.Month, DateTime.DaysInMonth(date1.Year, date1.Month)).ToShortDateString();
                                         }
                                     }
                                     else
@@ -280,9 +279,9 @@ namespace AuditNew
                                 else
                                 {
                                     fromdate.Text = date.ToShortDateString();
-                                    date1 = date.AddMonths(1);
+                                    date1 = date.AddMonths(1).AddDays(-1);
                                     // DateTime is immutable, and this call's result is discarded.
-                                    // date1 stays exactly one month after date.
+                                    // date1 stays the last day of date's month.
                                     date1.AddDays(1);
                                     todate.Text = date1.ToShortDateString();
                                 }
@@ -328,10 +327,10 @@ namespace AuditNew
                                 else
                                 {
                                     fromdate.Text = date.ToShortDateString();
-                                    date1 = date.AddMonths(3);
+                                    date1 = date.AddMonths(3).AddDays(-1);
                                     // As with the monthly case, the AddDays result is discarded.
-                                    // The quarter end here is exactly three months after the new
-                                    // fromdate.
+                                    // The quarter end here is the day before three months after
+                                    // the new fromdate.
                                     date1.AddDays(1);
                                     todate.Text = date1.ToShortDateString();
                                 }
