@@ -32,14 +32,14 @@ namespace AuditNew
                             Excel.ApplicationClass XLapp = new Excel.ApplicationClass();
                             Excel.Workbook xWrkbk = XLapp.Workbooks.Open(obj.FileName, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing);
                             Excel.Worksheet xWrkst = (Excel.Worksheet)xWrkbk.ActiveSheet;
-                            // Finds the last filled cell going down from A7. The loop stops before
-                            // that row, so the last contiguous row in column A is never read.
+                            // Finds the last filled cell going down from A7. The loop reads up to
+                            // and including that row.
                             int numRow = xWrkst.get_Range("A7", oMissing).get_End(Excel.XlDirection.xlDown).Row; 
 
                             Dgv.Rows.Clear();
                             // Data rows start at sheet row 7, so the rows above that are never
                             // imported.
-                            for (int R = 7; R < numRow; R++)
+                            for (int R = 7; R <= numRow; R++)
                             {
                                 // Rows with an empty party, net or tax cell are skipped. A null
                                 // Value2 converts to an empty string, so a blank cell fails this
@@ -96,7 +96,7 @@ namespace AuditNew
                             int numRow = xWrkst.get_Range("A7", oMissing).get_End(Excel.XlDirection.xlDown).Row; 
 
                             Dgv1.Rows.Clear();
-                            for (int R = 7; R < numRow; R++)
+                            for (int R = 7; R <= numRow; R++)
                             {
 						if (Convert.ToString((xWrkst.Cells[R, 3] as Excel.Range).Value2).Length > 0 && Convert.ToString((xWrkst.Cells[R, 4] as Excel.Range).Value2).Length > 0 && Convert.ToString((xWrkst.Cells[R, 5] as Excel.Range).Value2).Length > 0)
 						{
@@ -236,7 +236,7 @@ namespace AuditNew
                 {
                     if (Dgv.Rows.Count == 1)
                     {
-                        if (Dgv.Rows[0].Cells[0].Value.ToString() == Tinvat.Text)
+                        if (Convert.ToString(Dgv.Rows[0].Cells[0].Value) == Tinvat.Text)
                         {
                             Dgv.Rows[0].Cells[0].Value = "";
                         }
@@ -246,7 +246,7 @@ namespace AuditNew
                 {
                     if (Dgv1.Rows.Count == 1)
                     {
-                        if (Dgv1.Rows[0].Cells[0].Value.ToString() == Tinvat.Text)
+                        if (Convert.ToString(Dgv1.Rows[0].Cells[0].Value) == Tinvat.Text)
                         {
                             Dgv1.Rows[0].Cells[0].Value = "";
                         }
@@ -289,7 +289,7 @@ namespace AuditNew
                 {
                     if (Fun.rowHasData(Dgv, j))
                     {
-                        if (Dgv.Rows[i].Cells[0].Value.ToString() == Dgv.Rows[j].Cells[0].Value.ToString())
+                        if (Convert.ToString(Dgv.Rows[i].Cells[0].Value) != "" && Convert.ToString(Dgv.Rows[i].Cells[0].Value) == Convert.ToString(Dgv.Rows[j].Cells[0].Value))
                         {
                             cflag = true;
                             cidx = j;
@@ -301,7 +301,7 @@ namespace AuditNew
                 if (Fun.rowHasData(Dgv, i))
                 {
                     // This flags a row whose tax number equals the dealer's own number.
-                    if (Dgv.Rows[i].Cells[0].Value.ToString() == Tinvat.Text)
+                    if (Convert.ToString(Dgv.Rows[i].Cells[0].Value) == Tinvat.Text)
                     {
                         dflag = true;
                         didx = i;
@@ -441,7 +441,7 @@ namespace AuditNew
             // corrected.
             if (cflag || dflag)
             {
-                check_tin(Dgv);
+                check_tin(jsection == "Sales" ? Dgv : Dgv1);
 
             }
             else
@@ -568,7 +568,7 @@ namespace AuditNew
 
         private void txtLocalNetAmount_TextChanged(object sender, EventArgs e)
         {
-            txtLocalTotalAmount.Text = Convert.ToString(Convert.ToDouble(txtLocalNetAmount.Text == "" ? "0" : txtLocalNetAmount.Text) +  Convert.ToDouble(txtLocalVatAmount.Text == "" ? "0" : txtLocalVatAmount.Text));
+            txtLocalTotalAmount.Text = Convert.ToString(ToAmount(txtLocalNetAmount.Text) + ToAmount(txtLocalVatAmount.Text));
 	    // The three totals are set to zero before columnTotal, so it starts from zero and they are
 	    // not added twice.
 	    this.txtNetAmount.Text = "0";
@@ -580,12 +580,18 @@ namespace AuditNew
 
         private void txtLocalVatAmount_TextChanged(object sender, EventArgs e)
         {
-	    txtLocalTotalAmount.Text = Convert.ToString(Convert.ToDouble(txtLocalNetAmount.Text == "" ? "0" : txtLocalNetAmount.Text) + Convert.ToDouble(txtLocalVatAmount.Text == "" ? "0" : txtLocalVatAmount.Text));
+	    txtLocalTotalAmount.Text = Convert.ToString(ToAmount(txtLocalNetAmount.Text) + ToAmount(txtLocalVatAmount.Text));
 	    this.txtNetAmount.Text = "0";
 	    this.txtTaxAmount.Text = "0";
 	    this.txtGrossAmount.Text = "0";
             if (jsection == "Sales") columnTotal(Dgv);
             else columnTotal(Dgv1);
+        }
+
+        private static double ToAmount(string text)
+        {
+            double value;
+            return double.TryParse(text, out value) ? value : 0;
         }
 
         private void txtGrossNetAmount_TextChanged(object sender, EventArgs e)
