@@ -192,7 +192,7 @@ namespace AuditNew
             // This is an aggregate without GROUP BY, so it always returns exactly one row. When no
             // rows remain outside the TOP 98, the sums are NULL and the cells are written blank.
             Sql = " SELECT SUM(TaxPaidAmount) AS TaxPaidAmount, SUM(InterestAmount) AS InterestAmount, SUM(InterestPaid) AS InterestPaid FROM AnnexurePaymentnew ";
-            Sql += " WHERE PaymentType <> 'CST' AND ID NOT IN (SELECT TOP 98 ID FROM AnnexurePaymentnew WHERE PaymentType <> 'CST' AND AuditID = @AuditID ORDER BY FromDate, todate) AND AuditID = @AuditID";
+            Sql += " WHERE PaymentType <> 'CST' AND ID NOT IN (SELECT TOP 98 ID FROM AnnexurePaymentnew WHERE PaymentType <> 'CST' AND AuditID = @AuditID ORDER BY TaxPaidAmount desc) AND AuditID = @AuditID";
 
             Da = new SqlDataAdapter(Sql, Con);
             Da.SelectCommand.Parameters.AddWithValue("@AuditID", AuditID);
