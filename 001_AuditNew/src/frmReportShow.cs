@@ -136,10 +136,10 @@ namespace AuditNew
                     else
                         xlWorkSheet.get_Range("H13", misValue).Formula = Convert.ToDateTime(Ds.Tables["Part1"].Rows[0]["part1_1a_todatefy1"].ToString()).ToString("dd/MM/yy");
 
-                    if (Ds.Tables["Part1"].Rows[0]["part1_1a_todatefy1"].ToString() == "")
+                    if (Ds.Tables["Part1"].Rows[0]["part1_1a_todatefy2"].ToString() == "")
                         xlWorkSheet.get_Range("H14", misValue).Formula = Convert.ToDateTime(Ds.Tables["Part1"].Rows[0]["todate"].ToString()).ToString("dd/MM/yy");
                     else
-                        xlWorkSheet.get_Range("H14", misValue).Formula = Convert.ToDateTime(Ds.Tables["Part1"].Rows[0]["part1_1a_todatefy1"].ToString()).ToString("dd/MM/yy");
+                        xlWorkSheet.get_Range("H14", misValue).Formula = Convert.ToDateTime(Ds.Tables["Part1"].Rows[0]["part1_1a_todatefy2"].ToString()).ToString("dd/MM/yy");
                 }
                 else
                 {
