@@ -59,7 +59,7 @@ namespace AuditNew
                     // Convert.ToDateTime throws on an empty or unparseable date. That jumps to the
                     // catch and stops this sheet partway, leaving the cells already written in
                     // place.
-                    xlWorkSheet.get_Range(strInvoicedate, misValue).Formula = Convert.ToDateTime(dsTest.Rows[i]["InvoiceDate"].ToString()).ToString("dd/MM/yy");
+                    xlWorkSheet.get_Range(strInvoicedate, misValue).set_Value(misValue, Convert.ToDateTime(dsTest.Rows[i]["InvoiceDate"].ToString()));
                     xlWorkSheet.get_Range(strTaxableAmount, misValue).Formula = dsTest.Rows[i]["TaxableAmount"].ToString();
                     xlWorkSheet.get_Range(strTaxRate, misValue).Formula = dsTest.Rows[i]["TaxRate"].ToString();
                 }

@@ -71,6 +71,21 @@ namespace Microsoft.Office.Interop.Excel
             return value;
         }
 
+        // Value's setter: as Value2, but a date given to a cell of the General format gives the cell Excel's
+        // short date format, as Excel does.
+        public void set_Value(object RangeValueDataType, object value)
+        {
+            Put(value);
+            if (value is DateTime)
+                for (int r = Row1; r <= Row2; r++)
+                    for (int c = Col1; c <= Col2; c++)
+                    {
+                        var cell = Cell(r, c, false);
+                        if (cell.CellStyle.DataFormat == 0)
+                            cell.CellStyle = Sheet.Parent.DateStyle(cell.CellStyle);
+                    }
+        }
+
         // The first cell's value as shown: formatted by its number format.
         public dynamic Text
         {

@@ -61,6 +61,21 @@ namespace Microsoft.Office.Interop.Excel
             Application.Workbooks.Remove(this);
         }
 
+        // A copy of the style with the short date format (built-in 14), one for each style.
+        private readonly Dictionary<short, ICellStyle> dateStyles = new Dictionary<short, ICellStyle>();
+
+        internal ICellStyle DateStyle(ICellStyle style)
+        {
+            ICellStyle date;
+            if (!dateStyles.TryGetValue(style.Index, out date))
+            {
+                dateStyles[style.Index] = date = Book.CreateCellStyle();
+                date.CloneStyleFrom(style);
+                date.DataFormat = 14;
+            }
+            return date;
+        }
+
         private void Write(string path)
         {
             // Excel stores the values its formulas had at saving time; a file written here asks the reader
