@@ -77,9 +77,9 @@ namespace AuditNew
                         // up a sheet row, so the block has no blank lines between rates.
                         if (Fun.Val(Ds.Tables["Sch2-SD"].Rows[i]["Taxable"].ToString()) != 0 || Fun.Val(Ds.Tables["Sch2-SD"].Rows[i]["Taxable1"].ToString()) != 0)
                         {
-                            // Rows are written only while Range is below 73. Once the limit is
+                            // Rows are written only while Range is below 41. Once the limit is
                             // reached, the remaining detail rows are dropped without any error.
-                            if (Range < 73)
+                            if (Range < 41)
                             {
                                 // The rate drops trailing zeros and keeps at most two decimals, so
                                 // 12.500 shows as 12.5 and 5.00 as 5. Convert.ToDecimal parses
@@ -192,9 +192,9 @@ namespace AuditNew
                     xlWorkSheet.get_Range("D83", misValue).Formula = Ds.Tables["ScheduleII"].Rows[0]["sch2_13a_d_r"].ToString();
                     xlWorkSheet.get_Range("F83", misValue).Formula = Ds.Tables["ScheduleII"].Rows[0]["sch2_13a_d_a"].ToString();
 
-                    // Rows 83 and 84 both read the sch2_13a_d columns.
-                    xlWorkSheet.get_Range("D84", misValue).Formula = Ds.Tables["ScheduleII"].Rows[0]["sch2_13a_d_r"].ToString();
-                    xlWorkSheet.get_Range("F84", misValue).Formula = Ds.Tables["ScheduleII"].Rows[0]["sch2_13a_d_a"].ToString();
+                    // Row 84 reads the sch2_13a_e columns.
+                    xlWorkSheet.get_Range("D84", misValue).Formula = Ds.Tables["ScheduleII"].Rows[0]["sch2_13a_e_r"].ToString();
+                    xlWorkSheet.get_Range("F84", misValue).Formula = Ds.Tables["ScheduleII"].Rows[0]["sch2_13a_e_a"].ToString();
 
                     // The label in C85 is written by code, next to the sch2_13a_f figures.
                     xlWorkSheet.get_Range("C85", misValue).Formula = "Expenses";
