@@ -227,8 +227,8 @@ namespace AuditNew
                     // any of them throws.
                     xlWorkSheet.get_Range("E125", misValue).Formula = Convert.ToDouble(Ds.Tables["ScheduleIII"].Rows[0]["sch3_9ag_r"]) + Convert.ToDouble(Ds.Tables["ScheduleIII"].Rows[0]["sch3_9ag1_r"]) + Convert.ToDouble(Ds.Tables["ScheduleIII"].Rows[0]["sch3_9af_r"]) + Convert.ToDouble(Ds.Tables["ScheduleIII"].Rows[0]["sch3_9ag2_r"]); ;
                     xlWorkSheet.get_Range("F125", misValue).Formula = Convert.ToDouble(Ds.Tables["ScheduleIII"].Rows[0]["sch3_9ag_a"]) + Convert.ToDouble(Ds.Tables["ScheduleIII"].Rows[0]["sch3_9ag1_a"]) + Convert.ToDouble(Ds.Tables["ScheduleIII"].Rows[0]["sch3_9af_a"]) + Convert.ToDouble(Ds.Tables["ScheduleIII"].Rows[0]["sch3_9ag2_a"]); ;
-                    xlWorkSheet.get_Range("E130", misValue).Formula = Convert.ToDouble(Ds.Tables["ScheduleIII"].Rows[0]["sch3_9bb_r"]);
-                    xlWorkSheet.get_Range("F130", misValue).Formula = Convert.ToDouble(Ds.Tables["ScheduleIII"].Rows[0]["sch3_9bb_a"]);
+                    xlWorkSheet.get_Range("E130", misValue).Formula = Convert.ToDouble(Ds.Tables["ScheduleIII"].Rows[0]["sch3_9ba_r"]);
+                    xlWorkSheet.get_Range("F130", misValue).Formula = Convert.ToDouble(Ds.Tables["ScheduleIII"].Rows[0]["sch3_9ba_a"]);
                     xlWorkSheet.get_Range("E131", misValue).Formula = Convert.ToDouble(Ds.Tables["ScheduleIII"].Rows[0]["sch3_9bb_r"]);
                     xlWorkSheet.get_Range("F131", misValue).Formula = Convert.ToDouble(Ds.Tables["ScheduleIII"].Rows[0]["sch3_9bb_a"]);
                     xlWorkSheet.get_Range("E132", misValue).Formula = Convert.ToDouble(Ds.Tables["ScheduleIII"].Rows[0]["sch3_9bc_r"]);
