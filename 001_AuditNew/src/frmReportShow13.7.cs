@@ -294,9 +294,9 @@ namespace AuditNew
 			{
 				Range = 0;
 				xlWorkSheet = (_Excel.Worksheet)xlWorkBook.Worksheets.get_Item(15);
-				// TOP 49 matches rows 7 to 55. The remainder total below must use the same count
+				// TOP 48 matches rows 7 to 54. The remainder total below must use the same count
 				// and order.
-				Sql = "SELECT TOP 49 FromDate, ToDate, DueDate, ReturnType, FillingDate, PaymentType, TaxPaidAmount, PaymentDate, InterestAmount,InterestPaid";
+				Sql = "SELECT TOP 48 FromDate, ToDate, DueDate, ReturnType, FillingDate, PaymentType, TaxPaidAmount, PaymentDate, InterestAmount,InterestPaid";
 				Sql += " From dbo.AnnexurePaymentnew13";
 				Sql = Sql + " WHERE (PaymentType = 'CST') and AuditID = @AuditID";
 				Sql += " order by TaxPaidAmount desc";
@@ -310,9 +310,9 @@ namespace AuditNew
 				int num = 0;
 				while (dataTable.Rows.Count > num)
 				{
-					// The row cap of 56 stops the writes at row 55 even if more rows were
+					// The row cap of 55 stops the writes at row 54 even if more rows were
 					// returned.
-					if (Range < 56 && num < 50)
+					if (Range < 55 && num < 50)
 					{
 						(xlWorkSheet.get_Range("B" + Convert.ToString(Range), misValue)).Formula = string.Format("{0:dd/MM/yy}", Convert.ToDateTime(dataTable.Rows[num]["FromDate"].ToString()));
 						(xlWorkSheet.get_Range("C" + Convert.ToString(Range), misValue)).Formula = string.Format("{0:dd/MM/yy}", Convert.ToDateTime(dataTable.Rows[num]["ToDate"].ToString()));
@@ -327,7 +327,7 @@ namespace AuditNew
 				}
 				// The CST remainder total is written on row 55.
 				Sql = " SELECT SUM(TaxPaidAmount) AS TaxPaidAmount, SUM(InterestAmount) AS InterestAmount, SUM(InterestPaid) AS InterestPaid FROM AnnexurePaymentnew13 ";
-				Sql = Sql + " WHERE PaymentType = 'CST' AND ID NOT IN (SELECT TOP 49 ID FROM AnnexurePaymentnew13 WHERE PaymentType = 'CST' AND AuditID = @AuditID order by TaxPaidAmount desc) AND AuditID = @AuditID";
+				Sql = Sql + " WHERE PaymentType = 'CST' AND ID NOT IN (SELECT TOP 48 ID FROM AnnexurePaymentnew13 WHERE PaymentType = 'CST' AND AuditID = @AuditID order by TaxPaidAmount desc) AND AuditID = @AuditID";
 				Da = new SqlDataAdapter(Sql, Con);
 				Da.SelectCommand.Parameters.AddWithValue("@AuditID", AuditID);
 				dataTable = new DataTable();
