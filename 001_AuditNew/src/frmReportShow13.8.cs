@@ -28,7 +28,7 @@ namespace AuditNew
                 Sql += " INNER JOIN dbo.Customer ON dbo.Audit13new.customercode = dbo.Customer.CustomerCode ";
                 Sql += " AND dbo.Audit13new.yearid = dbo.Customer.YearID ";
                 Sql += " WHERE dbo.Audit13new.Auditid = @AuditID";
-                Sql += " ORDER BY dbo.AnnexureTDSnew13.TDSAmount desc ";
+                Sql += " ORDER BY dbo.AnnexureTDSnew13.TDSAmount desc, dbo.AnnexureTDSnew13.ID ";
 
                 Da = new SqlDataAdapter(Sql, Con);
                 Da.SelectCommand.Parameters.AddWithValue("@AuditID", AuditID);
@@ -71,7 +71,7 @@ namespace AuditNew
                 Sql += " WHERE dbo.AnnexureTDSnew13.AuditID = @AuditID";
                 Sql += " AND ID NOT IN ( SELECT TOP 99 ID FROM dbo.AnnexureTDSnew13 ";
                 Sql += " WHERE dbo.AnnexureTDSnew13.AuditID =  @AuditID";
-                Sql += " ORDER BY TDSAmount desc ) ";
+                Sql += " ORDER BY TDSAmount desc, ID ) ";
 
                 Da = new SqlDataAdapter(Sql, Con);
                 Da.SelectCommand.Parameters.AddWithValue("@AuditID", AuditID);
@@ -99,7 +99,7 @@ namespace AuditNew
                 Sql = " SELECT TOP 499 ContractorName, TINNo, TDSMadeAmt, TaxToBeDeducted, TaxDeducted, InterestPayable, AmountPaid";
                 Sql += " From dbo.AnnexureDnew13";
                 Sql += " Where (AuditID = @AuditID )";
-                Sql += " ORDER BY ContractorName";
+                Sql += " ORDER BY ContractorName, ID";
 
                 Da = new SqlDataAdapter(Sql, Con);
                 Da.SelectCommand.Parameters.AddWithValue("@AuditID", AuditID);
@@ -142,7 +142,7 @@ namespace AuditNew
                 Sql+= " WHERE AuditID = @AuditID";
                 // The subquery must keep the same TOP 499 and ContractorName order as the listing,
                 // so the rows excluded here are exactly the ones written above.
-                Sql += " AND ID NOT IN ( SELECT TOP 499 ID From dbo.AnnexureDnew13 Where AuditID = @AuditID ORDER BY ContractorName) ";
+                Sql += " AND ID NOT IN ( SELECT TOP 499 ID From dbo.AnnexureDnew13 Where AuditID = @AuditID ORDER BY ContractorName, ID) ";
                 Ds= new DataSet();
                 Da = new SqlDataAdapter(Sql, Con);
                 Da.SelectCommand.Parameters.AddWithValue("@AuditID", AuditID);
