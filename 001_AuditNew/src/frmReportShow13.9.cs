@@ -54,9 +54,9 @@ namespace AuditNew
                         }
                         else
                         {
-                            // Like the E3 list, this check reads the first row for every i, so the
-                            // result depends on whichever rate sorts highest.
-                            if (Convert.ToDouble(Ds.Tables["Annexure_E1"].Rows[0]["NetAmount"]) != 0)
+                            // Like the E3 list, this check reads the current row, so each
+                            // zero-value rate is skipped on its own.
+                            if (Convert.ToDouble(Ds.Tables["Annexure_E1"].Rows[i]["NetAmount"]) != 0)
                             {
                                 // Rows beyond the ninth rate are dropped without notice, so rates
                                 // near the end of the Taxrate DESC order are the ones that go
@@ -188,10 +188,9 @@ namespace AuditNew
                     Range = 41;
                     for (int i = 0; i < Ds.Tables["Annexure_E3"].Rows.Count; i++)
                     {
-                        // This check reads the first row, not row i. A zero NetAmount in the
-                        // highest-sorted rate therefore suppresses the whole list, and nonzero
-                        // first rows let zero-value later rows through.
-                        if (Convert.ToDouble(Ds.Tables["Annexure_E3"].Rows[0]["NetAmount"]) != 0)
+                        // This check reads the current row, so each zero-value rate is skipped
+                        // on its own and does not use up one of the nine slots.
+                        if (Convert.ToDouble(Ds.Tables["Annexure_E3"].Rows[i]["NetAmount"]) != 0)
                         {
                             if (Range < 50)
                             {
