@@ -113,14 +113,14 @@ namespace AuditNew
         {
             CheckValidation(sch1_3n_r);
             dbtxt_Change(sch1_3n_r);
-            sch1_6a_g_diff.Text = (Fun.setValue(sch1_3n_a.Text) - Fun.setValue(sch1_3n_r.Text)).ToString();
+            sch1_3n_diff.Text = (Fun.setValue(sch1_3n_a.Text) - Fun.setValue(sch1_3n_r.Text)).ToString();
         }
 
         private void sch1_3n_a_TextChanged(object sender, EventArgs e)
         {
             CheckValidation(sch1_3n_a);
             dbtxt_Change(sch1_3n_a);
-            sch1_6a_g_diff.Text = (Fun.setValue(sch1_3n_a.Text) - Fun.setValue(sch1_3n_r.Text)).ToString();
+            sch1_3n_diff.Text = (Fun.setValue(sch1_3n_a.Text) - Fun.setValue(sch1_3n_r.Text)).ToString();
         }
 
 
@@ -385,8 +385,8 @@ namespace AuditNew
         }
 
         /// <summary>
-        /// A new row is added only when the first cell of the last row has a value. Column 0 is the
-        /// hidden DESCRIPTION column.
+        /// A new row is added only when some cell of the last row has a value. Column 0 is the
+        /// hidden DESCRIPTION column, so it alone can't tell.
         /// </summary>
         private void addNewRowToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -394,14 +394,14 @@ namespace AuditNew
 
             if (Flag_Btn0 == 1)
             {
-                if (Datagrid.Rows[i].Cells[0].Value == null)
+                if (RowIsBlank(i))
                     MessageBox.Show("Current Row Blank..........", "M-VAT Computation", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 else
                     Datagrid.Rows.Add();
             }
             if (Flag_Btn1 == 1)
             {
-                if (Datagrid.Rows[i].Cells[0].Value == null)
+                if (RowIsBlank(i))
                     MessageBox.Show("Current Row Blank..........", "M-VAT Computation", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 else
                     Datagrid.Rows.Add();
@@ -472,7 +472,7 @@ namespace AuditNew
 
         /// <summary>
         /// Sums the returned and audited taxable values and taxes over every grid row and copies
-        /// the totals to the schedule fields. Empty (null) cells count as 0 under Convert.ToInt64.
+        /// the totals to the schedule fields. Empty (null or empty-text) cells count as 0.
         /// Any other cell text must be a whole number.
         /// </summary>
         private void MakeCaluletion()
@@ -482,10 +482,10 @@ namespace AuditNew
                 Int64 amt = 0, int1 = 0, amt1 = 0, int2 = 0;
                 for (int i = 0; i < Datagrid.RowCount; i++)
                 {
-                    amt += Convert.ToInt64(Datagrid.Rows[i].Cells["TAXABLE"].Value);
-                    int1 += Convert.ToInt64(Datagrid.Rows[i].Cells["TAX"].Value);
-                    amt1 += Convert.ToInt64(Datagrid.Rows[i].Cells["TAXABLE1"].Value);
-                    int2 += Convert.ToInt64(Datagrid.Rows[i].Cells["TAX1"].Value);
+                    amt += CellToInt64(Datagrid.Rows[i].Cells["TAXABLE"].Value);
+                    int1 += CellToInt64(Datagrid.Rows[i].Cells["TAX"].Value);
+                    amt1 += CellToInt64(Datagrid.Rows[i].Cells["TAXABLE1"].Value);
+                    int2 += CellToInt64(Datagrid.Rows[i].Cells["TAX1"].Value);
                 }
                 txtAmountTotal.Text = Convert.ToString(amt);
                 txtInterestTotal.Text = Convert.ToString(int1);
@@ -510,10 +510,10 @@ namespace AuditNew
                 Int64 amt = 0, int1 = 0, amt1 = 0, int2 = 0;
                 for (int i = 0; i < Datagrid.RowCount; i++)
                 {
-                    amt += Convert.ToInt64(Datagrid.Rows[i].Cells["TAXABLE"].Value);
-                    int1 += Convert.ToInt64(Datagrid.Rows[i].Cells["TAX"].Value);
-                    amt1 += Convert.ToInt64(Datagrid.Rows[i].Cells["TAXABLE1"].Value);
-                    int2 += Convert.ToInt64(Datagrid.Rows[i].Cells["TAX1"].Value);
+                    amt += CellToInt64(Datagrid.Rows[i].Cells["TAXABLE"].Value);
+                    int1 += CellToInt64(Datagrid.Rows[i].Cells["TAX"].Value);
+                    amt1 += CellToInt64(Datagrid.Rows[i].Cells["TAXABLE1"].Value);
+                    int2 += CellToInt64(Datagrid.Rows[i].Cells["TAX1"].Value);
                 }
                 txtAmountTotal.Text = Convert.ToString(amt);
                 txtInterestTotal.Text = Convert.ToString(int1);
@@ -527,6 +527,20 @@ namespace AuditNew
                 sch1_5a_pa.Text = txtAmountTotal1.Text;
                 sch1_5a_ta.Text = txtInterestTotal1.Text;
             }
+        }
+
+        private bool RowIsBlank(int irow)
+        {
+            for (int n = 0; n < Datagrid.Columns.Count; n++)
+                if (Datagrid.Rows[irow].Cells[n].Value != null)
+                    return false;
+            return true;
+        }
+
+        private static Int64 CellToInt64(object value)
+        {
+            string s = Convert.ToString(value);
+            return string.IsNullOrEmpty(s) ? 0 : Convert.ToInt64(s);
         }
 
         private void Datagrid_CellValueChanged(object sender, DataGridViewCellEventArgs e)
@@ -592,6 +606,7 @@ namespace AuditNew
                 int c = 0;
                 for (int i = 0; i < Datagrid.Rows.Count; i++)
                 {
+                    c = 0;
                     for (int j = 0; j < Datagrid.Columns.Count; j++)
                     {
                         // A row is taken as having data when any cell is non-null while the panel
@@ -625,6 +640,7 @@ namespace AuditNew
                 rsBtn1.Clear();
                 for (int i = 0; i < Datagrid.Rows.Count; i++)
                 {
+                    c = 0;
                     for (int j = 0; j < Datagrid.Columns.Count; j++)
                     {
                         if (Datagrid.Rows[i].Cells[j].Value != null && Panel.Visible == true)
