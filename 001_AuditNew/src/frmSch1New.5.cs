@@ -707,8 +707,8 @@ namespace AuditNew
 
         private void _dbtxt_47_TextChanged(object sender, EventArgs e)
         {
-            CheckValidation(sch1_1c_a);
-            dbtxt_Change(sch1_1c_a);
+            CheckValidation(_dbtxt_47);
+            dbtxt_Change(_dbtxt_47);
             // This recomputes from _dbtxt_47 and _dbtxt_46 only, whatever the two calls above were
             // given. The shown difference always tracks these two boxes.
             otherDeduction_diff.Text = (Fun.setValue(_dbtxt_47.Text) - Fun.setValue(_dbtxt_46.Text)).ToString();
@@ -745,8 +745,8 @@ namespace AuditNew
         {
             // The label below is refreshed from sch1_3c_a and sch1_3c_r regardless of which box
             // the two calls above receive.
-            CheckValidation(sch1_1l_a);
-            dbtxt_Change(sch1_1l_a);
+            CheckValidation(sch1_3c_a);
+            dbtxt_Change(sch1_3c_a);
             sch1_3c_diff.Text = (Fun.setValue(sch1_3c_a.Text) - Fun.setValue(sch1_3c_r.Text)).ToString();
         }
 
