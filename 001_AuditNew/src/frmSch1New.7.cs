@@ -28,6 +28,7 @@ namespace AuditNew
                     int Blank = 0;
                     for (int r = 0; r < Datagrid.Rows.Count; r++)
                     {
+                        Blank = 0;
                         for (int c = 0; c < Datagrid.Columns.Count; c++)
                         {
 
@@ -96,6 +97,7 @@ namespace AuditNew
                     int Blank = 0;
                     for (int r = 0; r < Datagrid.Rows.Count; r++)
                     {
+                        Blank = 0;
                         for (int c = 0; c < Datagrid.Columns.Count; c++)
                         {
                             if (Datagrid.Rows[r].Cells[c].Value != null && Panel.Visible == true)
