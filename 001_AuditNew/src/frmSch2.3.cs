@@ -342,24 +342,32 @@ namespace AuditNew
 
         private void addNewRowToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // Only the last row is checked. Cell 0 is the hidden DESCRIPTION column, so a row the
-            // user filled still counts as blank unless a description was set.
+            // Only the last row is checked. It counts as blank only when none of its cells holds
+            // a value.
             int irow = Datagrid.RowCount - 1;
             if (Flag_Btn1 == 1)
             {
-                if (Datagrid.Rows[irow].Cells[0].Value == null)
+                if (RowIsBlank(irow))
                     MessageBox.Show("Current Row Blank..........", "M-VAT Computation", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 else
                     Datagrid.Rows.Add();
             }
             if (Flag_Btn2 == 1)
             {
-                if (Datagrid.Rows[irow].Cells[0].Value == null)
+                if (RowIsBlank(irow))
                     MessageBox.Show("Current Row Blank..........", "M-VAT Computation", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 else
                     Datagrid.Rows.Add();
             }
 
+        }
+
+        private bool RowIsBlank(int irow)
+        {
+            for (int n = 0; n < Datagrid.Columns.Count; n++)
+                if (Datagrid.Rows[irow].Cells[n].Value != null)
+                    return false;
+            return true;
         }
 
         private void deleteRowToolStripMenuItem_Click(object sender, System.EventArgs e)
@@ -406,9 +414,10 @@ namespace AuditNew
 
         private void tx1_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Only digits and backspace (8) are let through. Typed decimal points and minus signs
-            // are blocked, which matches the Int64 parsing in the totals.
-            if (!char.IsNumber(e.KeyChar) && e.KeyChar != 8)
+            // Only digits and backspace (8) are let through, plus one decimal point in the rate
+            // column (1). Other decimal points and minus signs are blocked, which matches the Int64
+            // parsing in the totals.
+            if (!char.IsNumber(e.KeyChar) && e.KeyChar != 8 && !(e.KeyChar == '.' && Datagrid.CurrentCell.ColumnIndex == 1 && !((TextBox)sender).Text.Contains(".")))
             {
                 e.Handled = true;
             }
@@ -440,10 +449,11 @@ namespace AuditNew
                 // so rsBtn1 keeps the row order that _cmd_1_Click shows when it reloads.
                 for (int ss = 0; ss < Datagrid.Rows.Count; ss++)
                 {
+                    k = 0;
                     for (int n = 0; n < Datagrid.Columns.Count; n++)
                     {
-                        // k is set outside the row loop and never reset. Once any cell in any row
-                        // is non-null, every later row is saved as well, blank rows included.
+                        // k is reset for each row, so only rows with at least one non-null cell
+                        // are saved.
                         if (Datagrid.Rows[ss].Cells[n].Value != null && Panel.Visible == true)
                             k = 1;
                     }
@@ -454,17 +464,15 @@ namespace AuditNew
                         x["description"] = Convert.ToString(Datagrid.Rows[ss].Cells["DESCRIPTION"].Value);
                         x["Rate"] = Convert.ToString(Datagrid.Rows[ss].Cells["RATE"].Value);
                         x["Taxable"] = Convert.ToString(Datagrid.Rows[ss].Cells["TAXABLE"].Value);
-                        // The null test looks at row 0 while the value comes from row ss. If row
-                        // 0's hidden QTY cell is empty, every saved row gets "0" whatever its own
-                        // cell holds. The SETOFF, GROSS and SETOFF1 lines below follow the same
-                        // rule.
-                        x["qty"] = Datagrid.Rows[0].Cells["QTY"].Value == null ? Convert.ToString("0") : Convert.ToString(Datagrid.Rows[ss].Cells["QTY"].Value);
+                        // If row ss's hidden QTY cell is empty, that saved row gets "0". The
+                        // SETOFF, GROSS and SETOFF1 lines below follow the same rule.
+                        x["qty"] = Datagrid.Rows[ss].Cells["QTY"].Value == null ? Convert.ToString("0") : Convert.ToString(Datagrid.Rows[ss].Cells["QTY"].Value);
                         x["Tax"] = Convert.ToString(Datagrid.Rows[ss].Cells["TAX"].Value);
-                        x["SetOff"] = Datagrid.Rows[0].Cells["SETOFF"].Value == null ? Convert.ToString("0") : Convert.ToString(Datagrid.Rows[ss].Cells["SETOFF"].Value);
+                        x["SetOff"] = Datagrid.Rows[ss].Cells["SETOFF"].Value == null ? Convert.ToString("0") : Convert.ToString(Datagrid.Rows[ss].Cells["SETOFF"].Value);
                         x["Taxable1"] = Convert.ToString(Datagrid.Rows[ss].Cells["TAXABLE1"].Value);
-                        x["Gross"] = Datagrid.Rows[0].Cells["GROSS"].Value == null ? Convert.ToString("0") : Convert.ToString(Datagrid.Rows[ss].Cells["GROSS"].Value);
+                        x["Gross"] = Datagrid.Rows[ss].Cells["GROSS"].Value == null ? Convert.ToString("0") : Convert.ToString(Datagrid.Rows[ss].Cells["GROSS"].Value);
                         x["Tax1"] = Convert.ToString(Datagrid.Rows[ss].Cells["TAX1"].Value);
-                        x["SetOff1"] = Datagrid.Rows[0].Cells["SETOFF1"].Value == null ? Convert.ToString("0") : Convert.ToString(Datagrid.Rows[ss].Cells["SETOFF1"].Value);
+                        x["SetOff1"] = Datagrid.Rows[ss].Cells["SETOFF1"].Value == null ? Convert.ToString("0") : Convert.ToString(Datagrid.Rows[ss].Cells["SETOFF1"].Value);
                         x["Diff"] = Convert.ToString(Datagrid.Rows[ss].Cells["DIFF"].Value);
                         rsBtn1.Rows.Add(x);
                     }
@@ -476,6 +484,7 @@ namespace AuditNew
                 int k = 0;
                 for (int ss = 0; ss < Datagrid.Rows.Count; ss++)
                 {
+                    k = 0;
                     for (int n = 0; n < Datagrid.Columns.Count; n++)
                     {
                         if (Datagrid.Rows[ss].Cells[n].Value != null && Panel.Visible == true)
@@ -488,13 +497,13 @@ namespace AuditNew
                         x["description"] = Convert.ToString(Datagrid.Rows[ss].Cells["DESCRIPTION"].Value);
                         x["Rate"] = Convert.ToString(Datagrid.Rows[ss].Cells["RATE"].Value);
                         x["Taxable"] = Convert.ToString(Datagrid.Rows[ss].Cells["TAXABLE"].Value);
-                        x["qty"] = Datagrid.Rows[0].Cells["QTY"].Value == null ? Convert.ToString("0") : Convert.ToString(Datagrid.Rows[ss].Cells["QTY"].Value);
+                        x["qty"] = Datagrid.Rows[ss].Cells["QTY"].Value == null ? Convert.ToString("0") : Convert.ToString(Datagrid.Rows[ss].Cells["QTY"].Value);
                         x["Tax"] = Convert.ToString(Datagrid.Rows[ss].Cells["TAX"].Value);
-                        x["SetOff"] = Datagrid.Rows[0].Cells["SETOFF"].Value == null ? Convert.ToString("0") : Convert.ToString(Datagrid.Rows[ss].Cells["SETOFF"].Value);
+                        x["SetOff"] = Datagrid.Rows[ss].Cells["SETOFF"].Value == null ? Convert.ToString("0") : Convert.ToString(Datagrid.Rows[ss].Cells["SETOFF"].Value);
                         x["Taxable1"] = Convert.ToString(Datagrid.Rows[ss].Cells["TAXABLE1"].Value);
-                        x["Gross"] = Datagrid.Rows[0].Cells["GROSS"].Value == null ? Convert.ToString("0") : Convert.ToString(Datagrid.Rows[ss].Cells["GROSS"].Value);
+                        x["Gross"] = Datagrid.Rows[ss].Cells["GROSS"].Value == null ? Convert.ToString("0") : Convert.ToString(Datagrid.Rows[ss].Cells["GROSS"].Value);
                         x["Tax1"] = Convert.ToString(Datagrid.Rows[ss].Cells["TAX1"].Value);
-                        x["SetOff1"] = Datagrid.Rows[0].Cells["SETOFF1"].Value == null ? Convert.ToString("0") : Convert.ToString(Datagrid.Rows[ss].Cells["SETOFF1"].Value);
+                        x["SetOff1"] = Datagrid.Rows[ss].Cells["SETOFF1"].Value == null ? Convert.ToString("0") : Convert.ToString(Datagrid.Rows[ss].Cells["SETOFF1"].Value);
                         x["Diff"] = Convert.ToString(Datagrid.Rows[ss].Cells["DIFF"].Value);
                         rsBtn2.Rows.Add(x);
                     }
@@ -522,6 +531,12 @@ namespace AuditNew
             f.menuStrip.Enabled = true;
         }
 
+        private long CellToLong(object value)
+        {
+            string s = Convert.ToString(value);
+            return s.Trim() == "" ? 0 : Convert.ToInt64(s);
+        }
+
         private void MakeCaluletion()
         {
             if (Flag_Btn1 == 1)
@@ -530,15 +545,15 @@ namespace AuditNew
                 long InterestTotal = 0;
                 long AmountTotal1 = 0;
                 long InterestTotal1 = 0;
-                // Convert.ToInt64 turns an empty cell (null) into 0, but it throws on an empty
-                // string or non-integer text. Cells filled from saved rows hold strings, so a row
-                // saved with a blank tax would throw here.
+                // CellToLong turns an empty cell (null or empty string) into 0, but it throws on
+                // non-integer text. Cells filled from saved rows hold strings, so a row saved with
+                // a blank tax counts as 0.
                 for (int irow = 0; irow < Datagrid.RowCount; irow++)
                 {
-                    AmountTotal += Convert.ToInt64(Datagrid.Rows[irow].Cells["TAXABLE"].Value);
-                    InterestTotal += Convert.ToInt64(Datagrid.Rows[irow].Cells["TAX"].Value);
-                    AmountTotal1 += Convert.ToInt64(Datagrid.Rows[irow].Cells["TAXABLE1"].Value);
-                    InterestTotal1 += Convert.ToInt64(Datagrid.Rows[irow].Cells["TAX1"].Value);
+                    AmountTotal += CellToLong(Datagrid.Rows[irow].Cells["TAXABLE"].Value);
+                    InterestTotal += CellToLong(Datagrid.Rows[irow].Cells["TAX"].Value);
+                    AmountTotal1 += CellToLong(Datagrid.Rows[irow].Cells["TAXABLE1"].Value);
+                    InterestTotal1 += CellToLong(Datagrid.Rows[irow].Cells["TAX1"].Value);
                 }
                 txtAmountTotal.Text = Convert.ToString(AmountTotal);
                 txtInterestTotal.Text = Convert.ToString(InterestTotal);
@@ -556,10 +571,10 @@ namespace AuditNew
                 long InterestTotal1 = 0;
                 for (int irow = 0; irow < Datagrid.RowCount; irow++)
                 {
-                    AmountTotal += Convert.ToInt64(Datagrid.Rows[irow].Cells["TAXABLE"].Value);
-                    InterestTotal += Convert.ToInt64(Datagrid.Rows[irow].Cells["TAX"].Value);
-                    AmountTotal1 += Convert.ToInt64(Datagrid.Rows[irow].Cells["TAXABLE1"].Value);
-                    InterestTotal1 += Convert.ToInt64(Datagrid.Rows[irow].Cells["TAX1"].Value);
+                    AmountTotal += CellToLong(Datagrid.Rows[irow].Cells["TAXABLE"].Value);
+                    InterestTotal += CellToLong(Datagrid.Rows[irow].Cells["TAX"].Value);
+                    AmountTotal1 += CellToLong(Datagrid.Rows[irow].Cells["TAXABLE1"].Value);
+                    InterestTotal1 += CellToLong(Datagrid.Rows[irow].Cells["TAX1"].Value);
                 }
                 txtAmountTotal.Text = Convert.ToString(AmountTotal);
                 txtInterestTotal.Text = Convert.ToString(InterestTotal);
