@@ -205,9 +205,9 @@ namespace AuditNew
                 // 9bg is mirrored into 9ca, which is the first operand of the 9c split.
                 sch3_9ca_r.Text = Fun.setValue(sch3_9bg_r.Text).ToString();
             }
-            if (Nmtextbox.Name == "sch3_9ba_a" || Nmtextbox.Name == "sch3_9bb_a" || Nmtextbox.Name == "sch3_9bc_a" || Nmtextbox.Name == "sch3_9bd_a" || Nmtextbox.Name == "sch3_9be_a" || Nmtextbox.Name == "sch3_9bf_a" || Nmtextbox.Name == "sch3_9cd_r")
+            if (Nmtextbox.Name == "sch3_9ba_a" || Nmtextbox.Name == "sch3_9bb_a" || Nmtextbox.Name == "sch3_9bc_a" || Nmtextbox.Name == "sch3_9bd_a" || Nmtextbox.Name == "sch3_9be_a" || Nmtextbox.Name == "sch3_9bf_a")
             {
-                sch3_9bg_a.Text = (Fun.setValue(sch3_9ba_a.Text) + Fun.setValue(sch3_9bb_a.Text) + Fun.setValue(sch3_9bc_a.Text) + Fun.setValue(sch3_9bd_a.Text) + Fun.setValue(sch3_9be_a.Text) + Fun.setValue(sch3_9bf_a.Text) + Fun.setValue(sch3_9cd_r.Text)).ToString();
+                sch3_9bg_a.Text = (Fun.setValue(sch3_9ba_a.Text) + Fun.setValue(sch3_9bb_a.Text) + Fun.setValue(sch3_9bc_a.Text) + Fun.setValue(sch3_9bd_a.Text) + Fun.setValue(sch3_9be_a.Text) + Fun.setValue(sch3_9bf_a.Text)).ToString();
 
                 sch3_9ca_a.Text = Fun.setValue(sch3_9bg_a.Text).ToString();
             }
