@@ -23,6 +23,7 @@ namespace AuditNew
 
                 for (int i = 0; i < Datagrid.Rows.Count; i++)
                 {
+                    irow = 0;
                     for (int j = 0; j < Datagrid.Columns.Count; j++)
                     {
                         if (Datagrid.Rows[i].Cells[j].Value != null)
@@ -61,6 +62,7 @@ namespace AuditNew
 
                 for (int i = 0; i < Datagrid.Rows.Count; i++)
                 {
+                    irow = 0;
                     for (int j = 0; j < Datagrid.Columns.Count; j++)
                     {
                         if (Datagrid.Rows[i].Cells[j].Value != null)
