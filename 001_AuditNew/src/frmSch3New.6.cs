@@ -640,7 +640,7 @@ namespace AuditNew
 		#region Checkvalidation
 		/// <summary>
 		/// Keeps only character codes 48 to 58 (the digits 0 to 9 and ':') and '-' (45). A '-' is
-		/// kept only when it is met on the first pass of the loop. After each removal the caret is
+		/// kept only as the first character. After each removal the caret is
 		/// moved to the end of the text.
 		/// </summary>
 		public void CheckValidation(System.Windows.Forms.TextBox Nmtextbox)
@@ -652,16 +652,20 @@ namespace AuditNew
 				for(int i = 0; i < Nmtextbox.Text.Length; i++)
 				{
 					cnt++; 
-					int k=chr[i];
+					int k=Nmtextbox.Text[i];
 					if((k > 58 || k < 48) && k!=45 )
 					{
 						Nmtextbox.Text = Nmtextbox.Text.Remove(i, 1);
 						Nmtextbox.SelectionStart = Nmtextbox.Text.Length;
+						i--;
+						cnt--;
 					}
 					else if(k==45 && cnt!=1)
 					{
 						Nmtextbox.Text = Nmtextbox.Text.Remove(i, 1);
 						Nmtextbox.SelectionStart = Nmtextbox.Text.Length;
+						i--;
+						cnt--;
 					}
 				}
 			}
