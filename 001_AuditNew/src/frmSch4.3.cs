@@ -25,27 +25,27 @@ namespace AuditNew
             }
             if (Nmtextbox.Name == "sch4_4_a_r" || Nmtextbox.Name == "sch4_4_b_r")
             {
-                this.sch4_4_b_r.Text =( Fun.setValue(this.sch4_4_a_r.Text) - Fun.setValue(this.sch4_4_a_r.Text)).ToString();
+                this.sch4_4_b_r1.Text = (Fun.setValue(this.sch4_4_a_r.Text) - Fun.setValue(this.sch4_4_b_r.Text)).ToString();
             }
             if (Nmtextbox.Name == "sch4_4_a_a" || Nmtextbox.Name == "sch4_4_b_a")
             {
                 this.sch4_4_c_a.Text = (Fun.setValue(this.sch4_4_a_a.Text) - Fun.setValue(this.sch4_4_b_a.Text)).ToString();
             }
-            if (Nmtextbox.Name == "sch4_4_b_r" || Nmtextbox.Name == "sch4_4_d_r" || Nmtextbox.Name == "sch4_4_e_r" || Nmtextbox.Name == "sch4_4_f_r"
+            if (Nmtextbox.Name == "sch4_4_b_r1" || Nmtextbox.Name == "sch4_4_d_r" || Nmtextbox.Name == "sch4_4_e_r" || Nmtextbox.Name == "sch4_4_f_r"
                 || Nmtextbox.Name == "sch4_4_g_r" || Nmtextbox.Name == "sch4_4_h_r" || Nmtextbox.Name == "sch4_4_i_r" || Nmtextbox.Name == "sch4_4_j_r"
                 || Nmtextbox.Name == "sch4_4_k_r" || Nmtextbox.Name == "sch4_4_l_r")
             {
-                // Net equals the opening amount b minus the sum of deductions d to l. The result
+                // Net equals the amount c (b_r1) minus the sum of deductions d to l. The result
                 // can be negative; there is no surplus/deficit split here. For example, 1000 -
                 // (200 + 300) = 500.
-                this.sch4_4_m_r.Text = (Fun.setValue(this.sch4_4_b_r.Text) - (Fun.setValue(this.sch4_4_d_r.Text) + Fun.setValue(this.sch4_4_e_r.Text) + Fun.setValue(this.sch4_4_f_r.Text) + Fun.setValue(this.sch4_4_g_r.Text) + Fun.setValue(this.sch4_4_h_r.Text) + Fun.setValue(this.sch4_4_i_r.Text) + Fun.setValue(this.sch4_4_j_r.Text) + Fun.setValue(this.sch4_4_k_r.Text) + Fun.setValue(this.sch4_4_l_r.Text))).ToString();
+                this.sch4_4_m_r.Text = (Fun.setValue(this.sch4_4_b_r1.Text) - (Fun.setValue(this.sch4_4_d_r.Text) + Fun.setValue(this.sch4_4_e_r.Text) + Fun.setValue(this.sch4_4_f_r.Text) + Fun.setValue(this.sch4_4_g_r.Text) + Fun.setValue(this.sch4_4_h_r.Text) + Fun.setValue(this.sch4_4_i_r.Text) + Fun.setValue(this.sch4_4_j_r.Text) + Fun.setValue(this.sch4_4_k_r.Text) + Fun.setValue(this.sch4_4_l_r.Text))).ToString();
 
             }
             if (Nmtextbox.Name == "sch4_4_c_a" || Nmtextbox.Name == "sch4_4_d_a" || Nmtextbox.Name == "sch4_4_e_a" || Nmtextbox.Name == "sch4_4_f_a"
                 || Nmtextbox.Name == "sch4_4_g_a" || Nmtextbox.Name == "sch4_4_h_a" || Nmtextbox.Name == "sch4_4_i_a" || Nmtextbox.Name == "sch4_4_j_a"
                 || Nmtextbox.Name == "sch4_4_k_a" || Nmtextbox.Name == "sch4_4_l_a")
             {
-                // Same as the _r column, but the starting amount is c_a, the derived difference
+                // Same as the _r column; the starting amount is c_a, the derived difference
                 // from the block above, so editing a_a or b_a alone does not refresh this net
                 // figure.
                 this.sch4_4_m_a.Text = (Fun.setValue(this.sch4_4_c_a.Text) - (Fun.setValue(this.sch4_4_d_a.Text) + Fun.setValue(this.sch4_4_e_a.Text) + Fun.setValue(this.sch4_4_f_a.Text) + Fun.setValue(this.sch4_4_g_a.Text) + Fun.setValue(this.sch4_4_h_a.Text) + Fun.setValue(this.sch4_4_i_a.Text) + Fun.setValue(this.sch4_4_j_a.Text) + Fun.setValue(this.sch4_4_k_a.Text) + Fun.setValue(this.sch4_4_l_a.Text))).ToString();
@@ -121,12 +121,12 @@ namespace AuditNew
             {
                 // The 9b total adds items a to f and h. The trigger list and the summed fields
                 // should be kept in step, or the total goes stale when an unlisted input changes.
-                this.sch4_9b_g_r.Text = (Fun.setValue(this.sch4_9b_a_r.Text) + Fun.setValue(this.sch4_9b_b_r.Text) + Fun.setValue(this.sch4_9b_c_r.Text) + Fun.setValue(this.sch4_9b_d_r.Text) + Fun.setValue(this.sch4_9b_e_r.Text) + Fun.setValue(this.sch4_9b_f_r.Text) + Fun.setValue(this.sch4_9b_h_r.Text) + Fun.setValue(this.sch4_9b_h_a.Text)).ToString();
+                this.sch4_9b_g_r.Text = (Fun.setValue(this.sch4_9b_a_r.Text) + Fun.setValue(this.sch4_9b_b_r.Text) + Fun.setValue(this.sch4_9b_c_r.Text) + Fun.setValue(this.sch4_9b_d_r.Text) + Fun.setValue(this.sch4_9b_e_r.Text) + Fun.setValue(this.sch4_9b_f_r.Text) + Fun.setValue(this.sch4_9b_h_r.Text)).ToString();
             }
             if (Nmtextbox.Name == "sch4_9b_a_a" || Nmtextbox.Name == "sch4_9b_b_a" || Nmtextbox.Name == "sch4_9b_c_a" || Nmtextbox.Name == "sch4_9b_d_a"
                 || Nmtextbox.Name == "sch4_9b_e_a" || Nmtextbox.Name == "sch4_9b_f_a" || Nmtextbox.Name == "sch4_9b_h_a")
             {
-                this.sch4_9b_g_a.Text = (Fun.setValue(this.sch4_9b_a_a.Text) + Fun.setValue(this.sch4_9b_b_a.Text) + Fun.setValue(this.sch4_9b_c_a.Text) + Fun.setValue(this.sch4_9b_d_a.Text) + Fun.setValue(this.sch4_9b_e_a.Text) + Fun.setValue(this.sch4_9b_f_a.Text) + Fun.setValue(this.sch4_9b_h_r.Text) + Fun.setValue(this.sch4_9b_h_a.Text)).ToString();
+                this.sch4_9b_g_a.Text = (Fun.setValue(this.sch4_9b_a_a.Text) + Fun.setValue(this.sch4_9b_b_a.Text) + Fun.setValue(this.sch4_9b_c_a.Text) + Fun.setValue(this.sch4_9b_d_a.Text) + Fun.setValue(this.sch4_9b_e_a.Text) + Fun.setValue(this.sch4_9b_f_a.Text) + Fun.setValue(this.sch4_9b_h_a.Text)).ToString();
             }
 
             if (Nmtextbox.Name == "sch4_9b_g_r")
