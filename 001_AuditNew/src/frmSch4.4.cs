@@ -22,12 +22,12 @@ namespace AuditNew
             sch4_COENo2.Text = Fun.setValue(sch4_COENo2.Text).ToString();
             sch4_COENo3.Text = Fun.setValue(sch4_COENo3.Text).ToString();
 
-            sch4_4_b_r.Text = (Fun.setValue(sch4_4_a_r.Text) - Fun.setValue(sch4_4_a_r.Text)).ToString();
+            sch4_4_b_r1.Text = (Fun.setValue(sch4_4_a_r.Text) - Fun.setValue(sch4_4_b_r.Text)).ToString();
             sch4_4_c_a.Text = (Fun.setValue(sch4_4_a_a.Text) - Fun.setValue(sch4_4_b_a.Text)).ToString();
             // Closing balance: the opening figure less the sum of the deductions d to l. For
-            // example, b = 1000 and deductions totalling 250 give m = 750. A negative result is
+            // example, c = 1000 and deductions totalling 250 give m = 750. A negative result is
             // written as it is and is not clamped.
-            sch4_4_m_r.Text = (Fun.setValue(sch4_4_b_r.Text) - (Fun.setValue(sch4_4_d_r.Text) + Fun.setValue(sch4_4_e_r.Text) + Fun.setValue(sch4_4_f_r.Text) + Fun.setValue(sch4_4_g_r.Text) + Fun.setValue(sch4_4_h_r.Text) + Fun.setValue(sch4_4_i_r.Text) + Fun.setValue(sch4_4_j_r.Text) + Fun.setValue(sch4_4_k_r.Text) + Fun.setValue(sch4_4_l_r.Text))).ToString();
+            sch4_4_m_r.Text = (Fun.setValue(sch4_4_b_r1.Text) - (Fun.setValue(sch4_4_d_r.Text) + Fun.setValue(sch4_4_e_r.Text) + Fun.setValue(sch4_4_f_r.Text) + Fun.setValue(sch4_4_g_r.Text) + Fun.setValue(sch4_4_h_r.Text) + Fun.setValue(sch4_4_i_r.Text) + Fun.setValue(sch4_4_j_r.Text) + Fun.setValue(sch4_4_k_r.Text) + Fun.setValue(sch4_4_l_r.Text))).ToString();
             sch4_4_m_a.Text = (Fun.setValue(sch4_4_c_a.Text) - (Fun.setValue(sch4_4_d_a.Text) + Fun.setValue(sch4_4_e_a.Text) + Fun.setValue(sch4_4_f_a.Text) + Fun.setValue(sch4_4_g_a.Text) + Fun.setValue(sch4_4_h_a.Text) + Fun.setValue(sch4_4_i_a.Text) + Fun.setValue(sch4_4_j_a.Text) + Fun.setValue(sch4_4_k_a.Text) + Fun.setValue(sch4_4_l_a.Text))).ToString();
 
             // Net figure for part 6: a less b. It is computed before the o totals below, which
@@ -51,8 +51,8 @@ namespace AuditNew
             sch4_9a_g_r.Text = (Fun.setValue(sch4_9a_a_r.Text) + Fun.setValue(sch4_9a_b_r.Text) + Fun.setValue(sch4_9a_c_r.Text) + Fun.setValue(sch4_9a_d_r.Text) + Fun.setValue(sch4_9a_e_r.Text) + Fun.setValue(sch4_9a_f_r.Text)).ToString();
             sch4_9a_g_a.Text = (Fun.setValue(sch4_9a_a_a.Text) + Fun.setValue(sch4_9a_b_a.Text) + Fun.setValue(sch4_9a_c_a.Text) + Fun.setValue(sch4_9a_d_a.Text) + Fun.setValue(sch4_9a_e_a.Text) + Fun.setValue(sch4_9a_f_a.Text)).ToString();
 
-            sch4_9b_g_r.Text = (Fun.setValue(sch4_9b_a_r.Text) + Fun.setValue(sch4_9b_b_r.Text) + Fun.setValue(sch4_9b_c_r.Text) + Fun.setValue(sch4_9b_d_r.Text) + Fun.setValue(sch4_9b_e_r.Text) + Fun.setValue(sch4_9b_f_r.Text) + Fun.setValue(sch4_9b_h_r.Text) + Fun.setValue(sch4_9b_h_a.Text)).ToString();
-            sch4_9b_g_a.Text = (Fun.setValue(sch4_9b_a_a.Text) + Fun.setValue(sch4_9b_b_a.Text) + Fun.setValue(sch4_9b_c_a.Text) + Fun.setValue(sch4_9b_d_a.Text) + Fun.setValue(sch4_9b_e_a.Text) + Fun.setValue(sch4_9b_f_a.Text) + Fun.setValue(sch4_9b_h_r.Text) + Fun.setValue(sch4_9b_h_a.Text)).ToString();
+            sch4_9b_g_r.Text = (Fun.setValue(sch4_9b_a_r.Text) + Fun.setValue(sch4_9b_b_r.Text) + Fun.setValue(sch4_9b_c_r.Text) + Fun.setValue(sch4_9b_d_r.Text) + Fun.setValue(sch4_9b_e_r.Text) + Fun.setValue(sch4_9b_f_r.Text) + Fun.setValue(sch4_9b_h_r.Text)).ToString();
+            sch4_9b_g_a.Text = (Fun.setValue(sch4_9b_a_a.Text) + Fun.setValue(sch4_9b_b_a.Text) + Fun.setValue(sch4_9b_c_a.Text) + Fun.setValue(sch4_9b_d_a.Text) + Fun.setValue(sch4_9b_e_a.Text) + Fun.setValue(sch4_9b_f_a.Text) + Fun.setValue(sch4_9b_h_a.Text)).ToString();
 
             // The 9c copies must stay below the 9a and 9b totals. Moved above them, they would
             // copy the totals left from the previous run.
