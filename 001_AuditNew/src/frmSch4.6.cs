@@ -481,6 +481,7 @@ namespace AuditNew
                 AflgData = 0;
                 for (j = 0; j <= Datagrid.Rows.Count - 1; j++)
                 {
+                    AflgData = 0;
                     for (k = 0; k <= Datagrid.Columns.Count - 1; k++)
                     {
                         // A row is copied once a cell holding a value has been seen while the
@@ -518,6 +519,7 @@ namespace AuditNew
                 AflgData1 = 0;
                 for (j = 0; j <= Datagrid.Rows.Count - 1; j++)
                 {
+                    AflgData1 = 0;
                     for (k = 0; k <= Datagrid.Columns.Count - 1; k++)
                     {
                         if (!(Datagrid.Rows[j].Cells[k].Value == null) && Panel.Visible == true)
@@ -551,6 +553,7 @@ namespace AuditNew
                 AflgData2 = 0;
                 for (j = 0; j <= Datagrid.Rows.Count - 1; j++)
                 {
+                    AflgData2 = 0;
                     for (k = 0; k <= Datagrid.Columns.Count - 1; k++)
                     {
                         if (!(Datagrid.Rows[j].Cells[k].Value == null) && Panel.Visible == true)
@@ -584,6 +587,7 @@ namespace AuditNew
                 AflgData3 = 0;
                 for (j = 0; j <= Datagrid.Rows.Count - 1; j++)
                 {
+                    AflgData3 = 0;
                     for (k = 0; k <= Datagrid.Columns.Count - 1; k++)
                     {
                         if (!(Datagrid.Rows[j].Cells[k].Value == null) && Panel.Visible == true)
@@ -617,6 +621,7 @@ namespace AuditNew
                 AflgData4 = 0;
                 for (j = 0; j <= Datagrid.Rows.Count - 1; j++)
                 {
+                    AflgData4 = 0;
                     for (k = 0; k <= Datagrid.Columns.Count - 1; k++)
                     {
                         if (!(Datagrid.Rows[j].Cells[k].Value == null) && Panel.Visible == true)
