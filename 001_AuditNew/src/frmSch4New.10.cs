@@ -252,8 +252,9 @@ namespace AuditNew
                 || Datagrid.CurrentCell.ColumnIndex == 7 || Datagrid.CurrentCell.ColumnIndex == 8 || Datagrid.CurrentCell.ColumnIndex == 9
                 || Datagrid.CurrentCell.ColumnIndex == 10)
             {
-                // The editing TextBox is reused between cells, so each visit to a numeric cell
-                // adds the handler again. The removal in the else branch takes off only one copy.
+                // The editing TextBox is reused between cells, so the handler is taken off before
+                // it is added, which keeps a single copy attached.
+                tx1.KeyPress -= new KeyPressEventHandler(tx1_KeyPress);
                 tx1.KeyPress += new KeyPressEventHandler(tx1_KeyPress);
             }
             else
@@ -303,10 +304,9 @@ namespace AuditNew
 		{
 			try
 			{
-				// Totals are summed with Convert.ToInt64, so a cell holding a fractional string
-				// such as "12.5" makes the conversion throw, and the catch below leaves every
-				// total box unchanged for that pass. Empty cells convert to zero.
-				long t1 = 0, t2 = 0, t3 = 0, t4 = 0;
+				// Totals are summed with Convert.ToDouble, so a cell holding a fractional string
+				// such as "12.5" is added as entered. Empty cells convert to zero.
+				double t1 = 0, t2 = 0, t3 = 0, t4 = 0;
 				int i = 0;
 				if (Flag_Btn48 == (int)Constants.Checked)
 				{
@@ -316,10 +316,10 @@ namespace AuditNew
 					t4 = 0;
 					for (i = 0; i < Datagrid.RowCount; i++)
 					{
-						t1 = t1 + Convert.ToInt64(Datagrid.Rows[i].Cells["TAXABLE"].Value);
-						t2 = t2 + Convert.ToInt64(Datagrid.Rows[i].Cells["TAX"].Value);
-						t3 = t3 + Convert.ToInt64(Datagrid.Rows[i].Cells["TAXABLE1"].Value);
-						t4 = t4 + Convert.ToInt64(Datagrid.Rows[i].Cells["TAX1"].Value);
+						t1 = t1 + Convert.ToDouble(Datagrid.Rows[i].Cells["TAXABLE"].Value);
+						t2 = t2 + Convert.ToDouble(Datagrid.Rows[i].Cells["TAX"].Value);
+						t3 = t3 + Convert.ToDouble(Datagrid.Rows[i].Cells["TAXABLE1"].Value);
+						t4 = t4 + Convert.ToDouble(Datagrid.Rows[i].Cells["TAX1"].Value);
 					}
 					txtAmountTotal.Text = Convert.ToString(t1);
 					txtInterestTotal.Text = Convert.ToString(t2);
@@ -330,8 +330,10 @@ namespace AuditNew
 					txtTotalAmountTotal.Text = Convert.ToString(Fun.setValue(txtInterestTotal1.Text) - Fun.setValue(txtInterestTotal.Text));
 					// Only the "Other Sales" grid copies its tax totals into the schedule's 9(b)
 					// boxes. Grids 49, 51 and 53 update only the panel totals.
-					sch4_9b_a_r.Text = txtInterestTotal.Text;
-					sch4_9b_a_a.Text = txtInterestTotal1.Text;
+					// The schedule boxes hold whole rupees, so the totals are rounded as they
+					// are copied.
+					sch4_9b_a_r.Text = Convert.ToString(Math.Round(t2));
+					sch4_9b_a_a.Text = Convert.ToString(Math.Round(t4));
 				}
 				if (Flag_Btn49 == (int)Constants.Checked)
 				{
@@ -341,10 +343,10 @@ namespace AuditNew
 					t4 = 0;
 					for (i = 0; i < Datagrid.RowCount; i++)
 					{
-						t1 = t1 + Convert.ToInt64(Datagrid.Rows[i].Cells["TAXABLE"].Value);
-						t2 = t2 + Convert.ToInt64(Datagrid.Rows[i].Cells["TAX"].Value);
-						t3 = t3 + Convert.ToInt64(Datagrid.Rows[i].Cells["TAXABLE1"].Value);
-						t4 = t4 + Convert.ToInt64(Datagrid.Rows[i].Cells["TAX1"].Value);
+						t1 = t1 + Convert.ToDouble(Datagrid.Rows[i].Cells["TAXABLE"].Value);
+						t2 = t2 + Convert.ToDouble(Datagrid.Rows[i].Cells["TAX"].Value);
+						t3 = t3 + Convert.ToDouble(Datagrid.Rows[i].Cells["TAXABLE1"].Value);
+						t4 = t4 + Convert.ToDouble(Datagrid.Rows[i].Cells["TAX1"].Value);
 					}
 					txtAmountTotal.Text = Convert.ToString(t1);
 					txtInterestTotal.Text = Convert.ToString(t2);
@@ -360,10 +362,10 @@ namespace AuditNew
 					t4 = 0;
 					for (i = 0; i < Datagrid.RowCount; i++)
 					{
-						t1 = t1 + Convert.ToInt64(Datagrid.Rows[i].Cells["TAXABLE"].Value);
-						t2 = t2 + Convert.ToInt64(Datagrid.Rows[i].Cells["TAX"].Value);
-						t3 = t3 + Convert.ToInt64(Datagrid.Rows[i].Cells["TAXABLE1"].Value);
-						t4 = t4 + Convert.ToInt64(Datagrid.Rows[i].Cells["TAX1"].Value);
+						t1 = t1 + Convert.ToDouble(Datagrid.Rows[i].Cells["TAXABLE"].Value);
+						t2 = t2 + Convert.ToDouble(Datagrid.Rows[i].Cells["TAX"].Value);
+						t3 = t3 + Convert.ToDouble(Datagrid.Rows[i].Cells["TAXABLE1"].Value);
+						t4 = t4 + Convert.ToDouble(Datagrid.Rows[i].Cells["TAX1"].Value);
 					}
 					txtAmountTotal.Text = Convert.ToString(t1);
 					txtInterestTotal.Text = Convert.ToString(t2);
@@ -379,10 +381,10 @@ namespace AuditNew
 					t4 = 0;
 					for (i = 0; i < Datagrid.RowCount; i++)
 					{
-						t1 = t1 + Convert.ToInt64(Datagrid.Rows[i].Cells["TAXABLE"].Value);
-						t2 = t2 + Convert.ToInt64(Datagrid.Rows[i].Cells["TAX"].Value);
-						t3 = t3 + Convert.ToInt64(Datagrid.Rows[i].Cells["TAXABLE1"].Value);
-						t4 = t4 + Convert.ToInt64(Datagrid.Rows[i].Cells["TAX1"].Value);
+						t1 = t1 + Convert.ToDouble(Datagrid.Rows[i].Cells["TAXABLE"].Value);
+						t2 = t2 + Convert.ToDouble(Datagrid.Rows[i].Cells["TAX"].Value);
+						t3 = t3 + Convert.ToDouble(Datagrid.Rows[i].Cells["TAXABLE1"].Value);
+						t4 = t4 + Convert.ToDouble(Datagrid.Rows[i].Cells["TAX1"].Value);
 					}
 					txtAmountTotal.Text = Convert.ToString(t1);
 					txtInterestTotal.Text = Convert.ToString(t2);
@@ -398,10 +400,10 @@ namespace AuditNew
 					t4 = 0;
 					for (i = 0; i < Datagrid.RowCount; i++)
 					{
-						t1 = t1 + Convert.ToInt64(Datagrid.Rows[i].Cells["TAXABLE"].Value);
-						t2 = t2 + Convert.ToInt64(Datagrid.Rows[i].Cells["TAX"].Value);
-						t3 = t3 + Convert.ToInt64(Datagrid.Rows[i].Cells["TAXABLE1"].Value);
-						t4 = t4 + Convert.ToInt64(Datagrid.Rows[i].Cells["TAX1"].Value);
+						t1 = t1 + Convert.ToDouble(Datagrid.Rows[i].Cells["TAXABLE"].Value);
+						t2 = t2 + Convert.ToDouble(Datagrid.Rows[i].Cells["TAX"].Value);
+						t3 = t3 + Convert.ToDouble(Datagrid.Rows[i].Cells["TAXABLE1"].Value);
+						t4 = t4 + Convert.ToDouble(Datagrid.Rows[i].Cells["TAX1"].Value);
 					}
 					txtAmountTotal.Text = Convert.ToString(t1);
 					txtInterestTotal.Text = Convert.ToString(t2);
@@ -411,10 +413,10 @@ namespace AuditNew
 					// The set-off purchase grid copies all four totals into the schedule's 8(a)
 					// boxes. It runs last, so if several flags were ever set together its values
 					// would be the ones left showing.
-					sch4_8a_pr.Text = txtAmountTotal.Text;
-					sch4_8a_tr.Text = txtInterestTotal.Text;
-					sch4_8a_pa.Text = txtAmountTotal1.Text;
-					sch4_8a_ta.Text = txtInterestTotal1.Text;
+					sch4_8a_pr.Text = Convert.ToString(Math.Round(t1));
+					sch4_8a_tr.Text = Convert.ToString(Math.Round(t2));
+					sch4_8a_pa.Text = Convert.ToString(Math.Round(t3));
+					sch4_8a_ta.Text = Convert.ToString(Math.Round(t4));
 				}
 			}
 			catch (Exception excep)
@@ -432,22 +434,22 @@ namespace AuditNew
 					// DIFF is set once before TAX and TAX1 are recalculated and again after, so it
 					// always ends on the freshly computed taxes. For example TAXABLE 1000 at RATE
 					// 12.5 gives TAX 125; TAXABLE1 1200 gives TAX1 150, so DIFF is 25.
-					grd.Rows[irow].Cells["DIFF"].Value = Convert.ToInt64(grd.Rows[irow].Cells["TAX1"].Value) - Convert.ToInt64(grd.Rows[irow].Cells["TAX"].Value);
+					grd.Rows[irow].Cells["DIFF"].Value = Convert.ToDouble(grd.Rows[irow].Cells["TAX1"].Value) - Convert.ToDouble(grd.Rows[irow].Cells["TAX"].Value);
 					// Tax is recalculated only when both the amount and the rate are positive.
 					// Otherwise a tax typed by hand stays as entered, so zero-rated rows keep
 					// whatever the user put in TAX.
-					if (Convert.ToInt64(grd.Rows[irow].Cells["TAXABLE"].Value) > 0 && Convert.ToDouble(grd.Rows[irow].Cells["RATE"].Value) > 0)
+					if (Convert.ToDouble(grd.Rows[irow].Cells["TAXABLE"].Value) > 0 && Convert.ToDouble(grd.Rows[irow].Cells["RATE"].Value) > 0)
 					{
 						// Math.Round on a double uses banker's rounding, so 1005 at 5 percent,
 						// which is 50.25, becomes 50, while an exact half such as 2.5 rounds to 2,
 						// not 3.
-						grd.Rows[irow].Cells["TAX"].Value = Math.Round(Convert.ToInt64(grd.Rows[irow].Cells["TAXABLE"].Value) * Convert.ToDouble(grd.Rows[irow].Cells["RATE"].Value) / 100);
+						grd.Rows[irow].Cells["TAX"].Value = Math.Round(Convert.ToDouble(grd.Rows[irow].Cells["TAXABLE"].Value) * Convert.ToDouble(grd.Rows[irow].Cells["RATE"].Value) / 100);
 					}
-					if (Convert.ToInt64(grd.Rows[irow].Cells["TAXABLE1"].Value) > 0 && Convert.ToDouble(grd.Rows[irow].Cells["RATE"].Value) > 0)
+					if (Convert.ToDouble(grd.Rows[irow].Cells["TAXABLE1"].Value) > 0 && Convert.ToDouble(grd.Rows[irow].Cells["RATE"].Value) > 0)
 					{
-						grd.Rows[irow].Cells["TAX1"].Value = Math.Round(Convert.ToInt64(grd.Rows[irow].Cells["TAXABLE1"].Value) * Convert.ToDouble(grd.Rows[irow].Cells["RATE"].Value) / 100);
+						grd.Rows[irow].Cells["TAX1"].Value = Math.Round(Convert.ToDouble(grd.Rows[irow].Cells["TAXABLE1"].Value) * Convert.ToDouble(grd.Rows[irow].Cells["RATE"].Value) / 100);
 					}
-					grd.Rows[irow].Cells["DIFF"].Value = Convert.ToInt64(grd.Rows[irow].Cells["TAX1"].Value) - Convert.ToInt64(grd.Rows[irow].Cells["TAX"].Value);
+					grd.Rows[irow].Cells["DIFF"].Value = Convert.ToDouble(grd.Rows[irow].Cells["TAX1"].Value) - Convert.ToDouble(grd.Rows[irow].Cells["TAX"].Value);
 					// Writing DIFF, TAX and TAX1 raises CellValueChanged, which calls
 					// MakeCaluletion again. The totals are therefore refreshed several times for
 					// one edit, and this last call makes sure they reflect the final row values.
@@ -457,7 +459,7 @@ namespace AuditNew
 				// SETOFF1 minus SETOFF, and no tax is recomputed from the rate.
 				if (Flag_Btn50 == (int)Constants.Checked)
 				{
-					grd.Rows[irow].Cells["DIFF"].Value = Convert.ToInt64(grd.Rows[irow].Cells["SETOFF1"].Value) - Convert.ToInt64(grd.Rows[irow].Cells["SETOFF"].Value);
+					grd.Rows[irow].Cells["DIFF"].Value = Convert.ToDouble(grd.Rows[irow].Cells["SETOFF1"].Value) - Convert.ToDouble(grd.Rows[irow].Cells["SETOFF"].Value);
 					MakeCaluletion();
 				}
 			}
