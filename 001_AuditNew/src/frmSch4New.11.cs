@@ -28,9 +28,9 @@ namespace AuditNew
 					
 					
 					
-					// chk is set once before the row loop and never reset to 0. After the first
-					// row with any non-null cell, every later row is added, including rows that
-					// are entirely empty. If the panel is hidden, no row is ever added.
+					// chk is set to 0 before the row loop and again after each added row, so
+					// only rows with a non-null cell are added and empty rows are skipped. If
+					// the panel is hidden, no row is ever added.
 					int chk = 0;
 					int r=0;
 					
@@ -85,6 +85,7 @@ namespace AuditNew
 							
 							
 							rsBtn49.Rows.Add(NewRow);
+							chk = 0;
 						}
 					}
 					
@@ -148,6 +149,7 @@ namespace AuditNew
 							
 							
 							rsBtn48.Rows.Add(NewRow);
+							chk = 0;
 						}
 					}
 				}
@@ -208,6 +210,7 @@ namespace AuditNew
 							
 							
 							rsBtn50.Rows.Add(NewRow);
+							chk = 0;
 						}
 						
 					}
@@ -274,6 +277,7 @@ namespace AuditNew
 							
 							
 							rsBtn51.Rows.Add(NewRow);
+							chk = 0;
 						}
 						
 					}
@@ -338,6 +342,7 @@ namespace AuditNew
 							
 							
 							rsBtn53.Rows.Add(NewRow);
+							chk = 0;
 						}
 						
 					}
