@@ -17,7 +17,7 @@ namespace AuditNew {
 
 			//************************************************************			
 				if (Nmtextbox.Name == "sch4_4_a_r" || Nmtextbox.Name == "sch4_4_b_r") 
-					sch4_4_b_r.Text = (Fun.setValue(sch4_4_a_r.Text) - Fun.setValue(sch4_4_a_r.Text)).ToString();
+					sch4_4_b_r1.Text = (Fun.setValue(sch4_4_a_r.Text) - Fun.setValue(sch4_4_b_r.Text)).ToString();
 				
 				if (Nmtextbox.Name == "sch4_4_a_a" || Nmtextbox.Name == "sch4_4_b_a") 
 					sch4_4_c_a.Text = (Fun.setValue(sch4_4_a_a.Text) - Fun.setValue(sch4_4_b_a.Text)).ToString();
@@ -80,12 +80,12 @@ namespace AuditNew {
 
 			//************************************************************
 				if (Nmtextbox.Name == "sch4_9b_a_r" || Nmtextbox.Name == "sch4_9b_b_r" || Nmtextbox.Name == "sch4_9b_c_r" || Nmtextbox.Name == "sch4_9b_d_r" || Nmtextbox.Name == "sch4_9b_e_r" || Nmtextbox.Name == "sch4_9b_f_r" || Nmtextbox.Name == "sch4_9b_h_r") 
-					sch4_9b_g_r.Text = (Fun.setValue(sch4_9b_a_r.Text) + Fun.setValue(sch4_9b_b_r.Text) + Fun.setValue(sch4_9b_c_r.Text) + Fun.setValue(sch4_9b_d_r.Text) + Fun.setValue(sch4_9b_e_r.Text) + Fun.setValue(sch4_9b_f_r.Text) + Fun.setValue(sch4_9b_h_r.Text) + Fun.setValue(sch4_9b_h_a.Text)).ToString();
+					sch4_9b_g_r.Text = (Fun.setValue(sch4_9b_a_r.Text) + Fun.setValue(sch4_9b_b_r.Text) + Fun.setValue(sch4_9b_c_r.Text) + Fun.setValue(sch4_9b_d_r.Text) + Fun.setValue(sch4_9b_e_r.Text) + Fun.setValue(sch4_9b_f_r.Text) + Fun.setValue(sch4_9b_h_r.Text)).ToString();
 				
 				// The previous-year 9b total is recomputed whenever one of its seven listed inputs
 				// changes.
 				if (Nmtextbox.Name == "sch4_9b_a_a" || Nmtextbox.Name == "sch4_9b_b_a" || Nmtextbox.Name == "sch4_9b_c_a" || Nmtextbox.Name == "sch4_9b_d_a" || Nmtextbox.Name == "sch4_9b_e_a" || Nmtextbox.Name == "sch4_9b_f_a" || Nmtextbox.Name == "sch4_9b_h_a") 
-					sch4_9b_g_a.Text = (Fun.setValue(sch4_9b_a_a.Text) + Fun.setValue(sch4_9b_b_a.Text) + Fun.setValue(sch4_9b_c_a.Text) + Fun.setValue(sch4_9b_d_a.Text) + Fun.setValue(sch4_9b_e_a.Text) + Fun.setValue(sch4_9b_f_a.Text) + Fun.setValue(sch4_9b_h_r.Text) + Fun.setValue(sch4_9b_h_a.Text)).ToString();
+					sch4_9b_g_a.Text = (Fun.setValue(sch4_9b_a_a.Text) + Fun.setValue(sch4_9b_b_a.Text) + Fun.setValue(sch4_9b_c_a.Text) + Fun.setValue(sch4_9b_d_a.Text) + Fun.setValue(sch4_9b_e_a.Text) + Fun.setValue(sch4_9b_f_a.Text) + Fun.setValue(sch4_9b_h_a.Text)).ToString();
 
 			//************************************************************
 				if (Nmtextbox.Name == "sch4_9b_g_r") 
