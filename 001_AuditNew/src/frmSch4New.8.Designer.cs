@@ -136,8 +136,7 @@ namespace AuditNew
                     Fun.setValue(sch4_9b_d_r.Text) +
                     Fun.setValue(sch4_9b_e_r.Text) +
                     Fun.setValue(sch4_9b_f_r.Text) +
-                    Fun.setValue(sch4_9b_h_r.Text) +
-                    Fun.setValue(sch4_9b_h_a.Text)).ToString();
+                    Fun.setValue(sch4_9b_h_r.Text)).ToString();
 
                 sch4_9b_g_a.Text = (Fun.setValue(sch4_9b_a_a.Text) +
                     Fun.setValue(sch4_9b_b_a.Text) +
@@ -145,7 +144,6 @@ namespace AuditNew
                     Fun.setValue(sch4_9b_d_a.Text) +
                     Fun.setValue(sch4_9b_e_a.Text) +
                     Fun.setValue(sch4_9b_f_a.Text) +
-                    Fun.setValue(sch4_9b_h_r.Text) +
                     Fun.setValue(sch4_9b_h_a.Text)).ToString();
 
                 sch4_9c_a_r.Text = Fun.setValue(sch4_9b_g_r.Text).ToString();
