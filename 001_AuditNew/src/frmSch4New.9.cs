@@ -329,12 +329,11 @@ namespace AuditNew
             sch4_COENo4.Enabled = false;
         }
         /// <summary>
-        /// The text copied into sch4_COENo5 comes from sch4_ECNo3, not from the box whose change
-        /// raises this handler.
+        /// Same mirroring, from sch4_COENo3 into sch4_COENo5, which is disabled after the copy.
         /// </summary>
         private void sch4_COENo3_TextChanged(object sender, System.EventArgs e)
         {
-            sch4_COENo5.Text = sch4_ECNo3.Text;
+            sch4_COENo5.Text = sch4_COENo3.Text;
             sch4_COENo5.Enabled = false;
         }
         #endregion
