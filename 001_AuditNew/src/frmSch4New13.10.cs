@@ -184,8 +184,7 @@ namespace AuditNew
         private void tx1_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Only digits, the point and backspace (char 8) get through; every other key is
-            // swallowed. A point is accepted here even though the totals later parse cells as
-            // whole numbers.
+            // swallowed.
             if (e.KeyChar == '.') { }
             else if ((!char.IsNumber(e.KeyChar)) && e.KeyChar != (char)8)
                 e.Handled = true;
@@ -199,7 +198,10 @@ namespace AuditNew
             // control across cells.
             if (Datagrid.CurrentCell.ColumnIndex == 1 || Datagrid.CurrentCell.ColumnIndex == 2 || Datagrid.CurrentCell.ColumnIndex == 3 || Datagrid.CurrentCell.ColumnIndex == 4 || Datagrid.CurrentCell.ColumnIndex == 5 || Datagrid.CurrentCell.ColumnIndex == 6 ||
               Datagrid.CurrentCell.ColumnIndex == 7 || Datagrid.CurrentCell.ColumnIndex == 8 || Datagrid.CurrentCell.ColumnIndex == 9 || Datagrid.CurrentCell.ColumnIndex == 10)
+            {
+                tx1.KeyPress -= new KeyPressEventHandler(tx1_KeyPress);
                 tx1.KeyPress += new KeyPressEventHandler(tx1_KeyPress);
+            }
             else
                 tx1.KeyPress -= new KeyPressEventHandler(tx1_KeyPress);
         }
@@ -255,18 +257,14 @@ namespace AuditNew
             {
                 if (Flag_Btn48 == 1)
                 {
-                    // The totals are long because cell values are read as Int64. Whole amounts are
-                    // expected here.
-                    long tottaxable = 0,  tottax = 0, tottaxable1 = 0, tottax1 = 0;
+                    double tottaxable = 0,  tottax = 0, tottaxable1 = 0, tottax1 = 0;
                     for (int i = 0; i < Datagrid.RowCount; i++)
                     {
-                        // Convert.ToInt64 turns a null cell into 0, so blank rows add nothing.
-                        // Text holding a decimal point throws a FormatException, which goes to
-                        // RaiseError, and the total boxes keep their earlier values.
-                        tottaxable +=Convert.ToInt64(Datagrid.Rows[i].Cells["TAXABLE"].Value);
-                        tottax +=Convert.ToInt64(Datagrid.Rows[i].Cells["TAX"].Value);
-                        tottaxable1 +=Convert.ToInt64(Datagrid.Rows[i].Cells["TAXABLE1"].Value);
-                        tottax1 +=Convert.ToInt64(Datagrid.Rows[i].Cells["TAX1"].Value);
+                        // Convert.ToDouble turns a null cell into 0, so blank rows add nothing.
+                        tottaxable +=Convert.ToDouble(Datagrid.Rows[i].Cells["TAXABLE"].Value);
+                        tottax +=Convert.ToDouble(Datagrid.Rows[i].Cells["TAX"].Value);
+                        tottaxable1 +=Convert.ToDouble(Datagrid.Rows[i].Cells["TAXABLE1"].Value);
+                        tottax1 +=Convert.ToDouble(Datagrid.Rows[i].Cells["TAX1"].Value);
                     }
                     txtAmountTotal.Text = Convert.ToString( tottaxable);
                     txtInterestTotal.Text = Convert.ToString( tottax);
@@ -278,20 +276,22 @@ namespace AuditNew
 
                     // Only this grid and the _cmd_50 grid copy their totals into the schedule's
                     // own fields. The other grids fill the pop-up total boxes only.
-                    sch4_9b_a_r.Text = txtInterestTotal.Text;
-                    sch4_9b_a_a.Text = txtInterestTotal1.Text;
+                    // The schedule boxes hold whole rupees, so the totals are rounded as they
+                    // are copied.
+                    sch4_9b_a_r.Text = Convert.ToString(Math.Round(tottax));
+                    sch4_9b_a_a.Text = Convert.ToString(Math.Round(tottax1));
 
                 }
                
                 if (Flag_Btn49 == 1)
                 {
-                    long tottaxable = 0,  tottax = 0, tottaxable1 = 0, tottax1 = 0;
+                    double tottaxable = 0,  tottax = 0, tottaxable1 = 0, tottax1 = 0;
                     for (int i = 0; i < Datagrid.RowCount; i++)
                     {
-                        tottaxable +=Convert.ToInt64(Datagrid.Rows[i].Cells["TAXABLE"].Value);
-                        tottax +=Convert.ToInt64(Datagrid.Rows[i].Cells["TAX"].Value);
-                        tottaxable1 +=Convert.ToInt64(Datagrid.Rows[i].Cells["TAXABLE1"].Value);
-                        tottax1 +=Convert.ToInt64(Datagrid.Rows[i].Cells["TAX1"].Value);
+                        tottaxable +=Convert.ToDouble(Datagrid.Rows[i].Cells["TAXABLE"].Value);
+                        tottax +=Convert.ToDouble(Datagrid.Rows[i].Cells["TAX"].Value);
+                        tottaxable1 +=Convert.ToDouble(Datagrid.Rows[i].Cells["TAXABLE1"].Value);
+                        tottax1 +=Convert.ToDouble(Datagrid.Rows[i].Cells["TAX1"].Value);
                     }
                     txtAmountTotal.Text =Convert.ToString( tottaxable);
                     txtInterestTotal.Text =Convert.ToString( tottax);
@@ -302,13 +302,13 @@ namespace AuditNew
 
                 if (Flag_Btn51 == 1)
                 {
-                    long tottaxable = 0,  tottax = 0, tottaxable1 = 0, tottax1 = 0;
+                    double tottaxable = 0,  tottax = 0, tottaxable1 = 0, tottax1 = 0;
                     for (int i = 0; i < Datagrid.RowCount; i++)
                     {
-                        tottaxable +=Convert.ToInt64(Datagrid.Rows[i].Cells["TAXABLE"].Value);
-                        tottax +=Convert.ToInt64(Datagrid.Rows[i].Cells["TAX"].Value);
-                        tottaxable1 +=Convert.ToInt64(Datagrid.Rows[i].Cells["TAXABLE1"].Value);
-                        tottax1 +=Convert.ToInt64(Datagrid.Rows[i].Cells["TAX1"].Value);
+                        tottaxable +=Convert.ToDouble(Datagrid.Rows[i].Cells["TAXABLE"].Value);
+                        tottax +=Convert.ToDouble(Datagrid.Rows[i].Cells["TAX"].Value);
+                        tottaxable1 +=Convert.ToDouble(Datagrid.Rows[i].Cells["TAXABLE1"].Value);
+                        tottax1 +=Convert.ToDouble(Datagrid.Rows[i].Cells["TAX1"].Value);
                     }
                     txtAmountTotal.Text =Convert.ToString( tottaxable);
                     txtInterestTotal.Text =Convert.ToString( tottax);
@@ -319,13 +319,13 @@ namespace AuditNew
 
                 if (Flag_Btn53 == 1)
                 {
-                    long tottaxable = 0,  tottax = 0, tottaxable1 = 0, tottax1 = 0;
+                    double tottaxable = 0,  tottax = 0, tottaxable1 = 0, tottax1 = 0;
                     for (int i = 0; i < Datagrid.RowCount; i++)
                     {
-                        tottaxable +=Convert.ToInt64(Datagrid.Rows[i].Cells["TAXABLE"].Value);
-                        tottax +=Convert.ToInt64(Datagrid.Rows[i].Cells["TAX"].Value);
-                        tottaxable1 +=Convert.ToInt64(Datagrid.Rows[i].Cells["TAXABLE1"].Value);
-                        tottax1 +=Convert.ToInt64(Datagrid.Rows[i].Cells["TAX1"].Value);
+                        tottaxable +=Convert.ToDouble(Datagrid.Rows[i].Cells["TAXABLE"].Value);
+                        tottax +=Convert.ToDouble(Datagrid.Rows[i].Cells["TAX"].Value);
+                        tottaxable1 +=Convert.ToDouble(Datagrid.Rows[i].Cells["TAXABLE1"].Value);
+                        tottax1 +=Convert.ToDouble(Datagrid.Rows[i].Cells["TAX1"].Value);
                     }
                     txtAmountTotal.Text = Convert.ToString( tottaxable);
                     txtInterestTotal.Text = Convert.ToString( tottax);
@@ -336,13 +336,13 @@ namespace AuditNew
 
                 if (Flag_Btn50 == 1)
                 {
-                    long tottaxable = 0,  tottax = 0, tottaxable1 = 0, tottax1 = 0;
+                    double tottaxable = 0,  tottax = 0, tottaxable1 = 0, tottax1 = 0;
                     for (int i = 0; i < Datagrid.RowCount; i++)
                     {
-                        tottaxable +=Convert.ToInt64(Datagrid.Rows[i].Cells["TAXABLE"].Value);
-                        tottax +=Convert.ToInt64(Datagrid.Rows[i].Cells["TAX"].Value);
-                        tottaxable1 += Convert.ToInt64(Datagrid.Rows[i].Cells["TAXABLE1"].Value);
-                        tottax1 += Convert.ToInt64(Datagrid.Rows[i].Cells["TAX1"].Value);
+                        tottaxable +=Convert.ToDouble(Datagrid.Rows[i].Cells["TAXABLE"].Value);
+                        tottax +=Convert.ToDouble(Datagrid.Rows[i].Cells["TAX"].Value);
+                        tottaxable1 += Convert.ToDouble(Datagrid.Rows[i].Cells["TAXABLE1"].Value);
+                        tottax1 += Convert.ToDouble(Datagrid.Rows[i].Cells["TAX1"].Value);
                     }
                     txtAmountTotal.Text = Convert.ToString(tottaxable);
                     txtInterestTotal.Text = Convert.ToString(tottax);
@@ -351,10 +351,10 @@ namespace AuditNew
                     txtTotalAmountTotal.Text = (Fun.setValue(txtInterestTotal1.Text) - Fun.setValue(txtInterestTotal.Text)).ToString();
                     // The four schedule fields take the taxable and tax totals from both column
                     // pairs.
-                    sch4_8a_pr.Text = txtAmountTotal.Text;
-                    sch4_8a_tr.Text = txtInterestTotal.Text;
-                    sch4_8a_pa.Text = txtAmountTotal1.Text;
-                    sch4_8a_ta.Text = txtInterestTotal1.Text;
+                    sch4_8a_pr.Text = Convert.ToString(Math.Round(tottaxable));
+                    sch4_8a_tr.Text = Convert.ToString(Math.Round(tottax));
+                    sch4_8a_pa.Text = Convert.ToString(Math.Round(tottaxable1));
+                    sch4_8a_ta.Text = Convert.ToString(Math.Round(tottax1));
                 }
             }
             catch (Exception ex)
@@ -378,26 +378,26 @@ namespace AuditNew
                      // recompute. When no recompute happens below, this is also the final figure.
                      // Each assignment to a cell raises CellValueChanged, which reruns
                      // MakeCaluletion.
-                     grd.Rows[irow].Cells["DIFF"].Value = Convert.ToInt64(grd.Rows[irow].Cells["TAX1"].Value) - Convert.ToInt64(grd.Rows[irow].Cells["TAX"].Value);
+                     grd.Rows[irow].Cells["DIFF"].Value = Convert.ToDouble(grd.Rows[irow].Cells["TAX1"].Value) - Convert.ToDouble(grd.Rows[irow].Cells["TAX"].Value);
 
                     // Tax is recomputed only when both the taxable value and the rate are
                     // positive. If either is zero or blank, Convert treats a null cell as 0 and
                     // the TAX cell keeps whatever the user typed.
-                    if (Convert.ToInt64(grd.Rows[irow].Cells["TAXABLE"].Value) > 0 && Convert.ToDouble(grd.Rows[irow].Cells["RATE"].Value) > 0)
+                    if (Convert.ToDouble(grd.Rows[irow].Cells["TAXABLE"].Value) > 0 && Convert.ToDouble(grd.Rows[irow].Cells["RATE"].Value) > 0)
                     {
                         // Math.Round with no MidpointRounding argument rounds halves to the
                         // nearest even number. For example, 250 at rate 5 gives 12.5, which
                         // becomes 12, while 350 at rate 5 gives 17.5, which becomes 18. A taxable
                         // value of 1000 at rate 12.5 gives exactly 125.
-                        grd.Rows[irow].Cells["TAX"].Value = Math.Round(Convert.ToInt64(grd.Rows[irow].Cells["TAXABLE"].Value) * Convert.ToDouble(grd.Rows[irow].Cells["RATE"].Value) / 100);
+                        grd.Rows[irow].Cells["TAX"].Value = Math.Round(Convert.ToDouble(grd.Rows[irow].Cells["TAXABLE"].Value) * Convert.ToDouble(grd.Rows[irow].Cells["RATE"].Value) / 100);
                     }
-                    if (Convert.ToInt64(grd.Rows[irow].Cells["TAXABLE1"].Value) > 0 && Convert.ToDouble(grd.Rows[irow].Cells["RATE"].Value) > 0)
+                    if (Convert.ToDouble(grd.Rows[irow].Cells["TAXABLE1"].Value) > 0 && Convert.ToDouble(grd.Rows[irow].Cells["RATE"].Value) > 0)
                     {
-                        grd.Rows[irow].Cells["TAX1"].Value = Math.Round(Convert.ToInt64(grd.Rows[irow].Cells["TAXABLE1"].Value) * Convert.ToDouble(grd.Rows[irow].Cells["RATE"].Value) / 100);
+                        grd.Rows[irow].Cells["TAX1"].Value = Math.Round(Convert.ToDouble(grd.Rows[irow].Cells["TAXABLE1"].Value) * Convert.ToDouble(grd.Rows[irow].Cells["RATE"].Value) / 100);
                     }
                     // DIFF is taken again after TAX and TAX1 may have been rewritten. For example,
                     // TAX1 of 500 and TAX of 450 give a DIFF of 50.
-                    grd.Rows[irow].Cells["DIFF"].Value = Convert.ToInt64(grd.Rows[irow].Cells["TAX1"].Value) - Convert.ToInt64(grd.Rows[irow].Cells["TAX"].Value);
+                    grd.Rows[irow].Cells["DIFF"].Value = Convert.ToDouble(grd.Rows[irow].Cells["TAX1"].Value) - Convert.ToDouble(grd.Rows[irow].Cells["TAX"].Value);
                     MakeCaluletion();
                     
                 }
@@ -406,7 +406,7 @@ namespace AuditNew
                     // The set-off grid's difference works on the SETOFF columns rather than the
                     // tax columns. For example, SETOFF1 of 300 and SETOFF of 280 give a DIFF of
                     // 20.
-                    grd.Rows[irow].Cells["DIFF"].Value = Convert.ToInt64(grd.Rows[irow].Cells["SETOFF1"].Value) - Convert.ToInt64(grd.Rows[irow].Cells["SETOFF"].Value);
+                    grd.Rows[irow].Cells["DIFF"].Value = Convert.ToDouble(grd.Rows[irow].Cells["SETOFF1"].Value) - Convert.ToDouble(grd.Rows[irow].Cells["SETOFF"].Value);
                     MakeCaluletion();
                    
                 }
