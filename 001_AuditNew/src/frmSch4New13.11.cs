@@ -50,8 +50,9 @@ namespace AuditNew
                             AddGridParameters(Cmd, rsBtn49.Rows[J], J + 1, "DEF");
                             Cmd.ExecuteNonQuery();
                         }
-                        catch
+                        catch (Exception ex)
                         {
+                            Fun.RaiseError(ex, "SaveGrid", "frmSch4New13.cs");
                         }
                     }
                 }
@@ -73,8 +74,9 @@ namespace AuditNew
                             AddGridParameters(Cmd, rsBtn48.Rows[J], J + 1, "OTHER");
                             Cmd.ExecuteNonQuery();
                         }
-                        catch
+                        catch (Exception ex)
                         {
+                            Fun.RaiseError(ex, "SaveGrid", "frmSch4New13.cs");
                         }
                     }
                 }
@@ -96,8 +98,9 @@ namespace AuditNew
                             AddGridParameters(Cmd, rsBtn50.Rows[J], J + 1, "SecionIV7");
                             Cmd.ExecuteNonQuery();
                         }
-                        catch
+                        catch (Exception ex)
                         {
+                            Fun.RaiseError(ex, "SaveGrid", "frmSch4New13.cs");
                         }
                     }
                 }
@@ -119,8 +122,9 @@ namespace AuditNew
                             AddGridParameters(Cmd, rsBtn51.Rows[J], J + 1, "CQB782a");
                             Cmd.ExecuteNonQuery();
                         }
-                        catch
+                        catch (Exception ex)
                         {
+                            Fun.RaiseError(ex, "SaveGrid", "frmSch4New13.cs");
                         }
                     }
                 }
@@ -142,8 +146,9 @@ namespace AuditNew
                             AddGridParameters(Cmd, rsBtn53.Rows[J], J + 1, "CQB782b");
                             Cmd.ExecuteNonQuery();
                         }
-                        catch
+                        catch (Exception ex)
                         {
+                            Fun.RaiseError(ex, "SaveGrid", "frmSch4New13.cs");
                         }
                     }
                 }
