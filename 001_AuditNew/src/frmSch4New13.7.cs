@@ -27,7 +27,7 @@ namespace AuditNew
                 sch4_COENo2.Text = Fun.setValue(sch4_COENo2.Text).ToString();
                 sch4_COENo3.Text = Fun.setValue(sch4_COENo3.Text).ToString();
 
-                sch4_4_b_r.Text = (Fun.setValue(sch4_4_a_r.Text) - Fun.setValue(sch4_4_a_r.Text)).ToString();
+                sch4_4_b_r1.Text = (Fun.setValue(sch4_4_a_r.Text) - Fun.setValue(sch4_4_b_r.Text)).ToString();
                 sch4_4_c_a.Text = (Fun.setValue(sch4_4_a_a.Text) - Fun.setValue(sch4_4_b_a.Text)).ToString();
                 // Reported net for block 4 is 4_b_r1 minus the sum of lines d through l. For
                 // example, 5000 - (1000 + 500 + 0 + 0 + 0 + 0 + 0 + 0 + 0) = 3500.
@@ -128,7 +128,6 @@ namespace AuditNew
                                 + Fun.setValue(sch4_9b_e_r.Text)
                                 + Fun.setValue(sch4_9b_f_r.Text)
                                 + Fun.setValue(sch4_9b_h_r.Text)
-                                + Fun.setValue(sch4_9b_h_a.Text)
                                 + Fun.setValue(sch4_9b_a1_r.Text)
                                 + Fun.setValue(sch4_9b_h1_r.Text)
                                 + Fun.setValue(sch4_9b_h2_r.Text)
@@ -140,7 +139,6 @@ namespace AuditNew
                                 + Fun.setValue(sch4_9b_d_a.Text)
                                 + Fun.setValue(sch4_9b_e_a.Text)
                                 + Fun.setValue(sch4_9b_f_a.Text)
-                                + Fun.setValue(sch4_9b_h_r.Text)
                                 + Fun.setValue(sch4_9b_h_a.Text)
                                 + Fun.setValue(sch4_9b_a1_a.Text)
                                 + Fun.setValue(sch4_9b_h1_a.Text)
