@@ -15,7 +15,7 @@ namespace AuditNew
             // Difference is the audited figure minus the other figure, so a positive result means
             // the audit found more than was reported. For example, 150000 audited and 120000
             // reported shows 30000.
-            sch4_11d_a_diff.Text = (Fun.setValue(sch4_11d_a_ta.Text) - Fun.setValue(sch4_11d_a_pr.Text)).ToString();
+            sch4_11d_a_diff.Text = (Fun.setValue(sch4_11d_a_ta.Text) - Fun.setValue(sch4_11d_a_tr.Text)).ToString();
           
         }
 
@@ -36,7 +36,7 @@ namespace AuditNew
         {
             this.CheckValidation(sch4_11d_a_ta);
             dbtxt_Change(sch4_11d_a_ta);
-            sch4_11d_a_diff.Text = (Fun.setValue(sch4_11d_a_ta.Text) - Fun.setValue(sch4_11d_a_pr.Text)).ToString();
+            sch4_11d_a_diff.Text = (Fun.setValue(sch4_11d_a_ta.Text) - Fun.setValue(sch4_11d_a_tr.Text)).ToString();
         }
 
         private void sch4_11d_b_pr_TextChanged(object sender, EventArgs e)
@@ -366,7 +366,7 @@ namespace AuditNew
         }
         private void sch4_COENo3_TextChanged(object sender, EventArgs e)
         {
-            sch4_COENo5.Text = sch4_ECNo3.Text;
+            sch4_COENo5.Text = sch4_COENo3.Text;
             sch4_COENo5.Enabled = false;
         }
 
