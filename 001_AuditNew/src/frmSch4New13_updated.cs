@@ -32,6 +32,7 @@ namespace AuditNew
 
                     for (int i = 0; i < Datagrid.Rows.Count; i++)
                     {
+                        count = 0;
                         for (int j = 0; j < Datagrid.Columns.Count; j++)
                         {
                             // Rows are copied only while the panel is showing. The panel is hidden
@@ -40,8 +41,8 @@ namespace AuditNew
                                 count = 1;
                         }
 
-                        // count is reset only before the row loop. Once one row has a non-null
-                        // cell, every later row is copied as well, including fully empty ones.
+                        // count is reset at the start of each row, so only rows with at least
+                        // one non-null cell are copied. Fully empty rows are skipped.
                         if (count == 1)
                         {
                             dr = rsBtn49.NewRow();
@@ -93,6 +94,7 @@ namespace AuditNew
 
                     for (int i = 0; i < Datagrid.Rows.Count; i++)
                     {
+                        count = 0;
                         for (int j = 0; j < Datagrid.Columns.Count; j++)
                         {
                             if (Datagrid.Rows[i].Cells[j].Value != null && Panel.Visible == true)
@@ -148,6 +150,7 @@ namespace AuditNew
 
                     for (int i = 0; i < Datagrid.Rows.Count; i++)
                     {
+                        count = 0;
                         for (int j = 0; j < Datagrid.Columns.Count; j++)
                         {
                             if (Datagrid.Rows[i].Cells[j].Value != null && Panel.Visible == true)
@@ -203,6 +206,7 @@ namespace AuditNew
 
                     for (int i = 0; i < Datagrid.Rows.Count; i++)
                     {
+                        count = 0;
                         for (int j = 0; j < Datagrid.Columns.Count; j++)
                         {
                             if (Datagrid.Rows[i].Cells[j].Value != null && Panel.Visible == true)
@@ -258,6 +262,7 @@ namespace AuditNew
 
                     for (int i = 0; i < Datagrid.Rows.Count; i++)
                     {
+                        count = 0;
                         for (int j = 0; j < Datagrid.Columns.Count; j++)
                         {
                             if (Datagrid.Rows[i].Cells[j].Value != null && Panel.Visible == true)
