@@ -148,9 +148,8 @@ namespace AuditNew
         {
             if (!string.IsNullOrEmpty(Nmtextbox.Text))
             {
-                // The position counter counts characters visited in the text as it was when the
-                // loop started, not the current index. It is used only to decide whether a minus
-                // sign came first.
+                // The position counter is the 1-based position of the current character in the
+                // current text. It is used only to decide whether a minus sign came first.
                 int position = 0;
                 char[] chars = Nmtextbox.Text.ToCharArray();
                 for (int i = 0; i < Nmtextbox.Text.Length; i++)
@@ -161,6 +160,9 @@ namespace AuditNew
                     if (((asci > 58 || asci < 48) && asci != 45))
                     {
                         Nmtextbox.Text = Nmtextbox.Text.Remove(i, 1);
+                        chars = Nmtextbox.Text.ToCharArray();
+                        i--;
+                        position--;
                         // The caret moves to the end, because replacing Text would otherwise put
                         // it back at the start.
                         Nmtextbox.SelectionStart = Nmtextbox.Text.Length;
@@ -169,6 +171,9 @@ namespace AuditNew
                     if (asci == 45 && position != 1)
                     {
                         Nmtextbox.Text = Nmtextbox.Text.Remove(i, 1);
+                        chars = Nmtextbox.Text.ToCharArray();
+                        i--;
+                        position--;
                         Nmtextbox.SelectionStart = Nmtextbox.Text.Length;
                     }
                 }
