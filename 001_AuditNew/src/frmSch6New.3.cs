@@ -391,25 +391,27 @@ namespace AuditNew
             {
                 int count = 0;
                 // c is a snapshot of the text taken before any removal. The test at each index
-                // reads the snapshot, while Remove works on the current text.
+                // reads the current text, the same text that Remove works on.
                 char[] c = Nmtextbox.Text.ToCharArray();
                 for (int i = 0; i < Nmtextbox.Text.Length; i++)
                 {
-                    // count is the 1-based position in the snapshot, so count == 1 means the first
-                    // character.
-                    count = count + 1;
+                    // count is the 1-based position in the current text, so count == 1 means the
+                    // first character.
+                    count = i + 1;
 
 
-                    var p = c[i];
+                    var p = Nmtextbox.Text[i];
                     if ((p > 58 || p < 48) && p != 45)
                     {
                         Nmtextbox.Text = Nmtextbox.Text.Remove(i, 1);
                         Nmtextbox.SelectionStart = Nmtextbox.Text.Length;
+                        i--;
                     }
                     if (p == 45 && count != 1)
                     {
                         Nmtextbox.Text = Nmtextbox.Text.Remove(i, 1);
                         Nmtextbox.SelectionStart = Nmtextbox.Text.Length;
+                        i--;
                     }
                 }
             }
