@@ -318,6 +318,8 @@ namespace AuditNew
 
                 // The flag must be set before SetDatagrid, which builds columns only when a flag
                 // is 1. Without it the row loading below finds no named columns.
+                Flag_Btn2 = 0;
+                Flag_Btn3 = 0;
                 Flag_Btn1 = 1;
                 SetDatagrid();
                 // Old rows are cleared so that rows from a grid opened earlier do not mix with
@@ -379,6 +381,8 @@ namespace AuditNew
                 Datagrid.Top = lblHeding.Height + 4;
                 lblHeding.Text = "Sales Taxable U/s 8(2)";
 
+                Flag_Btn1 = 0;
+                Flag_Btn3 = 0;
                 Flag_Btn2 = 1;
                 SetDatagrid();
                 Datagrid.Rows.Clear();
@@ -432,6 +436,8 @@ namespace AuditNew
                 Datagrid.Top = lblHeding.Height + 4;
                 lblHeding.Text = "Turnover of Sales eligible for incentive (Deferment of Tax)";
 
+                Flag_Btn1 = 0;
+                Flag_Btn2 = 0;
                 Flag_Btn3 = 1;
                 SetDatagrid();
                 Datagrid.Rows.Clear();
@@ -474,12 +480,15 @@ namespace AuditNew
         //Right Click Menu
         private void addNewRowToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // This looks at the last row of the grid. A new row is added only when cell index 0 of
-            // that row holds a value. Otherwise the user is told the row is blank.
+            // This looks at the last row of the grid. A new row is added only when a cell of that
+            // row holds a value. Otherwise the user is told the row is blank.
             int currentRIndex = Datagrid.RowCount - 1;
             if ((Flag_Btn1 == 1) || (Flag_Btn2 == 1) || (Flag_Btn3 == 1))
             {
-                if (Datagrid.Rows[currentRIndex].Cells[0].Value == null)
+                bool blank = true;
+                foreach (DataGridViewCell cell in Datagrid.Rows[currentRIndex].Cells)
+                    if (cell.Value != null) blank = false;
+                if (blank)
                     MessageBox.Show("Current Row Blank..........", "M-VAT Computation", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 else
                     Datagrid.Rows.Add();
@@ -594,13 +603,12 @@ namespace AuditNew
 
                     for (int i = 0; i < Datagrid.RowCount; i++)
                     {
-                        // Convert.ToInt64 turns a null cell into 0, so blank rows add nothing. A
-                        // value with a decimal part that is held as a string throws, and the
-                        // exception is caught below.
-                        TotalAmount = TotalAmount + Convert.ToInt64(Datagrid.Rows[i].Cells["TAXABLE"].Value);
-                        TotalTax = TotalTax + Convert.ToInt64(Datagrid.Rows[i].Cells["TAX"].Value);
-                        TotalAmount1 = TotalAmount1 + Convert.ToInt64(Datagrid.Rows[i].Cells["TAXABLE1"].Value);
-                        TotalTax1 = TotalTax1 + Convert.ToInt64(Datagrid.Rows[i].Cells["TAX1"].Value);
+                        // A null cell counts as 0, so blank rows add nothing. A value with a
+                        // decimal part is read as a number and rounded to a whole amount.
+                        TotalAmount = TotalAmount + Convert.ToInt64(Convert.ToDouble(Datagrid.Rows[i].Cells["TAXABLE"].Value));
+                        TotalTax = TotalTax + Convert.ToInt64(Convert.ToDouble(Datagrid.Rows[i].Cells["TAX"].Value));
+                        TotalAmount1 = TotalAmount1 + Convert.ToInt64(Convert.ToDouble(Datagrid.Rows[i].Cells["TAXABLE1"].Value));
+                        TotalTax1 = TotalTax1 + Convert.ToInt64(Convert.ToDouble(Datagrid.Rows[i].Cells["TAX1"].Value));
                     }
                     txtAmountTotal.Text = Convert.ToString(TotalAmount);
                     txtInterestTotal.Text = Convert.ToString(TotalTax);
@@ -624,10 +632,10 @@ namespace AuditNew
 
                     for (int i = 0; i < Datagrid.RowCount; i++)
                     {
-                        TotalAmount = TotalAmount + Convert.ToInt64(Datagrid.Rows[i].Cells["TAXABLE"].Value);
-                        TotalTax = TotalTax + Convert.ToInt64(Datagrid.Rows[i].Cells["TAX"].Value);
-                        TotalAmount1 = TotalAmount1 + Convert.ToInt64(Datagrid.Rows[i].Cells["TAXABLE1"].Value);
-                        TotalTax1 = TotalTax1 + Convert.ToInt64(Datagrid.Rows[i].Cells["TAX1"].Value);
+                        TotalAmount = TotalAmount + Convert.ToInt64(Convert.ToDouble(Datagrid.Rows[i].Cells["TAXABLE"].Value));
+                        TotalTax = TotalTax + Convert.ToInt64(Convert.ToDouble(Datagrid.Rows[i].Cells["TAX"].Value));
+                        TotalAmount1 = TotalAmount1 + Convert.ToInt64(Convert.ToDouble(Datagrid.Rows[i].Cells["TAXABLE1"].Value));
+                        TotalTax1 = TotalTax1 + Convert.ToInt64(Convert.ToDouble(Datagrid.Rows[i].Cells["TAX1"].Value));
                     }
                     txtAmountTotal.Text = Convert.ToString(TotalAmount);
                     txtInterestTotal.Text = Convert.ToString(TotalTax);
@@ -648,10 +656,10 @@ namespace AuditNew
 
                     for (int i = 0; i < Datagrid.RowCount; i++)
                     {
-                        TotalAmount = TotalAmount + Convert.ToInt64(Datagrid.Rows[i].Cells["TAXABLE"].Value);
-                        TotalTax = TotalTax + Convert.ToInt64(Datagrid.Rows[i].Cells["TAX"].Value);
-                        TotalAmount1 = TotalAmount1 + Convert.ToInt64(Datagrid.Rows[i].Cells["TAXABLE1"].Value);
-                        TotalTax1 = TotalTax1 + Convert.ToInt64(Datagrid.Rows[i].Cells["TAX1"].Value);
+                        TotalAmount = TotalAmount + Convert.ToInt64(Convert.ToDouble(Datagrid.Rows[i].Cells["TAXABLE"].Value));
+                        TotalTax = TotalTax + Convert.ToInt64(Convert.ToDouble(Datagrid.Rows[i].Cells["TAX"].Value));
+                        TotalAmount1 = TotalAmount1 + Convert.ToInt64(Convert.ToDouble(Datagrid.Rows[i].Cells["TAXABLE1"].Value));
+                        TotalTax1 = TotalTax1 + Convert.ToInt64(Convert.ToDouble(Datagrid.Rows[i].Cells["TAX1"].Value));
                     }
                     txtAmountTotal.Text = Convert.ToString(TotalAmount);
                     txtInterestTotal.Text = Convert.ToString(TotalTax);
