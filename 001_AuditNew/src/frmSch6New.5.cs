@@ -31,6 +31,7 @@ namespace AuditNew
 					i = 0;
 					for (int cl = 0; cl < Datagrid.Rows.Count; cl++)
 					{
+						i = 0;
 						for (int cl_prop = 0; cl_prop < Datagrid.Columns.Count; cl_prop++)
 						{
 							// A row counts only while the popup panel is still visible. This is
@@ -114,6 +115,7 @@ namespace AuditNew
 					i = 0;
 					for (int cl = 0; cl < Datagrid.Rows.Count; cl++)
 					{
+						i = 0;
 						for (int cl_prop = 0; cl_prop < Datagrid.Columns.Count; cl_prop++)
 						{
 							if (Datagrid.Rows[cl].Cells[cl_prop].Value != null && Panel.Visible == true)
@@ -188,6 +190,7 @@ namespace AuditNew
 					i = 0;
 					for (int cl = 0; cl < Datagrid.Rows.Count; cl++)
 					{
+						i = 0;
 						for (int cl_prop = 0; cl_prop < Datagrid.Columns.Count; cl_prop++)
 						{
 							if (Datagrid.Rows[cl].Cells[cl_prop].Value != null && Panel.Visible == true)
