@@ -439,7 +439,7 @@ namespace AuditNew
             // An empty name gives the plain title. Otherwise the stored dates are parsed with the
             // current culture and shown as dd/MM/yyyy, for example "Audit Report of X for
             // 01/04/2012-31/03/2013".
-            if (StrName.Length != 0)
+            if (!string.IsNullOrEmpty(StrName))
             {
                 // The from and to values must be text that Convert.ToDateTime can parse, or this
                 // throws.
