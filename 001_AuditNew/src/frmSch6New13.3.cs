@@ -367,11 +367,12 @@ namespace AuditNew
                     if ((Data > 58 || Data < 48) && Data != 45)
                     {
                         // Assigning Text raises TextChanged again. That re-runs this check and the
-                        // totals on the shortened text before the current call goes on.
+                        // totals on the shortened text, so the current call stops here.
                         Nmtextbox.Text = Nmtextbox.Text.Remove(i, 1);
                         // Moves the caret to the end; without this, resetting Text would put it at
                         // the start.
                         Nmtextbox.SelectionStart = Nmtextbox.Text.Length;
+                        return;
                     }
 
 
@@ -379,6 +380,7 @@ namespace AuditNew
                     {
                         Nmtextbox.Text = Nmtextbox.Text.Remove(i, 1);
                         Nmtextbox.SelectionStart = Nmtextbox.Text.Length;
+                        return;
                     }
                 }
             }
