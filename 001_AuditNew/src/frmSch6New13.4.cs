@@ -6,6 +6,7 @@ namespace AuditNew
 {
     public partial class frmSch6New13 : System.Windows.Forms.Form,AuditNew.Interfaces.Itest
     {
+        private string savedCst81r, savedCst81a, savedCst82r, savedCst82a, savedCst85r, savedCst85a;
 
         #region Textbox Event handling
         /// <summary>
@@ -204,9 +205,8 @@ namespace AuditNew
 
         /// <summary>
         /// Builds the same eleven columns for all three pop-ups. The order is relied on:
-        /// Datagrid_EditingControlShowing filters keys by column index 1 to 10, and
-        /// addNewRowToolStripMenuItem_Click checks column 0. Other code reads cells by Name, so
-        /// names must match the strings used below.
+        /// Datagrid_EditingControlShowing filters keys by column index 1 to 10. Other code reads
+        /// cells by Name, so names must match the strings used below.
         /// </summary>
         public void SetDatagrid()
         {
@@ -291,6 +291,7 @@ namespace AuditNew
                 Panel.Top = 120;
                 Datagrid.Top = lblHeding.Height + 4;
                 lblHeding.Text = "Sales Taxable U/s 8(1)";
+                if (Flag_Btn1 == 0) { savedCst81r = sch6_cst81r.Text; savedCst81a = sch6_cst81a.Text; }
                 // The flag must be set before SetDatagrid, which builds nothing while all three
                 // flags are 0.
                 Flag_Btn1 = 1;
@@ -348,6 +349,7 @@ namespace AuditNew
                 Panel.Top = 120;
                 Datagrid.Top = lblHeding.Height + 4;
                 lblHeding.Text = "Sales Taxable U/s 8(2)";
+                if (Flag_Btn2 == 0) { savedCst82r = sch6_cst82r.Text; savedCst82a = sch6_cst82a.Text; }
                 Flag_Btn2 = 1;
                 SetDatagrid();
                 Datagrid.Rows.Clear();
@@ -398,6 +400,7 @@ namespace AuditNew
                 Panel.Top = 120;
                 Datagrid.Top = lblHeding.Height + 4;
                 lblHeding.Text = "Turnover of Sales eligible for incentive (Deferment of Tax)";
+                if (Flag_Btn3 == 0) { savedCst85r = sch6_cst85r.Text; savedCst85a = sch6_cst85a.Text; }
                 Flag_Btn3 = 1;
                 SetDatagrid();
                 Datagrid.Rows.Clear();
@@ -436,7 +439,7 @@ namespace AuditNew
             catch (Exception ex) { Fun.RaiseError(ex, "cmd_3_Click", @"frmSch6New13.cs"); }
         }
         /// <summary>
-        /// A new row is added only when the last row has something in column 0 (DESCRIPTION).
+        /// A new row is added only when the last row has a value in at least one column.
         /// Otherwise the user gets a message and no row is added.
         /// </summary>
         private void addNewRowToolStripMenuItem_Click(object sender, EventArgs e)
@@ -444,11 +447,19 @@ namespace AuditNew
             int iRow = Datagrid.RowCount - 1;
             if ((Flag_Btn1 == 1 || Flag_Btn2 == 1 ||Flag_Btn3 == 1))
             {
-                if (Datagrid.Rows[iRow].Cells[0].Value == null)
+                if (IsRowBlank(Datagrid.Rows[iRow]))
                     MessageBox.Show("Current Row Blank..........", "M-VAT Computation", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 else
                     Datagrid.Rows.Add();
             }
+        }
+        private bool IsRowBlank(DataGridViewRow row)
+        {
+            foreach (DataGridViewCell cell in row.Cells)
+            {
+                if (cell.Value != null) return false;
+            }
+            return true;
         }
         private void deleteRowToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -522,7 +533,7 @@ namespace AuditNew
         /// <summary>
         /// Sums TAXABLE, TAX, TAXABLE1 and TAX1 over all grid rows into the total boxes, then
         /// copies the tax totals into the schedule fields for whichever pop-up flag is set. An
-        /// empty cell (null) converts to 0. Text that is not a whole number makes Convert.ToInt64
+        /// empty cell (null or empty text) converts to 0. Text that is not a whole number makes Convert.ToInt64
         /// throw, and the error is reported through Fun.RaiseError.
         /// </summary>
         private void MakeCaluletion()
@@ -534,10 +545,10 @@ namespace AuditNew
                     Int64 Taxable = 0; Int64 Tax = 0; Int64 Taxable1 = 0; Int64 Tax1 = 0;
                     for (int iRow = 0; iRow < Datagrid.RowCount; iRow++)
                     {
-                        Taxable += Convert.ToInt64(Datagrid.Rows[iRow].Cells["TAXABLE"].Value);
-                        Tax += Convert.ToInt64(Datagrid.Rows[iRow].Cells["TAX"].Value);
-                        Taxable1 += Convert.ToInt64(Datagrid.Rows[iRow].Cells["TAXABLE1"].Value);
-                        Tax1 += Convert.ToInt64(Datagrid.Rows[iRow].Cells["TAX1"].Value);
+                        Taxable += CellToInt64(Datagrid.Rows[iRow].Cells["TAXABLE"].Value);
+                        Tax += CellToInt64(Datagrid.Rows[iRow].Cells["TAX"].Value);
+                        Taxable1 += CellToInt64(Datagrid.Rows[iRow].Cells["TAXABLE1"].Value);
+                        Tax1 += CellToInt64(Datagrid.Rows[iRow].Cells["TAX1"].Value);
                     }
                     txtAmountTotal.Text = Convert.ToString(Taxable);
                     txtInterestTotal.Text = Convert.ToString(Tax);
@@ -556,10 +567,10 @@ namespace AuditNew
                     Int64 Taxable = 0; Int64 Tax = 0; Int64 Taxable1 = 0; Int64 Tax1 = 0;
                     for (int iRow = 0; iRow < Datagrid.RowCount; iRow++)
                     {
-                        Taxable += Convert.ToInt64(Datagrid.Rows[iRow].Cells["TAXABLE"].Value);
-                        Tax += Convert.ToInt64(Datagrid.Rows[iRow].Cells["TAX"].Value);
-                        Taxable1 += Convert.ToInt64(Datagrid.Rows[iRow].Cells["TAXABLE1"].Value);
-                        Tax1 += Convert.ToInt64(Datagrid.Rows[iRow].Cells["TAX1"].Value);
+                        Taxable += CellToInt64(Datagrid.Rows[iRow].Cells["TAXABLE"].Value);
+                        Tax += CellToInt64(Datagrid.Rows[iRow].Cells["TAX"].Value);
+                        Taxable1 += CellToInt64(Datagrid.Rows[iRow].Cells["TAXABLE1"].Value);
+                        Tax1 += CellToInt64(Datagrid.Rows[iRow].Cells["TAX1"].Value);
                     }
                     txtAmountTotal.Text = Convert.ToString(Taxable);
                     txtInterestTotal.Text = Convert.ToString(Tax);
@@ -574,10 +585,10 @@ namespace AuditNew
                     Int64 Taxable = 0; Int64 Tax = 0; Int64 Taxable1 = 0; Int64 Tax1 = 0;
                     for (int iRow = 0; iRow < Datagrid.RowCount; iRow++)
                     {
-                        Taxable += Convert.ToInt64(Datagrid.Rows[iRow].Cells["TAXABLE"].Value);
-                        Tax += Convert.ToInt64(Datagrid.Rows[iRow].Cells["TAX"].Value);
-                        Taxable1 += Convert.ToInt64(Datagrid.Rows[iRow].Cells["TAXABLE1"].Value);
-                        Tax1 += Convert.ToInt64(Datagrid.Rows[iRow].Cells["TAX1"].Value);
+                        Taxable += CellToInt64(Datagrid.Rows[iRow].Cells["TAXABLE"].Value);
+                        Tax += CellToInt64(Datagrid.Rows[iRow].Cells["TAX"].Value);
+                        Taxable1 += CellToInt64(Datagrid.Rows[iRow].Cells["TAXABLE1"].Value);
+                        Tax1 += CellToInt64(Datagrid.Rows[iRow].Cells["TAX1"].Value);
                     }
                     txtAmountTotal.Text = Convert.ToString(Taxable);
                     txtInterestTotal.Text = Convert.ToString(Tax);
@@ -591,6 +602,11 @@ namespace AuditNew
 
             }
             catch (Exception ex) { Fun.RaiseError(ex, "MakeCaluletion", @"frmSch6New13.cs"); }
+        }
+        private static Int64 CellToInt64(object value)
+        {
+            if (Convert.ToString(value) == "") return 0;
+            return Convert.ToInt64(value);
         }
         /// <summary>
         /// Recomputes one row. Tax is the taxable value times the rate divided by 100, rounded to a
@@ -638,6 +654,9 @@ namespace AuditNew
             if (MessageBox.Show("Are you sure you want to cancel the changes you have made", "RenbeVan's Mvat Computation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
             {
                 Panel.Visible = false;
+                if (Flag_Btn1 == 1) { sch6_cst81r.Text = savedCst81r; sch6_cst81a.Text = savedCst81a; }
+                if (Flag_Btn2 == 1) { sch6_cst82r.Text = savedCst82r; sch6_cst82a.Text = savedCst82a; }
+                if (Flag_Btn3 == 1) { sch6_cst85r.Text = savedCst85r; sch6_cst85a.Text = savedCst85a; }
                 Flag_Btn1 = 0;
                 Flag_Btn2 = 0;
                 Flag_Btn3 = 0;
