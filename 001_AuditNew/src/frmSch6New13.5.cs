@@ -68,6 +68,7 @@ namespace AuditNew
                         rw["Section"] = "CST81";
 
                         rsBtn1.Rows.Add(rw);
+                        i = 0;
                     }
                 }
             }
@@ -113,6 +114,7 @@ namespace AuditNew
                         rw["Section"] = "CST82";
 
                         rsBtn2.Rows.Add(rw);
+                        p = 0;
                     }
                 }
             }
@@ -157,6 +159,7 @@ namespace AuditNew
                         rw["Section"] = "CST83";
 
                         rsBtn3.Rows.Add(rw);
+                        q = 0;
                     }
                 }
             }
