@@ -13,9 +13,10 @@ namespace AuditNew
         /// Loads the client's annual figures for the selected year into Dt_rsCustomer and
         /// Dt_rsCustomerReturn, stops with a prompt if either consolidated set is still marked
         /// Dirty, and otherwise passes the combined row to CommonData. CalForSCH6B runs in both
-        /// cases.
+        /// cases. With no combined (or return) figures for the year it only prompts and returns
+        /// false.
         /// </summary>
-        private void fillRecords()
+        private bool fillRecords()
         {
             string sqlStr = "";
 
@@ -225,9 +226,14 @@ namespace AuditNew
             //to manage dirty field
             if (Convert.ToInt32(YearID.Selected_values) <= 5)
             {
-                // Rows[0] assumes the join returned at least one row. A client with no
-                // AnnualCombined CMaster row for the year throws here.
-                if (Convert.ToBoolean(Dt_rsCustomer.Rows[0]["Dirty"]) == true)
+                // A client with no AnnualCombined CMaster row for the year gets a prompt that the
+                // figures are missing.
+                if (Dt_rsCustomer.Rows.Count == 0)
+                {
+                    MessageBox.Show("No Consolidated figures found for the selected year", "RenbeVan's MVAT Audit");
+                    return false;
+                }
+                else if (Convert.ToBoolean(Dt_rsCustomer.Rows[0]["Dirty"]) == true)
                 {
                     MessageBox.Show("Confirm that you have edited and saved the Consolidated figures", "RenbeVan's MVAT Audit");
                 }
@@ -239,9 +245,14 @@ namespace AuditNew
             }
             else
             {
-                // Either set still being dirty blocks processing. When the return table is filled
-                // by its own query and comes back empty, Rows[0] throws.
-                if (Convert.ToBoolean(Dt_rsCustomer.Rows[0]["Dirty"]) == true || Convert.ToBoolean(Dt_rsCustomerReturn.Rows[0]["Dirty"]) == true)
+                // Either set still being dirty blocks processing. When either table comes back
+                // empty, a prompt reports that the figures are missing.
+                if (Dt_rsCustomer.Rows.Count == 0 || Dt_rsCustomerReturn.Rows.Count == 0)
+                {
+                    MessageBox.Show("No Consolidated figures found for the selected year", "RenbeVan's MVAT Audit");
+                    return false;
+                }
+                else if (Convert.ToBoolean(Dt_rsCustomer.Rows[0]["Dirty"]) == true || Convert.ToBoolean(Dt_rsCustomerReturn.Rows[0]["Dirty"]) == true)
                 {
                     MessageBox.Show("Confirm that you have edited and saved both the Consolidated figures", "RenbeVan's MVAT Audit");
                 }
@@ -255,6 +266,7 @@ namespace AuditNew
             }
 
             CalForSCH6B();
+            return true;
         }
 
         #region CheckMultipleChallantype

@@ -529,7 +529,8 @@ namespace AuditNew
                         frmPart1New13.Audit13newid = AuditID;
                         str = "select * from part1new13 where auditid=" + AuditID;
                         Fun.Display_Data(_cc, "part1new13", "", 0, "", str);
-                        fillRecords();
+                        if (!fillRecords())
+                            return;
                         commonForAll();
                     }
                     else
@@ -537,7 +538,8 @@ namespace AuditNew
                         // On a new audit, the return figures are loaded first and the default
                         // wording is written afterwards. If they were swapped, anything
                         // fillRecords or commonForAll put into these fields would be overwritten.
-                        fillRecords();
+                        if (!fillRecords())
+                            return;
                         commonForAll();
                         f1.part1_1.Text = "me";
                         f1.part1_2.Text = "Chartered accountants";
