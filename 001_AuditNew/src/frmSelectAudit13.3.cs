@@ -414,7 +414,7 @@ namespace AuditNew
             // and d from cdetail are used for both sides. r is reused to hold the returned GTO
             // less those reductions and feeds part1_tb3_iii.
             p = Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["GTOBooks"]) - Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["SalesUS81"])-Convert.ToDouble( b2);
-            C = Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["SalesOMSExport"]) + Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["SalesOMSInterState"]) + Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["SalesOMSFreight"]) + Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["SAlesOMSFormH"]) + Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["SalesOMSTransit"]) + Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["SalesOMSScheduleA"]) + Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["SalesOMSHighSea"]) + Convert.ToDouble(a) + Convert.ToDouble(c) + Convert.ToDouble(C) + Convert.ToDouble(d);
+            C = Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["SalesOMSExport"]) + Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["SalesOMSInterState"]) + Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["SalesOMSFreight"]) + Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["SAlesOMSFormH"]) + Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["SalesOMSTransit"]) + Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["SalesOMSScheduleA"]) + Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["SalesOMSHighSea"]) + Convert.ToDouble(a) + Convert.ToDouble(c) + Convert.ToDouble(p) + Convert.ToDouble(d);
             r = Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["GTOBooks"]) - Convert.ToDouble(C);
 
             // The whole CST table is filled only when a CST TIN ended up in tincst after the
@@ -434,7 +434,7 @@ namespace AuditNew
                 else
                 {
                     ((frmPart1New13)_cc).part1_tb3_iii_r.Text = (r - Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["salesOMSTaxCollected"])).ToString();
-                    ((frmPart1New13)_cc).part1_tb3_iii_a.Text = ((frmPart1New13)_cc).part1_tb3_iii_r.Text;
+                    ((frmPart1New13)_cc).part1_tb3_iii_a.Text = (T - Convert.ToDouble(Dt_rsCustomer.Rows[0]["salesOMSTaxCollected"])).ToString();
                     ((frmPart1New13)_cc).part1_tb3_iv_r.Text = Fun.setValue(Dt_rsCustomerReturn.Rows[0]["SalesUs81TaxCollected"].ToString()).ToString();
                     ((frmPart1New13)_cc).part1_tb3_iv_a.Text = Fun.setValue(Dt_rsCustomer.Rows[0]["SalesUs81TaxCollected"].ToString()).ToString();
                 }
