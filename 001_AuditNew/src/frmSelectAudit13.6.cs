@@ -357,6 +357,8 @@ namespace AuditNew
                             Comp_Hotel_8 -= Convert.ToDouble(dr[i]["NetSalesAmount"]);
                         else if (Convert.ToDouble(dr[i]["VatPercentage"]) == 10)
                             Comp_Hotel_10 -= Convert.ToDouble(dr[i]["NetSalesAmount"]);
+                        else if (Convert.ToDouble(dr[i]["VatPercentage"]) == 5)
+                            Comp_Hotel_5 -= Convert.ToDouble(dr[i]["NetSalesAmount"]);
                     }
                     else if (dr[i]["CompType"].ToString() == "Caterer")
                     {
@@ -491,12 +493,12 @@ namespace AuditNew
                         }
                         else
                         {
-                            // Non-BASIC rows are taken in when CompType is Retailer or
-                            // RetailerType is Medicine Retailer. Only retailer type "Retailer" is
-                            // filtered by subtype; all others subtract the net amount.
-                            if (dr[i]["CompType"].ToString() == "Retailer" || dr[i]["RetailerType"].ToString() == "Medicine Retailer")
+                            // Non-BASIC rows are taken in when CompType is Retailer. Retailer and
+                            // Medicine Retailer types are filtered by subtype at gross amounts;
+                            // all others subtract the net amount.
+                            if (dr[i]["CompType"].ToString() == "Retailer")
                             {
-                                if (dr[i]["RetailerType"].ToString() == "Retailer")
+                                if (dr[i]["RetailerType"].ToString() == "Retailer" || dr[i]["RetailerType"].ToString() == "Medicine Retailer")
                                 {
                                     if (dr[i]["CompSubType"].ToString() == "TF Goods" ||
                                         dr[i]["CompSubType"].ToString() == "RD" ||
