@@ -105,7 +105,7 @@ namespace AuditNew
                                 // The rate is matched by exact double equality. A rate stored as
                                 // 12.50 still compares equal to 12.5, but any other value falls
                                 // through to the later tests.
-                                if (System.Convert.ToDouble(dr[i]["VATPErcentage"]) == 12.5)
+                                if (Validation.getDouble(dr[i]["VATPErcentage"]) == 12.5)
                                 {
                                     EXNetCSal = System.Convert.ToDouble(EXNetCSal) + System.Convert.ToDouble(dr[i]["NetSalesAmount"]);
                                     EXVatTaxAmountCSal = System.Convert.ToDouble(EXVatTaxAmountCSal) + System.Convert.ToDouble(dr[i]["VatTaxAmount"]);
@@ -149,7 +149,7 @@ namespace AuditNew
                                 // Returns have no separate zero-rate test. A zero-rated return
                                 // reaches the final else branch and is subtracted from the CS
                                 // "Sal" bucket.
-                                if (System.Convert.ToDouble(dr[i]["VATPErcentage"]) == 12.5)
+                                if (Validation.getDouble(dr[i]["VATPErcentage"]) == 12.5)
                                 {
                                     EXNetCSal = System.Convert.ToDouble(EXNetCSal) - System.Convert.ToDouble(dr[i]["NetSalesAmount"]);
                                     EXVatTaxAmountCSal = System.Convert.ToDouble(EXVatTaxAmountCSal) - System.Convert.ToDouble(dr[i]["VatTaxAmount"]);
@@ -245,21 +245,21 @@ namespace AuditNew
                                 // An exempted return is subtracted in the same two parts it would
                                 // have been added in as a sale, so a sale and its full return
                                 // cancel in both buckets.
-                                if (System.Convert.ToDouble(dr[i]["VATPErcentage"]) == 12.5)
+                                if (Validation.getDouble(dr[i]["VATPErcentage"]) == 12.5)
                                 {
                                     EXNetCSalC = System.Convert.ToDouble(EXNetCSalC) - System.Math.Round((Fun.setValue(dr[i]["NetSalesAmount"].ToString()) * Fun.setValue(dr[i]["PercentageEOD"].ToString())) / 100);
                                     EXVatTaxAmountCSalC = System.Convert.ToDouble(EXVatTaxAmountCSalC) - System.Math.Round((Fun.setValue(dr[i]["VatTaxAmount"].ToString()) * Fun.setValue(dr[i]["PercentageEOD"].ToString())) / 100);
                                     EXNetCSal = System.Convert.ToDouble(EXNetCSal) - System.Math.Round(Fun.setValue(dr[i]["NetSalesAmount"].ToString()) - System.Math.Round((Fun.setValue(dr[i]["NetSalesAmount"].ToString()) * Fun.setValue(dMaster.Rows[0]["PercentageEOD"].ToString())) / 100));
                                     EXVatTaxAmountCSal = System.Convert.ToDouble(EXVatTaxAmountCSal) - System.Math.Round(Fun.setValue(dr[i]["VatTaxAmount"].ToString()) - System.Math.Round((Fun.setValue(dr[i]["VatTaxAmount"].ToString()) * Fun.setValue(dMaster.Rows[0]["PercentageEOD"].ToString())) / 100));
                                 }
-                                else if (System.Convert.ToDouble(dr[i]["VATPErcentage"]) == 4)
+                                else if (Validation.getDouble(dr[i]["VATPErcentage"]) == 4)
                                 {
                                     EXNetCSesC = System.Convert.ToDouble(EXNetCSesC) - System.Math.Round((Fun.setValue(dr[i]["NetSalesAmount"].ToString()) * Fun.setValue(dr[i]["PercentageEOD"].ToString())) / 100);
                                     EXVatTaxAmountCSesC = System.Convert.ToDouble(EXVatTaxAmountCSesC) - System.Math.Round((Fun.setValue(dr[i]["VatTaxAmount"].ToString()) * Fun.setValue(dr[i]["PercentageEOD"].ToString())) / 100);
                                     EXNetCSes = System.Convert.ToDouble(EXNetCSes) - System.Math.Round(Fun.setValue(dr[i]["NetSalesAmount"].ToString()) - System.Math.Round((Fun.setValue(dr[i]["NetSalesAmount"].ToString()) * Fun.setValue(dMaster.Rows[0]["PercentageEOD"].ToString())) / 100));
                                     EXVatTaxAmountCSes = System.Convert.ToDouble(EXVatTaxAmountCSes) - System.Math.Round(Fun.setValue(dr[i]["VatTaxAmount"].ToString()) - System.Math.Round((Fun.setValue(dr[i]["VatTaxAmount"].ToString()) * Fun.setValue(dMaster.Rows[0]["PercentageEOD"].ToString())) / 100));
                                 }
-                                else if (System.Convert.ToDouble(dr[i]["VATPErcentage"]) == 1)
+                                else if (Validation.getDouble(dr[i]["VATPErcentage"]) == 1)
                                 {
                                     CSNetCSesC = System.Convert.ToDouble(CSNetCSesC) - System.Math.Round((Fun.setValue(dr[i]["NetSalesAmount"].ToString()) * Fun.setValue(dr[i]["PercentageEOD"].ToString())) / 100);
                                     CSVatTaxAmountCSesC = System.Convert.ToDouble(CSVatTaxAmountCSesC) - System.Math.Round((Fun.setValue(dr[i]["VatTaxAmount"].ToString()) * Fun.setValue(dr[i]["PercentageEOD"].ToString())) / 100);
@@ -294,12 +294,12 @@ namespace AuditNew
                         {
                             if (dr[i]["subEntryTYpe"].ToString() == "BASIC")
                             {
-                                if (System.Convert.ToDouble(dr[i]["VATPErcentage"]) == 12.5)
+                                if (Validation.getDouble(dr[i]["VATPErcentage"]) == 12.5)
                                 {
                                     EXNetCSales = System.Convert.ToDouble(EXNetCSales) + System.Convert.ToDouble(dr[i]["NetSalesAmount"]);
                                     EXVatTaxAmountCSales = System.Convert.ToDouble(EXVatTaxAmountCSales) + System.Convert.ToDouble(dr[i]["VatTaxAmount"]);
                                 }
-                                else if (System.Convert.ToDouble(dr[i]["VATPErcentage"]) == 0)
+                                else if (Validation.getDouble(dr[i]["VATPErcentage"]) == 0)
                                 {
                                     CSNetCSales = System.Convert.ToDouble(CSNetCSales) + System.Convert.ToDouble(dr[i]["NetSalesAmount"]);
                                     CSVatTaxAmountCSales = System.Convert.ToDouble(CSVatTaxAmountCSales) + System.Convert.ToDouble(dr[i]["VatTaxAmount"]);
@@ -322,17 +322,17 @@ namespace AuditNew
                             }
                             else if (dr[i]["subEntryTYpe"].ToString() == "RETURN")
                             {
-                                if (System.Convert.ToDouble(dr[i]["VATPErcentage"]) == 12.5)
+                                if (Validation.getDouble(dr[i]["VATPErcentage"]) == 12.5)
                                 {
                                     EXNetCSales = System.Convert.ToDouble(EXNetCSales) - System.Convert.ToDouble(dr[i]["NetSalesAmount"]);
                                     EXVatTaxAmountCSales = System.Convert.ToDouble(EXVatTaxAmountCSales) - System.Convert.ToDouble(dr[i]["VatTaxAmount"]);
                                 }
-                                else if (System.Convert.ToDouble(dr[i]["VATPErcentage"]) == 4)
+                                else if (Validation.getDouble(dr[i]["VATPErcentage"]) == 4)
                                 {
                                     EXNetCSesR = System.Convert.ToDouble(EXNetCSesR) - System.Convert.ToDouble(dr[i]["NetSalesAmount"]);
                                     EXVatTaxAmountCSesR = System.Convert.ToDouble(EXVatTaxAmountCSesR) - System.Convert.ToDouble(dr[i]["VatTaxAmount"]);
                                 }
-                                else if (System.Convert.ToDouble(dr[i]["VATPErcentage"]) == 1)
+                                else if (Validation.getDouble(dr[i]["VATPErcentage"]) == 1)
                                 {
                                     CSNetCSesR = System.Convert.ToDouble(CSNetCSesR) - System.Convert.ToDouble(dr[i]["NetSalesAmount"]);
                                     CSVatTaxAmountCSesR = System.Convert.ToDouble(CSVatTaxAmountCSesR) - System.Convert.ToDouble(dr[i]["VatTaxAmount"]);
@@ -395,21 +395,21 @@ namespace AuditNew
                             }
                             else if (dr[i]["subEntryTYpe"].ToString() == "RETURN")
                             {
-                                if (System.Convert.ToDouble(dr[i]["VATPErcentage"]) == 12.5)
+                                if (Validation.getDouble(dr[i]["VATPErcentage"]) == 12.5)
                                 {
                                     EXNetCSalesC = System.Convert.ToDouble(EXNetCSalesC) - System.Math.Round((Fun.setValue(dr[i]["NetSalesAmount"].ToString()) * Fun.setValue(dr[i]["PercentageEOD"].ToString())) / 100);
                                     EXVatTaxAmountCSalesC = System.Convert.ToDouble(EXVatTaxAmountCSalesC) - System.Math.Round((Fun.setValue(dr[i]["VatTaxAmount"].ToString()) * Fun.setValue(dr[i]["PercentageEOD"].ToString())) / 100);
                                     EXNetCSales = System.Convert.ToDouble(EXNetCSales) - System.Math.Round(Fun.setValue(dr[i]["NetSalesAmount"].ToString()) - System.Math.Round((Fun.setValue(dr[i]["NetSalesAmount"].ToString()) * Fun.setValue(dMaster.Rows[0]["PercentageEOD"].ToString())) / 100));
                                     EXVatTaxAmountCSales = System.Convert.ToDouble(EXVatTaxAmountCSales) - System.Math.Round(Fun.setValue(dr[i]["VatTaxAmount"].ToString()) - System.Math.Round((Fun.setValue(dr[i]["VatTaxAmount"].ToString()) * Fun.setValue(dMaster.Rows[0]["PercentageEOD"].ToString())) / 100));
                                 }
-                                else if (System.Convert.ToDouble(dr[i]["VATPErcentage"]) == 4)
+                                else if (Validation.getDouble(dr[i]["VATPErcentage"]) == 4)
                                 {
                                     EXNetCSesRC = System.Convert.ToDouble(EXNetCSesRC) - System.Math.Round((Fun.setValue(dr[i]["NetSalesAmount"].ToString()) * Fun.setValue(dr[i]["PercentageEOD"].ToString())) / 100);
                                     EXVatTaxAmountCSesRC = System.Convert.ToDouble(EXVatTaxAmountCSesRC) - System.Math.Round((Fun.setValue(dr[i]["VatTaxAmount"].ToString()) * Fun.setValue(dr[i]["PercentageEOD"].ToString())) / 100);
                                     EXNetCSesR = System.Convert.ToDouble(EXNetCSesR) - System.Math.Round(Fun.setValue(dr[i]["NetSalesAmount"].ToString()) - System.Math.Round((Fun.setValue(dr[i]["NetSalesAmount"].ToString()) * Fun.setValue(dMaster.Rows[0]["PercentageEOD"].ToString())) / 100));
                                     EXVatTaxAmountCSesR = System.Convert.ToDouble(EXVatTaxAmountCSesR) - System.Math.Round(Fun.setValue(dr[i]["VatTaxAmount"].ToString()) - System.Math.Round((Fun.setValue(dr[i]["VatTaxAmount"].ToString()) * Fun.setValue(dMaster.Rows[0]["PercentageEOD"].ToString())) / 100));
                                 }
-                                else if (System.Convert.ToDouble(dr[i]["VATPErcentage"]) == 1)
+                                else if (Validation.getDouble(dr[i]["VATPErcentage"]) == 1)
                                 {
                                     CSNetCSesRC = System.Convert.ToDouble(CSNetCSesRC) - System.Math.Round((Fun.setValue(dr[i]["NetSalesAmount"].ToString()) * Fun.setValue(dr[i]["PercentageEOD"].ToString())) / 100);
                                     CSVatTaxAmountCSesRC = System.Convert.ToDouble(CSVatTaxAmountCSesRC) - System.Math.Round((Fun.setValue(dr[i]["VatTaxAmount"].ToString()) * Fun.setValue(dr[i]["PercentageEOD"].ToString())) / 100);
