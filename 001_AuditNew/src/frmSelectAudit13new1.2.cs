@@ -11,9 +11,10 @@ namespace AuditNew
         /// Loads the client's AnnualCombined return for the selected year, joined with
         /// registration, tax officer, signature, constitution, accountant, eligibility certificate
         /// and commodity data, into Dt_rsCustomer. Then it either asks for confirmation of edited
-        /// figures or fills the common data, and always finishes with CalForSCH6B.
+        /// figures or fills the common data, and finishes with CalForSCH6B. With no such return it
+        /// only tells the user and returns false.
         /// </summary>
-        private void fillRecords()
+        private bool fillRecords()
         {
             DataSet Ds;
             string str;
@@ -295,10 +296,16 @@ namespace AuditNew
 
             Dt_rsCustomer = Ds.Tables["rsCustomer"];
 
-            // Rows[0] assumes at least one row came back. With no AnnualCombined return for this
-            // client and year, the table is empty and this index throws before any message is
-            // shown. A DBNull in Dirty also makes Convert.ToBoolean throw.
-            if (Convert.ToBoolean(Dt_rsCustomer.Rows[0]["Dirty"]) == true)
+            // Rows[0] is read only when at least one row came back. With no AnnualCombined return
+            // for this client and year, the user is told and nothing further is loaded. A DBNull
+            // in Dirty counts as not set.
+            if (Dt_rsCustomer.Rows.Count == 0)
+            {
+                MessageBox.Show("No AnnualCombined return was found for the selected client and year");
+                return false;
+            }
+
+            if (Dt_rsCustomer.Rows[0]["Dirty"] != DBNull.Value && Convert.ToBoolean(Dt_rsCustomer.Rows[0]["Dirty"]) == true)
             {
                 // When Dirty is set, CommonData is skipped. The screen keeps whatever the user has
                 // already entered, and the user is only reminded to confirm the saved consolidated
@@ -313,6 +320,7 @@ namespace AuditNew
             // CalForSCH6B runs on both branches. It runs even when the common data was not
             // refilled.
             CalForSCH6B();
+            return true;
         }
 
         /// <summary>

@@ -456,14 +456,16 @@ namespace AuditNew
 							// In both the revise path and the new path, fillRecords and
 							// commonForAll run before the parent form's fields are set or read, so
 							// their order relative to the defaults below matters.
-							fillRecords();
+							if (!fillRecords())
+								return;
 							commonForAll();
 
 						}
 						else
 						{
 							Dr.Close();
-							fillRecords();
+							if (!fillRecords())
+								return;
 							commonForAll();
 			
 							// A new audit gets default report wording. These values overwrite
@@ -518,10 +520,9 @@ namespace AuditNew
 						frmPart1.rsAnnualCombined = Dt_rsCustomer.Copy();
 				
 		
-						// Row 0 must exist. If Dt_rsCustomer has no rows, this throws an
-						// exception. The dialog closes only when Dirty is false, and otherwise
-						// stays open.
-						if (Convert.ToBoolean(Dt_rsCustomer.Rows[0]["Dirty"]))
+						// fillRecords has made sure row 0 exists. The dialog closes only when
+						// Dirty is false or not set, and otherwise stays open.
+						if (Dt_rsCustomer.Rows[0]["Dirty"] != DBNull.Value && Convert.ToBoolean(Dt_rsCustomer.Rows[0]["Dirty"]))
 						{
 						}
 						else 
