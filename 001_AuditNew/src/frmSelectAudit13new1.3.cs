@@ -125,17 +125,17 @@ namespace AuditNew
 			Da.Fill(Ds, "Dt_rsfilingtype");
 			Dt_rsFillingtype = Ds.Tables["Dt_rsfilingtype"];
 			// Only the first return row decides which filing period is ticked. The three checks
-			// are separate ifs, yet at most one can match. Rows[0] throws when the dealer has no
-			// returns counted for the year, so the checks at line 218 never protect this line.
-			if (Dt_rsFillingtype.Rows[0]["fillingtype"].ToString().ToUpper() == "monthly".ToUpper())
+			// are separate ifs, yet at most one can match. When the dealer has no returns counted
+			// for the year, none of them is ticked.
+			if (Dt_rsFillingtype.Rows.Count > 0 && Dt_rsFillingtype.Rows[0]["fillingtype"].ToString().ToUpper() == "monthly".ToUpper())
 			{
 				part1.part1_2a_1m.Checked = true;
 			}
-			if (Dt_rsFillingtype.Rows[0]["fillingtype"].ToString().ToUpper() == "Quarterly".ToUpper())
+			if (Dt_rsFillingtype.Rows.Count > 0 && Dt_rsFillingtype.Rows[0]["fillingtype"].ToString().ToUpper() == "Quarterly".ToUpper())
 			{
 				part1.part1_2a_1q.Checked = true;
 			}
-			if (Dt_rsFillingtype.Rows[0]["fillingtype"].ToString().ToUpper() == "Six Monthly".ToUpper())
+			if (Dt_rsFillingtype.Rows.Count > 0 && Dt_rsFillingtype.Rows[0]["fillingtype"].ToString().ToUpper() == "Six Monthly".ToUpper())
 			{
 				part1.part1_2a_1s.Checked = true;
 			}
@@ -348,10 +348,10 @@ namespace AuditNew
 				}
 				part1.part1_tb3_v_a_r.Text = Dt_rsCustomer.Rows[0]["CSTPaidEarlier"].ToString() ?? "";
 				part1.part1_tb3_v_a_a.Text = Dt_rsCustomer.Rows[0]["CSTPaidEarlier"].ToString() ?? "";
-				// Unlike the matching VAT line at 171, the WC part is converted directly. An empty
-				// value there throws instead of counting as zero.
-				part1.part1_tb3_v_b_r.Text = (Fun.setValue(Dt_rsCustomer.Rows[0]["SetoffCFCST"].ToString()) + Convert.ToDouble(Dt_rsCustomer.Rows[0]["SetoffCFCSTWC"].ToString())).ToString();
-				part1.part1_tb3_v_b_a.Text = (Fun.setValue(Dt_rsCustomer.Rows[0]["SetoffCFCST"].ToString()) + Convert.ToDouble(Dt_rsCustomer.Rows[0]["SetoffCFCSTWC"].ToString())).ToString();
+				// Like the matching VAT line at 171, the WC part goes through setValue, so an
+				// empty value counts as zero.
+				part1.part1_tb3_v_b_r.Text = (Fun.setValue(Dt_rsCustomer.Rows[0]["SetoffCFCST"].ToString()) + Fun.setValue(Dt_rsCustomer.Rows[0]["SetoffCFCSTWC"].ToString())).ToString();
+				part1.part1_tb3_v_b_a.Text = (Fun.setValue(Dt_rsCustomer.Rows[0]["SetoffCFCST"].ToString()) + Fun.setValue(Dt_rsCustomer.Rows[0]["SetoffCFCSTWC"].ToString())).ToString();
 				part1.part1_tb3_vi_1_r.Text = Fun.setValue(Dt_rsCustomer.Rows[0]["CSTBF"].ToString()).ToString();
 				part1.part1_tb3_vi_1_a.Text = Fun.setValue(Dt_rsCustomer.Rows[0]["CSTBF"].ToString()).ToString();
 				part1.part1_tb3_vi_2_r.Text = Dt_rsCustomer.Rows[0]["CSTRAO"].ToString() ?? "";
