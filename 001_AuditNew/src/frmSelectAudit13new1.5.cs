@@ -323,7 +323,7 @@ namespace AuditNew
                 iv_s2 = Convert.ToDouble(iv_s2) + Convert.ToDouble(kpt["Restriction534"]);
                 // A row with a 5.3(4B) restriction adds its net purchase amount on top of the
                 // TotalPV534 already added for it.
-                if (Convert.ToInt16(kpt["Restriction534B"]) != 0)
+                if (Convert.ToDouble(kpt["Restriction534B"]) != 0)
                 {
                     iv_s1 = Convert.ToDouble(iv_s1) + Convert.ToDouble(kpt["NetPurchaseAmount"]);
                     iv_s2 = Convert.ToDouble(iv_s2) + Convert.ToDouble(kpt["Restriction534B"]);
