@@ -366,8 +366,7 @@ namespace AuditNew
                     else if (Dr1[i]["CompType"].ToString() == "Hotelier/Caterer")
                     {
                         // Hotelier/Caterer BASIC rows also accept 5 percent. The non-BASIC branch
-                        // below has no 5 percent case, so a 5 percent return on this type is not
-                        // taken off FivePercentSales.
+                        // below takes a 5 percent return on this type off FivePercentSales.
                         hoteliercaterersales = System.Convert.ToDouble(hoteliercaterersales) + System.Convert.ToDouble(Dr1[i]["NetSalesAmount"]);
                         if (System.Convert.ToDouble(Dr1[i]["VatPercentage"]) == 8)
                         {
@@ -429,6 +428,10 @@ namespace AuditNew
                         else if (System.Convert.ToDouble(Dr1[i]["VatPercentage"]) == 10)
                         {
                             TenPercentSales = System.Convert.ToDouble(TenPercentSales) - System.Convert.ToDouble(Dr1[i]["NetSalesAmount"]);
+                        }
+                        else if (System.Convert.ToDouble(Dr1[i]["VatPercentage"]) == 5)
+                        {
+                            FivePercentSales = System.Convert.ToDouble(FivePercentSales) - System.Convert.ToDouble(Dr1[i]["NetSalesAmount"]);
                         }
                     }
                     else if (Dr1[i]["CompType"].ToString() == "Caterer")
@@ -561,13 +564,12 @@ namespace AuditNew
                         }
                         else
                         {
-                            // The non-BASIC branch also admits rows whose RetailerType is Medicine
-                            // Retailer whatever their CompType. Within it, only RetailerType
-                            // Retailer gets the sub-type check; all others subtract the net
+                            // The non-BASIC branch mirrors the BASIC one: Retailer and Medicine
+                            // Retailer get the sub-type check; all others subtract the net
                             // amount.
-                            if (Dr1[i]["CompType"].ToString() == "Retailer" || Dr1[i]["RetailerType"].ToString() == "Medicine Retailer")
+                            if (Dr1[i]["CompType"].ToString() == "Retailer")
                             {
-                                if(Dr1[i]["RetailerType"].ToString() == "Retailer")
+                                if(Dr1[i]["RetailerType"].ToString() == "Retailer" || Dr1[i]["RetailerType"].ToString() == "Medicine Retailer")
                                 {
                                     if (Dr1[i]["CompSubType"].ToString() == "TF Goods" || Dr1[i]["CompSubType"].ToString() == "RD" || (Dr1[i]["CompSubType"].ToString() == "URD" && System.Convert.ToInt16(Dr1[i]["VAtPercentage"]) == 0))
                                     {
