@@ -30,7 +30,8 @@ namespace AuditNew
         /// Adds every row's net, VAT and gross (columns 1-3) to the running totals already in the
         /// text boxes, then adds the local and gross-sale figures. Callers must reset the three
         /// totals first, or repeated calls count the amounts twice. An empty total box throws, and
-        /// so does a non-numeric cell. A null cell counts as 0.
+        /// so does a non-numeric cell. A null cell counts as 0, and so does an amount box that
+        /// is empty or not yet a number ("-", ".").
         /// </summary>
         private void columnTotal(DataGridView Dgv) // VAtTaxable
         {
@@ -40,11 +41,11 @@ namespace AuditNew
                 this.txtTaxAmount.Text = Convert.ToString((Convert.ToDouble(this.txtTaxAmount.Text) + Convert.ToDouble(Dgv.Rows[k].Cells[2].Value)));
                 this.txtGrossAmount.Text = Convert.ToString((Convert.ToDouble(this.txtGrossAmount.Text) + Convert.ToDouble(Dgv.Rows[k].Cells[3].Value)));
             }
-            this.txtNetAmount.Text = Convert.ToString(Convert.ToDouble(this.txtNetAmount.Text) + Convert.ToDouble(this.txtLocalNetAmount.Text == "" ? "0" : this.txtLocalNetAmount.Text) + Convert.ToDouble(this.txtGrossNetAmount.Text == "" ? "0" : this.txtGrossNetAmount.Text));
+            this.txtNetAmount.Text = Convert.ToString(Convert.ToDouble(this.txtNetAmount.Text) + ToAmount(this.txtLocalNetAmount.Text) + ToAmount(this.txtGrossNetAmount.Text));
             // Only the local VAT is added to the tax total. There is no gross-sale VAT figure to
             // add.
-            this.txtTaxAmount.Text = Convert.ToString(Convert.ToDouble(this.txtTaxAmount.Text) + Convert.ToDouble(this.txtLocalVatAmount.Text == "" ? "0" : this.txtLocalVatAmount.Text));
-            this.txtGrossAmount.Text = Convert.ToString(Convert.ToDouble(this.txtGrossAmount.Text) + Convert.ToDouble(this.txtLocalTotalAmount.Text == "" ? "0" : this.txtLocalTotalAmount.Text) + Convert.ToDouble(this.txtGrossTotal.Text == "" ? "0" : this.txtGrossTotal.Text));
+            this.txtTaxAmount.Text = Convert.ToString(Convert.ToDouble(this.txtTaxAmount.Text) + ToAmount(this.txtLocalVatAmount.Text));
+            this.txtGrossAmount.Text = Convert.ToString(Convert.ToDouble(this.txtGrossAmount.Text) + ToAmount(this.txtLocalTotalAmount.Text) + ToAmount(this.txtGrossTotal.Text));
         }
 
         /// <summary>
