@@ -286,6 +286,40 @@ public class RegReturnAnnTests : IDisposable
         Assert.Equal(id, Convert.ToInt32(TestSupport.Query("select id from RegReturnAnn").Rows.Cast<DataRow>().Single()[0]));
     }
 
+    /// <summary>
+    /// Picking a dealer proposes the period after his latest saved return: a whole calendar month
+    /// (31-day months, February in a plain and a leap year, March) or a whole quarter.
+    /// </summary>
+    [Fact]
+    public void TheNextPeriodAfterTheLatestReturnIsProposed()
+    {
+        frmRegReturnAnn form = Open();
+        // 3: a quarterly dealer in 2014-2015; 4: a monthly dealer in 2015-2016 (February 2016 has
+        // 29 days), second in that year's list (picking the first one proposes nothing).
+        TestSupport.Exec("insert into Customer (CustomerCode, YearID, Name, TINVAT, lylBelow12, lyl12to1lac, lylabove1lac, newregistration, challantype)"
+            + " values (3, 10, 'Gamma Mills', '27000000108V', 0, 1, 0, 0, '231'), (1, 11, 'Alpha Traders', '27000000001V', 0, 0, 1, 0, '231'),"
+            + " (4, 11, 'Delta Agencies', '27000000119V', 0, 0, 1, 0, '231')");
+        foreach (var c in new[] {
+            ("10", "2", "01/04/2014", "30/04/2014", "01/05/2014", "31/05/2014", "May"),
+            ("10", "2", "01/05/2014", "31/05/2014", "01/06/2014", "30/06/2014", "June"),
+            ("10", "2", "01/01/2015", "31/01/2015", "01/02/2015", "28/02/2015", "February"),
+            ("10", "2", "01/02/2015", "28/02/2015", "01/03/2015", "31/03/2015", "March"),
+            ("11", "4", "01/02/2016", "29/02/2016", "01/03/2016", "31/03/2016", "March"),
+            ("10", "3", "01/04/2014", "30/06/2014", "01/07/2014", "30/09/2014", null),
+            ("10", "3", "01/10/2014", "31/12/2014", "01/01/2015", "31/03/2015", null) })
+        {
+            TestSupport.Exec("delete from RegReturnAnn");
+            TestSupport.Exec("insert into RegReturnAnn (customercode, yearid, sheetno, returntype, fromdate, todate) values (@c, @y, 1, 'Original', @f, @t)",
+                "@c", Convert.ToInt32(c.Item2), "@y", Convert.ToInt32(c.Item1), "@f", DateTime.Parse(c.Item3), "@t", DateTime.Parse(c.Item4));
+            form.AddRecord();
+            Get<SonCombo.SIPLCombo>(form, "YearID").Selected_values = c.Item1;
+            Get<SonCombo.SIPLCombo>(form, "CustomerCode").Selected_values = c.Item2;
+            Assert.Equal((c.Item5, c.Item6), (Text(form, "fromdate"), Text(form, "todate")));
+            if (c.Item7 != null)
+                Assert.Equal(c.Item7, Text(form, "cmbpcity"));
+        }
+    }
+
     [Fact]
     public void DeleteRemovesTheReturnAndItsLines()
     {
@@ -449,6 +483,64 @@ public class RegReturnAnnTests : IDisposable
         form.SaveRecord();
         Assert.Equal(2, TestSupport.Query("select * from RegReturnJ1").Rows.Count);
         Directory.Delete(dir, true);
+    }
+
+    [Fact]
+    public void AFilledTemplateEndingWithAPartyLineIsImportedWhole()
+    {
+        frmRegReturnAnn form = Open();
+        AddReturn(form);
+        form.SaveRecord();
+        form.EditRecord();
+        string dir = Path.Combine(Path.GetTempPath(), "regreturn-" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(dir);
+        string file = Path.Combine(dir, "Beta Stores-01042014-30042014-RegReturnJ1.xls");
+        using (FileStream s = File.Create(file))
+            Book((7, 1, 1.0), (7, 3, "27000000012V"), (7, 4, 1000.0), (7, 5, 50.0), (7, 6, 1050.0),
+                 (8, 1, 2.0), (8, 3, "27000000023V"), (8, 4, 500.0), (8, 5, 25.0), (8, 6, 525.0)).Write(s);
+        InAnnexure(form, "btnSalesAnn", () =>
+        {
+            PickFileWhenAsked(file);
+            Get<Button>(form, "btnImport").PerformClick();
+            Assert.Equal(2, Get<DataGridView>(form, "Dgv").RowCount);
+            Assert.Equal("1500", Text(form, "txtNetAmount"));
+        });
+        Directory.Delete(dir, true);
+    }
+
+    /// <summary>
+    /// Cancel on the grid's only, empty line; a line whose party is not typed yet; amounts begun
+    /// with a sign or a point: none stops the window. A supplier twice in J2 keeps OK refused.
+    /// </summary>
+    [Fact]
+    public void UnfinishedLinesAndAmountsDoNotStopTheAnnexure()
+    {
+        frmRegReturnAnn form = Open();
+        AddReturn(form);
+        form.SaveRecord();
+        form.EditRecord();
+        InAnnexure(form, "btnSalesAnn", () => Get<Button>(form, "btnCancel").PerformClick());
+        InAnnexure(form, "btnSalesAnn", () =>
+        {
+            EnterLine(form, null, "1000", "50");
+            SetText(form, "txtLocalNetAmount", "-");
+            SetText(form, "txtGrossNetAmount", ".");
+            Assert.Equal("1050", Text(form, "txtGrossAmount"));
+            Get<DataGridView>(form, "Dgv")[0, 0].Value = "27000000012V";
+            EnterLine(form, "27000000023V", "500", "25");
+            SetText(form, "txtLocalNetAmount", "");
+            SetText(form, "txtGrossNetAmount", "");
+            Ok(form);
+        });
+        InAnnexure(form, "btnPurchaseAnn", () =>
+        {
+            EnterLine(form, "27000000034V", "400", "20");
+            EnterLine(form, "27000000034V", "200", "10");
+            Ok(form);
+            Ok(form);
+            Assert.True(Get<Panel>(form, "panal1").Visible);
+        });
+        Assert.Equal(0, Get<DataTable>(form, "DT_rsAnnJ2").Rows.Count);
     }
 
     [Fact]
