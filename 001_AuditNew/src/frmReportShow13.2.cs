@@ -153,10 +153,10 @@ namespace AuditNew
                     else
                         xlWorkSheet.get_Range("H13", misValue).Formula = Convert.ToDateTime(Ds.Tables["Part1"].Rows[0]["part1_1a_todatefy1"].ToString()).ToString("dd/MM/yy");
                                         
-                    if (Ds.Tables["Part1"].Rows[0]["part1_1a_todatefy1"].ToString() == "")
+                    if (Ds.Tables["Part1"].Rows[0]["part1_1a_todatefy2"].ToString() == "")
                         xlWorkSheet.get_Range("H14", misValue).Formula = Convert.ToDateTime(Ds.Tables["Part1"].Rows[0]["todate"].ToString()).ToString("dd/MM/yy");
                     else
-                        xlWorkSheet.get_Range("H14", misValue).Formula = Convert.ToDateTime(Ds.Tables["Part1"].Rows[0]["part1_1a_todatefy1"].ToString()).ToString("dd/MM/yy");
+                        xlWorkSheet.get_Range("H14", misValue).Formula = Convert.ToDateTime(Ds.Tables["Part1"].Rows[0]["part1_1a_todatefy2"].ToString()).ToString("dd/MM/yy");
                 }
                 else
                 {
@@ -426,8 +426,8 @@ namespace AuditNew
                 xlWorkSheet.get_Range("B162", misValue).Formula = (Ds.Tables["Part1"].Rows[0]["part1_7_3a"].ToString() != "" ? Ds.Tables["Part1"].Rows[0]["part1_7_3a"].ToString() : "N.A");
                 xlWorkSheet.get_Range("E162", misValue).Formula = (Ds.Tables["Part1"].Rows[0]["part1_7_3d"].ToString() != "" ? Ds.Tables["Part1"].Rows[0]["part1_7_3d"].ToString() : "N.A");
 
-                xlWorkSheet.get_Range("B163", misValue).Formula = (Ds.Tables["Part1"].Rows[0]["part1_7_3a"].ToString() != "" ? Ds.Tables["Part1"].Rows[0]["part1_7_3a"].ToString() : "N.A");
-                xlWorkSheet.get_Range("E163", misValue).Formula = (Ds.Tables["Part1"].Rows[0]["part1_7_3d"].ToString() != "" ? Ds.Tables["Part1"].Rows[0]["part1_7_3d"].ToString() : "N.A");
+                xlWorkSheet.get_Range("B163", misValue).Formula = (Ds.Tables["Part1"].Rows[0]["part1_7_4a"].ToString() != "" ? Ds.Tables["Part1"].Rows[0]["part1_7_4a"].ToString() : "N.A");
+                xlWorkSheet.get_Range("E163", misValue).Formula = (Ds.Tables["Part1"].Rows[0]["part1_7_4d"].ToString() != "" ? Ds.Tables["Part1"].Rows[0]["part1_7_4d"].ToString() : "N.A");
 
                 // Each auditor detail falls back to "N.A" when it is empty.
                 xlWorkSheet.get_Range("C165", misValue).Formula = (Ds.Tables["Part1"].Rows[0]["caname"].ToString() != "" ? Ds.Tables["Part1"].Rows[0]["caname"].ToString() : "N.A");
