@@ -415,7 +415,7 @@ namespace AuditNew
                 // Reason goes to that same G cell, so only the last row's text remains.
                 for (int i = 0; i < Ds.Tables["Annexure_E7"].Rows.Count; i++)
                 {
-                    xlWorkSheet.Range["G" + Convert.ToString(Range), misValue].Formula = Ds.Tables["Annexure_E7"].Rows[i]["Reason"].ToString();
+                    xlWorkSheet.Range["G" + Convert.ToString(Range), misValue].Formula = "'" + Ds.Tables["Annexure_E7"].Rows[i]["Reason"].ToString();
                 }
                 #endregion
             }

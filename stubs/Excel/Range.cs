@@ -3,7 +3,7 @@
 // against. Value2 gives what Excel gives: a double for a number, a string for text, a bool, an Int32 error
 // code, null for an empty cell. Writing a value does what Excel does with it: text that reads as a number
 // or as TRUE/FALSE is stored as that (unless the cell is formatted as text), "=..." as a formula,
-// null or "" empties the cell. Text that looks like a date stays text.
+// "'..." as the text after the apostrophe, null or "" empties the cell. Text that looks like a date stays text.
 using System;
 using System.Globalization;
 using System.Reflection;
@@ -244,6 +244,8 @@ namespace Microsoft.Office.Interop.Excel
                 bool flag;
                 if (text.Length > 1 && text[0] == '=')
                     cell.SetCellFormula(text.Substring(1));
+                else if (text[0] == '\'')
+                    cell.SetCellValue(text.Substring(1));
                 else if (cell.CellStyle.GetDataFormatString() == "@")
                     cell.SetCellValue(text);
                 else if (double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out number) && !double.IsNaN(number) && !double.IsInfinity(number))
