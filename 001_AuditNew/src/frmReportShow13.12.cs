@@ -86,9 +86,8 @@ namespace AuditNew
 
 
                 xlWorkSheet.get_Range("Q19", misValue).Formula = Fun.setValue(Ds.Tables["AnnexureSubmnew13"].Rows[0]["AcceptedAmountCST8"].ToString());
-                // Assigning to Formula means text that starts with "=" is evaluated by Excel
-                // instead of shown as typed.
-                xlWorkSheet.get_Range("B21", misValue).Formula = Ds.Tables["AnnexureSubmnew13"].Rows[0]["ReasonsAccept"].ToString();
+                // The apostrophe makes Excel keep text that starts with "=" as typed.
+                xlWorkSheet.get_Range("B21", misValue).Formula = "'" + Ds.Tables["AnnexureSubmnew13"].Rows[0]["ReasonsAccept"].ToString();
 
                 xlWorkSheet.get_Range("C24", misValue).Formula = Ds.Tables["AnnexureSubmnew13"].Rows[0]["VATChallanNo"].ToString();
 
