@@ -172,7 +172,7 @@ namespace AuditNew
                             xlWorkSheet.get_Range(strTINCST, misValue).Formula = Ds.Tables["Annexure_I"].Rows[i]["TINCST"].ToString();
                             xlWorkSheet.get_Range(strCertificateType, misValue).Formula = Ds.Tables["Annexure_I"].Rows[i]["CertificateType"].ToString();
                             xlWorkSheet.get_Range(strInvoiceNo, misValue).Formula = Ds.Tables["Annexure_I"].Rows[i]["InvoiceNo"].ToString();
-                            xlWorkSheet.get_Range(strInvoicedate, misValue).Formula = Convert.ToDateTime(Ds.Tables["Annexure_I"].Rows[i]["InvoiceDate"].ToString()).ToString("dd/MM/yy");
+                            xlWorkSheet.get_Range(strInvoicedate, misValue).set_Value(misValue, Convert.ToDateTime(Ds.Tables["Annexure_I"].Rows[i]["InvoiceDate"].ToString()));
                             xlWorkSheet.get_Range(strTaxableAmount, misValue).Formula = Ds.Tables["Annexure_I"].Rows[i]["TaxableAmount"].ToString();
                             xlWorkSheet.get_Range(strTaxAmount, misValue).Formula = Ds.Tables["Annexure_I"].Rows[i]["TaxAmount"].ToString();
                             xlWorkSheet.get_Range(strTaxRate, misValue).Formula = Ds.Tables["Annexure_I"].Rows[i]["TaxRate"].ToString();
