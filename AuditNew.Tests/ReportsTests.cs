@@ -158,6 +158,41 @@ public class ReportsTests : IDisposable
     }
 
     [Fact]
+    public void EFilingOf2012_13PutsEachEntryInItsOwnCell()
+    {
+        Audit13();
+        TestSupport.Exec("update part1new13 set part1_1a_todatefy1 = @y1, part1_1a_todatefy2 = @y2, part1_7_3a = 'Third', part1_7_4a = 'Fourth'",
+            "@y1", new DateTime(2012, 3, 31), "@y2", new DateTime(2013, 3, 31));
+        TestSupport.Exec("insert into AnnexureHnew13 (auditid, SupplierName, InvoiceDate, TaxableAmount) values (1, 'Sai Agencies', @d, 900)", "@d", new DateTime(2013, 3, 5));
+        // 49 CST payments: 48 are listed (rows 7 to 54), row 55 holds the total of the rest.
+        for (int k = 1; k <= 49; k++)
+            TestSupport.Exec("insert into AnnexurePaymentnew13 (auditid, PaymentType, TaxPaidAmount, FromDate, ToDate, DueDate, PaymentDate) values (1, 'CST', @a, @f, @f, @f, @f)",
+                "@a", 1000 + k, "@f", new DateTime(2012, 4, 30));
+        // Annexure E section 3: the highest rate has no amount, the next one has.
+        TestSupport.Exec("insert into AnnESection3new13 (auditid, Taxrate, NetAmount, TaxAmount) values (1, 12.5, 0, 0), (1, 5, 2000, 100)");
+        frmReportShow13 viewer = ShowForm<frmReportShow13>(new frmShowFormAuditNew13 { AuditFormFlag = "2.0.1" }, "8");
+
+        Click(viewer.crystalReportViewer1, "E-Filling");
+
+        files.Made(Path.Combine(Application.StartupPath, "efiling", "Shree Traders-101"));
+        using (FileStream s = File.OpenRead(Path.Combine(Application.StartupPath, "efiling", "Shree Traders-101", "Form 501&704", "FORM-704v313_" + Tin + ".xlsb")))
+        {
+            IWorkbook book = WorkbookFactory.Create(s);
+            Assert.Equal("31/03/12", Cell(book, 3, "H13"));
+            Assert.Equal("31/03/13", Cell(book, 3, "H14"));
+            Assert.Equal("Third", Cell(book, 3, "B162"));
+            Assert.Equal("Fourth", Cell(book, 3, "B163"));
+            Assert.Equal("1002", Cell(book, 15, "G54"));
+            Assert.Equal("1001", Cell(book, 15, "G55"));
+            Assert.Equal("5", Cell(book, 18, "B41"));
+            Assert.Equal("2000", Cell(book, 18, "D41"));
+            // The invoice date is a date (5 March 2013), not a text Excel would read month first.
+            Assert.Equal(new DateTime(2013, 3, 5).ToOADate().ToString(CultureInfo.InvariantCulture), Cell(book, 21, "F7"));
+        }
+        Assert.Empty(TestSupport.Messages);
+    }
+
+    [Fact]
     public void ShowFormWithoutADealerAsksForOneAndOpensNoReport()
     {
         Audit13();
@@ -214,6 +249,31 @@ public class ReportsTests : IDisposable
             Assert.Equal(Tin, Cell(book, 3, "H8"));
             Assert.Equal("State Bank", Cell(book, 4, "B89"));
             Assert.Equal("700", Cell(book, 11, "G7"));
+        }
+        Assert.Empty(TestSupport.Messages);
+    }
+
+    [Fact]
+    public void EFilingIn2010_12LayoutWritesEachYearEndDate()
+    {
+        TestSupport.FreshDatabase();
+        files = new ShippedFiles();
+        TestSupport.Exec("insert into Audit13new (auditid, Name, CustomerCode, YearID, tinvat, tincst, FromDate, ToDate, ChallanType, Juridiction)"
+            + " values (1, 'Shree Traders', 101, 6, @tin, '', @f, @t, '231', 'Pune')",
+            "@tin", Tin, "@f", new DateTime(2010, 4, 1), "@t", new DateTime(2011, 3, 31));
+        TestSupport.Exec("insert into part1new13 (auditid, part1_1a, cafirmname1, signdate, part1_1a_todatefy1, part1_1a_todatefy2) values (1, 1, 'Auditor & Co', @s, @y1, @y2)",
+            "@s", new DateTime(2011, 9, 30), "@y1", new DateTime(2010, 3, 31), "@y2", new DateTime(2011, 3, 31));
+        TestSupport.Exec("insert into part2new (auditid, Constitution, part2_2i) values (1, 'H.U.F', 3)");
+        frmReportShow viewer = ShowForm<frmReportShow>(new frmShowFormAudit { AuditFormFlag = "1.2.1" }, "6");
+
+        Click(viewer.crystalReportViewer1, "E-Filling");
+
+        files.Made(Path.Combine(Application.StartupPath, "efiling", "Shree Traders-101"));
+        using (FileStream s = File.OpenRead(Path.Combine(Application.StartupPath, "efiling", "Shree Traders-101", "Form 501&704", "Form-704-New11_" + Tin + ".xls")))
+        {
+            IWorkbook book = WorkbookFactory.Create(s);
+            Assert.Equal("31/03/10", Cell(book, 3, "H13"));
+            Assert.Equal("31/03/11", Cell(book, 3, "H14"));
         }
         Assert.Empty(TestSupport.Messages);
     }
