@@ -198,9 +198,9 @@ namespace AuditNew
             }
 
 
-            if (Nmtextbox.Name == "sch3_9ba_r" || Nmtextbox.Name == "sch3_9bb_r" || Nmtextbox.Name == "sch3_9bc_r" || Nmtextbox.Name == "sch3_9bd_r" || Nmtextbox.Name == "sch3_9be_r" || Nmtextbox.Name == "sch3_9bf_r" || Nmtextbox.Name == "sch3_9cc_diff")
+            if (Nmtextbox.Name == "sch3_9ba_r" || Nmtextbox.Name == "sch3_9bb_r" || Nmtextbox.Name == "sch3_9bc_r" || Nmtextbox.Name == "sch3_9bd_r" || Nmtextbox.Name == "sch3_9be_r" || Nmtextbox.Name == "sch3_9bf_r")
             {
-                sch3_9bg_r.Text = (Fun.setValue(sch3_9ba_r.Text) + Fun.setValue(sch3_9bb_r.Text) + Fun.setValue(sch3_9bc_r.Text) + Fun.setValue(sch3_9bd_r.Text) + Fun.setValue(sch3_9be_r.Text) + Fun.setValue(sch3_9bf_r.Text) + Fun.setValue(sch3_9cc_diff.Text)).ToString();
+                sch3_9bg_r.Text = (Fun.setValue(sch3_9ba_r.Text) + Fun.setValue(sch3_9bb_r.Text) + Fun.setValue(sch3_9bc_r.Text) + Fun.setValue(sch3_9bd_r.Text) + Fun.setValue(sch3_9be_r.Text) + Fun.setValue(sch3_9bf_r.Text)).ToString();
 
                 // 9bg is mirrored into 9ca, which is the first operand of the 9c split.
                 sch3_9ca_r.Text = Fun.setValue(sch3_9bg_r.Text).ToString();
