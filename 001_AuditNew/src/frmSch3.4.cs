@@ -465,17 +465,21 @@ namespace AuditNew
                 for (int i = 0; i < Nmtextbox.Text.Length; i++)
                 {
                     rr = rr + 1;
-                    int x1 = (int)R[i];
+                    int x1 = (int)Nmtextbox.Text[i];
                     if ((x1 > 58 || x1 < 48) && x1 != 45)   //=if the typed Ascii is not a numer or the MINUS SIGN then remove it
                     {
                         Nmtextbox.Text = Nmtextbox.Text.Remove(i, 1);
                         Nmtextbox.SelectionStart = Nmtextbox.Text.Length;
+                        i--;
+                        rr--;
                     }
 
                     if (x1 == 45 && rr != 1) //' if the typed Ascii is a minus sign but not at the first Char Position
                     {
                         Nmtextbox.Text = Nmtextbox.Text.Remove(i, 1);
                         Nmtextbox.SelectionStart = Nmtextbox.Text.Length;
+                        i--;
+                        rr--;
                     }
                 }
             }
