@@ -354,16 +354,20 @@ namespace AuditNew
                 for (int i = 0; i < Nmtextbox.Text.Length; i++)
                 {
                     cnt++;
-                    int k = chr[i];
+                    int k = Nmtextbox.Text[i];
                     if ((k > 58 || k < 48) && k != 45)
                     {
                         Nmtextbox.Text = Nmtextbox.Text.Remove(i, 1);
                         Nmtextbox.SelectionStart = Nmtextbox.Text.Length;
+                        i--;
+                        cnt--;
                     }
                     else if (k == 45 && cnt != 1)
                     {
                         Nmtextbox.Text = Nmtextbox.Text.Remove(i, 1);
                         Nmtextbox.SelectionStart = Nmtextbox.Text.Length;
+                        i--;
+                        cnt--;
                     }
                 }
             }
