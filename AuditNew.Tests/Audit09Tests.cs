@@ -391,6 +391,72 @@ public class Audit09Tests : IDisposable
         Assert.Equal(301500m, Num(Single("select * from scheduleIII where auditid=" + id), "sch3_1a_a"));
     }
 
+    [Fact]
+    public void ScheduleIIITaxPayableTotalsAddTheirOwnColumnOnly()
+    {
+        Dealer("233");
+        AddAudit().Close();
+        long id = frmPart1.Audit13newid;
+
+        frmSch3 f = Open<frmSch3>();
+        f.EditRecord();
+        foreach (var box in new[] { ("sch3_9aa_r", "500"), ("sch3_9aa_a", "500"), ("sch3_9bb_r", "100"), ("sch3_9bb_a", "800"), ("sch3_9bc_r", "10"), ("sch3_9bc_a", "10") })
+            f.Controls.Find(box.Item1, true)[0].Text = box.Item2;
+        f.SaveRecord();
+
+        // 9B(g) is a+b+c+d+e+f of its own column: 9C(c) of the audit (310) is not added in.
+        DataRow s = Single("select * from scheduleIII where auditid=" + id);
+        Assert.Equal(110m, Num(s, "sch3_9bg_r"));
+        Assert.Equal(810m, Num(s, "sch3_9bg_a"));
+        Assert.Equal(390m, Num(s, "sch3_9cd_r"));
+        Assert.Equal(310m, Num(s, "sch3_9cc_a"));
+    }
+
+    /// <summary>Right-click "Add new row" after the generated lines, left blank, then OK and Save.</summary>
+    [Theory]
+    [InlineData("233", "cmd_33_Click", "SI233")]
+    [InlineData("234", "_cmd_50_Click", "SecionIV7")]
+    public void ScheduleGridIsConfirmedWithABlankRowAddedAfterItsLines(string challanType, string more, string section)
+    {
+        Dealer(challanType);
+        AddAudit().Close();
+        long id = frmPart1.Audit13newid;
+        string lines = "select * from AuditDetails09 where auditid=" + id + " and Section='" + section + "'";
+        int generated = TestSupport.Query(lines).Rows.Count;
+        Assert.True(generated > 0);
+
+        Form f = challanType == "233" ? (Form)Open<frmSch3>() : Open<frmSch4>();
+        ((AuditNew.Interfaces.Itest)f).EditRecord();
+        Click(f, more);
+        Click(f, "addNewRowToolStripMenuItem_Click");
+        Click(f, "btnOk_Click");
+        ((AuditNew.Interfaces.Itest)f).SaveRecord();
+
+        Assert.Equal(generated, TestSupport.Query(lines).Rows.Count);
+    }
+
+    [Fact]
+    public void ScheduleIVKeepsTheReportedTurnoverAndTotalsEachColumnOnItsOwn()
+    {
+        Dealer("234");
+        AddAudit().Close();
+        long id = frmPart1.Audit13newid;
+        TestSupport.Exec("update scheduleIV set sch4_4_a_r = 1000, sch4_4_b_r = 200, sch4_9b_h_r = 30, sch4_9b_h_a = 40 where auditid=" + id);
+
+        frmSch4 f = Open<frmSch4>();
+        f.EditRecord();
+        f.Controls.Find("sch4_4_d_r", true)[0].Text = "50";
+        f.SaveRecord();
+
+        // 4(c) = a - b, 4(m) = c - d; 9B(g) adds row h (e) of its own column.
+        DataRow s = Single("select * from scheduleIV where auditid=" + id);
+        Assert.Equal(200m, Num(s, "sch4_4_b_r"));
+        Assert.Equal(800m, Num(s, "sch4_4_b_r1"));
+        Assert.Equal(750m, Num(s, "sch4_4_m_r"));
+        Assert.Equal(30m, Num(s, "sch4_9b_g_r"));
+        Assert.Equal(40m, Num(s, "sch4_9b_g_a"));
+    }
+
     [Theory]
     [InlineData("232", "scheduleII", "sch2_10b_a")]
     [InlineData("234", "scheduleIV", "sch4_10d_a_pa")]
