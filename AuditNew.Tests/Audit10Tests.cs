@@ -440,6 +440,20 @@ public class Audit10Tests : IDisposable
     }
 
     [Fact]
+    public void ScheduleIII_AmountPastedWithSeparatorsKeepsAllItsDigits()
+    {
+        Dealer("233");
+        Mdi();
+        long id = AddAudit();
+        frmSch3New sch = Open(new frmSch3New());
+        sch.EditRecord();
+        sch.sch3_1a_a.Text = "7,00,000";
+        Assert.Equal("700000", sch.sch3_1a_a.Text);
+        sch.SaveRecord();
+        Assert.Equal(700000m, Convert.ToDecimal(TestSupport.Query("select sch3_1a_a from scheduleIIInew where auditid = " + id).Rows[0][0]));
+    }
+
+    [Fact]
     public void ScheduleVI_AmountIsShownAndSavedInWholeRupees()
     {
         Dealer();
