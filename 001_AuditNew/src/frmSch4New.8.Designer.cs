@@ -13,7 +13,7 @@ namespace AuditNew
                 sch4_COENo2.Text = Fun.setValue(sch4_COENo2.Text).ToString();
                 sch4_COENo3.Text = Fun.setValue(sch4_COENo3.Text).ToString();
 
-                sch4_4_b_r.Text = (Fun.setValue(sch4_4_a_r.Text) - Fun.setValue(sch4_4_a_r.Text)).ToString();
+                sch4_4_b_r1.Text = (Fun.setValue(sch4_4_a_r.Text) - Fun.setValue(sch4_4_b_r.Text)).ToString();
                 sch4_4_c_a.Text = (Fun.setValue(sch4_4_a_a.Text) - Fun.setValue(sch4_4_b_a.Text)).ToString();
 
                 sch4_4_m_r.Text = (Fun.setValue(sch4_4_b_r.Text) -
