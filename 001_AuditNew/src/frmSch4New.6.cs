@@ -283,7 +283,7 @@ namespace AuditNew
                     sch4_COENo1.Enabled = false;
                     sch4_COENo4.Text = sch4_COENo2.Text;
                     sch4_COENo4.Enabled = false;
-                    sch4_COENo5.Text = sch4_ECNo3.Text;
+                    sch4_COENo5.Text = sch4_COENo3.Text;
                     sch4_COENo5.Enabled = false;
 
                     // setTextboxvalue runs only for a single match. With several matches the form
@@ -299,7 +299,7 @@ namespace AuditNew
                     sch4_COENo1.Enabled = false;
                     sch4_COENo4.Text = sch4_COENo2.Text;
                     sch4_COENo4.Enabled = false;
-                    sch4_COENo5.Text = sch4_ECNo3.Text;
+                    sch4_COENo5.Text = sch4_COENo3.Text;
                     sch4_COENo5.Enabled = false;
                 }
                 setCaptionBar();
@@ -359,7 +359,7 @@ namespace AuditNew
                         sch4_COENo1.Enabled = false;
                         sch4_COENo4.Text = sch4_COENo2.Text;
                         sch4_COENo4.Enabled = false;
-                        sch4_COENo5.Text = sch4_ECNo3.Text;
+                        sch4_COENo5.Text = sch4_COENo3.Text;
                         sch4_COENo5.Enabled = false;
 
                         if (mbShowNavi) { }
