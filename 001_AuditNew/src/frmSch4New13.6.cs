@@ -335,7 +335,7 @@ namespace AuditNew
                         sch4_COENo1.Enabled = false;
                         sch4_COENo4.Text = sch4_COENo2.Text;
                         sch4_COENo4.Enabled = false;
-                        sch4_COENo5.Text = sch4_ECNo3.Text;
+                        sch4_COENo5.Text = sch4_COENo3.Text;
                         sch4_COENo5.Enabled = false;
                        
                         setTextboxvalue();
@@ -349,7 +349,7 @@ namespace AuditNew
                         sch4_COENo1.Enabled = false;
                         sch4_COENo4.Text = sch4_COENo2.Text;
                         sch4_COENo4.Enabled = false;
-                        sch4_COENo5.Text = sch4_ECNo3.Text;
+                        sch4_COENo5.Text = sch4_COENo3.Text;
                         sch4_COENo5.Enabled = false;
                     }
                 }
@@ -417,7 +417,7 @@ namespace AuditNew
                         sch4_COENo1.Enabled = false;
                         sch4_COENo4.Text = sch4_COENo2.Text;
                         sch4_COENo4.Enabled = false;
-                        sch4_COENo5.Text = sch4_ECNo3.Text;
+                        sch4_COENo5.Text = sch4_COENo3.Text;
                         sch4_COENo5.Enabled = false;
                     }
 
