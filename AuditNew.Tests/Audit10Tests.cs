@@ -418,6 +418,40 @@ public class Audit10Tests : IDisposable
         Assert.True(lines.Rows.Count == 1, string.Join("|", TestSupport.Messages));
     }
 
+    /// <summary>
+    /// Schedule IV as shown: 4(b) keeps its figure and 4(c) is 4(a) less 4(b); item 12's COE No.
+    /// repeats the certificate of entitlement number. Grid amounts with paise are taken, and the
+    /// schedule boxes get the tax totals in whole rupees.
+    /// </summary>
+    [Fact]
+    public void ScheduleIV_ShowsItsFiguresAndTakesPaiseInItsGrid()
+    {
+        Dealer();
+        Mdi();
+        long id = AddAudit();
+        TestSupport.Exec("update scheduleIVnew set sch4_4_a_r = 4000, sch4_4_b_r = 1000, sch4_ECNo3 = 'EC3', sch4_COENo3 = '33', sch4_COENo5 = '33' where auditid = " + id);
+        frmSch4New sch = Open(new frmSch4New());
+        Assert.Equal("1000", Get<TextBox>(sch, "sch4_4_b_r").Text);
+        Assert.Equal("3000", Get<TextBox>(sch, "sch4_4_b_r1").Text);
+        Assert.Equal("33", Get<TextBox>(sch, "sch4_COENo5").Text);
+
+        sch.EditRecord();
+        Click(sch, "_cmd_48_Click");
+        DataGridView grid = Get<DataGridView>(sch, "Datagrid");
+        foreach (string[] cell in new[] { new[] { "RATE", "5" }, new[] { "TAXABLE1", "2000.50" }, new[] { "TAX", "40.60" } })
+        {
+            grid.CurrentCell = grid.Rows[0].Cells[cell[0]];
+            grid.Rows[0].Cells[cell[0]].Value = cell[1];
+            Call(sch, "Datagrid_CellValidated", grid, new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, 0));
+        }
+        Assert.Equal("41", Get<TextBox>(sch, "sch4_9b_a_r").Text);
+        Assert.Equal("100", Get<TextBox>(sch, "sch4_9b_a_a").Text);
+        Click(sch, "btnOk_Click");
+        sch.SaveRecord();
+        Assert.Equal(2000.5m, Convert.ToDecimal(TestSupport.Query("select taxable1 from AuditDetails09new where auditid = " + id + " and section = 'OTHER'").Rows[0][0]));
+        Assert.Equal(1000m, Convert.ToDecimal(TestSupport.Query("select sch4_4_b_r from scheduleIVnew where auditid = " + id).Rows[0][0]));
+    }
+
     [Fact]
     public void ScheduleIII_LinksPart1WhenAnotherScheduleHasNoRowYet()
     {

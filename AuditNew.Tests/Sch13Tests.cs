@@ -243,6 +243,35 @@ public class Sch13Tests : IDisposable
         Assert.Equal(90, Num(p, "TotalCeilingAmount_a"));
     }
 
+    /// <summary>
+    /// Schedule IV as shown: 4(c) is 4(a) less 4(b) and 4(b) keeps its figure; item 12's COE
+    /// No. repeats the certificate of entitlement number. Grid amounts with paise are taken,
+    /// and the schedule boxes get the tax totals in whole rupees.
+    /// </summary>
+    [Fact]
+    public void ScheduleIVShowsItsFiguresAndTakesPaiseInItsGrid()
+    {
+        SavedAudit("234", "");
+        Figures("scheduleIVnew13", "sch4_4_a_r = 4000, sch4_4_b_r = 1000, sch4_ECNo3 = 'EC3', sch4_COENo3 = '33', sch4_COENo5 = '33'");
+        frmSch4New13 f = Open<frmSch4New13>("Schedule IV", "234", "");
+        Assert.Equal("1000", Get<TextBox>(f, "sch4_4_b_r").Text);
+        Assert.Equal("3000", Get<TextBox>(f, "sch4_4_b_r1").Text);
+        Assert.Equal("33", Get<TextBox>(f, "sch4_COENo5").Text);
+        f.EditRecord();
+        Save(f);
+        Assert.Equal(1000, Num(Row("select * from scheduleIVnew13 where auditid = 1"), "sch4_4_b_r"));
+
+        f.EditRecord();
+        TestSupport.Messages.Clear();
+        Click(f, "_cmd_48_Click");
+        EditCell(f, 0, "RATE", "5");
+        EditCell(f, 0, "TAXABLE1", "2000.50");
+        EditCell(f, 0, "TAX", "40.60");
+        Assert.Equal("41", Get<TextBox>(f, "sch4_9b_a_r").Text);
+        Assert.Equal("100", Get<TextBox>(f, "sch4_9b_a_a").Text);
+        Assert.Empty(TestSupport.Messages);
+    }
+
     [Fact]
     public void ScheduleVISavesFigureDetailLinesAndLinksPart1()
     {
