@@ -552,6 +552,31 @@ public class Audit10Tests : IDisposable
     }
 
     [Fact]
+    public void Part2_ABlankGridRowAfterABankRowIsNotSaved()
+    {
+        Dealer();
+        Mdi();
+        long id = AddAudit();
+        frmPart2New part2 = Open(new frmPart2New());
+        part2.EditRecord();
+        part2.auditee_email.Text = "accounts@shree.in";
+        part2.panno.Text = "AAAPS1234K";
+        part2.part2_2b.Text = "Wholesale trade in textiles";
+        part2.part2_2c_1.Text = "Textiles";
+        part2.part2_3_1d.Text = "Wholesale";
+        Click(part2, "_cmd_2_Click");
+        part2.Datagrid.Rows[0].Cells["BANKNAME"].Value = "State Bank";
+        part2.Datagrid.Rows[0].Cells["BRANCH"].Value = "Fort";
+        part2.Datagrid.Rows[0].Cells["ACCOUNTNO"].Value = "001122";
+        Click(part2, "addNewRowToolStripMenuItem_Click");
+        Click(part2, "btnOk_Click");
+        part2.SaveRecord();
+
+        Assert.Contains("Record saved successfully.", TestSupport.Messages);
+        Assert.Equal(new[] { "State Bank" }, TestSupport.Query("select BankName from AuditBank13new where auditid = " + id).Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])));
+    }
+
+    [Fact]
     public void Annexures_SaveAllWritesTheGridAndKeepsTheOtherAnnexures()
     {
         Dealer();

@@ -270,6 +270,59 @@ public class Audit13Tests : IDisposable
         Assert.Equal(5000m, Convert.ToDecimal(e3.Rows[0]["TaxAmount"]));
     }
 
+    /// <summary>Capital goods bought (Annexure E, Section III) and Section VI empty: Part 1 shown ticks Annexure E.</summary>
+    [Fact]
+    public void Part1TicksAnnexureEWhenOnlyItsSectionIIIHasRows()
+    {
+        Dealer();
+        Row("CDetail", "CMasterID", 1, "EntryType", "PURCHASERD", "SubEntryType", "BASIC", "VATPercentage", "5",
+            "RDDescription", "Plant and machinery", "NetPurchaseAmount", 100000, "VATTaxAmount", 5000, "GrossPurchaseAmount", 105000);
+        AddAudit();
+        long id = AuditId();
+        Assert.Single(Rows("AnnESection3new13", id).Rows);
+        // Section VI (the set-off comparison) left empty, as an annexure saved without it.
+        TestSupport.Exec("delete from AnnESection6new13");
+
+        frmPart1New13 f = OpenPart1();
+        frmBrowse.str_id = id.ToString();
+        f.DisplayRecord();
+        Assert.True(f.part1_annE.Checked);
+    }
+
+    /// <summary>Part 2 of audit 40001: shown, and its bank grid saved without the blank row left after the new account.</summary>
+    [Fact]
+    public void Part2OfAnAuditWithAnIdAbove32767SavesOnlyTheFilledBankRows()
+    {
+        Dealer();
+        Row("activitysubclass", "subclasscode", "5211", "subclassdescription", "Retail trade");
+        Row("CustomerCommodity", "CustomerId", 1, "Commodity", "Grocery", "ScheduleEntry", "C-101");
+        TestSupport.Exec("insert into Audit13new (auditid, Name) values (40000, 'OLD')");
+        TestSupport.Exec("delete from Audit13new");
+        AddAudit();
+        long id = AuditId();
+
+        frmPart2New13 p2 = new frmPart2New13();
+        p2.MdiParent = mdi;
+        p2.Show();
+        Assert.Equal("SHREE TRADERS", p2.name.Text);
+        p2.EditRecord();
+        p2.part2_2b.Text = "Retail sale of groceries";
+        p2.part2_3_1d.Text = "Retail trade";
+        p2.part2_3_1to.Text = "500000";
+        Click(p2, "_cmd_2_Click");
+        Click(p2, "addNewRowToolStripMenuItem_Click");
+        DataGridViewRow row = p2.Datagrid.Rows[p2.Datagrid.Rows.Count - 1];
+        row.Cells["BANKNAME"].Value = "Union Bank";
+        row.Cells["BRANCH"].Value = "Pune";
+        row.Cells["ACCOUNTNO"].Value = "0022";
+        Click(p2, "addNewRowToolStripMenuItem_Click");
+        Click(p2, "btnOk_Click");
+        p2.SaveRecord();
+
+        Assert.Equal("Record saved successfully.", TestSupport.Messages.Last());
+        Assert.Equal(new[] { "State Bank", "Union Bank" }, TestSupport.Query("select BankName from AuditBank13new where auditid=" + id + " order by ID").Rows.Cast<DataRow>().Select(r => (string)r[0]));
+    }
+
     [Fact]
     public void BrowseDisplaysTheAuditAndDeleteRemovesItFromEveryTable()
     {
