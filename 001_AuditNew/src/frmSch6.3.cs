@@ -34,7 +34,7 @@ namespace AuditNew
         bool dragging = false;
         public void setCaptionBar()
         {
-            if (StrName.Length != 0)
+            if (!string.IsNullOrEmpty(StrName))
                 label1.Text = "Audit Report of " + StrName + " for " + strfromdate + "-" + strtodate;
             else
                 label1.Text = mcstrMOD;
