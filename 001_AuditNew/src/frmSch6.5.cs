@@ -215,14 +215,16 @@ namespace AuditNew
         }
 
         /// <summary>
-        /// Adds a row only when the last row's DESCRIPTION cell is filled. That column is hidden,
-        /// so for a typed row it usually stays null and the message is shown.
+        /// Adds a row only when a cell of the last row is filled.
         /// </summary>
         private void addNewRowToolStripMenuItem_Click(System.Object sender, System.EventArgs e)
         {
             int strRow = Datagrid.RowCount - 1;
             if (Flag_Btn1 == 1 | Flag_Btn2 == 1 | Flag_Btn3 == 1) {
-                if (Datagrid.Rows[strRow].Cells[0].Value == null)
+                bool blank = true;
+                foreach (DataGridViewCell cell in Datagrid.Rows[strRow].Cells)
+                    if (cell.Value != null) blank = false;
+                if (blank)
                     MessageBox.Show("Current Row Blank..........", "M-VAT Computation", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 else
                     Datagrid.Rows.Add();
