@@ -432,10 +432,10 @@ namespace AuditNew
             DataRow rsnewRowBtn1;
             if (Flag_Btn1 == 1) {
                 rsBtn1.Clear();
-                // This marker is never reset per row. Once any cell holds a value, every later row
-                // is saved as well, blank ones included.
+                // The marker is reset for each row, so a blank row is not saved.
                 int Cell1 = 0;
                 for (int i = 0; i < Datagrid.Rows.Count; i++) {
+                    Cell1 = 0;
                     for (int j = 0; j < Datagrid.Columns.Count; j++) {
                         // Cells are checked only while the panel is shown, so nothing is added
                         // unless the panel is visible.
@@ -466,6 +466,7 @@ namespace AuditNew
                 rsBtn2.Clear();
                 int Cell2 = 0;
                 for (int i = 0; i < Datagrid.Rows.Count; i++) {
+                    Cell2 = 0;
                     for (int j = 0; j < Datagrid.Columns.Count; j++) {
                         if (Datagrid.Rows[i].Cells[j].Value != null & Panel.Visible) {
                             Cell2 = 1;
@@ -492,6 +493,7 @@ namespace AuditNew
                 rsBtn3.Clear();
                 int Cell3 = 0;
                 for (int i = 0; i < Datagrid.Rows.Count; i++) {
+                    Cell3 = 0;
                     for (int j = 0; j < Datagrid.Columns.Count; j++) {
                         if (Datagrid.Rows[i].Cells[j].Value != null & Panel.Visible) {
                             Cell3 = 1;
