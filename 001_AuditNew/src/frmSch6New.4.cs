@@ -6,6 +6,8 @@ namespace AuditNew
 {
     public partial class frmSch6New : Form, Itest
     {
+        private string savedCst81r, savedCst81a, savedCst82r, savedCst82a, savedCst85r, savedCst85a;
+
         private void sch6_6d_a_TextChanged(object sender, EventArgs e)
         {
             // Validation and change tracking run before the difference is recomputed.
@@ -320,6 +322,7 @@ namespace AuditNew
                 // is 1. Without it the row loading below finds no named columns.
                 Flag_Btn2 = 0;
                 Flag_Btn3 = 0;
+                if (Flag_Btn1 == 0) { savedCst81r = sch6_cst81r.Text; savedCst81a = sch6_cst81a.Text; }
                 Flag_Btn1 = 1;
                 SetDatagrid();
                 // Old rows are cleared so that rows from a grid opened earlier do not mix with
@@ -383,6 +386,7 @@ namespace AuditNew
 
                 Flag_Btn1 = 0;
                 Flag_Btn3 = 0;
+                if (Flag_Btn2 == 0) { savedCst82r = sch6_cst82r.Text; savedCst82a = sch6_cst82a.Text; }
                 Flag_Btn2 = 1;
                 SetDatagrid();
                 Datagrid.Rows.Clear();
@@ -438,6 +442,7 @@ namespace AuditNew
 
                 Flag_Btn1 = 0;
                 Flag_Btn2 = 0;
+                if (Flag_Btn3 == 0) { savedCst85r = sch6_cst85r.Text; savedCst85a = sch6_cst85a.Text; }
                 Flag_Btn3 = 1;
                 SetDatagrid();
                 Datagrid.Rows.Clear();
@@ -733,12 +738,15 @@ namespace AuditNew
 
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            // After confirmation, this hides the panel, clears all three flags and the grid rows,
-            // and enables the parent's menus and toolbars again. The schedule fields already
-            // filled from the totals are left as they are.
+            // After confirmation, this hides the panel, puts back the schedule fields the running
+            // totals overwrote, clears all three flags and the grid rows, and enables the
+            // parent's menus and toolbars again.
             if (MessageBox.Show("Are you sure you want to cancel the changes you have made", "RenbeVan's Mvat Computation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 Panel.Visible = false;
+                if (Flag_Btn1 == 1) { sch6_cst81r.Text = savedCst81r; sch6_cst81a.Text = savedCst81a; }
+                if (Flag_Btn2 == 1) { sch6_cst82r.Text = savedCst82r; sch6_cst82a.Text = savedCst82a; }
+                if (Flag_Btn3 == 1) { sch6_cst85r.Text = savedCst85r; sch6_cst85a.Text = savedCst85a; }
                 Flag_Btn1 = 0;
                 Flag_Btn2 = 0;
                 Flag_Btn3 = 0;
