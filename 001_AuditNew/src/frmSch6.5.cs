@@ -9,6 +9,8 @@ namespace AuditNew
 {
     public partial class frmSch6 : Form, Itest
     {
+        private string savedCst81r, savedCst81a, savedCst82r, savedCst82a, savedCst85r, savedCst85a;
+
         /// <summary>
         /// Rebuilds all eleven columns when any schedule is open. Column order matters:
         /// EditingControlShowing picks numeric-only editing by index 1 to 10, so only DESCRIPTION
@@ -113,6 +115,7 @@ namespace AuditNew
             Panel.BringToFront();
             Datagrid.Top = lblHeding.Height + 4;
             lblHeding.Text = "Sales Taxable U/s 8(1)";
+            if (Flag_Btn1 == 0) { savedCst81r = sch6_cst81r.Text; savedCst81a = sch6_cst81a.Text; }
             Flag_Btn1 = 1;
             SetDatagrid();
             // Old rows are cleared before loading so that rows from another schedule never stay in
@@ -151,6 +154,7 @@ namespace AuditNew
             Panel.BringToFront();
             Datagrid.Top = lblHeding.Height + 4;
             lblHeding.Text = "Sales Taxable U/s 8(2)";
+            if (Flag_Btn2 == 0) { savedCst82r = sch6_cst82r.Text; savedCst82a = sch6_cst82a.Text; }
             Flag_Btn2 = 1;
             SetDatagrid();
             Datagrid.Rows.Clear();
@@ -185,6 +189,7 @@ namespace AuditNew
             Panel.BringToFront();
             Datagrid.Top = lblHeding.Height + 4;
             lblHeding.Text = "Turnover of Sales eligible for incentive (Deferment of Tax)";
+            if (Flag_Btn3 == 0) { savedCst85r = sch6_cst85r.Text; savedCst85a = sch6_cst85a.Text; }
             Flag_Btn3 = 1;
             SetDatagrid();
             Datagrid.Rows.Clear();
@@ -406,13 +411,16 @@ namespace AuditNew
 
         /// <summary>
         /// Discards the edits. The stored rows are untouched because only OK writes the rsBtn
-        /// tables. Clearing the flags stops the totals and row logic from running on a grid with no
-        /// schedule.
+        /// tables, and the schedule fields the running totals overwrote are put back. Clearing the
+        /// flags stops the totals and row logic from running on a grid with no schedule.
         /// </summary>
         private void btnCancel_Click(System.Object sender, System.EventArgs e)
         {
             if (MessageBox.Show("Are you sure you want to cancel the changes you have made", "RenbeVan's Mvat Computation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) {
                 Panel.Visible = false;
+                if (Flag_Btn1 == 1) { sch6_cst81r.Text = savedCst81r; sch6_cst81a.Text = savedCst81a; }
+                if (Flag_Btn2 == 1) { sch6_cst82r.Text = savedCst82r; sch6_cst82a.Text = savedCst82a; }
+                if (Flag_Btn3 == 1) { sch6_cst85r.Text = savedCst85r; sch6_cst85a.Text = savedCst85a; }
                 Flag_Btn1 = 0;
                 Flag_Btn2 = 0;
                 Flag_Btn3 = 0;
