@@ -533,8 +533,9 @@ namespace AuditNew
         /// <summary>
         /// Sums TAXABLE, TAX, TAXABLE1 and TAX1 over all grid rows into the total boxes, then
         /// copies the tax totals into the schedule fields for whichever pop-up flag is set. An
-        /// empty cell (null or empty text) converts to 0. Text that is not a whole number makes Convert.ToInt64
-        /// throw, and the error is reported through Fun.RaiseError.
+        /// empty cell (null or empty text) converts to 0, and a value with a decimal part is rounded
+        /// to a whole amount. Text that is not a number throws, and the error is reported through
+        /// Fun.RaiseError.
         /// </summary>
         private void MakeCaluletion()
         {
@@ -606,7 +607,7 @@ namespace AuditNew
         private static Int64 CellToInt64(object value)
         {
             if (Convert.ToString(value) == "") return 0;
-            return Convert.ToInt64(value);
+            return Convert.ToInt64(Convert.ToDouble(value));
         }
         /// <summary>
         /// Recomputes one row. Tax is the taxable value times the rate divided by 100, rounded to a
