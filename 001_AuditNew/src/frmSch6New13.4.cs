@@ -294,6 +294,8 @@ namespace AuditNew
                 if (Flag_Btn1 == 0) { savedCst81r = sch6_cst81r.Text; savedCst81a = sch6_cst81a.Text; }
                 // The flag must be set before SetDatagrid, which builds nothing while all three
                 // flags are 0.
+                Flag_Btn2 = 0;
+                Flag_Btn3 = 0;
                 Flag_Btn1 = 1;
                 SetDatagrid();
                 Datagrid.Rows.Clear();
@@ -350,6 +352,8 @@ namespace AuditNew
                 Datagrid.Top = lblHeding.Height + 4;
                 lblHeding.Text = "Sales Taxable U/s 8(2)";
                 if (Flag_Btn2 == 0) { savedCst82r = sch6_cst82r.Text; savedCst82a = sch6_cst82a.Text; }
+                Flag_Btn1 = 0;
+                Flag_Btn3 = 0;
                 Flag_Btn2 = 1;
                 SetDatagrid();
                 Datagrid.Rows.Clear();
@@ -401,6 +405,8 @@ namespace AuditNew
                 Datagrid.Top = lblHeding.Height + 4;
                 lblHeding.Text = "Turnover of Sales eligible for incentive (Deferment of Tax)";
                 if (Flag_Btn3 == 0) { savedCst85r = sch6_cst85r.Text; savedCst85a = sch6_cst85a.Text; }
+                Flag_Btn1 = 0;
+                Flag_Btn2 = 0;
                 Flag_Btn3 = 1;
                 SetDatagrid();
                 Datagrid.Rows.Clear();
