@@ -316,6 +316,40 @@ public class Audit09Tests : IDisposable
         Assert.Equal(30m, Num(p, "part1_tb3_iv_a"));
     }
 
+    /// <summary>
+    /// Schedule VI's grid: a line is added after a typed one and a line left blank is not saved;
+    /// Cancel puts back the figures the grid's running totals changed.
+    /// </summary>
+    [Fact]
+    public void ScheduleVIGridAddsLinesSkipsBlankOnesAndCancelPutsFiguresBack()
+    {
+        Dealer();
+        AddAudit().Close();
+        long id = frmPart1.Audit13newid;
+
+        string lines = "select * from AuditDetails09 where auditid=" + id + " and Section='CST81'";
+        int generated = TestSupport.Query(lines).Rows.Count;
+
+        frmSch6 f = Open<frmSch6>();
+        f.EditRecord();
+        f.cmd_1.PerformClick();
+        EditCell(f, 0, "RATE", "2");
+        EditCell(f, 0, "TAXABLE1", "1500");
+        Click(f, "addNewRowToolStripMenuItem_Click");
+        Assert.Equal(generated + 1, Get<DataGridView>(f, "Datagrid").Rows.Count);
+        Click(f, "btnOk_Click");
+        string cst82a = f.sch6_cst82a.Text;
+        f.cmd_2.PerformClick();
+        EditCell(f, 0, "RATE", "2");
+        EditCell(f, 0, "TAXABLE1", "500");
+        Click(f, "btnCancel_Click");
+        Assert.Equal(cst82a, f.sch6_cst82a.Text);
+        f.SaveRecord();
+
+        Assert.Equal(generated, TestSupport.Query(lines).Rows.Count);
+        Assert.Equal(30m, Num(Single("select * from scheduleVI where auditid=" + id), "sch6_cst81a"));
+    }
+
     [Fact]
     public void ScheduleIOfANewAuditIsEditedAndSavedWithItsDetailLines()
     {

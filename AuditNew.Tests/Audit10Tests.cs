@@ -473,6 +473,42 @@ public class Audit10Tests : IDisposable
         Assert.Equal(700000m, Convert.ToDecimal(TestSupport.Query("select part1_tb2_i_a from part1new13 where auditid = " + id).Rows[0][0]));
     }
 
+    /// <summary>
+    /// Schedule VI's grids: a line is added after one with audited figures only and a line left
+    /// blank is not saved; a grid opened while another is open writes only its own figures;
+    /// Cancel puts back the figures its running totals changed.
+    /// </summary>
+    [Fact]
+    public void ScheduleVI_GridsAddLinesSkipBlankOnesAndCancelPutsFiguresBack()
+    {
+        Dealer();
+        Mdi();
+        long id = AddAudit();
+        frmSch6New sch = Open(new frmSch6New());
+        sch.EditRecord();
+        DataGridView grid = Get<DataGridView>(sch, "Datagrid");
+        Click(sch, "cmd_1_Click");
+        grid.Rows.Clear();
+        grid.Rows.Add();
+        grid.Rows[0].Cells["TAXABLE1"].Value = "1500";
+        grid.Rows[0].Cells["TAX1"].Value = "30";
+        Click(sch, "addNewRowToolStripMenuItem_Click");
+        Assert.Equal(2, grid.Rows.Count);
+        Click(sch, "btnOk_Click");
+        Click(sch, "cmd_2_Click");
+        string cst82a = sch.sch6_cst82a.Text, cst85a = sch.sch6_cst85a.Text;
+        Click(sch, "cmd_3_Click");
+        grid.Rows[0].Cells["TAX1"].Value = "10";
+        Assert.Equal(cst82a, sch.sch6_cst82a.Text);
+        Click(sch, "btnCancel_Click");
+        Assert.Equal(cst85a, sch.sch6_cst85a.Text);
+        Assert.Equal("30", sch.sch6_cst81a.Text);
+        sch.SaveRecord();
+
+        Assert.Single(TestSupport.Query("select * from AuditDetails09new where auditid = " + id + " and section = 'CST81'").Rows);
+        Assert.Equal(30m, Convert.ToDecimal(TestSupport.Query("select sch6_cst81a from scheduleVInew where auditid = " + id).Rows[0][0]));
+    }
+
     [Fact]
     public void ScheduleIII_AmountPastedWithSeparatorsKeepsAllItsDigits()
     {

@@ -303,6 +303,40 @@ public class Sch13Tests : IDisposable
         Assert.Equal(600, Num(p, "part1_tb3_i_diff"));
     }
 
+    /// <summary>
+    /// Schedule VI's grids: a line is added after a typed one and a line left blank is not saved;
+    /// a grid opened while another is open writes only its own figures; Cancel puts back the
+    /// figures its running totals changed.
+    /// </summary>
+    [Fact]
+    public void ScheduleVIGridsAddLinesSkipBlankOnesAndCancelPutsFiguresBack()
+    {
+        SavedAudit("231", "235");
+        TestSupport.Exec("update Audit13new set tincst = '27111111111C' where auditid = 1");
+        Detail(1, "C_7", 1, 5, 100, 5, 100, 5);
+        frmSch6New13 f = Open<frmSch6New13>("Schedule VI", "231", "235");
+        f.EditRecord();
+        Click(f, "cmd_1_Click");
+        EditCell(f, 0, "RATE", "2");
+        EditCell(f, 0, "TAXABLE1", "1500");
+        Click(f, "addNewRowToolStripMenuItem_Click");
+        Assert.Equal(2, Get<DataGridView>(f, "Datagrid").Rows.Count);
+        Click(f, "btnOk_Click");
+        string cst82a = Get<TextBox>(f, "sch6_cst82a").Text, cst85a = Get<TextBox>(f, "sch6_cst85a").Text;
+        Click(f, "cmd_2_Click");
+        Click(f, "cmd_3_Click");
+        EditCell(f, 0, "RATE", "2");
+        EditCell(f, 0, "TAXABLE1", "500");
+        Assert.Equal(cst82a, Get<TextBox>(f, "sch6_cst82a").Text);
+        Click(f, "btnCancel_Click");
+        Assert.Equal("30", Get<TextBox>(f, "sch6_cst81a").Text);
+        Assert.Equal(cst85a, Get<TextBox>(f, "sch6_cst85a").Text);
+        Save(f);
+
+        Assert.Single(TestSupport.Query("select * from AuditDetails13new where auditid = 1 and Section = 'CST81'").Rows);
+        Assert.Equal(30, Num(Row("select * from scheduleVInew13 where auditid = 1"), "sch6_cst81a"));
+    }
+
     [Fact]
     public void ScheduleEntriesOpenOnlyForTheAuditsChallanTypes()
     {
