@@ -332,6 +332,8 @@ public class Audit09Tests : IDisposable
 
         frmSch6 f = Open<frmSch6>();
         f.EditRecord();
+        f.sch6_1a_r.Text = " -5a00";   // pasted: the box keeps the digits and the leading minus
+        Assert.Equal("-500", f.sch6_1a_r.Text);
         f.cmd_1.PerformClick();
         EditCell(f, 0, "RATE", "2");
         EditCell(f, 0, "TAXABLE1", "1500");

@@ -486,6 +486,8 @@ public class Audit10Tests : IDisposable
         long id = AddAudit();
         frmSch6New sch = Open(new frmSch6New());
         sch.EditRecord();
+        sch.sch6_1a_r.Text = " -5a00";   // pasted: the box keeps the digits and the leading minus
+        Assert.Equal("-500", sch.sch6_1a_r.Text);
         DataGridView grid = Get<DataGridView>(sch, "Datagrid");
         Click(sch, "cmd_1_Click");
         grid.Rows.Clear();

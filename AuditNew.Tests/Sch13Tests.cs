@@ -316,6 +316,8 @@ public class Sch13Tests : IDisposable
         Detail(1, "C_7", 1, 5, 100, 5, 100, 5);
         frmSch6New13 f = Open<frmSch6New13>("Schedule VI", "231", "235");
         f.EditRecord();
+        Type(f, "sch6_1a_r", " -5a00");   // pasted: the box keeps the digits and the leading minus
+        Assert.Equal("-500", Get<TextBox>(f, "sch6_1a_r").Text);
         Click(f, "cmd_1_Click");
         EditCell(f, 0, "RATE", "2");
         EditCell(f, 0, "TAXABLE1", "1500");
