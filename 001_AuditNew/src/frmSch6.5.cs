@@ -316,12 +316,13 @@ namespace AuditNew
             long tot4 = 0;
             if (Flag_Btn1 == 1) {
                 // RowCount includes the blank row added for an empty schedule. A null cell
-                // converts to 0, so that row adds nothing.
+                // converts to 0, so that row adds nothing. A stored value with a decimal part is
+                // read as a number and rounded to a whole amount.
                 for (int Counter = 0; Counter < Datagrid.RowCount; Counter++) {
-                    tot1 += Convert.ToInt64(Datagrid.Rows[Counter].Cells["TAXABLE"].Value);
-                    tot2 += Convert.ToInt64(Datagrid.Rows[Counter].Cells["TAX"].Value);
-                    tot3 += Convert.ToInt64(Datagrid.Rows[Counter].Cells["TAXABLE1"].Value);
-                    tot4 += Convert.ToInt64(Datagrid.Rows[Counter].Cells["TAX1"].Value);
+                    tot1 += Convert.ToInt64(Convert.ToDouble(Datagrid.Rows[Counter].Cells["TAXABLE"].Value));
+                    tot2 += Convert.ToInt64(Convert.ToDouble(Datagrid.Rows[Counter].Cells["TAX"].Value));
+                    tot3 += Convert.ToInt64(Convert.ToDouble(Datagrid.Rows[Counter].Cells["TAXABLE1"].Value));
+                    tot4 += Convert.ToInt64(Convert.ToDouble(Datagrid.Rows[Counter].Cells["TAX1"].Value));
                 }
                 txtAmountTotal.Text = Convert.ToString(tot1);
                 txtInterestTotal.Text = Convert.ToString(tot2);
@@ -342,10 +343,10 @@ namespace AuditNew
                 tot3 = 0;
                 tot4 = 0;
                 for (int Counter = 0; Counter < Datagrid.RowCount; Counter++) {
-                    tot1 += Convert.ToInt64(Datagrid.Rows[Counter].Cells["TAXABLE"].Value);
-                    tot2 += Convert.ToInt64(Datagrid.Rows[Counter].Cells["TAX"].Value);
-                    tot3 += Convert.ToInt64(Datagrid.Rows[Counter].Cells["TAXABLE1"].Value);
-                    tot4 += Convert.ToInt64(Datagrid.Rows[Counter].Cells["TAX1"].Value);
+                    tot1 += Convert.ToInt64(Convert.ToDouble(Datagrid.Rows[Counter].Cells["TAXABLE"].Value));
+                    tot2 += Convert.ToInt64(Convert.ToDouble(Datagrid.Rows[Counter].Cells["TAX"].Value));
+                    tot3 += Convert.ToInt64(Convert.ToDouble(Datagrid.Rows[Counter].Cells["TAXABLE1"].Value));
+                    tot4 += Convert.ToInt64(Convert.ToDouble(Datagrid.Rows[Counter].Cells["TAX1"].Value));
                 }
                 txtAmountTotal.Text = Convert.ToString(tot1);
                 txtInterestTotal.Text = Convert.ToString(tot2);
@@ -362,10 +363,10 @@ namespace AuditNew
                 tot3 = 0;
                 tot4 = 0;
                 for (int Counter = 0; Counter < Datagrid.RowCount; Counter++) {
-                    tot1 += Convert.ToInt64(Datagrid.Rows[Counter].Cells["TAXABLE"].Value);
-                    tot2 += Convert.ToInt64(Datagrid.Rows[Counter].Cells["TAX"].Value);
-                    tot3 += Convert.ToInt64(Datagrid.Rows[Counter].Cells["TAXABLE1"].Value);
-                    tot4 += Convert.ToInt64(Datagrid.Rows[Counter].Cells["TAX1"].Value);
+                    tot1 += Convert.ToInt64(Convert.ToDouble(Datagrid.Rows[Counter].Cells["TAXABLE"].Value));
+                    tot2 += Convert.ToInt64(Convert.ToDouble(Datagrid.Rows[Counter].Cells["TAX"].Value));
+                    tot3 += Convert.ToInt64(Convert.ToDouble(Datagrid.Rows[Counter].Cells["TAXABLE1"].Value));
+                    tot4 += Convert.ToInt64(Convert.ToDouble(Datagrid.Rows[Counter].Cells["TAX1"].Value));
                 }
                 txtAmountTotal.Text = Convert.ToString(tot1);
                 txtInterestTotal.Text = Convert.ToString(tot2);
