@@ -207,7 +207,7 @@ namespace AuditNew
                 sch4_COENo1.Enabled = false;
                 sch4_COENo4.Text = sch4_COENo2.Text;
                 sch4_COENo4.Enabled = false;
-                sch4_COENo5.Text = sch4_ECNo3.Text;
+                sch4_COENo5.Text = sch4_COENo3.Text;
                 sch4_COENo5.Enabled = false;
                 settextboxvalue();
             }
@@ -219,7 +219,7 @@ namespace AuditNew
                 sch4_COENo1.Enabled = false;
                 sch4_COENo4.Text = sch4_COENo2.Text;
                 sch4_COENo4.Enabled = false;
-                sch4_COENo5.Text = sch4_ECNo3.Text;
+                sch4_COENo5.Text = sch4_COENo3.Text;
                 sch4_COENo5.Enabled = false;
 
             }
@@ -266,7 +266,7 @@ namespace AuditNew
                     sch4_COENo1.Enabled = false;
                     sch4_COENo4.Text = sch4_COENo2.Text;
                     sch4_COENo4.Enabled = false;
-                    sch4_COENo5.Text = sch4_ECNo3.Text;
+                    sch4_COENo5.Text = sch4_COENo3.Text;
                     sch4_COENo5.Enabled = false;
                 }
                 setCaptionBar();
