@@ -29,11 +29,11 @@ namespace AuditNew
                     j = 0;
                     k = 0;
 
-                    // Rows are read straight from the grid, so the trailing new-row placeholder is
-                    // visited too. Once one row has a value, the flag j is never reset, so every
-                    // later row is copied as well, even if all its cells are empty.
+                    // Rows are read straight from the grid. The flag j is reset for each row, so
+                    // only rows with a value are copied.
                     for (; k < Datagrid.Rows.Count; k++)
                     {
+                        j = 0;
                         for (i = 0; i < Datagrid.Columns.Count; i++)
                         {
                             // A row counts only while the pop-up panel is visible. If the panel
@@ -97,9 +97,10 @@ namespace AuditNew
                     f2 = 0;
                     k = 0;
                     // This pass mirrors the rsBtn0 pass but has no GROSS step before Rate. Its
-                    // flag f2 is set once and is never reset either.
+                    // flag f2 is reset for each row as well.
                     for (; k < Datagrid.Rows.Count; k++)
                     {
+                        f2 = 0;
                         for (i1 = 0; i1 < Datagrid.Columns.Count; i1++)
                         {
                             if (Datagrid.Rows[k].Cells[i1].Value != null && Panel.Visible == true)
