@@ -191,8 +191,8 @@ namespace AuditNew
                   
                         dgcol0.Name = "DESCRIPTION";
                         dgcol0.HeaderText = "DESCRIPTION";
-                        // DESCRIPTION is hidden, yet addNewRowToolStripMenuItem_Click tests column
-                        // 0 to decide whether the current row is filled.
+                        // DESCRIPTION is hidden, so addNewRowToolStripMenuItem_Click tests every
+                        // column to decide whether the current row is filled.
                         dgcol0.Width = dgcol0.MinimumWidth;
                         dgcol0.Visible=false;
                         dgcol0.MaxInputLength = 500;
@@ -401,18 +401,26 @@ namespace AuditNew
         /// </summary>
         private void addNewRowToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // The last grid row is the current row. A new row is added only once its column 0
+            // The last grid row is the current row. A new row is added only once one of its cells
             // holds a value, so at most one blank row is open at a time.
             int int_Incre = Datagrid.RowCount - 1;
             if (Flag_Btn1 == 1) {
-                if (Datagrid.Rows[int_Incre].Cells[0].Value == null) MessageBox.Show("Current Row Blank..........", "M-VAT Computation", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                if (RowIsBlank(int_Incre)) MessageBox.Show("Current Row Blank..........", "M-VAT Computation", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 else Datagrid.Rows.Add();
             }
             if (Flag_Btn2 == 1) {
-                if (Datagrid.Rows[int_Incre].Cells[0].Value == null) MessageBox.Show("Current Row Blank..........", "M-VAT Computation", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                if (RowIsBlank(int_Incre)) MessageBox.Show("Current Row Blank..........", "M-VAT Computation", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 else Datagrid.Rows.Add();
             }
         }
+        private bool RowIsBlank(int irow)
+        {
+            for (int n = 0; n < Datagrid.Columns.Count; n++)
+                if (Datagrid.Rows[irow].Cells[n].Value != null)
+                    return false;
+            return true;
+        }
+
         /// <summary>
         /// This method is used to Delete Row into datagrid.
         /// </summary>
@@ -492,6 +500,7 @@ namespace AuditNew
                     rsBtn1.Clear();
                     int int_val = 0;
                     for (int i = 0; i < Datagrid.Rows.Count; i++) {
+                        int_val = 0;
                         for (int j = 0; j < Datagrid.Columns.Count; j++) {
                             // A row counts as entered when any of its cells holds a value. The
                             // Panel.Visible test only passes while the panel is open, which is why
@@ -547,6 +556,7 @@ namespace AuditNew
                     rsBtn2.Clear();
                     int int_val = 0;
                     for (int i = 0; i < Datagrid.Rows.Count; i++) {
+                        int_val = 0;
                         for (int j = 0; j < Datagrid.Columns.Count; j++) {
                             if (Datagrid.Rows[i].Cells[j].Value != null && Panel.Visible) int_val = 1;
                         }
