@@ -430,16 +430,24 @@ namespace AuditNew
             }
         }
 
+        private bool RowIsBlank(int irow)
+        {
+            for (int n = 0; n < Datagrid.Columns.Count; n++)
+                if (Datagrid.Rows[irow].Cells[n].Value != null)
+                    return false;
+            return true;
+        }
+
         /// <summary>
-        /// Adds a row to the open grid only when the column 0 (DESCRIPTION) cell of the last row
-        /// holds a value. This stops a new row being added after a blank one.
+        /// Adds a row to the open grid only when some cell of the last row holds a value (column
+        /// 0, DESCRIPTION, is hidden). This stops a new row being added after a blank one.
         /// </summary>
         private void addNewRowToolStripMenuItem_Click(object sender, EventArgs e)
         {
             int index = Datagrid.RowCount - 1;
             if (Flag_Btn0 == 1)
             {
-                if (Datagrid.Rows[index].Cells[0].Value == null)
+                if (RowIsBlank(index))
                 {
                     MessageBox.Show("Current Row Blank..........", "M-VAT Computation", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     return;
@@ -451,7 +459,7 @@ namespace AuditNew
             }
             if (Flag_Btn1 == 1)
             {
-                if (Datagrid.Rows[index].Cells[0].Value == null)
+                if (RowIsBlank(index))
                 {
                     MessageBox.Show("Current Row Blank..........", "M-VAT Computation", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     return;
