@@ -206,8 +206,8 @@ namespace AuditNew
 					//first column i.e hidden
 					System.Windows.Forms.DataGridViewTextBoxColumn Column1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
 					{
-						// DESCRIPTION is hidden and zero width, but it is column 0, the cell that
-						// the add-row check looks at.
+						// DESCRIPTION is hidden and zero width, so the add-row check looks at
+						// every cell of the row.
 						Column1.Name = "DESCRIPTION";
 						Column1.HeaderText = "DESCRIPTION";
 						Column1.Width = Column1.MinimumWidth;
@@ -417,15 +417,15 @@ namespace AuditNew
 		}
 
 		/// <summary>
-		/// A new row is added only when column 0 (DESCRIPTION) of the last row holds a value.
-		/// Otherwise the user is told the current row is blank.
+		/// A new row is added only when some cell of the last row holds a value (column 0,
+		/// DESCRIPTION, is hidden). Otherwise the user is told the current row is blank.
 		/// </summary>
 		private void addNewRowToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
 			int i = Datagrid.RowCount - 1;
 			if (Flag_Btn0 == 1)
 			{
-				if (Datagrid.Rows[i].Cells[0].Value == null)
+				if (RowIsBlank(i))
 				{
 					System.Windows.Forms.MessageBox.Show("Current Row Blank..........", "M-VAT Computation", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
 				}
@@ -436,7 +436,7 @@ namespace AuditNew
 			}
 			if (Flag_Btn1 == 1)
 			{
-				if (Datagrid.Rows[i].Cells[0].Value == null)
+				if (RowIsBlank(i))
 				{
 					System.Windows.Forms.MessageBox.Show("Current Row Blank..........", "M-VAT Computation", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
 				}
@@ -445,6 +445,14 @@ namespace AuditNew
 					Datagrid.Rows.Add();
 				}
 			}
+		}
+
+		private bool RowIsBlank(int irow)
+		{
+			for (int n = 0; n < Datagrid.Columns.Count; n++)
+				if (Datagrid.Rows[irow].Cells[n].Value != null)
+					return false;
+			return true;
 		}
 
 		/// <summary>
