@@ -379,6 +379,24 @@ public class Audit09Tests : IDisposable
     }
 
     [Fact]
+    public void ScheduleIGridLeavesABlankNewRowOut()
+    {
+        Dealer();
+        AddAudit().Close();
+        long id = frmPart1.Audit13newid;
+
+        frmSch1 f = Open<frmSch1>();
+        Tool("Edit");
+        Click(f, "_cmd_0_Click");
+        int n = Get<DataGridView>(f, "Datagrid").Rows.Count;
+        Click(f, "addNewRowToolStripMenuItem_Click");     // left blank
+        Click(f, "btnOk_Click_1");
+        Tool("Save");
+
+        Assert.Equal(n, TestSupport.Query("select * from AuditDetails09 where auditid=" + id + " and Section='C_7'").Rows.Count);
+    }
+
+    [Fact]
     public void ScheduleIDetailLineDiffIsTakenFromTheRecomputedTaxes()
     {
         Dealer();

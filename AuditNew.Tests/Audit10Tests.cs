@@ -393,6 +393,35 @@ public class Audit10Tests : IDisposable
         Assert.DoesNotContain(TestSupport.Messages, m => m.StartsWith("Description"));
     }
 
+    [Fact]
+    public void ScheduleI_GridTakesARowAfterAFilledOneAndSavesNoBlankLine()
+    {
+        Dealer();
+        Mdi();
+        long id = AddAudit();
+        frmSch1New sch = Open(new frmSch1New());
+        sch.EditRecord();
+        Click(sch, "_cmd_0_Click");
+        DataGridView grid = Get<DataGridView>(sch, "Datagrid");
+        grid.Rows.Clear();
+        grid.Rows.Add();
+        // The visible cells only: the description column is hidden.
+        foreach (string[] cell in new[] { new[] { "RATE", "5" }, new[] { "TAXABLE", "1000" }, new[] { "TAXABLE1", "1200" } })
+        {
+            grid.CurrentCell = grid.Rows[0].Cells[cell[0]];
+            grid.CurrentCell.Value = cell[1];
+            Call(sch, "Datagrid_CellValidated", grid, new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, 0));
+        }
+        Click(sch, "addNewRowToolStripMenuItem_Click");     // left blank
+        Assert.Equal(2, grid.Rows.Count);
+        Click(sch, "btnOk_Click_1");
+        sch.SaveRecord();
+
+        DataTable lines = TestSupport.Query("select * from AuditDetails09new where auditid = " + id + " and section = 'C_7'");
+        Assert.Single(lines.Rows);
+        Assert.Equal(1200m, Convert.ToDecimal(lines.Rows[0]["Taxable1"]));
+    }
+
     [Theory]
     [InlineData("frmSch2New", "_cmd_1_Click", "D")]
     [InlineData("frmSch3New", "cmd_32_Click", "S3_7")]
