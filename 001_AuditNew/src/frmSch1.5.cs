@@ -458,12 +458,12 @@ namespace AuditNew
         }
 
         /// <summary>
-        /// Only digits and backspace (code 8) get through. In these cells, '.' and '-' cannot be
-        /// typed.
+        /// Only digits and backspace (code 8) get through, plus one '.' in the rate column (1).
+        /// Elsewhere '.' and '-' cannot be typed.
         /// </summary>
         private void tx1_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (!char.IsNumber(e.KeyChar) && e.KeyChar != (char)8)
+            if (!char.IsNumber(e.KeyChar) && e.KeyChar != (char)8 && !(e.KeyChar == '.' && Datagrid.CurrentCell.ColumnIndex == 1 && !((TextBox)sender).Text.Contains(".")))
                 e.Handled = true;
 
         }
