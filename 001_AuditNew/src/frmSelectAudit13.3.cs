@@ -144,9 +144,8 @@ namespace AuditNew
             ((frmPart1New13)_cc).part1_1c_todatefy6.Value =System.Convert.ToDateTime("31/03/" + YearID.Text.Substring(5, 4));
 
             #region Filling Type
-            // Only non-annual filings are fetched, one row per period. Rows[0] is read right below
-            // before any count check, so a dealer with no such rows throws there. The later
-            // Rows.Count checks therefore never see an empty table.
+            // Only non-annual filings are fetched, one row per period. A dealer with no such rows
+            // leaves part1_2a_1 unchanged.
             str = "select fillingtype,cmasterid from cmaster where customercode=@customercode and yearid=@yearid and fillingtype not like 'Annual%'";
             Ds = new System.Data.DataSet();
             Da = new SqlDataAdapter(str, Con);
@@ -159,15 +158,15 @@ namespace AuditNew
             // Only the first period's filing type is compared, ignoring case. Any value other than
             // the three listed leaves part1_2a_1 unchanged. "Six Monthly" is written back as
             // "Six-monthly".
-            if (Dt_rsFillingtype.Rows[0]["fillingtype"].ToString().ToUpper() == ("monthly").ToUpper())
+            if (Dt_rsFillingtype.Rows.Count > 0 && Dt_rsFillingtype.Rows[0]["fillingtype"].ToString().ToUpper() == ("monthly").ToUpper())
             {
                 ((frmPart1New13)_cc).part1_2a_1.Text = "Monthly";
             }
-            if (Dt_rsFillingtype.Rows[0]["fillingtype"].ToString().ToUpper() == ("Quarterly").ToUpper())
+            if (Dt_rsFillingtype.Rows.Count > 0 && Dt_rsFillingtype.Rows[0]["fillingtype"].ToString().ToUpper() == ("Quarterly").ToUpper())
             {
                 ((frmPart1New13)_cc).part1_2a_1.Text = "Quarterly";
             }
-            if (Dt_rsFillingtype.Rows[0]["fillingtype"].ToString().ToUpper() == ("Six Monthly").ToUpper())
+            if (Dt_rsFillingtype.Rows.Count > 0 && Dt_rsFillingtype.Rows[0]["fillingtype"].ToString().ToUpper() == ("Six Monthly").ToUpper())
             {
                 ((frmPart1New13)_cc).part1_2a_1.Text = "Six-monthly";
             }
@@ -440,8 +439,8 @@ namespace AuditNew
                 }
                 ((frmPart1New13)_cc).part1_tb3_v_a_r.Text = (Fun.setValue(Dt_rsCustomerReturn.Rows[0]["CSTPaidEarlier"].ToString()) + Fun.setValue(Dt_rsCustomerReturn.Rows[0]["CSTInterestPaidEarlier"].ToString())).ToString();
                 ((frmPart1New13)_cc).part1_tb3_v_a_a.Text = (Fun.setValue(Dt_rsCustomer.Rows[0]["CSTPaidEarlier"].ToString()) + Fun.setValue(Dt_rsCustomer.Rows[0]["CSTInterestPaidEarlier"].ToString())).ToString();
-                ((frmPart1New13)_cc).part1_tb3_v_b_r.Text = (Fun.setValue(Dt_rsCustomerReturn.Rows[0]["SetoffCFCST"].ToString()) + Convert.ToDouble(Dt_rsCustomerReturn.Rows[0]["SetoffCFCSTWC"].ToString())).ToString();
-                ((frmPart1New13)_cc).part1_tb3_v_b_a.Text = (Fun.setValue(Dt_rsCustomer.Rows[0]["SetoffCFCST"].ToString()) + Convert.ToDouble(Dt_rsCustomer.Rows[0]["SetoffCFCSTWC"].ToString())).ToString();
+                ((frmPart1New13)_cc).part1_tb3_v_b_r.Text = (Fun.setValue(Dt_rsCustomerReturn.Rows[0]["SetoffCFCST"].ToString()) + Fun.setValue(Dt_rsCustomerReturn.Rows[0]["SetoffCFCSTWC"].ToString())).ToString();
+                ((frmPart1New13)_cc).part1_tb3_v_b_a.Text = (Fun.setValue(Dt_rsCustomer.Rows[0]["SetoffCFCST"].ToString()) + Fun.setValue(Dt_rsCustomer.Rows[0]["SetoffCFCSTWC"].ToString())).ToString();
                 ((frmPart1New13)_cc).part1_tb3_vi_1_r.Text = Fun.setValue(Dt_rsCustomerReturn.Rows[0]["CSTBF"].ToString()).ToString();
                 ((frmPart1New13)_cc).part1_tb3_vi_1_a.Text = Fun.setValue(Dt_rsCustomer.Rows[0]["CSTBF"].ToString()).ToString();
                 ((frmPart1New13)_cc).part1_tb3_vi_2_r.Text = Dt_rsCustomerReturn.Rows[0]["CSTRAO"].ToString() ?? "";
