@@ -114,7 +114,7 @@ namespace AuditNew
       cc.part1_1c_todatefy6.Value = Convert.ToDateTime("31/03/" + this.YearID.Text.Substring(5, 4));
       frmSelectAudit13new10 selectAudit13new10 = this;
       // Annual filings are excluded and only rows marked Consider=1 are kept. The frequency is
-      // taken from the first row alone, so this query must return at least one row.
+      // taken from the first row alone; with no such row part1_2a_1 is left unchanged.
       selectAudit13new10.str = "select fillingtype,cmasterid from cmaster where customercode=@CustomerCode and yearid= @YearID and fillingtype not like 'Annual%' and Consider=1";
       this.Ds = new DataSet();
       this.Da = new SqlDataAdapter(this.str, this.Con);
@@ -124,11 +124,11 @@ namespace AuditNew
       frmSelectAudit13new10.Dt_rsFillingtype = this.Ds.Tables["Dt_rsfilingtype"];
       // The comparison ignores case. A frequency matching none of the three leaves part1_2a_1
       // unchanged.
-      if (frmSelectAudit13new10.Dt_rsFillingtype.Rows[0]["fillingtype"].ToString().ToUpper() == Convert.ToString("monthly").ToUpper())
+      if (frmSelectAudit13new10.Dt_rsFillingtype.Rows.Count > 0 && frmSelectAudit13new10.Dt_rsFillingtype.Rows[0]["fillingtype"].ToString().ToUpper() == Convert.ToString("monthly").ToUpper())
         cc.part1_2a_1.Text = "Monthly";
-      if (frmSelectAudit13new10.Dt_rsFillingtype.Rows[0]["fillingtype"].ToString().ToUpper() == Convert.ToString("Quarterly").ToUpper())
+      if (frmSelectAudit13new10.Dt_rsFillingtype.Rows.Count > 0 && frmSelectAudit13new10.Dt_rsFillingtype.Rows[0]["fillingtype"].ToString().ToUpper() == Convert.ToString("Quarterly").ToUpper())
         cc.part1_2a_1.Text = "Quarterly";
-      if (frmSelectAudit13new10.Dt_rsFillingtype.Rows[0]["fillingtype"].ToString().ToUpper() == Convert.ToString("Six Monthly").ToUpper())
+      if (frmSelectAudit13new10.Dt_rsFillingtype.Rows.Count > 0 && frmSelectAudit13new10.Dt_rsFillingtype.Rows[0]["fillingtype"].ToString().ToUpper() == Convert.ToString("Six Monthly").ToUpper())
         cc.part1_2a_1.Text = "Six-monthly";
       cc.yearid.Text = Dt_rsCustomer.Rows[0]["yearid"].ToString();
       // Round-tripping through double drops leading zeros or a trailing decimal part from the
@@ -319,9 +319,8 @@ namespace AuditNew
       double num2 = Convert.ToDouble(frmSelectAudit13new10.Dt_rsCustomer.Rows[0]["SalesOMSExport"]) + Convert.ToDouble(frmSelectAudit13new10.Dt_rsCustomer.Rows[0]["SalesOMSInterState"]) + Convert.ToDouble(frmSelectAudit13new10.Dt_rsCustomer.Rows[0]["SalesOMSFreight"]) + Convert.ToDouble(frmSelectAudit13new10.Dt_rsCustomer.Rows[0]["SAlesOMSFormH"]) + Convert.ToDouble(frmSelectAudit13new10.Dt_rsCustomer.Rows[0]["SalesOMSTransit"]) + Convert.ToDouble(frmSelectAudit13new10.Dt_rsCustomer.Rows[0]["SalesOMSScheduleA"]) + Convert.ToDouble(frmSelectAudit13new10.Dt_rsCustomer.Rows[0]["SalesOMSHighSea"]) + val1 + val3 + num1 + val4;
       double num3 = Convert.ToDouble(frmSelectAudit13new10.Dt_rsCustomer.Rows[0]["GTOBooks"]) - num2;
       double num4 = Convert.ToDouble(frmSelectAudit13new10.Dt_rsCustomerReturn.Rows[0]["GTOBooks"]) - Convert.ToDouble(frmSelectAudit13new10.Dt_rsCustomerReturn.Rows[0]["SalesUS81"]) - val2;
-      // The return-side total reuses num1 and the val sums from the audited side; only the
-      // SalesOMS columns come from the return row.
-      double num5 = Convert.ToDouble(frmSelectAudit13new10.Dt_rsCustomerReturn.Rows[0]["SalesOMSExport"]) + Convert.ToDouble(frmSelectAudit13new10.Dt_rsCustomerReturn.Rows[0]["SalesOMSInterState"]) + Convert.ToDouble(frmSelectAudit13new10.Dt_rsCustomerReturn.Rows[0]["SalesOMSFreight"]) + Convert.ToDouble(frmSelectAudit13new10.Dt_rsCustomerReturn.Rows[0]["SAlesOMSFormH"]) + Convert.ToDouble(frmSelectAudit13new10.Dt_rsCustomerReturn.Rows[0]["SalesOMSTransit"]) + Convert.ToDouble(frmSelectAudit13new10.Dt_rsCustomerReturn.Rows[0]["SalesOMSScheduleA"]) + Convert.ToDouble(frmSelectAudit13new10.Dt_rsCustomerReturn.Rows[0]["SalesOMSHighSea"]) + val1 + val3 + num1 + val4;
+      // The return-side total takes num4, the return row's own base, with the val sums.
+      double num5 = Convert.ToDouble(frmSelectAudit13new10.Dt_rsCustomerReturn.Rows[0]["SalesOMSExport"]) + Convert.ToDouble(frmSelectAudit13new10.Dt_rsCustomerReturn.Rows[0]["SalesOMSInterState"]) + Convert.ToDouble(frmSelectAudit13new10.Dt_rsCustomerReturn.Rows[0]["SalesOMSFreight"]) + Convert.ToDouble(frmSelectAudit13new10.Dt_rsCustomerReturn.Rows[0]["SAlesOMSFormH"]) + Convert.ToDouble(frmSelectAudit13new10.Dt_rsCustomerReturn.Rows[0]["SalesOMSTransit"]) + Convert.ToDouble(frmSelectAudit13new10.Dt_rsCustomerReturn.Rows[0]["SalesOMSScheduleA"]) + Convert.ToDouble(frmSelectAudit13new10.Dt_rsCustomerReturn.Rows[0]["SalesOMSHighSea"]) + val1 + val3 + num4 + val4;
       double num6 = Convert.ToDouble(frmSelectAudit13new10.Dt_rsCustomerReturn.Rows[0]["GTOBooks"]) - num5;
       // The CST table is filled only when a CST number ended up on the form by any of the routes
       // above.
@@ -337,17 +336,16 @@ namespace AuditNew
         }
         else
         {
-          // Turnover left after deducting num5 and the tax collected. The audited cell copies the
-          // return value instead of using num3.
+          // Turnover left after deducting num5 (num2 for the audited cell) and the tax collected.
           cc.part1_tb3_iii_r.Text = (num6 - Convert.ToDouble(frmSelectAudit13new10.Dt_rsCustomerReturn.Rows[0]["salesOMSTaxCollected"])).ToString();
-          cc.part1_tb3_iii_a.Text = cc.part1_tb3_iii_r.Text;
+          cc.part1_tb3_iii_a.Text = (num3 - Convert.ToDouble(frmSelectAudit13new10.Dt_rsCustomer.Rows[0]["salesOMSTaxCollected"])).ToString();
           cc.part1_tb3_iv_r.Text = this.Fun.setValue(frmSelectAudit13new10.Dt_rsCustomerReturn.Rows[0]["SalesUs81Tax"].ToString()).ToString();
           cc.part1_tb3_iv_a.Text = this.Fun.setValue(frmSelectAudit13new10.Dt_rsCustomer.Rows[0]["SalesUs81Tax"].ToString()).ToString();
         }
         cc.part1_tb3_v_a_r.Text = frmSelectAudit13new10.Dt_rsCustomerReturn.Rows[0]["CSTPaidEarlier"].ToString();
         cc.part1_tb3_v_a_a.Text = frmSelectAudit13new10.Dt_rsCustomer.Rows[0]["CSTPaidEarlier"].ToString();
-        cc.part1_tb3_v_b_r.Text = (this.Fun.setValue(frmSelectAudit13new10.Dt_rsCustomerReturn.Rows[0]["SetoffCFCST"].ToString()) + Convert.ToDouble(frmSelectAudit13new10.Dt_rsCustomerReturn.Rows[0]["SetoffCFCSTWC"].ToString())).ToString();
-        cc.part1_tb3_v_b_a.Text = (this.Fun.setValue(frmSelectAudit13new10.Dt_rsCustomer.Rows[0]["SetoffCFCST"].ToString()) + Convert.ToDouble(frmSelectAudit13new10.Dt_rsCustomer.Rows[0]["SetoffCFCSTWC"].ToString())).ToString();
+        cc.part1_tb3_v_b_r.Text = (this.Fun.setValue(frmSelectAudit13new10.Dt_rsCustomerReturn.Rows[0]["SetoffCFCST"].ToString()) + this.Fun.setValue(frmSelectAudit13new10.Dt_rsCustomerReturn.Rows[0]["SetoffCFCSTWC"].ToString())).ToString();
+        cc.part1_tb3_v_b_a.Text = (this.Fun.setValue(frmSelectAudit13new10.Dt_rsCustomer.Rows[0]["SetoffCFCST"].ToString()) + this.Fun.setValue(frmSelectAudit13new10.Dt_rsCustomer.Rows[0]["SetoffCFCSTWC"].ToString())).ToString();
         cc.part1_tb3_vi_1_r.Text = this.Fun.setValue(frmSelectAudit13new10.Dt_rsCustomerReturn.Rows[0]["CSTBF"].ToString()).ToString();
         cc.part1_tb3_vi_1_a.Text = this.Fun.setValue(frmSelectAudit13new10.Dt_rsCustomer.Rows[0]["CSTBF"].ToString()).ToString();
         cc.part1_tb3_vi_2_r.Text = frmSelectAudit13new10.Dt_rsCustomerReturn.Rows[0]["CSTRAO"].ToString();
