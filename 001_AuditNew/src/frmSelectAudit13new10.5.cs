@@ -251,9 +251,9 @@ namespace AuditNew
             Dt_rsCDet = Ds.Tables["Dt_rstmp"];
 
             // Baker sales count toward the 4 % and 6 % buckets. Hotelier/Caterer sales count
-            // toward 5 %, 8 % and 10 %; the 5 % bucket is raised only by BASIC rows. Caterer sales
-            // count toward 6 %, 8 % and 10 %. Motor dealer sales feed only their own total. Other
-            // rates still count in the type totals but in no rate bucket.
+            // toward 5 %, 8 % and 10 %. Caterer sales count toward 6 %, 8 % and 10 %. Motor dealer
+            // sales feed only their own total. Other rates still count in the type totals but in
+            // no rate bucket.
             tmpDr = Dt_rsCDet.Select("EntryType='SALESCOMPOSITION'");
             for (i = 0; i < tmpDr.Length; i++)
             {
@@ -313,6 +313,8 @@ namespace AuditNew
                             nTaxable8 = (nTaxable8) - Convert.ToDouble(tmpDr[i]["NetSalesAmount"]);
                         else if (Convert.ToDouble(tmpDr[i]["VatPercentage"]) == 10)
                             nTaxable10 = (nTaxable10) - Convert.ToDouble(tmpDr[i]["NetSalesAmount"]);
+                        else if (Convert.ToDouble(tmpDr[i]["VatPercentage"]) == 5)
+                            nTaxable5 = (nTaxable5) - Convert.ToDouble(tmpDr[i]["NetSalesAmount"]);
                     }
                     else if (tmpDr[i]["CompType"].ToString() == "Caterer")
                     {
@@ -424,7 +426,7 @@ namespace AuditNew
                     }
                     // Purchases count only for retailers. Retailer and Medicine Retailer count TF
                     // Goods, RD and URD at 0 % at gross amount, and other retailer types count at
-                    // net amount. The non-BASIC branch tests its conditions in a different way.
+                    // net amount. Returns are taken off the same way.
                     tmpRow = Dt_rsCDet.Select("EntryType='PURCHASERDCOMPOSITION'");
                     for (i = 0; i < tmpRow.Length; i++)
                     {
@@ -447,9 +449,9 @@ namespace AuditNew
                         }
                         else
                         {
-                            if (tmpRow[i]["CompType"].ToString() == "Retailer" || tmpRow[i]["RetailerType"].ToString() == "Medicine Retailer")
+                            if (tmpRow[i]["CompType"].ToString() == "Retailer")
                             {
-                                if (tmpRow[i]["RetailerType"].ToString() == "Retailer")
+                                if (tmpRow[i]["RetailerType"].ToString() == "Retailer" || tmpRow[i]["RetailerType"].ToString() == "Medicine Retailer")
                                 {
                                     if (tmpRow[i]["CompSubType"].ToString() == "TF Goods" || tmpRow[i]["CompSubType"].ToString() == "RD" || (tmpRow[i]["CompSubType"].ToString() == "URD" && Convert.ToInt16(tmpRow[i]["VAtPercentage"]) == 0))
                                     {
