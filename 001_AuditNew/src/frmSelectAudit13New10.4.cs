@@ -588,7 +588,7 @@ namespace AuditNew
 				// Restriction534B is non-zero.
 				pv534 = System.Convert.ToDouble(pv534) + System.Convert.ToDouble(purchaseRows[count]["TotalPV534"]);
 				tax534 = System.Convert.ToDouble(tax534) + System.Convert.ToDouble(purchaseRows[count]["Restriction534"]);
-				if (System.Convert.ToInt16(purchaseRows[count]["Restriction534B"]) != 0)
+				if (System.Convert.ToDouble(purchaseRows[count]["Restriction534B"]) != 0)
 				{
 					pv534 = System.Convert.ToDouble(pv534) + System.Convert.ToDouble(purchaseRows[count]["NetPurchaseAmount"]);
 					tax534 = System.Convert.ToDouble(tax534) + System.Convert.ToDouble(purchaseRows[count]["Restriction534B"]);
@@ -612,7 +612,7 @@ namespace AuditNew
 				tax533Return = System.Convert.ToDouble(tax533Return) + System.Convert.ToDouble(purchaseRows[count]["Restriction533"]);
 				pv534Return = System.Convert.ToDouble(pv534Return) + System.Convert.ToDouble(purchaseRows[count]["TotalPV534"]);
 				tax534Return = System.Convert.ToDouble(tax534Return) + System.Convert.ToDouble(purchaseRows[count]["Restriction534"]);
-				if (System.Convert.ToInt16(purchaseRows[count]["Restriction534B"]) != 0)
+				if (System.Convert.ToDouble(purchaseRows[count]["Restriction534B"]) != 0)
 				{
 					pv534Return = System.Convert.ToDouble(pv534Return) + System.Convert.ToDouble(purchaseRows[count]["NetPurchaseAmount"]);
 					tax534Return = System.Convert.ToDouble(tax534Return) + System.Convert.ToDouble(purchaseRows[count]["Restriction534B"]);
