@@ -629,11 +629,9 @@ namespace AuditNew
                 Res533 = Convert.ToDouble(Res533) + Convert.ToDouble(rsPurchase[i]["Restriction533"]);
                 PV534 = Convert.ToDouble(PV534) + Convert.ToDouble(rsPurchase[i]["TotalPV534"]);
                 Res534 = Convert.ToDouble(Res534) + Convert.ToDouble(rsPurchase[i]["Restriction534"]);
-                // Convert.ToInt64 rounds to the nearest whole number with ties going to even, so a
-                // Restriction534B of 0.4 (or exactly 0.5) counts as zero here. The amount itself
-                // is added as a double. When it counts, the row's net purchase adds to the 534
-                // value on top of TotalPV534.
-                if (Convert.ToInt64(rsPurchase[i]["Restriction534B"]) != 0)
+                // Any non-zero Restriction534B, fractions too, counts. When it counts, the row's net
+                // purchase adds to the 534 value on top of TotalPV534.
+                if (Convert.ToDouble(rsPurchase[i]["Restriction534B"]) != 0)
                 {
                     PV534 = Convert.ToDouble(PV534) + Convert.ToDouble(rsPurchase[i]["NetPurchaseAmount"]);
                     Res534 = Convert.ToDouble(Res534) + Convert.ToDouble(rsPurchase[i]["Restriction534B"]);
@@ -659,7 +657,7 @@ namespace AuditNew
                 Res533Return = Convert.ToDouble(Res533Return) + Convert.ToDouble(rsPurchase[i]["Restriction533"]);
                 PV534Return = Convert.ToDouble(PV534Return) + Convert.ToDouble(rsPurchase[i]["TotalPV534"]);
                 Res534Return = Convert.ToDouble(Res534Return) + Convert.ToDouble(rsPurchase[i]["Restriction534"]);
-                if (Convert.ToInt64(rsPurchase[i]["Restriction534B"]) != 0)
+                if (Convert.ToDouble(rsPurchase[i]["Restriction534B"]) != 0)
                 {
                     PV534Return = Convert.ToDouble(PV534Return) + Convert.ToDouble(rsPurchase[i]["NetPurchaseAmount"]);
                     Res534Return = Convert.ToDouble(Res534Return) + Convert.ToDouble(rsPurchase[i]["Restriction534B"]);
