@@ -247,7 +247,8 @@ namespace AuditNew
                         str = "select * from part1new13 where auditid=" + auditid;
                         Fun.Display_Data(_cc, "part1new13", "", 0, "", str);
 
-                        fillRecords();
+                        if (!fillRecords())
+                            return;
                         commonForAll();
                     }
 
@@ -256,7 +257,8 @@ namespace AuditNew
                         // For a new audit the figures are loaded first and the default wording
                         // after, so the wording is never overwritten by loaded data.
                         Dr.Close();
-                        fillRecords();
+                        if (!fillRecords())
+                            return;
                         commonForAll();
                         // These are the default first-person wording and "Yes" answers of a fresh
                         // report; the auditor edits them on the report form.
@@ -314,8 +316,7 @@ namespace AuditNew
 
                     // The report form stays open while either consolidated table is flagged Dirty,
                     // so the auditor can go back and save those figures; this dialog closes only
-                    // when both tables are clean. Row 0 must exist in each table, so a dealer with
-                    // no consolidated rows throws here.
+                    // when both tables are clean. fillRecords has made sure row 0 exists in each.
                     if ((!(Convert.ToBoolean(Dt_rsCustomer.Rows[0]["Dirty"]))) && (!(Convert.ToBoolean(Dt_rsCustomerReturn.Rows[0]["Dirty"]))))
                         this.Close();
                 }
@@ -566,8 +567,9 @@ namespace AuditNew
         /// <summary>
         /// Loads the AnnualCombined consolidated row (and the return row where one applies) for the
         /// chosen dealer and year, then fills the report unless the figures are flagged unsaved.
+        /// With no such figures it only tells the user and returns false.
         /// </summary>
-        private void fillRecords()
+        private bool fillRecords()
         {
             string strCustomer = "";
             strCustomer = " SELECT  Constitution.Constitution , signature.Signature , STO.ChargeNo , STO.STOName , STO.Designation , STO.Address as STOAddress ,";
@@ -640,6 +642,11 @@ namespace AuditNew
                 }
             }
             
+            if (Dt_rsCustomer.Rows.Count == 0 || Dt_rsCustomerReturn.Rows.Count == 0)
+            {
+                MessageBox.Show("No Consolidated figures found for the selected year", "RenbeVan's MVAT Audit");
+                return false;
+            }
             // The Dirty check covers both tables only for year ids above 5, matching the split
             // above. CommonData is skipped while figures are unsaved, so the report fields keep
             // their earlier values until the figures are saved and the dialog is run again.
@@ -660,7 +667,7 @@ namespace AuditNew
             // CalForSCH6B runs whether or not CommonData ran, so it works on whatever values the
             // form already holds.
             CalForSCH6B();
-            
+            return true;
         }
 
         private void CheckMultipleChallanType()
