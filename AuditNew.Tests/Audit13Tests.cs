@@ -237,6 +237,20 @@ public class Audit13Tests : IDisposable
     }
 
     [Fact]
+    public void CstTurnoverIsWorkedOutFromEachSideOwnReturn()
+    {
+        Dealer(tinCst: "27111111111C");
+        // Books: 500000 turnover, 100000 under section 8(1); as filed: 480000 and 90000.
+        TestSupport.Exec("update CMaster set SalesUS81=100000 where CMasterID=1");
+        TestSupport.Exec("update CMaster set SalesUS81=90000 where CMasterID=2");
+        AddAudit();
+
+        DataRow part1 = Rows("part1new13", AuditId()).Rows[0];
+        Assert.Equal(90000m, Convert.ToDecimal(part1["part1_tb3_iii_r"]));
+        Assert.Equal(100000m, Convert.ToDecimal(part1["part1_tb3_iii_a"]));
+    }
+
+    [Fact]
     public void ADealerWithoutACstTinSavedAfterACstDealerGetsNoScheduleVIFigures()
     {
         Dealer(tinCst: "27111111111C");
