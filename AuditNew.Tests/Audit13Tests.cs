@@ -251,6 +251,24 @@ public class Audit13Tests : IDisposable
     }
 
     [Fact]
+    public void DiscountReturnsOfAScheduleIVDealerAreLeftOutOfItsTaxableSales()
+    {
+        Dealer(challanType: "224");
+        // Each side: 10000 sold at 12.5% and a 500 discount, whose rate column holds the marker.
+        foreach (int m in new[] { 1, 2 })
+        {
+            Row("CDetail", "CMasterID", m, "EntryType", "SALESTAXABLE", "SubEntryType", "BASIC", "VATPErcentage", "12.5", "NetSalesAmount", 10000, "VatTaxAmount", 1250);
+            Row("CDetail", "CMasterID", m, "EntryType", "SALESTAXABLE", "SubEntryType", "RETURN", "VATPErcentage", "Discount", "NetSalesAmount", 500);
+        }
+        frmPart1New13 f = OpenPart1();
+        WhenShown<frmSelectAudit13>(dlg => Select(dlg, "101"));
+        f.AddRecord();
+
+        NoErrorShown();
+        Assert.Equal(new[] { "10000", "10000", "1250", "1250" }, new[] { f.part1_tb2_iii_r, f.part1_tb2_iii_a, f.part1_tb2_iv_r, f.part1_tb2_iv_a }.Select(t => t.Text));
+    }
+
+    [Fact]
     public void ADealerWithoutACstTinSavedAfterACstDealerGetsNoScheduleVIFigures()
     {
         Dealer(tinCst: "27111111111C");
