@@ -940,6 +940,17 @@ namespace AuditNew
                 return 0;
             }
         }
+
+        /// <summary>
+        /// True when no cell of the grid row holds a value, hidden cells included.
+        /// </summary>
+        public bool RowIsBlank(DataGridViewRow row)
+        {
+            foreach (DataGridViewCell cell in row.Cells)
+                if (cell.Value != null)
+                    return false;
+            return true;
+        }
         public void AuditDisplayData09(Form frmname, string Query)
         {
             //Display Data in form

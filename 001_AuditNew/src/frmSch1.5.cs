@@ -394,14 +394,14 @@ namespace AuditNew
 
             if (Flag_Btn0 == 1)
             {
-                if (RowIsBlank(i))
+                if (Fun.RowIsBlank(Datagrid.Rows[i]))
                     MessageBox.Show("Current Row Blank..........", "M-VAT Computation", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 else
                     Datagrid.Rows.Add();
             }
             if (Flag_Btn1 == 1)
             {
-                if (RowIsBlank(i))
+                if (Fun.RowIsBlank(Datagrid.Rows[i]))
                     MessageBox.Show("Current Row Blank..........", "M-VAT Computation", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 else
                     Datagrid.Rows.Add();
@@ -527,14 +527,6 @@ namespace AuditNew
                 sch1_5a_pa.Text = txtAmountTotal1.Text;
                 sch1_5a_ta.Text = txtInterestTotal1.Text;
             }
-        }
-
-        private bool RowIsBlank(int irow)
-        {
-            for (int n = 0; n < Datagrid.Columns.Count; n++)
-                if (Datagrid.Rows[irow].Cells[n].Value != null)
-                    return false;
-            return true;
         }
 
         private static Int64 CellToInt64(object value)

@@ -425,7 +425,7 @@ namespace AuditNew
 			int i = Datagrid.RowCount - 1;
 			if (Flag_Btn0 == 1)
 			{
-				if (RowIsBlank(i))
+				if (Fun.RowIsBlank(Datagrid.Rows[i]))
 				{
 					System.Windows.Forms.MessageBox.Show("Current Row Blank..........", "M-VAT Computation", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
 				}
@@ -436,7 +436,7 @@ namespace AuditNew
 			}
 			if (Flag_Btn1 == 1)
 			{
-				if (RowIsBlank(i))
+				if (Fun.RowIsBlank(Datagrid.Rows[i]))
 				{
 					System.Windows.Forms.MessageBox.Show("Current Row Blank..........", "M-VAT Computation", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
 				}
@@ -445,14 +445,6 @@ namespace AuditNew
 					Datagrid.Rows.Add();
 				}
 			}
-		}
-
-		private bool RowIsBlank(int irow)
-		{
-			for (int n = 0; n < Datagrid.Columns.Count; n++)
-				if (Datagrid.Rows[irow].Cells[n].Value != null)
-					return false;
-			return true;
 		}
 
 		/// <summary>

@@ -430,14 +430,6 @@ namespace AuditNew
             }
         }
 
-        private bool RowIsBlank(int irow)
-        {
-            for (int n = 0; n < Datagrid.Columns.Count; n++)
-                if (Datagrid.Rows[irow].Cells[n].Value != null)
-                    return false;
-            return true;
-        }
-
         /// <summary>
         /// Adds a row to the open grid only when some cell of the last row holds a value (column
         /// 0, DESCRIPTION, is hidden). This stops a new row being added after a blank one.
@@ -447,7 +439,7 @@ namespace AuditNew
             int index = Datagrid.RowCount - 1;
             if (Flag_Btn0 == 1)
             {
-                if (RowIsBlank(index))
+                if (Fun.RowIsBlank(Datagrid.Rows[index]))
                 {
                     MessageBox.Show("Current Row Blank..........", "M-VAT Computation", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     return;
@@ -459,7 +451,7 @@ namespace AuditNew
             }
             if (Flag_Btn1 == 1)
             {
-                if (RowIsBlank(index))
+                if (Fun.RowIsBlank(Datagrid.Rows[index]))
                 {
                     MessageBox.Show("Current Row Blank..........", "M-VAT Computation", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     return;

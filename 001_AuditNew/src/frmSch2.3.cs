@@ -347,27 +347,19 @@ namespace AuditNew
             int irow = Datagrid.RowCount - 1;
             if (Flag_Btn1 == 1)
             {
-                if (RowIsBlank(irow))
+                if (Fun.RowIsBlank(Datagrid.Rows[irow]))
                     MessageBox.Show("Current Row Blank..........", "M-VAT Computation", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 else
                     Datagrid.Rows.Add();
             }
             if (Flag_Btn2 == 1)
             {
-                if (RowIsBlank(irow))
+                if (Fun.RowIsBlank(Datagrid.Rows[irow]))
                     MessageBox.Show("Current Row Blank..........", "M-VAT Computation", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 else
                     Datagrid.Rows.Add();
             }
 
-        }
-
-        private bool RowIsBlank(int irow)
-        {
-            for (int n = 0; n < Datagrid.Columns.Count; n++)
-                if (Datagrid.Rows[irow].Cells[n].Value != null)
-                    return false;
-            return true;
         }
 
         private void deleteRowToolStripMenuItem_Click(object sender, System.EventArgs e)

@@ -405,22 +405,14 @@ namespace AuditNew
             // holds a value, so at most one blank row is open at a time.
             int int_Incre = Datagrid.RowCount - 1;
             if (Flag_Btn1 == 1) {
-                if (RowIsBlank(int_Incre)) MessageBox.Show("Current Row Blank..........", "M-VAT Computation", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                if (Fun.RowIsBlank(Datagrid.Rows[int_Incre])) MessageBox.Show("Current Row Blank..........", "M-VAT Computation", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 else Datagrid.Rows.Add();
             }
             if (Flag_Btn2 == 1) {
-                if (RowIsBlank(int_Incre)) MessageBox.Show("Current Row Blank..........", "M-VAT Computation", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                if (Fun.RowIsBlank(Datagrid.Rows[int_Incre])) MessageBox.Show("Current Row Blank..........", "M-VAT Computation", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 else Datagrid.Rows.Add();
             }
         }
-        private bool RowIsBlank(int irow)
-        {
-            for (int n = 0; n < Datagrid.Columns.Count; n++)
-                if (Datagrid.Rows[irow].Cells[n].Value != null)
-                    return false;
-            return true;
-        }
-
         /// <summary>
         /// This method is used to Delete Row into datagrid.
         /// </summary>

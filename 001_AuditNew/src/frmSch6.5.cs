@@ -226,10 +226,7 @@ namespace AuditNew
         {
             int strRow = Datagrid.RowCount - 1;
             if (Flag_Btn1 == 1 | Flag_Btn2 == 1 | Flag_Btn3 == 1) {
-                bool blank = true;
-                foreach (DataGridViewCell cell in Datagrid.Rows[strRow].Cells)
-                    if (cell.Value != null) blank = false;
-                if (blank)
+                if (Fun.RowIsBlank(Datagrid.Rows[strRow]))
                     MessageBox.Show("Current Row Blank..........", "M-VAT Computation", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 else
                     Datagrid.Rows.Add();

@@ -453,19 +453,11 @@ namespace AuditNew
             int iRow = Datagrid.RowCount - 1;
             if ((Flag_Btn1 == 1 || Flag_Btn2 == 1 ||Flag_Btn3 == 1))
             {
-                if (IsRowBlank(Datagrid.Rows[iRow]))
+                if (Fun.RowIsBlank(Datagrid.Rows[iRow]))
                     MessageBox.Show("Current Row Blank..........", "M-VAT Computation", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 else
                     Datagrid.Rows.Add();
             }
-        }
-        private bool IsRowBlank(DataGridViewRow row)
-        {
-            foreach (DataGridViewCell cell in row.Cells)
-            {
-                if (cell.Value != null) return false;
-            }
-            return true;
         }
         private void deleteRowToolStripMenuItem_Click(object sender, EventArgs e)
         {
