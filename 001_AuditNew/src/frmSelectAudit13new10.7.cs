@@ -150,19 +150,19 @@ namespace AuditNew
                                 // Return rows have no separate 0% case. A zero rate falls to the
                                 // final else, which takes it off the same 0% bucket that basic
                                 // rows add to.
-                                if (Convert.ToDouble(foundRows[i]["VATPErcentage"]) == 12.5)
+                                if (Convert.ToString(foundRows[i]["VATPErcentage"]).ToUpper() != "DISCOUNT" && Convert.ToDouble(foundRows[i]["VATPErcentage"]) == 12.5)
                                 {
                                     // Non-exempted returns take their full amounts off the
                                     // matching rate bucket.
                                     nrm12125 = Convert.ToDouble(nrm12125) - Convert.ToDouble(foundRows[i]["NetSalesAmount"]);
                                     nrv12125 = Convert.ToDouble(nrv12125) - Convert.ToDouble(foundRows[i]["VatTaxAmount"]);
                                 }
-                                else if (Convert.ToInt16(foundRows[i]["VATPErcentage"]) == 4)
+                                else if (Convert.ToString(foundRows[i]["VATPErcentage"]).ToUpper() != "DISCOUNT" && Convert.ToInt16(foundRows[i]["VATPErcentage"]) == 4)
                                 {
                                     nrm4 = Convert.ToDouble(nrm4) - Convert.ToDouble(foundRows[i]["NetSalesAmount"]);
                                     nrv4 = Convert.ToDouble(nrv4) - Convert.ToDouble(foundRows[i]["VatTaxAmount"]);
                                 }
-                                else if (Convert.ToInt16(foundRows[i]["VATPErcentage"]) == 1)
+                                else if (Convert.ToString(foundRows[i]["VATPErcentage"]).ToUpper() != "DISCOUNT" && Convert.ToInt16(foundRows[i]["VATPErcentage"]) == 1)
                                 {
                                     nrm1 = Convert.ToDouble(nrm1) - Convert.ToDouble(foundRows[i]["NetSalesAmount"]);
                                     nrv1 = Convert.ToDouble(nrv1) - Convert.ToDouble(foundRows[i]["VatTaxAmount"]);
@@ -236,7 +236,7 @@ namespace AuditNew
                             }
                             else if (foundRows[i]["subEntryTYpe"].ToString() == "RETURN")
                             {
-                                if (Convert.ToDouble(foundRows[i]["VATPErcentage"]) == 12.5)
+                                if (Convert.ToString(foundRows[i]["VATPErcentage"]).ToUpper() != "DISCOUNT" && Convert.ToDouble(foundRows[i]["VATPErcentage"]) == 12.5)
                                 {
                                     // Exempted returns mirror the basic split with signs reversed.
                                     // The exempted share comes off the "p" total and the remainder
@@ -246,14 +246,14 @@ namespace AuditNew
                                     nrm12125 = Convert.ToDouble(nrm12125) - Math.Round((Fun.setValue(foundRows[i]["NetSalesAmount"].ToString())) - (Math.Round(Fun.setValue(foundRows[i]["NetSalesAmount"].ToString()) * Fun.setValue(Dt_rscmaster.Rows[0]["PercentageEOD"].ToString()) / 100)));
                                     nrv12125 = Convert.ToDouble(nrv12125) - Math.Round((Fun.setValue(foundRows[i]["VatTaxAmount"].ToString())) - (Math.Round(Fun.setValue(foundRows[i]["VatTaxAmount"].ToString()) * Fun.setValue(Dt_rscmaster.Rows[0]["PercentageEOD"].ToString()) / 100)));
                                 }
-                                else if (Convert.ToInt16(foundRows[i]["VATPErcentage"]) == 4)
+                                else if (Convert.ToString(foundRows[i]["VATPErcentage"]).ToUpper() != "DISCOUNT" && Convert.ToInt16(foundRows[i]["VATPErcentage"]) == 4)
                                 {
                                     nrm4p = Convert.ToDouble(nrm4p) - Math.Round(Fun.setValue(foundRows[i]["NetSalesAmount"].ToString()) * Fun.setValue(foundRows[i]["PercentageEOD"].ToString()) / 100);
                                     nrv4p = Convert.ToDouble(nrv4p) - Math.Round(Fun.setValue(foundRows[i]["VatTaxAmount"].ToString()) * Fun.setValue(foundRows[i]["PercentageEOD"].ToString()) / 100);
                                     nrm4 = Convert.ToDouble(nrm4) - Math.Round(Fun.setValue(foundRows[i]["NetSalesAmount"].ToString()) - Math.Round(Fun.setValue(foundRows[i]["NetSalesAmount"].ToString()) * Fun.setValue(Dt_rscmaster.Rows[0]["PercentageEOD"].ToString()) / 100));
                                     nrv4 = Convert.ToDouble(nrv4) - Math.Round(Fun.setValue(foundRows[i]["VatTaxAmount"].ToString()) - Math.Round(Fun.setValue(foundRows[i]["VatTaxAmount"].ToString()) * Fun.setValue(Dt_rscmaster.Rows[0]["PercentageEOD"].ToString()) / 100));
                                 }
-                                else if (Convert.ToInt16(foundRows[i]["VATPErcentage"]) == 1)
+                                else if (Convert.ToString(foundRows[i]["VATPErcentage"]).ToUpper() != "DISCOUNT" && Convert.ToInt16(foundRows[i]["VATPErcentage"]) == 1)
                                 {
                                     nrm1p = Convert.ToDouble(nrm1p) - Math.Round((Fun.setValue(foundRows[i]["NetSalesAmount"].ToString())) * Fun.setValue(foundRows[i]["PercentageEOD"].ToString()) / 100);
                                     nrv1p = Convert.ToDouble(nrv1p) - Math.Round((Fun.setValue(foundRows[i]["VatTaxAmount"].ToString())) * Fun.setValue(foundRows[i]["PercentageEOD"].ToString()) / 100);
@@ -317,17 +317,17 @@ namespace AuditNew
                             }
                             else if (foundRows[i]["subEntryTYpe"].ToString() == "RETURN")
                             {
-                                if (Convert.ToDouble(foundRows[i]["VATPErcentage"]) == 12.5)
+                                if (Convert.ToString(foundRows[i]["VATPErcentage"]).ToUpper() != "DISCOUNT" && Convert.ToDouble(foundRows[i]["VATPErcentage"]) == 12.5)
                                 {
                                     nqbm12125 = Convert.ToDouble(nqbm12125) - Convert.ToDouble(foundRows[i]["NetSalesAmount"]);
                                     nqbv12125 = Convert.ToDouble(nqbv12125) - Convert.ToDouble(foundRows[i]["VatTaxAmount"]);
                                 }
-                                else if (Convert.ToInt16(foundRows[i]["VATPErcentage"]) == 4)
+                                else if (Convert.ToString(foundRows[i]["VATPErcentage"]).ToUpper() != "DISCOUNT" && Convert.ToInt16(foundRows[i]["VATPErcentage"]) == 4)
                                 {
                                     nqbm4 = Convert.ToDouble(nqbm4) - Convert.ToDouble(foundRows[i]["NetSalesAmount"]);
                                     nqbv4 = Convert.ToDouble(nqbv4) - Convert.ToDouble(foundRows[i]["VatTaxAmount"]);
                                 }
-                                else if (Convert.ToInt16(foundRows[i]["VATPErcentage"]) == 1)
+                                else if (Convert.ToString(foundRows[i]["VATPErcentage"]).ToUpper() != "DISCOUNT" && Convert.ToInt16(foundRows[i]["VATPErcentage"]) == 1)
                                 {
                                     nqbm1 = Convert.ToDouble(nqbm1) - Convert.ToDouble(foundRows[i]["NetSalesAmount"]);
                                     nqbv1 = Convert.ToDouble(nqbv1) - Convert.ToDouble(foundRows[i]["VatTaxAmount"]);
@@ -386,21 +386,21 @@ namespace AuditNew
                             }
                             else if (foundRows[i]["subEntryTYpe"].ToString() == "RETURN")
                             {
-                                if (Convert.ToDouble(foundRows[i]["VATPErcentage"]) == 12.5)
+                                if (Convert.ToString(foundRows[i]["VATPErcentage"]).ToUpper() != "DISCOUNT" && Convert.ToDouble(foundRows[i]["VATPErcentage"]) == 12.5)
                                 {
                                     nqbm12125p = Convert.ToDouble(nqbm12125p) - Math.Round(Fun.setValue(foundRows[i]["NetSalesAmount"].ToString()) * Fun.setValue(foundRows[i]["PercentageEOD"].ToString()) / 100);
                                     nqbv12125p = Convert.ToDouble(nqbv12125p) - Math.Round(Fun.setValue(foundRows[i]["VatTaxAmount"].ToString()) * Fun.setValue(foundRows[i]["PercentageEOD"].ToString()) / 100);
                                     nqbm12125 = Convert.ToDouble(nqbm12125) - Math.Round((Fun.setValue(foundRows[i]["NetSalesAmount"].ToString()) - (Math.Round(Fun.setValue(foundRows[i]["NetSalesAmount"].ToString()) * Fun.setValue(Dt_rscmaster.Rows[0]["PercentageEOD"].ToString()) / 100))));
                                     nqbv12125 = Convert.ToDouble(nqbv12125) - Math.Round((Fun.setValue(foundRows[i]["VatTaxAmount"].ToString()) - (Math.Round(Fun.setValue(foundRows[i]["VatTaxAmount"].ToString()) * Fun.setValue(Dt_rscmaster.Rows[0]["PercentageEOD"].ToString()) / 100))));
                                 }
-                                else if (Convert.ToInt16(foundRows[i]["VATPErcentage"]) == 4)
+                                else if (Convert.ToString(foundRows[i]["VATPErcentage"]).ToUpper() != "DISCOUNT" && Convert.ToInt16(foundRows[i]["VATPErcentage"]) == 4)
                                 {
                                     nqbm4p = Convert.ToDouble(nqbm4p) - Math.Round(Fun.setValue(foundRows[i]["NetSalesAmount"].ToString()) * Fun.setValue(foundRows[i]["PercentageEOD"].ToString()) / 100);
                                     nqbv4p = Convert.ToDouble(nqbv4p) - Math.Round(Fun.setValue(foundRows[i]["VatTaxAmount"].ToString()) * Fun.setValue(foundRows[i]["PercentageEOD"].ToString()) / 100);
                                     nqbm4 = Convert.ToDouble(nqbm4) - Math.Round((Fun.setValue(foundRows[i]["NetSalesAmount"].ToString()) - (Math.Round(Fun.setValue(foundRows[i]["NetSalesAmount"].ToString()) * Fun.setValue(Dt_rscmaster.Rows[0]["PercentageEOD"].ToString()) / 100))));
                                     nqbv4 = Convert.ToDouble(nqbv4) - Math.Round((Fun.setValue(foundRows[i]["VatTaxAmount"].ToString()) - (Math.Round(Fun.setValue(foundRows[i]["VatTaxAmount"].ToString()) * Fun.setValue(Dt_rscmaster.Rows[0]["PercentageEOD"].ToString()) / 100))));
                                 }
-                                else if (Convert.ToInt16(foundRows[i]["VATPErcentage"]) == 1)
+                                else if (Convert.ToString(foundRows[i]["VATPErcentage"]).ToUpper() != "DISCOUNT" && Convert.ToInt16(foundRows[i]["VATPErcentage"]) == 1)
                                 {
                                     nqbm1p = Convert.ToDouble(nqbm1p) - Math.Round(Fun.setValue(foundRows[i]["NetSalesAmount"].ToString()) * Fun.setValue(foundRows[i]["PercentageEOD"].ToString()) / 100);
                                     nqbv1p = Convert.ToDouble(nqbv1p) - Math.Round(Fun.setValue(foundRows[i]["VatTaxAmount"].ToString()) * Fun.setValue(foundRows[i]["PercentageEOD"].ToString()) / 100);
