@@ -385,7 +385,7 @@ namespace AuditNew
                         i = a[j, 3];
                         b = a[j, 4];
                         e = a[j, 5];
-                        if (i != "")
+                        if (i != "" && i != null)
                         {
                             // The older layout carries the rate in the fourth field itself.
                             // "20.00%" becomes "20" and is looked up as "20%". Anything else loses
@@ -483,7 +483,7 @@ namespace AuditNew
                     shRange.Cells[6, col] = (a[98, 4] != null) ? a[98, 4] : "";        // pequeña empresa
                     shRange.Cells[7, col] = (a[99, 4] != null) ? a[99, 4] : "";        // agricultura ganaderia y pesca
                     shRange.Cells[8, col] = (a[100, 4] != null) ? a[100, 4] : "";       // renuncia devolucion
-                    shRange.Cells[9, col] = (a[102, 4] != null) ? a[102, 4] : "";       // exportaciones de bienes
+                    shRange.Cells[9, col] = (a[101, 4] != null) ? a[101, 4] : "";       // exportaciones de bienes
                     shRange.Cells[6, col + 1] = (a[98, 5] != null) ? a[98, 5] : "";     // informativa1
                     shRange.Cells[7, col + 1] = (a[99, 5] != null) ? a[99, 5] : "";     // informativa2
                     shRange.Cells[8, col + 1] = (a[100, 5] != null) ? a[100, 5] : "";     // informativa3
@@ -514,9 +514,9 @@ namespace AuditNew
                     shRange.Cells[33, col] = (a[160, 4] != null) ? a[160, 4] : "";     // pais residencia
                     shRange.Cells[35, col] = (a[161, 4] != null) ? a[161, 4] : "";     // representante
                     shRange.Cells[36, col] = (a[162, 4] != null) ? a[162, 4] : "";     // documento presentado
-                    shRange.Cells[38, col] = (a[163, 4] != null) ? a[163, 4] : "";     // nombre
-                    shRange.Cells[39, col] = (a[164, 4] != null) ? a[164, 4] : "";     // apellido1
-                    shRange.Cells[40, col] = (a[166, 4] != null) ? a[166, 4] : "";     // sexo
+                    shRange.Cells[37, col] = (a[163, 4] != null) ? a[163, 4] : "";     // nombre
+                    shRange.Cells[38, col] = (a[164, 4] != null) ? a[164, 4] : "";     // apellido1
+                    shRange.Cells[39, col] = (a[166, 4] != null) ? a[166, 4] : "";     // sexo
 
                     p = 44;
                     for (j = 170; j <= 181; j++)
