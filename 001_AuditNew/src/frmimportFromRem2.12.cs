@@ -316,9 +316,9 @@ namespace AuditNew
                 SqlDataAdapter da6 = new SqlDataAdapter("select auditid,taxrate,netamount,taxamount,grossamount from AnnESection1new where 1=2", Con);
                 dteven2.Clear();
                 da6.Fill(dteven2);
-                for (int i = 0; i < TaxRate3.Length; i++)
+                for (int i = 0; i < TaxRate2.Length; i++)
                 {
-                    if (TaxRate3[i] != "" && TaxRate3[i] != null)
+                    if (TaxRate2[i] != "" && TaxRate2[i] != null)
                     {
                         // DataRow column lookup ignores case when no two columns differ only by
                         // case. This is why "Taxrate" and "NetAmount" match the lower-case names
