@@ -9,6 +9,12 @@ namespace AuditNew
 {
     public partial class frmimportFromRem2 : System.Windows.Forms.Form
     {
+        private static string formatRefDate(object v)
+        {
+            if (v is double)
+                return string.Format(("{0:dd/MM/yyyy}"), DateTime.FromOADate((double)v));
+            return Convert.ToString(v);
+        }
 
         /// <summary>
         /// Copies one return's figures from shrim into summary sheets 1 to 3 at column col. Both
@@ -262,7 +268,7 @@ namespace AuditNew
                     if (shrim.get_Range(refrnNo, mv).Value2 != "" && shrim.get_Range(refrnNo, mv).Value2 != null)
                     {
                         shSummay.Cells[rowcount, col] = shrim.get_Range(refrnNo, mv).Value2;
-                        shSummay.Cells[rowcount, col + 1] = string.Format(("{0:dd/MM/yyyy}"), Convert.ToString(shrim.get_Range(refrnDate, mv).Value2));
+                        shSummay.Cells[rowcount, col + 1] = formatRefDate((object)shrim.get_Range(refrnDate, mv).Value2);
                         ++rowcount;
                     }
                 }
@@ -280,7 +286,7 @@ namespace AuditNew
                     if (shrim.get_Range(refrnNo, mv).Value2 != "" && shrim.get_Range(refrnNo, mv).Value2 != null)
                     {
                         shSummay.Cells[rowcount, col] = shrim.get_Range(refrnNo, mv).Value2;
-                        shSummay.Cells[rowcount, col + 1] = string.Format(("{0:dd/MM/yyyy}"), Convert.ToString(shrim.get_Range(refrnDate, mv).Value2));
+                        shSummay.Cells[rowcount, col + 1] = formatRefDate((object)shrim.get_Range(refrnDate, mv).Value2);
                         ++rowcount;
                     }
                 }
