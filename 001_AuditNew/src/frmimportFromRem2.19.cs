@@ -241,9 +241,10 @@ namespace AuditNew
         /// </summary>
         public void btnBrowseClick(int Index)
         {
+            Microsoft.Office.Interop.Excel.Application oxl = null;
             try
             {
-                Microsoft.Office.Interop.Excel.Application oxl = new Microsoft.Office.Interop.Excel.Application();
+                oxl = new Microsoft.Office.Interop.Excel.Application();
                
                 // The V or C suffix matches the one validation appends to shvat, so a VAT-tab
                 // number cannot equal a number read from a CST file. If the tab is neither, VAT
@@ -327,45 +328,13 @@ namespace AuditNew
                                         MessageBox.Show("This financial year is not currently available.", "Invalid Financial Year", MessageBoxButtons.OK, MessageBoxIcon.Information);
                                     }
                                 }
-                                else
-                                {
-                                    if (cdopen.FileName.EndsWith(".xls", true, System.Globalization.CultureInfo.CurrentCulture))
-                                        if (String.Compare(VAT, shvat, true) == 0)
-                                        {
-                                            if (String.Compare(fdate, shFDate, true) == 0 && String.Compare(Tdate, shTDate, true) == 0)
-                                            {
-                                                if (tabControl1.SelectedTab.Text == "VAT")
-                                                {
-                                                    tabPage1.Controls["txtFile" + Index].Text = cdopen.FileName;
-                                                    tabPage1.Controls["txtFile" + Index].Tag = "OK";
-                                                }
-                                                else
-                                                {
-                                                    tabPage2.Controls["txtFile" + Index].Text = cdopen.FileName;
-                                                    tabPage2.Controls["txtFile" + Index].Tag = "OK";
-                                                }
-                                            }
-                                            else
-                                            {
-                                                MessageBox.Show("Dates do not match for Rem File No. " + Convert.ToString(Index + 1) + " Months: " + strMonth, "Dates dont match", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                                            }
-                                        }
-                                        else
-                                        {
-                                            MessageBox.Show("The TINNO on Rem file does not match with the dealer you want to prepare 704.", "Confirm", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                                        }
-                                    else
-                                    {
-                                        MessageBox.Show("This is not a -Rem File...Please select -Rem file.", "Invalid Rem File", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                                    }
-
-                                }
                             }
                             // Workbooks is 1-based. The workbook is closed without saving, then
                             // Excel is quit and GC.Collect runs so the interop objects can be
                             // released.
                             oxl.Workbooks[1].Close(false, mv, mv);
                             oxl.Quit();
+                            oxl = null;
                             GC.Collect();
                         }
                         else if (cdopen.FileName.EndsWith(".txt", true, System.Globalization.CultureInfo.CurrentCulture))
@@ -411,38 +380,6 @@ namespace AuditNew
                                         MessageBox.Show("This financial year is not currently available.", "Invalid Financial Year", MessageBoxButtons.OK, MessageBoxIcon.Information);
                                     }
                                 }
-                                else
-                                {
-                                    if (cdopen.FileName.EndsWith(".txt", true, System.Globalization.CultureInfo.CurrentCulture))
-                                        if (String.Compare(VAT, shvat, true) == 0)
-                                        {
-                                            if (String.Compare(fdate, shFDate, true) == 0 && String.Compare(Tdate, shTDate, true) == 0)
-                                            {
-                                                if (tabControl1.SelectedTab.Text == "VAT")
-                                                {
-                                                    tabPage1.Controls["txtFile" + Index].Text = cdopen.FileName;
-                                                    tabPage1.Controls["txtFile" + Index].Tag = "OK";
-                                                }
-                                                else
-                                                {
-                                                    tabPage2.Controls["txtFile" + Index].Text = cdopen.FileName;
-                                                    tabPage2.Controls["txtFile" + Index].Tag = "OK";
-                                                }
-                                            }
-                                            else
-                                            {
-                                                MessageBox.Show("Dates do not match for Rem File No. " + Convert.ToString(Index + 1) + " Months: " + strMonth, "Dates dont match", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                                            }
-                                        }
-                                        else
-                                        {
-                                            MessageBox.Show("The TINNO on Rem file does not match with the dealer you want to prepare 704.", "Confirm", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                                        }
-                                    else
-                                    {
-                                        MessageBox.Show("This is not a -Rem File...Please select -Rem file.", "Invalid Rem File", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                                    }
-                                }
                             }
                         }
                     }
@@ -456,6 +393,8 @@ namespace AuditNew
             finally
             {
                 // This runs on every path, including a cancelled dialog.
+                if (oxl != null)
+                    oxl.Quit();
                 GC.Collect();
             }
 
@@ -501,8 +440,7 @@ namespace AuditNew
                 shTDate = Convert.ToString(sh.Cells[17, "X"].Value2) + "/" + Convert.ToString(sh.Cells[17, "Z"].Value2) + "/" + Convert.ToString(sh.Cells[17, "AB"].Value2);
             }
             // This runs before the marker checks below, so fdate, Tdate and strMonth are set for
-            // this slot even when false is returned, and the caller compares against them either
-            // way.
+            // this slot even when false is returned.
             strMonth = showmsg(Index);
 
 
