@@ -235,9 +235,8 @@ namespace AuditNew
                     if (AnnePaymentCST[5, i] != "")
                         drCST["FillingDate"] = AnnePaymentCST[5, i];
                     drCST["PaymentType"] = AnnePaymentCST[8, i];
-                    // Convert.ToInt32 rejects fractional text such as "1250.50". That throws, and
-                    // the catch then abandons the remaining inserts.
-                    drCST["TaxPaidAmount"] = Convert.ToInt32(AnnePaymentCST[1, i]);
+                    // Convert.ToDecimal accepts fractional text such as "1250.50".
+                    drCST["TaxPaidAmount"] = Convert.ToDecimal(AnnePaymentCST[1, i]);
                     drCST["PaymentDate"] = AnnePaymentCST[2, i];
 
                     dsCST.Tables[0].Rows.Add(drCST);
