@@ -85,7 +85,7 @@ namespace AuditNew
                                 else curppower = Convert.ToDouble(rinv.Substring(0, rinv.Length - 1)).ToString();
                                 for (int ii = 23; ii <= 40; ii++)
                                 {
-                                    if (shRange.Cells[ii, 1] == (curppower + "%")) 
+                                    if (RateLabel(ii) == (curppower + "%")) 
                                     {
                                         // The value from field 4 goes in the return's own column
                                         // and the value from field 5 goes in the column to its
@@ -94,7 +94,7 @@ namespace AuditNew
                                         shRange.Cells[ii, col + 1] = rina;
                                         break;
                                     }
-                                    else { shRange.Cells[ii, 1] = curppower + "%"; shRange.Cells[ii, col] = rctno; shRange.Cells[ii, col + 1] = rina;
+                                    else if (RateLabel(ii) == "") { shRange.Cells[ii, 1] = curppower + "%"; shRange.Cells[ii, col] = rctno; shRange.Cells[ii, col + 1] = rina;
                                     break;
                                 }
                                 }
@@ -136,9 +136,9 @@ namespace AuditNew
                                 // label matches takes the values. Otherwise the first blank label
                                 // row is claimed for this rate, so rates are added in the order
                                 // they first appear.
-                                if (shRange.Cells[j, 1] != "")
+                                if (RateLabel(j) != "")
                                 {
-                                    if (shRange.Cells[j, 1] == (curppower + "%"))
+                                    if (RateLabel(j) == (curppower + "%"))
                                     {
                                         shRange.Cells[j, col] = rctno;
                                         shRange.Cells[j, col + 1] = rina;
@@ -251,11 +251,11 @@ namespace AuditNew
                             if (rinv == "4%") curppower = "4";
                             else curppower = Convert.ToDouble(rinv.Substring(0, rinv.Length - 1)).ToString();
                         }
-                        for (j = 23; j <= 40; j++)
+                        for (j = 23; j <= 40 && rinv != "" && rinv != null; j++)
                         {
-                            if (shRange.Cells[j, 1] != "" && shRange.Cells[j, 1] != null)
+                            if (RateLabel(j) == "" || RateLabel(j) == (curppower + "%"))
                             {
-                                if (shRange.Cells[j, col] == (curppower + "%"))
+                                if (RateLabel(j) == (curppower + "%"))
                                 {
                                     shRange.Cells[j, col] = rctno;
                                     shRange.Cells[j, col + 1] = rina;
@@ -300,11 +300,11 @@ namespace AuditNew
                             if (rinv == "4%") curppower = "4" ;
                             else curppower = rinv;
                         }
-                        for (j = 22; j <= 40; j++)
+                        for (j = 22; j <= 40 && rinv != ""; j++)
                         {
-                            if (shRange.Cells[j, 1] != "" && shRange.Cells[j, 1] != null)
+                            if (RateLabel(j) == "" || RateLabel(j) == (curppower + "%"))
                             {
-                                if (shRange.Cells[j, 1] == (curppower + "%"))
+                                if (RateLabel(j) == (curppower + "%"))
                                 {
                                     shRange.Cells[j, col] = rctno;
                                     shRange.Cells[j, col + 1] = rina;
@@ -360,6 +360,11 @@ namespace AuditNew
                 // 300-line or 14-field limit. The workbook keeps whatever was already written.
                 Fun.RaiseError(ex, "addVAT232summarysheetText", "frmImportFromRem2.cs");
             }
+        }
+
+        private string RateLabel(int row)
+        {
+            return Convert.ToString(((Microsoft.Office.Interop.Excel.Range)shRange.Cells[row, 1]).Text);
         }
 
     }
