@@ -805,14 +805,14 @@ namespace AuditNew
                                     AnnePayment[2, AnnePaymentCurr] = exRef;
                                     AnnePayment[3, AnnePaymentCurr] = vals[16, 4] + "/" + vals[16, 5] + "/" + vals[16, 6];
                                     AnnePayment[4, AnnePaymentCurr] = vals[16, 9] + "/" + vals[16, 10] + "/" + vals[16, 11];
-                                    line = 0;
+                                    j = 0;
                                     foreach (string cell in vals)
                                     {
                                         if (cell == "181")
                                         {
-                                            if (vals[line, 3] != "" && vals[line, 5] != "" && vals[line, 7] != "")
+                                            if (vals[j / vals.GetLength(1), 3] != "" && vals[j / vals.GetLength(1), 5] != "" && vals[j / vals.GetLength(1), 7] != "")
                                             {
-                                                AnnePayment[5, AnnePaymentCurr] = vals[line, 3] + "/" + vals[line, 5] + "/" + vals[line, 7];
+                                                AnnePayment[5, AnnePaymentCurr] = vals[j / vals.GetLength(1), 3] + "/" + vals[j / vals.GetLength(1), 5] + "/" + vals[j / vals.GetLength(1), 7];
                                             }
                                             else
                                             {
@@ -820,7 +820,7 @@ namespace AuditNew
                                             }
                                             break;
                                         }
-                                        line = line + 1;
+                                        j = j + 1;
                                     }
                                     AnnePayment[7, AnnePaymentCurr] = vals[13, 3];
                                     AnnePayment[8, AnnePaymentCurr] = "VAT";
@@ -836,7 +836,7 @@ namespace AuditNew
                         {
                             if (cell == "168")
                             {
-                                r["14eAmount"] = (r["14eAmount"] != System.DBNull.Value ? System.Convert.ToDouble(r["14eAmount"]) : (Int32)0) + Convert.ToDouble(vals[line, 2] != "" ? vals[line, 2] : "0");
+                                r["14eAmount"] = (r["14eAmount"] != System.DBNull.Value ? System.Convert.ToDouble(r["14eAmount"]) : (Int32)0) + Convert.ToDouble(vals[line / vals.GetLength(1), 2] != "" ? vals[line / vals.GetLength(1), 2] : "0");
                                 break;
                             }
                             line = line + 1;
@@ -857,6 +857,7 @@ namespace AuditNew
                         }
                         if (found == 1)
                         {
+                            line = line / vals.GetLength(1);
                             for (i = 171; i <= 175; i++)
                             {
                                 F4ref = vals[line, 1];
@@ -882,7 +883,7 @@ namespace AuditNew
                                 break;
                             line = line + 1;
                         }
-                        r["14fAmount"] = (r["14fAmount"] != System.DBNull.Value ? System.Convert.ToDouble(r["14fAmount"]) : (Int32)0) + Convert.ToDouble(vals[line, 2] != "" ? vals[line, 2] : "0");
+                        r["14fAmount"] = (r["14fAmount"] != System.DBNull.Value ? System.Convert.ToDouble(r["14fAmount"]) : (Int32)0) + Convert.ToDouble(line < vals.Length && vals[line / vals.GetLength(1), 2] != "" ? vals[line / vals.GetLength(1), 2] : "0");
                         if (VAT233.Rows.Count == 0)
                             VAT233.Rows.Add(r);
                         else
