@@ -184,7 +184,7 @@ namespace AuditNew
 				shRange.Cells[6, col] = rimSh.get_Range("S120").Value2;
 				shRange.Cells[7, col] = rimSh.get_Range("S121").Value2;
 				shRange.Cells[8, col] = rimSh.get_Range("S122").Value2;
-				shRange.Cells[9, col] = rimSh.get_Range("S122").Value2;
+				shRange.Cells[9, col] = rimSh.get_Range("S123").Value2;
 				//col +1
 				shRange.Cells[6, col + 1] = rimSh.get_Range("Y120").Value2;
 				shRange.Cells[7, col + 1] = rimSh.get_Range("Y121").Value2;
@@ -236,7 +236,7 @@ namespace AuditNew
 					if (!string.ReferenceEquals(rimSh.get_Range(cell3).Value2, "") && !ReferenceEquals(rimSh.get_Range(cell3).Value2, null)) {
 						shSummay.Cells[start_i, col] = rimSh.get_Range(cell3).Value2;
 						// The date taken from column O goes beside its amount, in col + 1.
-						shSummay.Cells[start_i, col + 1] = string.Format("{0:dd/MM/yyyy}", (System.Convert.ToString(rimSh.get_Range(cell5).Value2)));
+						shSummay.Cells[start_i, col + 1] = FormatSheetDate(rimSh.get_Range(cell5).Value2);
 						start_i = start_i + 1;
 					}
 				}
@@ -249,7 +249,7 @@ namespace AuditNew
 					cell5 = "U" + row;
 					if (!string.ReferenceEquals(rimSh.get_Range(cell3).Value2, "") && !ReferenceEquals(rimSh.get_Range(cell3).Value2, null)) {
 						shSummay.Cells[start_i, col] = rimSh.get_Range(cell3).Value2;
-						shSummay.Cells[start_i, col + 1] = string.Format("{0:dd/MM/yyyy}", (System.Convert.ToString(rimSh.get_Range(cell5).Value2)));
+						shSummay.Cells[start_i, col + 1] = FormatSheetDate(rimSh.get_Range(cell5).Value2);
 						start_i = start_i + 1;
 					}
 				}
@@ -258,6 +258,14 @@ namespace AuditNew
 			} catch (Exception ex) {
 				Fun.RaiseError(ex, "addVAT233summarysheet", "frmimportFromRem3.cs");
 			}
+		}
+
+		private static string FormatSheetDate(object value)
+		{
+			if (value is double) {
+				return DateTime.FromOADate((double) value).ToString("dd/MM/yyyy");
+			}
+			return System.Convert.ToString(value);
 		}
 	}
 }
