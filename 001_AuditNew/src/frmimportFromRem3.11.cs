@@ -329,7 +329,7 @@ namespace AuditNew
                     shRange.Cells[38, col] = data[52, 4] != null ? data[52, 4] : "";
                     shRange.Cells[39, col] = data[53, 4] != null ? data[53, 4] : "";
                     shRange.Cells[40, col] = data[54, 4] != null ? data[54, 4] : "";
-                    shRange.Cells[41, col] = data[55, 4] != null ? data[52, 4] : "";
+                    shRange.Cells[41, col] = data[55, 4] != null ? data[55, 4] : "";
                     shRange.Cells[44, col] = data[57, 4] != null ? data[57, 4] : "";
                     shRange.Cells[45, col] = data[58, 4] != null ? data[58, 4] : "";
                     shRange.Cells[46, col] = data[59, 4] != null ? data[59, 4] : "";
@@ -343,7 +343,7 @@ namespace AuditNew
                         s = data[i, 3];
                         s1 = data[i, 4];
                         s2 = data[i, 5];
-                        if (s != "")
+                        if (s != "" && s != null)
                         {
                             if (s == "20.00%")
                             {
