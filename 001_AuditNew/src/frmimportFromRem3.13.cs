@@ -143,10 +143,10 @@ namespace AuditNew
                     VATRow["13Da"] = (VATRow["13Da"] != DBNull.Value ? Convert.ToDouble(VATRow["13Da"]) : 0) + Convert.ToDouble(Wrkst.get_Range("V124").Value2);
                     VATRow["13Db"] = (VATRow["13Db"] != DBNull.Value ? Convert.ToDouble(VATRow["13Db"]) : 0) + Convert.ToDouble(Wrkst.get_Range("V125").Value2);
                     VATRow["13Dc"] = (VATRow["13Dc"] != DBNull.Value ? Convert.ToDouble(VATRow["13Dc"]) : 0) + Convert.ToDouble(Wrkst.get_Range("V126").Value2);
-                    // These two totals and the three fields after them replace the stored value
+                    // The three fields after these two totals replace the stored value
                     // instead of adding to it, so only the last file's figures remain.
-                    VATRow["13ETotalAmt"] = Convert.ToDouble(Wrkst.get_Range("G142").Value2);
-                    VATRow["13FTotalAmt"] = Convert.ToDouble(Wrkst.get_Range("K150").Value2);
+                    VATRow["13ETotalAmt"] = (VATRow["13ETotalAmt"] != DBNull.Value ? Convert.ToDouble(VATRow["13ETotalAmt"]) : 0) + Convert.ToDouble(Wrkst.get_Range("G142").Value2);
+                    VATRow["13FTotalAmt"] = (VATRow["13FTotalAmt"] != DBNull.Value ? Convert.ToDouble(VATRow["13FTotalAmt"]) : 0) + Convert.ToDouble(Wrkst.get_Range("K150").Value2);
                     VATRow["14CEONo"] = Convert.ToString(Wrkst.get_Range("H154").Value2);
                     VATRow["14EperiodFrom"] = Convert.ToString(Wrkst.get_Range("U154").Value2);
                     VATRow["14EperiodTo"] = Convert.ToString(Wrkst.get_Range("AA154").Value2);
@@ -475,7 +475,7 @@ namespace AuditNew
 
                             // The date is stored only when all three parts are non-empty text;
                             // otherwise field 5 holds "".
-                            if (Wrkst.get_Range("K181").Value2.ToString() != "" && Wrkst.get_Range("P181").Value2.ToString() != "" && Wrkst.get_Range("U181").Value2.ToString() != "")
+                            if (Convert.ToString(Wrkst.get_Range("K181").Value2) != "" && Convert.ToString(Wrkst.get_Range("P181").Value2) != "" && Convert.ToString(Wrkst.get_Range("U181").Value2) != "")
                             {
                                 AnnePayment[5, AnnePaymentCurr] = Wrkst.get_Range("K181").Value2.ToString() + "/" + Wrkst.get_Range("P181").Value2.ToString() + "/" + Wrkst.get_Range("U181").Value2.ToString();
                             }
