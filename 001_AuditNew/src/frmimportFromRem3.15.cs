@@ -678,9 +678,9 @@ namespace AuditNew
 						drNew["8"] = (drNew["8"] != System.DBNull.Value ? System.Convert.ToDouble(drNew["8"]) : 0) + Fun.setValue(cst[63,4]);
 						drNew["9a"] = (drNew["9a"] != System.DBNull.Value ? System.Convert.ToDouble(drNew["9a"]) : 0) + Fun.setValue(cst[64,4]);
 						drNew["9b"] = (drNew["9b"] != System.DBNull.Value ? System.Convert.ToDouble(drNew["9b"]) : 0) + Fun.setValue(cst[65,4]);
-						// This layout has no 9c figure, so the column is set to zero, which
-						// replaces any 9c amount that earlier imports added up.
-						drNew["9c"] =0;
+						// This layout has no 9c figure, so the column keeps any 9c amount that
+						// earlier imports added up, or zero when there is none.
+						drNew["9c"] = (drNew["9c"] != System.DBNull.Value ? System.Convert.ToDouble(drNew["9c"]) : 0);
 						drNew["10"] = (drNew["10"] != System.DBNull.Value ? System.Convert.ToDouble(drNew["10"]) : 0) + Fun.setValue(cst[66,4]);
 						drNew["10a"] = (drNew["10a"] != System.DBNull.Value ? System.Convert.ToDouble(drNew["10a"]) : 0) + Fun.setValue(cst[68,4]);
 						drNew["10b"] = (drNew["10b"] != System.DBNull.Value ? System.Convert.ToDouble(drNew["10b"]) : 0) + Fun.setValue(cst[69,4]);
