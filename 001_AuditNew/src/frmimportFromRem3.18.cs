@@ -199,9 +199,10 @@ namespace AuditNew
         }
         public void btnBrowseClick(int Index)
         {
+            Excel.Application excelApp = null;
             try
             {
-                Excel.Application excelApp = new Excel.Application();
+                excelApp = new Excel.Application();
                 bool MapOpen;
 
                 // The expected tag is the dealer number plus a suffix, "V" for VAT or "C" for CST.
@@ -276,42 +277,10 @@ namespace AuditNew
                                     else
                                         MessageBox.Show("This financial year is not currently available.", "Invalid Financial Year", MessageBoxButtons.OK, MessageBoxIcon.Information);
                                 }
-                                else
-                                {
-                                    // validation fills shvat, shFDate and shTDate before its
-                                    // return-type check. So this branch still compares this file's
-                                    // own number and dates after validation returned false. The
-                                    // financial-year and tag-length steps are not applied on this
-                                    // path.
-                                    if (cdopen.FileName.EndsWith(".xls", true, System.Globalization.CultureInfo.CurrentCulture))
-                                        if (String.Compare(VAT, shvat, true) == 0)
-                                        {
-                                            if (String.Compare(fdate, shFDate, true) == 0 && String.Compare(Tdate, shTDate, true) == 0)
-                                            {
-                                                if (tabControl1.SelectedTab.Text == "VAT")
-                                                {
-                                                    tabPage1.Controls["txtFile" + (Index)].Text = cdopen.FileName;
-                                                    tabPage1.Controls["txtFile" + (Index)].Tag = "OK";
-                                                }
-                                                else
-                                                {
-                                                    tabPage2.Controls["txtFile" + (Index)].Text = cdopen.FileName;
-                                                    tabPage2.Controls["txtFile" + (Index)].Tag = "OK";
-                                                }
-                                            }
-                                            else
-                                                MessageBox.Show("Dates do not match for Rem File No. " + Convert.ToString(Index + 1) + " Months: " + strMonth, "Dates dont match", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                                        }
-                                        else
-                                            MessageBox.Show("The TINNO on Rem file does not match with the dealer you want to prepare 704.", "Confirm", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                                    else
-                                    {
-                                        MessageBox.Show("This is not a -Rem File...Please select -Rem file.", "Invalid Rem File", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                                    }
-                                }
                             }
                             ((Excel._Workbook)excelApp.Workbooks[1]).Close(false, mv, mv);
                             excelApp.Quit();
+                            excelApp = null;
                             GC.Collect();
                         }
                         else if (cdopen.FileName.EndsWith(".txt", true, System.Globalization.CultureInfo.CurrentCulture))
@@ -393,6 +362,8 @@ namespace AuditNew
             finally
             {
                 // This runs on cancel and on failure as well.
+                if (excelApp != null)
+                    excelApp.Quit();
                 GC.Collect();
             }
         }
