@@ -211,9 +211,8 @@ namespace AuditNew
                     if (AnnePaymentCST[5, i] != "")
                         insr["FillingDate"] = AnnePaymentCST[5, i];
                     insr["PaymentType"] = AnnePaymentCST[8, i];
-                    // The amount must be a whole number. For example, "1500.50" throws
-                    // FormatException, which skips the CST RAO and section VI inserts.
-                    insr["TaxPaidAmount"] = Convert.ToInt32(AnnePaymentCST[1, i]);
+                    // The amount is passed as is, like the VAT amount above.
+                    insr["TaxPaidAmount"] = AnnePaymentCST[1, i];
                     insr["PaymentDate"] = AnnePaymentCST[2, i];
                     dsAnnexCSTPayment.Tables[0].Rows.Add(insr);
                 }
