@@ -204,9 +204,9 @@ namespace AuditNew
 							AnnePayment[4, AnnePaymentCurr] = oSheet.get_Range("X19").Value2.ToString() + "/" + oSheet.get_Range("Z19").Value2.ToString() + "/" + oSheet.get_Range("AB19").Value2.ToString();
 							// Row 5 gets the K131, P131 and U131 values joined with "/" only when
 							// all three are non-empty; otherwise it is set to "".
-							if (oSheet.get_Range("K131").Value2.ToString() != "" &&
-								oSheet.get_Range("P131").Value2.ToString() != "" &&
-								oSheet.get_Range("U131").Value2.ToString() != "") {
+							if (Convert.ToString((object)oSheet.get_Range("K131").Value2) != "" &&
+								Convert.ToString((object)oSheet.get_Range("P131").Value2) != "" &&
+								Convert.ToString((object)oSheet.get_Range("U131").Value2) != "") {
 								AnnePayment[5, AnnePaymentCurr] = oSheet.get_Range("K131").Value2.ToString() + "/" + (oSheet.get_Range("P131").Value2.ToString() != "" ? oSheet.get_Range("P131").Value2.ToString() : null) + "/" + oSheet.get_Range("U131").Value2.ToString();
 							} else {
 								AnnePayment[5, AnnePaymentCurr] = "";
@@ -463,7 +463,7 @@ for (int i = 121; i <= 125; i++) {
 						newRow["9a"] = (newRow["9a"] != DBNull.Value ? Convert.ToDouble(newRow["9a"]) : 0) + Convert.ToDouble((saArray[29, 4] != "" ? saArray[29, 4] : "0"));
 						newRow["9b"] = (newRow["9b"] != DBNull.Value ? Convert.ToDouble(newRow["9b"]) : 0) + Convert.ToDouble((saArray[30, 4] != "" ? saArray[30, 4] : "0"));
 						newRow["9c"] = (newRow["9c"] != DBNull.Value ? Convert.ToDouble(newRow["9c"]) : 0) + Convert.ToDouble((saArray[31, 4] != "" ? saArray[31, 4] : "0"));
-						newRow["10"] = (newRow["10"] != DBNull.Value ? Convert.ToDouble(newRow["10"]) : 0) + Convert.ToDouble((saArray[32, 3] != "" ? saArray[32, 4] : "0"));
+						newRow["10"] = (newRow["10"] != DBNull.Value ? Convert.ToDouble(newRow["10"]) : 0) + Convert.ToDouble((saArray[32, 3] != "" ? saArray[32, 3] : "0"));
 						// In this layout, sale lines are 34 to 40 and purchase lines are 56 to 60.
 						// A new slot stores the amount and tax text as read, so later additions to
 						// that slot need that text to parse as a whole number.
@@ -589,17 +589,18 @@ for (int i = 121; i <= 125; i++) {
 									AnnePayment[2, AnnePaymentCurr] = ts_Tax;
 									AnnePayment[3, AnnePaymentCurr] = saArray[16, 4].ToString() + "/" + saArray[16, 5].ToString() + "/" + saArray[16, 6].ToString();
 									AnnePayment[4, AnnePaymentCurr] = saArray[16, 9].ToString() + "/" + saArray[16, 10].ToString() + "/" + saArray[16, 11].ToString();
-									Row = 0;
+									int cell = 0;
 									foreach (string sa in saArray) {
 										if (sa == "131") {
-											if (saArray[Row, 3].ToString() != "" && saArray[Row, 5].ToString() != "" && saArray[Row, 7].ToString() != "") {
-												AnnePayment[5, AnnePaymentCurr] = saArray[Row, 3].ToString() + "/" + saArray[Row, 5].ToString() + "/" + saArray[Row, 7].ToString();
+											int annexRow = cell / saArray.GetLength(1);
+											if (saArray[annexRow, 3].ToString() != "" && saArray[annexRow, 5].ToString() != "" && saArray[annexRow, 7].ToString() != "") {
+												AnnePayment[5, AnnePaymentCurr] = saArray[annexRow, 3].ToString() + "/" + saArray[annexRow, 5].ToString() + "/" + saArray[annexRow, 7].ToString();
 											} else {
 												AnnePayment[5, AnnePaymentCurr] = "";
 												break;
 											}
 										}
-										Row += 1;
+										cell += 1;
 									}
 									AnnePayment[7, AnnePaymentCurr] = saArray[13, 3].ToString();
 									AnnePayment[8, AnnePaymentCurr] = "VAT";
@@ -612,7 +613,7 @@ for (int i = 121; i <= 125; i++) {
 						Row = 0;
 						foreach (string sa in saArray) {
 							if (sa == "118") {
-								newRow["15eAmount"] = (newRow["15eAmount"] != DBNull.Value ? Convert.ToDouble(newRow["15eAmount"]) : 0) + Convert.ToInt32(saArray[Row, 2]);
+								newRow["15eAmount"] = (newRow["15eAmount"] != DBNull.Value ? Convert.ToDouble(newRow["15eAmount"]) : 0) + Convert.ToInt32(saArray[Row / saArray.GetLength(1), 2]);
 								break;
 							}
 							Row += 1;
@@ -624,6 +625,7 @@ for (int i = 121; i <= 125; i++) {
 						foreach (string sa in saArray) {
 							if (sa == "121") {
 								isFound = 1;
+								Row = Row / saArray.GetLength(1);
 								break;
 							}
 							Row += 1;
@@ -656,7 +658,9 @@ for (int i = 121; i <= 125; i++) {
 							}
 							Row += 1;
 						}
-						newRow["15fAmount"] = (newRow["15fAmount"] != DBNull.Value ? Convert.ToDouble(newRow["15fAmount"]) : 0) + Convert.ToInt32(saArray[Row, 2]);
+						if (Row < saArray.Length) {
+							newRow["15fAmount"] = (newRow["15fAmount"] != DBNull.Value ? Convert.ToDouble(newRow["15fAmount"]) : 0) + Convert.ToInt32(saArray[Row / saArray.GetLength(1), 2]);
+						}
 
 						if (VAT232.Rows.Count == 0) {
 							VAT232.Rows.Add(newRow);
