@@ -97,13 +97,13 @@ namespace AuditNew
                             }
                             for (k = 23; k <= 40; k++)
                             {
-                                if (shRange.Cells[k, 1] == rate + "%")
+                                if (cellText(shRange.Cells[k, 1]) == rate + "%")
                                 {
                                     shRange.Cells[k, col] = j;
                                     shRange.Cells[k, col + 1] = k2;
                                     break;
                                 }
-                                else
+                                else if (cellText(shRange.Cells[k, 1]) == "")
                                 {
                                     shRange.Cells[k, 1] = rate + "%";
                                     shRange.Cells[k, col] = j;
@@ -152,14 +152,14 @@ namespace AuditNew
                         }
                         else
                         {
-                            // Here the rate text is used as read, except that "4%" becomes "4".
-                            rate = k1;
+                            // Here the rate text is used as read, less any trailing "%"; "4%" becomes "4".
+                            rate = k1.TrimEnd('%');
                         }
                         for (k = 22; k <= 40; k++)
                         {
-                            if (shRange.Cells[k, 1] != "")
+                            if (cellText(shRange.Cells[k, 1]) != "")
                             {
-                                if (shRange.Cells[k, 1] == rate + "%")
+                                if (cellText(shRange.Cells[k, 1]) == rate + "%")
                                 {
                                     shRange.Cells[k, col] = j;
                                     shRange.Cells[k, col + 1] = k2;
@@ -296,22 +296,25 @@ namespace AuditNew
                         {
                             rate = Convert.ToDouble(k1.Substring(0, k1.Length - 1)).ToString();
                         }
-                    }
                     for (k = 23; k <= 40; k++)
                     {
-                        if (shRange.Cells[k, 1] != "" && shRange.Cells[k, 1] != null)
+                        if (cellText(shRange.Cells[k, 1]) != "")
                         {
-                            if (shRange.Cells[k, col] == rate + "%")
+                            if (cellText(shRange.Cells[k, 1]) == rate + "%")
                             {
                                 shRange.Cells[k, col] = j;
                                 shRange.Cells[k, col + 1] = k2;
                                 break;
                             }
+                        }
+                        else
+                        {
                             shRange.Cells[k, 1] = rate + "%";
                             shRange.Cells[k, col] = j;
                             shRange.Cells[k, col + 1] = k2;
                             break;
                         }
+                    }
                     }
                 }
 
@@ -349,24 +352,27 @@ namespace AuditNew
                             }
                             else
                             {
-                                rate = k1;
+                                rate = k1.TrimEnd('%');
                             }
-                        }
                         for (k = 22; k <= 40; k++)
                         {
-                            if (shRange.Cells[k, 1] != "" && shRange.Cells[k, 1] != null)
+                            if (cellText(shRange.Cells[k, 1]) != "")
                             {
-                                if (shRange.Cells[k, 1] == rate + "%")
+                                if (cellText(shRange.Cells[k, 1]) == rate + "%")
                                 {
                                     shRange.Cells[k, col] = j;
                                     shRange.Cells[k, col + 1] = k2;
                                     break;
                                 }
+                            }
+                            else
+                            {
                                 shRange.Cells[k, 1] = rate + "%";
                                 shRange.Cells[k, col] = j;
                                 shRange.Cells[k, col + 1] = k2;
                                 break;
                             }
+                        }
                         }
                     }
                     shSummay = (Microsoft.Office.Interop.Excel.Worksheet)wbSummary.Sheets[3];
@@ -423,6 +429,11 @@ namespace AuditNew
                 Fun.RaiseError(ex, "addVAT232summarysheetText", "frmimportFromRem3.cs");
             }
             }
+
+        private static string cellText(object cell)
+        {
+            return Convert.ToString((object)((Microsoft.Office.Interop.Excel.Range)cell).Text);
+        }
 
         }
     }
