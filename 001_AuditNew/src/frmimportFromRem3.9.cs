@@ -379,12 +379,11 @@ namespace AuditNew
                         drVAT253["6h"] = (drVAT253["6h"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["6h"]) : 0) + System.Convert.ToDouble(RData[37, 4] != "" ? RData[37, 4] : "0");
                         drVAT253["6i"] = (drVAT253["6i"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["6i"]) : 0) + System.Convert.ToDouble(RData[38, 4] != "" ? RData[38, 4] : "0");
                         drVAT253["6j"] = (drVAT253["6j"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["6j"]) : 0) + System.Convert.ToDouble(RData[39, 4] != "" ? RData[39, 4] : "0");
-                        // 6j1 and 6j2 have no empty-string fallback, so these fields must hold a
-                        // number or be absent. An empty field throws FormatException and abandons
-                        // the rest of the file. The same holds for 7B, 7C, 7D and 7E, and for
-                        // their counterparts in the older layout.
-                        drVAT253["6j1"] = (drVAT253["6j1"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["6j1"]) : 0) + System.Convert.ToDouble(RData[40, 4]);
-                        drVAT253["6j2"] = (drVAT253["6j2"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["6j2"]) : 0) + System.Convert.ToDouble(RData[41, 4]);
+                        // 6j1 and 6j2 read an empty field as 0, as the fields around them do. The
+                        // same holds for 7B, 7C, 7D and 7E, and for their counterparts in the
+                        // older layout.
+                        drVAT253["6j1"] = (drVAT253["6j1"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["6j1"]) : 0) + System.Convert.ToDouble(RData[40, 4] != "" ? RData[40, 4] : "0");
+                        drVAT253["6j2"] = (drVAT253["6j2"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["6j2"]) : 0) + System.Convert.ToDouble(RData[41, 4] != "" ? RData[41, 4] : "0");
                         drVAT253["6k"] = (drVAT253["6k"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["6k"]) : 0) + System.Convert.ToDouble(RData[42, 4] != "" ? RData[42, 4] : "0");
                         drVAT253["6l"] = (drVAT253["6l"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["6l"]) : 0) + System.Convert.ToDouble(RData[43, 4] != "" ? RData[43, 4] : "0");
                         drVAT253["6m"] = (drVAT253["6m"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["6m"]) : 0) + System.Convert.ToDouble(RData[44, 4] != "" ? RData[44, 4] : "0");
@@ -393,16 +392,16 @@ namespace AuditNew
                         drVAT253["6p"] = (drVAT253["6p"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["6p"]) : 0) + System.Convert.ToDouble(RData[47, 4] != "" ? RData[47, 4] : "0");
                         drVAT253["6q"] = (drVAT253["6q"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["6q"]) : 0) + System.Convert.ToDouble(RData[48, 4] != "" ? RData[48, 4] : "0");
                         drVAT253["7A"] = (drVAT253["7A"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["7A"]) : 0) + System.Convert.ToDouble(RData[52, 4] != "" ? RData[52, 4] : "0");
-                        drVAT253["7B"] = (drVAT253["7B"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["7B"]) : 0) + System.Convert.ToDouble(RData[53, 4]);
+                        drVAT253["7B"] = (drVAT253["7B"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["7B"]) : 0) + System.Convert.ToDouble(RData[53, 4] != "" ? RData[53, 4] : "0");
                         drVAT253["7Ba"] = (drVAT253["7Ba"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["7Ba"]) : 0) + System.Convert.ToDouble(RData[54, 4] != "" ? RData[54, 4] : "0");
                         drVAT253["7Bb"] = (drVAT253["7Bb"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["7Bb"]) : 0) + System.Convert.ToDouble(RData[55, 4] != "" ? RData[55, 4] : "0");
                         drVAT253["7Bc"] = (drVAT253["7Bc"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["7Bc"]) : 0) + System.Convert.ToDouble(RData[56, 4] != "" ? RData[56, 4] : "0");
                         drVAT253["7Bd"] = (drVAT253["7Bd"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["7Bd"]) : 0) + System.Convert.ToDouble(RData[57, 4] != "" ? RData[57, 4] : "0");
-                        drVAT253["7C"] = (drVAT253["7C"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["7C"]) : 0) + System.Convert.ToDouble(RData[58, 4]);
+                        drVAT253["7C"] = (drVAT253["7C"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["7C"]) : 0) + System.Convert.ToDouble(RData[58, 4] != "" ? RData[58, 4] : "0");
                         drVAT253["7Ca"] = (drVAT253["7Ca"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["7Ca"]) : 0) + System.Convert.ToDouble(RData[59, 4] != "" ? RData[59, 4] : "0");
-                        drVAT253["7D"] = (drVAT253["7D"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["7D"]) : 0) + System.Convert.ToDouble(RData[60, 4]);
+                        drVAT253["7D"] = (drVAT253["7D"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["7D"]) : 0) + System.Convert.ToDouble(RData[60, 4] != "" ? RData[60, 4] : "0");
                         drVAT253["7Da"] = (drVAT253["7Da"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["7Da"]) : 0) + System.Convert.ToDouble(RData[61, 4] != "" ? RData[61, 4] : "0");
-                        drVAT253["7E"] = (drVAT253["7E"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["7E"]) : 0) + System.Convert.ToDouble(RData[62, 4]);
+                        drVAT253["7E"] = (drVAT253["7E"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["7E"]) : 0) + System.Convert.ToDouble(RData[62, 4] != "" ? RData[62, 4] : "0");
                         drVAT253["7Ea"] = (drVAT253["7Ea"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["7Ea"]) : 0) + System.Convert.ToDouble(RData[63, 4] != "" ? RData[63, 4] : "0");
                         drVAT253["7Eb"] = (drVAT253["7Eb"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["7Eb"]) : 0) + System.Convert.ToDouble(RData[64, 4] != "" ? RData[64, 4] : "0");
                         drVAT253["7Ec"] = (drVAT253["7Ec"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["7Ec"]) : 0) + System.Convert.ToDouble(RData[65, 4] != "" ? RData[65, 4] : "0");
@@ -445,23 +444,22 @@ namespace AuditNew
                                         if (TaxRate1[i] == rate)
                                         {
                                             TaxRate1[i] = rate;
-                                            // Text sales amounts go through Convert.ToInt32, so
+                                            // Text sales amounts go through Convert.ToDouble, so
                                             // the field and the running Net1 and TaxAmt1 value
-                                            // must both be whole-number text. "1234.50" throws
-                                            // FormatException, and the rest of the file is
-                                            // abandoned in the catch. A null value, from a slot
+                                            // may hold decimal text such as "1234.50". A null
+                                            // value, from a slot
                                             // not yet used or a field missing from the line,
                                             // counts as 0. An empty field throws.
-                                            Net1[i] = System.Convert.ToString(System.Convert.ToInt32(Net1[i]) + System.Convert.ToInt32(columnName));
-                                            TaxAmt1[i] = System.Convert.ToString(System.Convert.ToInt32(TaxAmt1[i]) + System.Convert.ToInt32(forValue));
+                                            Net1[i] = System.Convert.ToString(System.Convert.ToDouble(Net1[i]) + System.Convert.ToDouble(columnName));
+                                            TaxAmt1[i] = System.Convert.ToString(System.Convert.ToDouble(TaxAmt1[i]) + System.Convert.ToDouble(forValue));
                                             break;
                                         }
                                     }
                                     else
                                     {
                                         TaxRate1[i] = rate;
-                                        Net1[i] = System.Convert.ToString(System.Convert.ToInt32(Net1[i]) + System.Convert.ToInt32(columnName));
-                                        TaxAmt1[i] = System.Convert.ToString(System.Convert.ToInt32(TaxAmt1[i]) + System.Convert.ToInt32(forValue));
+                                        Net1[i] = System.Convert.ToString(System.Convert.ToDouble(Net1[i]) + System.Convert.ToDouble(columnName));
+                                        TaxAmt1[i] = System.Convert.ToString(System.Convert.ToDouble(TaxAmt1[i]) + System.Convert.ToDouble(forValue));
                                         Array.Resize(ref TaxRate1, TaxRate1.Length + 1);
                                         Array.Resize(ref Net1, Net1.Length + 1);
                                         Array.Resize(ref TaxAmt1, TaxAmt1.Length + 1);
@@ -664,8 +662,8 @@ namespace AuditNew
                         drVAT253["6h"] = (drVAT253["6h"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["6h"]) : 0) + System.Convert.ToDouble(RData[28, 4] != "" ? RData[28, 4] : "0");
                         drVAT253["6i"] = (drVAT253["6i"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["6i"]) : 0) + System.Convert.ToDouble(RData[29, 4] != "" ? RData[29, 4] : "0");
                         drVAT253["6j"] = (drVAT253["6j"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["6j"]) : 0) + System.Convert.ToDouble(RData[30, 4] != "" ? RData[30, 4] : "0");
-                        drVAT253["6j1"] = (drVAT253["6j1"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["6j1"]) : 0) + System.Convert.ToDouble(RData[31, 4]);
-                        drVAT253["6j2"] = (drVAT253["6j2"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["6j2"]) : 0) + System.Convert.ToDouble(RData[32, 4]);
+                        drVAT253["6j1"] = (drVAT253["6j1"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["6j1"]) : 0) + System.Convert.ToDouble(RData[31, 4] != "" ? RData[31, 4] : "0");
+                        drVAT253["6j2"] = (drVAT253["6j2"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["6j2"]) : 0) + System.Convert.ToDouble(RData[32, 4] != "" ? RData[32, 4] : "0");
                         drVAT253["6k"] = (drVAT253["6k"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["6k"]) : 0) + System.Convert.ToDouble(RData[33, 4] != "" ? RData[33, 4] : "0");
                         drVAT253["6l"] = (drVAT253["6l"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["6l"]) : 0) + System.Convert.ToDouble(RData[34, 4] != "" ? RData[34, 4] : "0");
                         drVAT253["6m"] = (drVAT253["6m"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["6m"]) : 0) + System.Convert.ToDouble(RData[35, 4] != "" ? RData[35, 4] : "0");
@@ -674,16 +672,16 @@ namespace AuditNew
                         drVAT253["6p"] = (drVAT253["6p"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["6p"]) : 0) + System.Convert.ToDouble(RData[38, 4] != "" ? RData[38, 4] : "0");
                         drVAT253["6q"] = (drVAT253["6q"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["6q"]) : 0) + System.Convert.ToDouble(RData[39, 4] != "" ? RData[39, 4] : "0");
                         drVAT253["7A"] = (drVAT253["7A"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["7A"]) : 0) + System.Convert.ToDouble(RData[41, 4] != "" ? RData[41, 4] : "0");
-                        drVAT253["7B"] = (drVAT253["7B"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["7B"]) : 0) + System.Convert.ToDouble(RData[42, 4]);
+                        drVAT253["7B"] = (drVAT253["7B"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["7B"]) : 0) + System.Convert.ToDouble(RData[42, 4] != "" ? RData[42, 4] : "0");
                         drVAT253["7Ba"] = (drVAT253["7Ba"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["7Ba"]) : 0) + System.Convert.ToDouble(RData[43, 4] != "" ? RData[43, 4] : "0");
                         drVAT253["7Bb"] = (drVAT253["7Bb"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["7Bb"]) : 0) + System.Convert.ToDouble(RData[44, 4] != "" ? RData[44, 4] : "0");
                         drVAT253["7Bc"] = (drVAT253["7Bc"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["7Bc"]) : 0) + System.Convert.ToDouble(RData[45, 4] != "" ? RData[45, 4] : "0");
                         drVAT253["7Bd"] = (drVAT253["7Bd"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["7Bd"]) : 0) + System.Convert.ToDouble(RData[46, 4] != "" ? RData[46, 4] : "0");
-                        drVAT253["7C"] = (drVAT253["7C"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["7C"]) : 0) + System.Convert.ToDouble(RData[47, 4]);
+                        drVAT253["7C"] = (drVAT253["7C"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["7C"]) : 0) + System.Convert.ToDouble(RData[47, 4] != "" ? RData[47, 4] : "0");
                         drVAT253["7Ca"] = (drVAT253["7Ca"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["7Ca"]) : 0) + System.Convert.ToDouble(RData[48, 4] != "" ? RData[48, 4] : "0");
-                        drVAT253["7D"] = (drVAT253["7D"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["7D"]) : 0) + System.Convert.ToDouble(RData[49, 4]);
+                        drVAT253["7D"] = (drVAT253["7D"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["7D"]) : 0) + System.Convert.ToDouble(RData[49, 4] != "" ? RData[49, 4] : "0");
                         drVAT253["7Da"] = (drVAT253["7Da"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["7Da"]) : 0) + System.Convert.ToDouble(RData[50, 4] != "" ? RData[50, 4] : "0");
-                        drVAT253["7E"] = (drVAT253["7E"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["7E"]) : 0) + System.Convert.ToDouble(RData[51, 4]);
+                        drVAT253["7E"] = (drVAT253["7E"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["7E"]) : 0) + System.Convert.ToDouble(RData[51, 4] != "" ? RData[51, 4] : "0");
                         drVAT253["7Ea"] = (drVAT253["7Ea"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["7Ea"]) : 0) + System.Convert.ToDouble(RData[52, 4] != "" ? RData[52, 4] : "0");
                         drVAT253["7Eb"] = (drVAT253["7Eb"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["7Eb"]) : 0) + System.Convert.ToDouble(RData[53, 4] != "" ? RData[53, 4] : "0");
                         drVAT253["7Ec"] = (drVAT253["7Ec"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["7Ec"]) : 0) + System.Convert.ToDouble(RData[54, 4] != "" ? RData[54, 4] : "0");
@@ -725,16 +723,16 @@ namespace AuditNew
                                         if (TaxRate1[i] == rate)
                                         {
                                             TaxRate1[i] = rate;
-                                            Net1[i] = System.Convert.ToString(System.Convert.ToInt32(Net1[i]) + System.Convert.ToInt32(columnName));
-                                            TaxAmt1[i] = System.Convert.ToString(System.Convert.ToInt32(TaxAmt1[i]) + System.Convert.ToInt32(forValue));
+                                            Net1[i] = System.Convert.ToString(System.Convert.ToDouble(Net1[i]) + System.Convert.ToDouble(columnName));
+                                            TaxAmt1[i] = System.Convert.ToString(System.Convert.ToDouble(TaxAmt1[i]) + System.Convert.ToDouble(forValue));
                                             break;
                                         }
                                     }
                                     else
                                     {
                                         TaxRate1[i] = rate;
-                                        Net1[i] = System.Convert.ToString(System.Convert.ToInt32(Net1[i]) + System.Convert.ToInt32(columnName));
-                                        TaxAmt1[i] = System.Convert.ToString(System.Convert.ToInt32(TaxAmt1[i]) + System.Convert.ToInt32(forValue));
+                                        Net1[i] = System.Convert.ToString(System.Convert.ToDouble(Net1[i]) + System.Convert.ToDouble(columnName));
+                                        TaxAmt1[i] = System.Convert.ToString(System.Convert.ToDouble(TaxAmt1[i]) + System.Convert.ToDouble(forValue));
                                         Array.Resize(ref TaxRate1, TaxRate1.Length + 1);
                                         Array.Resize(ref Net1, Net1.Length + 1);
                                         Array.Resize(ref TaxAmt1, TaxAmt1.Length + 1);
@@ -808,7 +806,7 @@ namespace AuditNew
                         drVAT253["13dtax"] = (drVAT253["13dtax"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["13dtax"]) : 0) + System.Convert.ToDouble(RData[102, 5] != "" ? RData[102, 5] : "0");
                         drVAT253["13etax"] = (drVAT253["13etax"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["13etax"]) : 0) + System.Convert.ToDouble(RData[103, 5] != "" ? RData[103, 5] : "0");
                         drVAT253["13ftax"] = (drVAT253["13ftax"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["13ftax"]) : 0) + System.Convert.ToDouble(RData[104, 5] != "" ? RData[104, 5] : "0");
-                        drVAT253["14aa"] = (drVAT253["14aa"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["14aa"]) : 0) + System.Convert.ToDouble(RData[104, 4] != "" ? RData[104, 4] : "0");
+                        drVAT253["14aa"] = (drVAT253["14aa"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["14aa"]) : 0) + System.Convert.ToDouble(RData[107, 4] != "" ? RData[107, 4] : "0");
                         drVAT253["14ab"] = (drVAT253["14ab"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["14ab"]) : 0) + System.Convert.ToDouble(RData[108, 4] != "" ? RData[108, 4] : "0");
                         drVAT253["14ac"] = (drVAT253["14ac"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["14ac"]) : 0) + System.Convert.ToDouble(RData[109, 4] != "" ? RData[109, 4] : "0");
                         drVAT253["14ad"] = (drVAT253["14ad"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["14ad"]) : 0) + System.Convert.ToDouble(RData[110, 4] != "" ? RData[110, 4] : "0");
