@@ -107,7 +107,7 @@ namespace AuditNew
                                     // character is dropped. Both branches store the rate as the
                                     // double's ToString, so a rate read from either source lands
                                     // in the same slot.
-                                    if (Convert.ToDouble(rate[j]) == Convert.ToDouble(xlWorkSheet.get_Range(cell13).Value2) * 100)
+                                    if (rate[j] == (Convert.ToDouble(xlWorkSheet.get_Range(cell13).Value2) * 100).ToString())
                                     {
                                         rate[j] = (Convert.ToDouble(xlWorkSheet.get_Range(cell13).Value2) * 100).ToString();
                                         Tax[j] = (Convert.ToDouble(Tax[j]) + Convert.ToDouble(xlWorkSheet.get_Range(cell21).Value2)).ToString();
@@ -163,7 +163,7 @@ namespace AuditNew
                             {
                                 if (TaxRate8_231[j] != "" && TaxRate8_231[j] != null)
                                 {
-                                    if (Convert.ToDouble(TaxRate8_231[j]) == Convert.ToDouble(xlWorkSheet.get_Range(cell13).Value2) * 100)
+                                    if (TaxRate8_231[j] == (Convert.ToDouble(xlWorkSheet.get_Range(cell13).Value2) * 100).ToString())
                                     {
                                         TaxRate8_231[j] = (Convert.ToDouble(xlWorkSheet.get_Range(cell13).Value2) * 100).ToString();
                                         Net8_231[j] = (Convert.ToDouble(Net8_231[j]) + Convert.ToDouble(xlWorkSheet.get_Range(cell21).Value2)).ToString();
@@ -195,8 +195,8 @@ namespace AuditNew
                     datarow["9cTaxamt"] = (datarow["9cTaxamt"] != DBNull.Value ? Convert.ToDouble(datarow["9cTaxamt"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("Y79").Value2);
 
 
-                    datarow["9dTaxamt"] = (datarow["9dTaxamt"] != DBNull.Value ? Convert.ToDouble(datarow["9dTaxamt"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("Y78").Value2);
-                    datarow["9eTaxamt"] = (datarow["9eTaxamt"] != DBNull.Value ? Convert.ToDouble(datarow["9eTaxamt"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("Y79").Value2);
+                    datarow["9dTaxamt"] = (datarow["9dTaxamt"] != DBNull.Value ? Convert.ToDouble(datarow["9dTaxamt"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("Y80").Value2);
+                    datarow["9eTaxamt"] = (datarow["9eTaxamt"] != DBNull.Value ? Convert.ToDouble(datarow["9eTaxamt"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("Y81").Value2);
 
 
                     datarow["9f"] = (datarow["9f"] != DBNull.Value ? Convert.ToDouble(datarow["9f"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("Y82").Value2);
