@@ -70,17 +70,24 @@ namespace TorveVex
 
             SqlDataAdapter da1 = new SqlDataAdapter(cmd1);
             DataSet ds1 = new DataSet();
-            // The main query must return the columns read below: CustomerCode, Column1 to Column6,
-            // EFilingNo and EFilingNoWC. A missing column throws when the filter or indexer
-            // reaches it.
-            da1.Fill(ds1);
-
-
-            // The second query reuses the same open connection.
-            cmd1 = new SqlCommand(tmpquery, Conn);
-            SqlDataAdapter da2 = new SqlDataAdapter(cmd1);
             DataSet ds2 = new DataSet();
-            da2.Fill(ds2);
+            try
+            {
+                // The main query must return the columns read below: CustomerCode, Column1 to Column6,
+                // EFilingNo and EFilingNoWC. A missing column throws when the filter or indexer
+                // reaches it.
+                da1.Fill(ds1);
+
+
+                // The second query reuses the same open connection.
+                cmd1 = new SqlCommand(tmpquery, Conn);
+                SqlDataAdapter da2 = new SqlDataAdapter(cmd1);
+                da2.Fill(ds2);
+            }
+            finally
+            {
+                Conn.Close();
+            }
             // There is one pass for each customer and year pair from tmpquery. Its columns must
             // include CustomerCode and yearfrom, and yearfrom must match the Column5 values of the
             // main query.
