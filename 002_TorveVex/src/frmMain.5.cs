@@ -169,7 +169,7 @@ namespace TorveVex
                 // This text is compared against "Works contractor/ Leasing Dealer", while
                 // cmbDealer_SelectedIndexChanged compares against "Works contractor/ Leasing".
                 // Both strings have to match the real combo item for their branch to run.
-                query += " and WorksContactor=1 or Leasing=1";
+                query += " and (WorksContactor=1 or Leasing=1)";
             }
             else if (cmbDealer.Text == "Composition")
             {
