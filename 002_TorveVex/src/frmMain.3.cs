@@ -74,18 +74,25 @@ public void ReturnNotFiled(string strquery)
 
 
     // The connection is opened here and both Fill calls run on it. Because it was opened
-    // explicitly, Fill leaves it open afterwards.
+    // explicitly, Fill leaves it open, so it is closed once both have run.
     Conn.Open();
     System.Data.SqlClient.SqlDataAdapter adaA1 = new System.Data.SqlClient.SqlDataAdapter(obcmdA1);
     DataSet dsA1 = new DataSet();
-    adaA1.Fill(dsA1);
-
-    // tmpquery is a field set before this call. It supplies the customer codes that drive the loop
-    // below.
-    System.Data.SqlClient.SqlCommand obcmdA2 = new System.Data.SqlClient.SqlCommand(tmpquery, Conn);
-    System.Data.SqlClient.SqlDataAdapter adaA2 = new System.Data.SqlClient.SqlDataAdapter(obcmdA2);
     DataSet dsA2 = new DataSet();
-    adaA2.Fill(dsA2);
+    try
+    {
+        adaA1.Fill(dsA1);
+
+        // tmpquery is a field set before this call. It supplies the customer codes that drive the loop
+        // below.
+        System.Data.SqlClient.SqlCommand obcmdA2 = new System.Data.SqlClient.SqlCommand(tmpquery, Conn);
+        System.Data.SqlClient.SqlDataAdapter adaA2 = new System.Data.SqlClient.SqlDataAdapter(obcmdA2);
+        adaA2.Fill(dsA2);
+    }
+    finally
+    {
+        Conn.Close();
+    }
 
     System.Data.DataView  dv;
     for(int ints=0;ints<dsA2.Tables[0].Rows.Count;ints++)
