@@ -332,4 +332,18 @@ public class TorveVexTests : IDisposable
         Assert.Equal(2160, print.PageMargins.leftMargin);
         Assert.Equal(720, print.PageMargins.bottomMargin);
     }
+
+    [Fact]
+    public void ReturnDueAndUnfiledRegistersCloseTheirConnection()
+    {
+        Dealer(1, 9, "Anand Traders", "Pune", "27110000001V");
+        Return(1, 9, "Quarterly", "01/04/2013", "30/06/2013", 100, 1, "E1");
+        frmMain f = Open();
+        foreach (string report in new[] { "Return Due Register", "List of Return Unfiled" })
+        {
+            Choose(f, report, "2013-2014");
+            Assert.NotEmpty(Rows(Show(f), 3));
+            Assert.Equal(ConnectionState.Closed, Get<IDbConnection>(f, "Conn").State);
+        }
+    }
 }
