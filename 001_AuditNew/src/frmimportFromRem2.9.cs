@@ -428,20 +428,18 @@ namespace AuditNew
                                         {
                                             TaxRate1[j] = rate;
                                             // Sales amounts in the text layouts go through
-                                            // Convert.ToInt32, so the net and tax fields must be
-                                            // whole numbers. "1200" adds 1200, while "1200.50"
-                                            // throws FormatException. A missing field (null)
-                                            // converts to 0.
-                                            Net1[j] = Convert.ToString(Convert.ToInt32(Net1[j]) + Convert.ToInt32(conRef));
-                                            TaxAmt1[j] = Convert.ToString(Convert.ToInt32(TaxAmt1[j]) + Convert.ToInt32(exRef));
+                                            // Convert.ToDouble, so "1200" adds 1200 and "1200.50"
+                                            // adds 1200.50. A missing field (null) converts to 0.
+                                            Net1[j] = Convert.ToString(Convert.ToDouble(Net1[j]) + Convert.ToDouble(conRef));
+                                            TaxAmt1[j] = Convert.ToString(Convert.ToDouble(TaxAmt1[j]) + Convert.ToDouble(exRef));
                                             break;
                                         }
                                     }
                                     else
                                     {
                                         TaxRate1[j] = rate;
-                                        Net1[j] = Convert.ToString(Convert.ToInt32(Net1[j]) + Convert.ToInt32(conRef));
-                                        TaxAmt1[j] = Convert.ToString(Convert.ToInt32(TaxAmt1[j]) + Convert.ToInt32(exRef));
+                                        Net1[j] = Convert.ToString(Convert.ToDouble(Net1[j]) + Convert.ToDouble(conRef));
+                                        TaxAmt1[j] = Convert.ToString(Convert.ToDouble(TaxAmt1[j]) + Convert.ToDouble(exRef));
                                         Array.Resize(ref TaxRate1, TaxRate1.Length + 1);
                                         Array.Resize(ref Net1, Net1.Length + 1);
                                         Array.Resize(ref TaxAmt1, TaxAmt1.Length + 1);
@@ -686,16 +684,16 @@ namespace AuditNew
                                         if (TaxRate1[j] == rate)
                                         {
                                             TaxRate1[j] = rate;
-                                            Net1[j] = Convert.ToString(Convert.ToInt32(Net1[j]) + Convert.ToInt32(conRef));
-                                            TaxAmt1[j] = Convert.ToString(Convert.ToInt32(TaxAmt1[j]) + Convert.ToInt32(exRef));
+                                            Net1[j] = Convert.ToString(Convert.ToDouble(Net1[j]) + Convert.ToDouble(conRef));
+                                            TaxAmt1[j] = Convert.ToString(Convert.ToDouble(TaxAmt1[j]) + Convert.ToDouble(exRef));
                                             break;
                                         }
                                     }
                                     else
                                     {
                                         TaxRate1[j] = rate;
-                                        Net1[j] = Convert.ToString(Convert.ToInt32(Net1[j]) + Convert.ToInt32(conRef));
-                                        TaxAmt1[j] = Convert.ToString(Convert.ToInt32(TaxAmt1[j]) + Convert.ToInt32(exRef));
+                                        Net1[j] = Convert.ToString(Convert.ToDouble(Net1[j]) + Convert.ToDouble(conRef));
+                                        TaxAmt1[j] = Convert.ToString(Convert.ToDouble(TaxAmt1[j]) + Convert.ToDouble(exRef));
                                         Array.Resize(ref TaxRate1, TaxRate1.Length + 1);
                                         Array.Resize(ref Net1, Net1.Length + 1);
                                         Array.Resize(ref TaxAmt1, TaxAmt1.Length + 1);
