@@ -765,7 +765,7 @@ namespace AuditNew
                         r["13etax"] = (r["13etax"] != System.DBNull.Value ? System.Convert.ToDouble(r["13etax"]) : (Int32)0) + Convert.ToDouble(vals[103, 5] != "" ? vals[103, 5] : "0");
                         r["13ftax"] = (r["13ftax"] != System.DBNull.Value ? System.Convert.ToDouble(r["13ftax"]) : (Int32)0) + Convert.ToDouble(vals[104, 5] != "" ? vals[104, 5] : "0");
 
-                        r["14aa"] = (r["14aa"] != System.DBNull.Value ? System.Convert.ToDouble(r["14aa"]) : (Int32)0) + Convert.ToDouble(vals[104, 4] != "" ? vals[104, 4] : "0");
+                        r["14aa"] = (r["14aa"] != System.DBNull.Value ? System.Convert.ToDouble(r["14aa"]) : (Int32)0) + Convert.ToDouble(vals[107, 4] != "" ? vals[107, 4] : "0");
                         r["14ab"] = (r["14ab"] != System.DBNull.Value ? System.Convert.ToDouble(r["14ab"]) : (Int32)0) + Convert.ToDouble(vals[108, 4] != "" ? vals[108, 4] : "0");
                         r["14ac"] = (r["14ac"] != System.DBNull.Value ? System.Convert.ToDouble(r["14ac"]) : (Int32)0) + Convert.ToDouble(vals[109, 4] != "" ? vals[109, 4] : "0");
                         r["14ad"] = (r["14ad"] != System.DBNull.Value ? System.Convert.ToDouble(r["14ad"]) : (Int32)0) + Convert.ToDouble(vals[110, 4] != "" ? vals[110, 4] : "0");
