@@ -302,20 +302,20 @@ for (int i = 121; i <= 125; i++) {
 									if (TaxRate1[j] != "" && TaxRate1[j] != null) {
 										if (TaxRate1[j] == taxType) {
 											TaxRate1[j] = taxType;
-											// These fields must hold whole-number text, because
-											// "12.5" or an empty field makes Convert.ToInt32
-											// throw. A null field counts as 0.
-											Net1[j] = Convert.ToString(Convert.ToInt32(Net1[j]) + Convert.ToInt32(amt));
-											TaxAmt1[j] = Convert.ToString(Convert.ToInt32(TaxAmt1[j]) + Convert.ToInt32(tax));
+											// Decimal text such as "12.5" is summed as it is; an
+											// empty field makes Convert.ToDouble throw. A null
+											// field counts as 0.
+											Net1[j] = Convert.ToString(Convert.ToDouble(Net1[j]) + Convert.ToDouble(amt));
+											TaxAmt1[j] = Convert.ToString(Convert.ToDouble(TaxAmt1[j]) + Convert.ToDouble(tax));
 											break;
 										}
 									} else {
 										TaxRate1[j] = taxType;
 										// In a fresh slot, Net1[j] and TaxAmt1[j] are still null,
-										// which Convert.ToInt32 treats as 0. The sum is then just
+										// which Convert.ToDouble treats as 0. The sum is then just
 										// this line's value: null plus "500" stores "500".
-										Net1[j] = Convert.ToString(Convert.ToInt32(Net1[j]) + Convert.ToInt32(amt));
-										TaxAmt1[j] = Convert.ToString(Convert.ToInt32(TaxAmt1[j]) + Convert.ToInt32(tax));
+										Net1[j] = Convert.ToString(Convert.ToDouble(Net1[j]) + Convert.ToDouble(amt));
+										TaxAmt1[j] = Convert.ToString(Convert.ToDouble(TaxAmt1[j]) + Convert.ToDouble(tax));
 										Array.Resize<string>(ref TaxRate1, TaxRate1.Length + 1);
 										Array.Resize<string>(ref Net1, Net1.Length + 1);
 										Array.Resize<string>(ref TaxAmt1, TaxAmt1.Length + 1);
@@ -466,7 +466,7 @@ for (int i = 121; i <= 125; i++) {
 						newRow["10"] = (newRow["10"] != DBNull.Value ? Convert.ToDouble(newRow["10"]) : 0) + Convert.ToDouble((saArray[32, 3] != "" ? saArray[32, 3] : "0"));
 						// In this layout, sale lines are 34 to 40 and purchase lines are 56 to 60.
 						// A new slot stores the amount and tax text as read, so later additions to
-						// that slot need that text to parse as a whole number.
+						// that slot need that text to parse as a number.
 						for (int i = 34; i <= 40; i++) {
 							line = saArray[i, 3];
 							string amt = saArray[i, 4];
@@ -482,8 +482,8 @@ for (int i = 121; i <= 125; i++) {
 									if (TaxRate1[j] != "" && TaxRate1[j] != null) {
 										if (TaxRate1[j] == taxType) {
 											TaxRate1[j] = taxType;
-											Net1[j] = Convert.ToString(Convert.ToInt32(Net1[j]) + Convert.ToInt32(amt));
-											TaxAmt1[j] = Convert.ToString(Convert.ToInt32(TaxAmt1[j]) + Convert.ToInt32(tax));
+											Net1[j] = Convert.ToString(Convert.ToDouble(Net1[j]) + Convert.ToDouble(amt));
+											TaxAmt1[j] = Convert.ToString(Convert.ToDouble(TaxAmt1[j]) + Convert.ToDouble(tax));
 											break;
 										}
 									} else {
