@@ -527,8 +527,8 @@ namespace AuditNew
                                     if (!string.IsNullOrEmpty(TaxRate1[u])) {
                                         if (TaxRate1[u] == st) {
                                             TaxRate1[u] = st;
-                                            Net1[u] = Convert.ToString(Convert.ToInt32(Net1[u]) + Convert.ToInt32(strRow));
-                                            TaxAmt1[u] = Convert.ToString(Convert.ToInt32(TaxAmt1[u]) + Convert.ToInt32(strRow2));
+                                            Net1[u] = Convert.ToString(Convert.ToDouble(Net1[u]) + Convert.ToDouble(strRow));
+                                            TaxAmt1[u] = Convert.ToString(Convert.ToDouble(TaxAmt1[u]) + Convert.ToDouble(strRow2));
                                             break;
                                         }
                                     }
