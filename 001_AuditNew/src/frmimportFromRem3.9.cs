@@ -911,16 +911,14 @@ namespace AuditNew
                             }
                         }
                         // Unlike the searches above, the addition sits outside the loop. With no
-                        // "176" cell, i ends at 300 × 14 = 4200, so i / 14 is 300. RData[300, 2]
-                        // then throws IndexOutOfRangeException, and this file ends in the catch.
-                        // The older layout therefore needs a cell reading "176".
+                        // "176" cell, i ends at 300 × 14 = 4200, past the grid, and 0 is added.
                         i = 0;
                         foreach (var item in RData)
                             if (item == "176")
                                 break;
                             else
                                 i++;
-                        drVAT253["14fAmount"] = (drVAT253["14fAmount"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["14fAmount"]) : 0) + System.Convert.ToDouble(RData[i / RData.GetLength(1), 2] != "" ? RData[i / RData.GetLength(1), 2] : "0");
+                        drVAT253["14fAmount"] = (drVAT253["14fAmount"] != System.DBNull.Value ? System.Convert.ToDouble(drVAT253["14fAmount"]) : 0) + System.Convert.ToDouble(i < RData.Length && RData[i / RData.GetLength(1), 2] != "" ? RData[i / RData.GetLength(1), 2] : "0");
                         if (VAT233.Rows.Count == 0)
                             VAT233.Rows.Add(drVAT253);
                         else
