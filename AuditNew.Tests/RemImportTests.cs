@@ -473,6 +473,103 @@ public class RemImportTests : IDisposable
     }
 
     /// <summary>
+    /// A six-monthly return as an older e-return utility's text file (no version marker of the
+    /// later layout): 200 lines of 12 '|'-separated fields, the dealer on line 6 and the period on
+    /// line 16, and the form's row numbers from..to in field 0 of the lines from line rowsAt on.
+    /// Each entry of fields sets field f of line l ("l:f").
+    /// </summary>
+    string OlderText(string name, int half, int firstYear, int rowsAt, int from, int to, Dictionary<string, string> fields)
+    {
+        string[][] lines = Enumerable.Range(0, 200).Select(i => Enumerable.Repeat("", 12).ToArray()).ToArray();
+        lines[6][3] = Tin; lines[6][4] = "V";
+        lines[13][3] = "Original";
+        string yy = (firstYear % 100).ToString("00"), next = ((firstYear + 1) % 100).ToString("00");
+        Array.Copy(new[] { "01", half == 0 ? "04" : "10", yy }, 0, lines[16], 4, 3);
+        Array.Copy(half == 0 ? new[] { "30", "09", yy } : new[] { "31", "03", next }, 0, lines[16], 9, 3);
+        for (int row = from; row <= to; row++)
+            lines[rowsAt + row - from][0] = row.ToString();
+        foreach (KeyValuePair<string, string> field in fields)
+        {
+            string[] at = field.Key.Split(':');
+            lines[int.Parse(at[0])][int.Parse(at[1])] = field.Value;
+        }
+        string path = Path.Combine(dir, name + "-" + half + "-Rem.txt");
+        File.WriteAllLines(path, lines.Select(l => string.Join("|", l)));
+        return path;
+    }
+
+    /// <summary>
+    /// The older text layout finds its payment, 15e, refund and 15f lines by the row number in a
+    /// field: the line of that field, not the count of cells before it, is read.
+    /// </summary>
+    [Fact]
+    public void AnOlderForm232TextReturnWithPaymentsAndRefundsIsImported()
+    {
+        Dealer(7, "Shree Traders", "232", "LYLBelow12");
+        frmimportFromRem3 form = HandOver(7, "Shree Traders", "232", "Six-monthly");
+        string[] files = new string[2];
+        for (int h = 0; h < 2; h++)
+            files[h] = OlderText("232-older", h, 2012, 91, 106, 131, new Dictionary<string, string>
+            {
+                ["20:4"] = "300000",
+                ["91:2"] = "6000", ["91:3"] = h == 0 ? "20/10/2012" : "20/04/2013",     // row 106, a payment
+                ["103:2"] = "500",                                                      // row 118, 15e
+                ["106:1"] = "5", ["106:2"] = "2000", ["106:3"] = "15/09/2012",          // row 121, a refund
+                ["111:2"] = "700",                                                      // row 126, 15f
+                ["116:3"] = "20", ["116:5"] = "10", ["116:7"] = "2012",                 // row 131
+            });
+        Run(form, Browse(form, 0, files[0]), Browse(form, 1, files[1]), Ok(form));
+
+        Assert.Equal(new[] { "Files Imported Successfully. Browse and save the returns." }, TestSupport.Messages);
+        long id = Convert.ToInt64(TestSupport.Query("select auditid from Audit13new where customercode = 7").Rows[0][0]);
+        Assert.Equal(12000.0, TestSupport.Query("select * from AnnexurePaymentnew13 where auditid = " + id).Rows.Cast<DataRow>().Sum(r => Convert.ToDouble(r["TaxPaidAmount"])));
+        Assert.Equal(4000.0, TestSupport.Query("select * from AnnexureRAOnew13 where auditid = " + id).Rows.Cast<DataRow>().Sum(r => Convert.ToDouble(r["Amount"])));
+    }
+
+    /// <summary>
+    /// The same for Form 233 in the 2010-12 import: the payment lines, 14e, 14f and the line of
+    /// row 181; and a sale amount with paise.
+    /// </summary>
+    [Fact]
+    public void AnOlderForm233TextReturnIsImportedFor2011To12()
+    {
+        TestSupport.Exec("insert into Customer (CustomerCode, YearID, Name, TINVAT, TINCST, ChallanType, EOD31, CompositionRetailer, CompositionType,"
+            + " LYLBelow12, LYL12to1Lac, LYLAbove1Lac, NewRegistration, Others, CAID, City, Audit, isBranch)"
+            + " values (9, 7, 'Om Agencies', @v, @s, '233', 0, 0, '', 1, 0, 0, 0, 0, 1, 'Nashik', 1, 0)", "@v", Tin + "V", "@s", Tin + "C");
+        for (int m = 1; m <= 12; m++)
+            TestSupport.Exec("insert into yearwiseduedates (YearID, MonthID, duedate) values (7, @m, @d)",
+                "@m", m, "@d", new DateTime(m >= 4 ? 2011 : 2012, m, 1).AddMonths(1).AddDays(20));
+        frmimportFromRem2 form = new frmimportFromRem2();
+        form.lblCname.Text = "Om Agencies";
+        form.txtcustomercode.Text = "9";
+        form.lblYear.Text = "2011-2012";
+        form.txtyearid.Text = "7";
+        form.lblCST.Text = Tin + "C";
+        form.lblVAT.Text = Tin + "V";
+        form.lblchallantype.Text = "233";
+        form.cmbFillingtype.Text = "Six-monthly";
+        string[] files = new string[2];
+        for (int h = 0; h < 2; h++)
+            files[h] = OlderText("233-older", h, 2011, 131, 156, 181, new Dictionary<string, string>
+            {
+                ["21:4"] = "300000",
+                ["67:3"] = "5%", ["67:4"] = "250000.50", ["67:5"] = "12500.25",
+                ["131:2"] = "6000", ["131:3"] = h == 0 ? "20/10/2011" : "20/04/2012",   // row 156, a payment
+                ["132:2"] = "4000", ["132:3"] = h == 0 ? "20/10/2011" : "20/04/2012",   // row 157, a payment
+                ["143:2"] = "500",                                                      // row 168, 14e
+                ["151:2"] = "700",                                                      // row 176, 14f
+                ["156:3"] = "20", ["156:5"] = "10", ["156:7"] = "2011",                 // row 181
+            });
+        Run(form, Browse(form, 0, files[0]), Browse(form, 1, files[1]), Ok(form));
+
+        Assert.Equal(new[] { "Files Imported Successfully. Browse and save the returns." }, TestSupport.Messages);
+        long id = Convert.ToInt64(TestSupport.Query("select auditid from Audit13new where customercode = 9 and yearid = 7").Rows[0][0]);
+        Assert.Equal(20000.0, TestSupport.Query("select * from AnnexurePaymentnew where auditid = " + id).Rows.Cast<DataRow>().Sum(r => Convert.ToDouble(r["TaxPaidAmount"])));
+        DataRow rate = TestSupport.Query("select * from AuditDetails09new where auditid = " + id + " and Section = 'SI233'").Rows.Cast<DataRow>().Single();
+        Assert.Equal(500001.0, Convert.ToDouble(rate["taxable"]));
+    }
+
+    /// <summary>
     /// Part 1 of 2010-12 → Add → its selection dialog (frmSelectAudit13new10) with "From Rem file"
     /// → the older-format import (frmimportFromRem2) of twelve monthly 2011-12 returns.
     /// </summary>
