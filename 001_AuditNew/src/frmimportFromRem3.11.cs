@@ -430,7 +430,7 @@ namespace AuditNew
                     shRange.Cells[6, col] = data[98, 4] != null ? data[98, 4] : "";
                     shRange.Cells[7, col] = data[99, 4] != null ? data[99, 4] : "";
                     shRange.Cells[8, col] = data[100, 4] != null ? data[100, 4] : "";
-                    shRange.Cells[9, col] = data[102, 4] != null ? data[102, 4] : "";
+                    shRange.Cells[9, col] = data[101, 4] != null ? data[101, 4] : "";
                     shRange.Cells[6, col + 1] = data[98, 5] != null ? data[98, 5] : "";
                     shRange.Cells[7, col + 1] = data[99, 5] != null ? data[99, 5] : "";
                     shRange.Cells[8, col + 1] = data[100, 5] != null ? data[100, 5] : "";
@@ -460,9 +460,9 @@ namespace AuditNew
                     shRange.Cells[33, col] = data[160, 4] != null ? data[160, 4] : "";
                     shRange.Cells[35, col] = data[161, 4] != null ? data[161, 4] : "";
                     shRange.Cells[36, col] = data[162, 4] != null ? data[162, 4] : "";
-                    shRange.Cells[38, col] = data[163, 4] != null ? data[163, 4] : "";
-                    shRange.Cells[39, col] = data[164, 4] != null ? data[164, 4] : "";
-                    shRange.Cells[40, col] = data[166, 4] != null ? data[166, 4] : "";
+                    shRange.Cells[37, col] = data[163, 4] != null ? data[163, 4] : "";
+                    shRange.Cells[38, col] = data[164, 4] != null ? data[164, 4] : "";
+                    shRange.Cells[39, col] = data[166, 4] != null ? data[166, 4] : "";
                     p = 44;
                     for (i = 170; i <= 181; i++)
                     {
