@@ -311,10 +311,10 @@ public partial class frmimportFromRem3 : System.Windows.Forms.Form
             SqlDataAdapter Da2 = new SqlDataAdapter("select auditid,taxrate,netamount,taxamount,grossamount from AnnESection1new13 where 1=2", Con);
             dt1.Clear();
             Da2.Fill(dt1);
-            // Entries whose TaxRate3 value is empty or null produce no annexure row.
-            for (int i = 0; i < TaxRate3.Length; i++)
+            // Entries whose TaxRate2 value is empty or null produce no annexure row.
+            for (int i = 0; i < TaxRate2.Length; i++)
             {
-                if (TaxRate3[i] != "" && TaxRate3[i] != null)
+                if (TaxRate2[i] != "" && TaxRate2[i] != null)
                 {
                     DataRow dr2 = dt1.NewRow();
                     dr2["auditid"] = Convert.ToString(excelAudit13new);
