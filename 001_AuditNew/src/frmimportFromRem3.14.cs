@@ -243,9 +243,7 @@ namespace AuditNew
                     if (shrim.get_Range(cellg, mv).Value2 != "" && shrim.get_Range(cellg, mv).Value2 != null)
                     {
                         shSummay.Cells[r, col] = shrim.get_Range(cellg, mv).Value2;
-                        // The date cell is turned into a string before formatting, so it is
-                        // written as that string.
-                        shSummay.Cells[r, col + 1] = string.Format("{0:dd/MM/yyyy}", Convert.ToString(shrim.get_Range(cellv, mv).Value2));
+                        shSummay.Cells[r, col + 1] = FormatSheetDate(shrim.get_Range(cellv, mv).Value2);
                         r = r + 1;
 
 
@@ -261,7 +259,7 @@ namespace AuditNew
                     if (shrim.get_Range(cellg, mv).Value2 != "" && shrim.get_Range(cellg, mv).Value2 != null)
                     {
                         shSummay.Cells[r, col] = shrim.get_Range(cellg, mv).Value2;
-                        shSummay.Cells[r, col + 1] = string.Format("{0:dd/MM/yyyy}", Convert.ToString(shrim.get_Range(cellv, mv).Value2));
+                        shSummay.Cells[r, col + 1] = FormatSheetDate(shrim.get_Range(cellv, mv).Value2);
                         r = r + 1;
                     }
                 }
