@@ -391,6 +391,82 @@ public class RemImportTests : IDisposable
         Assert.Empty(TestSupport.Query("select * from Audit13new").Rows);
     }
 
+    /// <summary>
+    /// A six-monthly Form 233 return (half 0: April-September 2012): a purchase line of 40000 at
+    /// 5 % (tax 2000) and box 13 purchases of 7000 and 9000.
+    /// </summary>
+    string Vat233Half(int half) => RemFile(Path.Combine(dir, "233-" + half + "-Rem.xls"), new Dictionary<string, string>
+    {
+        ["H4"] = Tin, ["S4"] = "V",
+        ["N19"] = "01", ["P19"] = half == 0 ? "04" : "10", ["R19"] = "12",
+        ["X19"] = half == 0 ? "30" : "31", ["Z19"] = half == 0 ? "09" : "03", ["AB19"] = half == 0 ? "12" : "13",
+        ["F110"] = "0.05", ["J110"] = "40000", ["V110"] = "2000",
+        ["S122"] = "7000", ["S123"] = "9000",
+    });
+
+    [Fact]
+    public void AForm233ReturnFillsItsPurchaseAnnexureAndSummary()
+    {
+        Dealer(10, "Ganesh Builders", "233", "LYLBelow12");
+        frmimportFromRem3 form = HandOver(10, "Ganesh Builders", "233", "Six-monthly");
+        Run(form, Browse(form, 0, Vat233Half(0)), Browse(form, 1, Vat233Half(1)), Ok(form));
+
+        Assert.Equal(new[] { "Files Imported Successfully. Browse and save the returns." }, TestSupport.Messages);
+        long id = Convert.ToInt64(TestSupport.Query("select auditid from Audit13new where customercode = 10").Rows[0][0]);
+        // Annexure E section 1 holds the purchases by rate.
+        DataRow purchases = TestSupport.Query("select * from AnnESection1new13 where auditid = " + id).Rows.Cast<DataRow>().Single();
+        Assert.Equal(5.0, Convert.ToDouble(purchases["taxrate"]));
+        Assert.Equal(80000.0, Convert.ToDouble(purchases["netamount"]));
+        Assert.Equal(4000.0, Convert.ToDouble(purchases["taxamount"]));
+        HSSFWorkbook book;
+        using (FileStream f = File.OpenRead(SummaryPath("Ganesh Builders", "Six-monthly")))
+            book = new HSSFWorkbook(f);
+        Assert.Equal(9000.0, book.GetSheetAt(2).GetRow(8).GetCell(1).NumericCellValue);      // S123 in B9
+    }
+
+    /// <summary>
+    /// A six-monthly Form 233 return as a text file of the older layout (before Ver 1.5.0): a 5 %
+    /// line and a blank line among the rate lines 67-72, box 13 purchases of 9000 (line 101) and
+    /// 7000 (line 102), and the dealer's name on line 163.
+    /// </summary>
+    string Vat233OlderText(int half)
+    {
+        string[][] lines = Enumerable.Range(0, 190).Select(i => Enumerable.Repeat("", 12).ToArray()).ToArray();
+        lines[1][0] = "Ver 1.4.0";
+        lines[6][3] = Tin; lines[6][4] = "V";
+        string[] from = { "01", half == 0 ? "04" : "10", "12" }, to = half == 0 ? new[] { "30", "09", "12" } : new[] { "31", "03", "13" };
+        Array.Copy(from, 0, lines[16], 4, 3);
+        Array.Copy(to, 0, lines[16], 9, 3);
+        lines[67][3] = "5%"; lines[67][4] = "250000"; lines[67][5] = "12500";
+        lines[68] = new string[0];
+        lines[101][4] = "9000"; lines[102][4] = "7000";
+        for (int row = 156; row <= 167; row++)
+            lines[row - 25][0] = row.ToString();
+        lines[143][0] = "168"; lines[150][0] = "176";
+        lines[163][4] = "Ganesh";
+        string path = Path.Combine(dir, "233-older-" + half + "-Rem.txt");
+        File.WriteAllLines(path, lines.Select(l => string.Join("|", l)));
+        return path;
+    }
+
+    [Fact]
+    public void AnOlderForm233TextReturnWithABlankRateLineIsSummarised()
+    {
+        Dealer(10, "Ganesh Builders", "233", "LYLBelow12");
+        frmimportFromRem3 form = HandOver(10, "Ganesh Builders", "233", "Six-monthly");
+        Run(form, Browse(form, 0, Vat233OlderText(0)), Browse(form, 1, Vat233OlderText(1)), Ok(form));
+
+        Assert.Equal(new[] { "Files Imported Successfully. Browse and save the returns." }, TestSupport.Messages);
+        HSSFWorkbook book;
+        using (FileStream f = File.OpenRead(SummaryPath("Ganesh Builders", "Six-monthly")))
+            book = new HSSFWorkbook(f);
+        Assert.Equal("5%", book.GetSheetAt(0).GetRow(56).GetCell(0).StringCellValue);
+        ISheet sheet3 = book.GetSheetAt(2);
+        Assert.Equal(9000.0, sheet3.GetRow(8).GetCell(1).NumericCellValue);      // line 101 in B9
+        Assert.Equal("Ganesh", sheet3.GetRow(36).GetCell(1).StringCellValue);   // the name in B37
+    }
+
+
     [Fact]
     public void TheFilingTypeSetsTheSlots()
     {
