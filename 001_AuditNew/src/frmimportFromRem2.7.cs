@@ -126,10 +126,10 @@ namespace AuditNew
                         rina = sttr[i, 5];
                         if (rinv != "" && rinv != null)
                         {
-                            // Only "4%" is shortened to "4" here. Every other rate is used exactly
-                            // as it appears in the file.
+                            // Only "4%" is shortened to "4" here. Every other rate is used as it
+                            // appears in the file, less its "%".
                             if (rinv == "4%") curppower = "4" ;
-                            else curppower = rinv ;
+                            else curppower = rinv.TrimEnd('%') ;
                             for (j = 22; j <= 40; j++)
                             {
                                 // Column A of rows 22 to 40 holds the rate labels. A row whose
@@ -298,7 +298,7 @@ namespace AuditNew
                         if (rinv != "" && rinv != null)
                         {
                             if (rinv == "4%") curppower = "4" ;
-                            else curppower = rinv;
+                            else curppower = rinv.TrimEnd('%');
                         }
                         for (j = 22; j <= 40 && rinv != ""; j++)
                         {
