@@ -354,6 +354,91 @@ public class RemImportTests : IDisposable
         Assert.True(sales.Protect);
     }
 
+    /// <summary>
+    /// The 2010-12 import (frmimportFromRem2) lists each payment of an Excel return on the
+    /// summary's third sheet: the amount in the month's column and its date in the next.
+    /// </summary>
+    [Fact]
+    public void The2010To12SummaryListsEachPaymentBesideItsDate()
+    {
+        TestSupport.Exec("insert into Customer (CustomerCode, YearID, Name, TINVAT, TINCST, ChallanType, EOD31, CompositionRetailer, CompositionType,"
+            + " LYLBelow12, LYL12to1Lac, LYLAbove1Lac, NewRegistration, Others, CAID, City, Audit, isBranch)"
+            + " values (9, 7, 'Om Agencies', @v, @s, '231', 0, 0, '', 0, 0, 1, 0, 0, 1, 'Nashik', 1, 0)", "@v", Tin + "V", "@s", Tin + "C");
+        for (int m = 1; m <= 12; m++)
+            TestSupport.Exec("insert into yearwiseduedates (YearID, MonthID, duedate) values (7, @m, @d)",
+                "@m", m, "@d", new DateTime(m >= 4 ? 2011 : 2012, m, 1).AddMonths(1).AddDays(20));
+        frmimportFromRem2 form = new frmimportFromRem2();
+        form.lblCname.Text = "Om Agencies";
+        form.txtcustomercode.Text = "9";
+        form.lblYear.Text = "2011-2012";
+        form.txtyearid.Text = "7";
+        form.lblCST.Text = Tin + "C";
+        form.lblVAT.Text = Tin + "V";
+        form.lblchallantype.Text = "231";
+        form.cmbFillingtype.Text = "Monthly";
+        List<Action<Action<string>>> steps = new List<Action<Action<string>>>();
+        for (int m = 0; m < 12; m++)
+            steps.Add(Browse(form, m, Vat231Month(m, firstYear: 2011)));
+        steps.Add(Ok(form));
+        Run(form, steps.ToArray());
+
+        Assert.Equal(new[] { "Files Imported Successfully. Browse and save the returns." }, TestSupport.Messages);
+        HSSFWorkbook book;
+        using (FileStream f = File.OpenRead(Path.Combine(Application.StartupPath, "RemFileSummary", "RemSummmary-OmAgencies-" + Tin + "V-2011-2012-Monthly.xls")))
+            book = new HSSFWorkbook(f);
+        IRow april = book.GetSheetAt(2).GetRow(42);
+        Assert.Equal(1500.0, april.GetCell(1).NumericCellValue);
+        Assert.Equal("20/05/2011", april.GetCell(2).StringCellValue);
+    }
+
+    /// <summary>
+    /// A six-monthly Form 232 return as the e-return utility's text file (Ver 1.8.2 layout): sales
+    /// at 5 % and 12.5 %, purchases at 5 %.
+    /// </summary>
+    string Vat232Text(int half)
+    {
+        string[][] lines = Enumerable.Range(0, 150).Select(i => Enumerable.Repeat("", 12).ToArray()).ToArray();
+        lines[1][0] = "Ver 1.8.2";
+        lines[7][3] = Tin; lines[7][4] = "V";
+        lines[17][3] = "Original";
+        string[] from = { "01", half == 0 ? "04" : "10", "12" }, to = half == 0 ? new[] { "30", "09", "12" } : new[] { "31", "03", "13" };
+        Array.Copy(from, 0, lines[22], 4, 3);
+        Array.Copy(to, 0, lines[22], 9, 3);
+        lines[44][3] = "5.00%"; lines[44][4] = "200000"; lines[44][5] = "10000";
+        lines[45][3] = "12.50%"; lines[45][4] = "40000"; lines[45][5] = "5000";
+        lines[68][3] = "5%"; lines[68][4] = "100000"; lines[68][5] = "5000";
+        string path = Path.Combine(dir, "232-text-" + half + "-Rem.txt");
+        File.WriteAllLines(path, lines.Select(l => string.Join("|", l)));
+        return path;
+    }
+
+    /// <summary>
+    /// The summary of Form 232 text returns keeps one row a rate, with each half's sales or
+    /// purchases and tax in that half's columns.
+    /// </summary>
+    [Fact]
+    public void TheForm232TextSummaryHasARowForEachRate()
+    {
+        Dealer(10, "Vijay Stores", "232", "LYLBelow12");
+        frmimportFromRem3 form = HandOver(10, "Vijay Stores", "232", "Six-monthly");
+        Run(form, Browse(form, 0, Vat232Text(0)), Browse(form, 1, Vat232Text(1)), Ok(form));
+
+        HSSFWorkbook book;
+        using (FileStream f = File.OpenRead(SummaryPath("Vijay Stores", "Six-monthly")))
+            book = new HSSFWorkbook(f);
+        ISheet sales = book.GetSheetAt(0), purchases = book.GetSheetAt(1);
+        Assert.Equal("5%", sales.GetRow(22).GetCell(0).StringCellValue);
+        Assert.Equal("12.5%", sales.GetRow(23).GetCell(0).StringCellValue);
+        foreach (int col in new[] { 1, 3 })
+        {
+            Assert.Equal(200000.0, sales.GetRow(22).GetCell(col).NumericCellValue);
+            Assert.Equal(5000.0, sales.GetRow(23).GetCell(col + 1).NumericCellValue);
+            Assert.Equal(100000.0, purchases.GetRow(21).GetCell(col).NumericCellValue);
+        }
+        Assert.Equal("5%", purchases.GetRow(21).GetCell(0).StringCellValue);
+        Assert.Null(purchases.GetRow(22)?.GetCell(0));
+    }
+
     [Fact]
     public void AFileOfAnotherDealerIsRefused()
     {
