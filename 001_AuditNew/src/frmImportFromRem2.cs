@@ -74,10 +74,9 @@ namespace AuditNew
                                     {
                                         // The workbook holds the rate as a fraction, which is
                                         // scaled to percent before comparing, so 0.125 becomes
-                                        // 12.5. The match is on double values, while the text
-                                        // branches match on the formatted string of the same
-                                        // arrays.
-                                        if (Convert.ToDouble(rate[j]) == Convert.ToDouble(xlWorksheet2.get_Range(tax, misValue).Value2) * 100)
+                                        // 12.5. The match is on the formatted string, as in the
+                                        // text branches.
+                                        if (rate[j] == (Convert.ToDouble(xlWorksheet2.get_Range(tax, misValue).Value2) * 100).ToString())
                                         {
                                             // Rewriting the rate leaves it unchanged. Only the two
                                             // running sums below actually change.
@@ -132,7 +131,7 @@ namespace AuditNew
                                 {
                                     if (TaxRate8_231[j] != "" && TaxRate8_231[j] != null)
                                     {
-                                        if (Convert.ToDouble(TaxRate8_231[j]) == Convert.ToDouble(xlWorksheet2.get_Range(tax, misValue).Value2) * 100)
+                                        if (TaxRate8_231[j] == (Convert.ToDouble(xlWorksheet2.get_Range(tax, misValue).Value2) * 100).ToString())
                                         {
                                             TaxRate8_231[j] = (Convert.ToDouble(xlWorksheet2.get_Range(tax, misValue).Value2) * 100).ToString();
                                             Net8_231[j] = (Convert.ToDouble(Net8_231[j]) + Convert.ToDouble(xlWorksheet2.get_Range(taxamt, misValue).Value2)).ToString();
