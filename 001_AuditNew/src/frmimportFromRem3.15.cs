@@ -119,7 +119,7 @@ namespace AuditNew
 									// A cell holding 0.04 gives slot rate "4", which is the same
 									// form the text branch stores for "4%", so returns of both
 									// kinds merge into the same slot.
-									if(Convert.ToDouble(CST4ARate[j])==(Convert.ToDouble(xlWorkSheetCST.get_Range(yyy, System.Reflection.Missing.Value).Value2)*100))
+									if(CST4ARate[j]==Convert.ToString(Convert.ToDouble(xlWorkSheetCST.get_Range(yyy, System.Reflection.Missing.Value).Value2)*100))
 									{
 										CST4ARate[j]=Convert.ToString(Convert.ToDouble(xlWorkSheetCST.get_Range(yyy, System.Reflection.Missing.Value).Value2)*100);
 										CST4ASales[j]=Convert.ToString(Convert.ToDouble(CST4ASales[j])+Convert.ToDouble(xlWorkSheetCST.get_Range(zzz, System.Reflection.Missing.Value).Value2));
@@ -156,7 +156,7 @@ namespace AuditNew
 							{
 								if(CST4BRate[j]!=""&&CST4BRate[j]!=null)
 								{
-									if(Convert.ToDouble(CST4BRate[j])==(Convert.ToDouble(xlWorkSheetCST.get_Range(yyy, System.Reflection.Missing.Value).Value2)*100))
+									if(CST4BRate[j]==Convert.ToString(Convert.ToDouble(xlWorkSheetCST.get_Range(yyy, System.Reflection.Missing.Value).Value2)*100))
 									{
 										CST4BRate[j]=Convert.ToString(Convert.ToDouble(xlWorkSheetCST.get_Range(yyy, System.Reflection.Missing.Value).Value2)*100);
 										CST4BSales[j]=Convert.ToString(Convert.ToDouble(CST4BSales[j])+Convert.ToDouble(xlWorkSheetCST.get_Range(zzz, System.Reflection.Missing.Value).Value2));
@@ -189,7 +189,7 @@ namespace AuditNew
 							{
 								if(CST4CRate[j]!=""&&CST4CRate[j]!=null)
 								{
-									if(Convert.ToDouble(CST4CRate[j])==(Convert.ToDouble(xlWorkSheetCST.get_Range(yyy, System.Reflection.Missing.Value).Value2)*100))
+									if(CST4CRate[j]==Convert.ToString(Convert.ToDouble(xlWorkSheetCST.get_Range(yyy, System.Reflection.Missing.Value).Value2)*100))
 									{
 										CST4CRate[j]=Convert.ToString(Convert.ToDouble(xlWorkSheetCST.get_Range(yyy, System.Reflection.Missing.Value).Value2)*100);
 										CST4CSales[j]=Convert.ToString(Convert.ToDouble(CST4CSales[j])+Convert.ToDouble(xlWorkSheetCST.get_Range(zzz, System.Reflection.Missing.Value).Value2));
