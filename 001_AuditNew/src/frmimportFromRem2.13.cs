@@ -162,10 +162,8 @@ namespace AuditNew
                     CurRow["13Da"] = (CurRow["13Da"] != DBNull.Value ? Convert.ToDouble(CurRow["13Da"]) : 0) + Convert.ToDouble(excelSheet.get_Range("V124", misValue).Value2);
                     CurRow["13Db"] = (CurRow["13Db"] != DBNull.Value ? Convert.ToDouble(CurRow["13Db"]) : 0) + Convert.ToDouble(excelSheet.get_Range("V125", misValue).Value2);
                     CurRow["13Dc"] = (CurRow["13Dc"] != DBNull.Value ? Convert.ToDouble(CurRow["13Dc"]) : 0) + Convert.ToDouble(excelSheet.get_Range("V126", misValue).Value2);
-                    // These totals are assigned rather than added, so only the last file's values
-                    // remain.
-                    CurRow["13ETotalAmt"] = Convert.ToDouble(excelSheet.get_Range("G142", misValue).Value2);
-                    CurRow["13FTotalAmt"] = Convert.ToDouble(excelSheet.get_Range("K150", misValue).Value2);
+                    CurRow["13ETotalAmt"] = (CurRow["13ETotalAmt"] != DBNull.Value ? Convert.ToDouble(CurRow["13ETotalAmt"]) : 0) + Convert.ToDouble(excelSheet.get_Range("G142", misValue).Value2);
+                    CurRow["13FTotalAmt"] = (CurRow["13FTotalAmt"] != DBNull.Value ? Convert.ToDouble(CurRow["13FTotalAmt"]) : 0) + Convert.ToDouble(excelSheet.get_Range("K150", misValue).Value2);
 
                     // These text fields are replaced by each file in turn.
                     CurRow["14CEONo"] = Convert.ToString(excelSheet.get_Range("H154", misValue).Value2);
