@@ -792,6 +792,66 @@ public class RemImportTests : IDisposable
     }
 
     /// <summary>
+    /// Two six-monthly Form 231 workbooks with sales (row 38) and purchases (row 67) at 7 %: the
+    /// cell 0.07 scaled to percent is not exactly 7 as a double, yet each half adds to one rate row.
+    /// </summary>
+    [Fact]
+    public void AWorkbookRateOfSevenPercentStaysOneRate()
+    {
+        Dealer(7, "Shree Traders", "231", "LYLBelow12");
+        frmimportFromRem3 form = HandOver(7, "Shree Traders", "231", "Six-monthly");
+        string[] files = new string[2];
+        for (int h = 0; h < 2; h++)
+        {
+            Dictionary<string, string> cells = Half(h);
+            cells["F38"] = "0.07"; cells["J38"] = "100000"; cells["V38"] = "7000";
+            cells["F67"] = "0.07"; cells["J67"] = "50000"; cells["V67"] = "3500";
+            files[h] = RemFile(Path.Combine(dir, "231-7-" + h + "-Rem.xls"), cells);
+        }
+        Run(form, Browse(form, 0, files[0]), Browse(form, 1, files[1]), Ok(form));
+
+        Assert.Equal(new[] { "Files Imported Successfully. Browse and save the returns." }, TestSupport.Messages);
+        long id = Convert.ToInt64(TestSupport.Query("select auditid from Audit13new where customercode = 7").Rows[0][0]);
+        DataRow sales = TestSupport.Query("select * from AuditDetails13new where auditid = " + id + " and Section = 'C_7'").Rows.Cast<DataRow>().Single();
+        Assert.Equal(7.0, Convert.ToDouble(sales["rate"]));
+        Assert.Equal(200000.0, Convert.ToDouble(sales["taxable"]));
+        Assert.Equal(14000.0, Convert.ToDouble(sales["Tax"]));
+        DataRow purchases = TestSupport.Query("select * from AuditDetails13new where auditid = " + id + " and Section = 'C_9_A'").Rows.Cast<DataRow>().Single();
+        Assert.Equal(100000.0, Convert.ToDouble(purchases["taxable"]));
+    }
+
+    /// <summary>
+    /// Two six-monthly Form 234 workbooks, each with a tax payment and no date in row 181.
+    /// </summary>
+    [Fact]
+    public void AForm234PaymentWithoutADateIsImported()
+    {
+        Dealer(8, "Nirmal Industries", "234", "LYLBelow12");
+        frmimportFromRem3 form = HandOver(8, "Nirmal Industries", "234", "Six-monthly");
+        string[] files = new string[2];
+        for (int h = 0; h < 2; h++)
+        {
+            string[] from = { "01", h == 0 ? "04" : "10", "12" }, to = h == 0 ? new[] { "30", "09", "12" } : new[] { "31", "03", "13" };
+            files[h] = RemFile(Path.Combine(dir, "234-pay-" + h + "-Rem.xls"), new Dictionary<string, string>
+            {
+                ["H4"] = Tin, ["R4"] = "V", ["P14"] = "Original",
+                ["N19"] = from[0], ["P19"] = from[1], ["R19"] = from[2], ["X19"] = to[0], ["Z19"] = to[1], ["AB19"] = to[2],
+                ["O21"] = from[0], ["Q21"] = from[1], ["S21"] = from[2], ["X21"] = to[0], ["Z21"] = to[1], ["AB21"] = to[2],
+                ["V32"] = "500000",
+                ["G130"] = "6000", ["O130"] = h == 0 ? "20/10/2012" : "20/04/2013",
+            });
+        }
+        Run(form, Browse(form, 0, files[0]), Browse(form, 1, files[1]), Ok(form));
+
+        Assert.Equal(new[] { "Files Imported Successfully. Browse and save the returns." }, TestSupport.Messages);
+        long id = Convert.ToInt64(TestSupport.Query("select auditid from Audit13new where customercode = 8").Rows[0][0]);
+        Assert.Equal(1000000.0, Convert.ToDouble(TestSupport.Query("select * from part1new13 where auditid = " + id).Rows[0]["part1_tb2_i_r"]));
+        DataTable payments = TestSupport.Query("select * from AnnexurePaymentnew13 where auditid = " + id);
+        Assert.Equal(2, payments.Rows.Count);
+        Assert.Equal(12000.0, payments.Rows.Cast<DataRow>().Sum(r => Convert.ToDouble(r["TaxPaidAmount"])));
+    }
+
+    /// <summary>
     /// A six-monthly Form 231 return as the e-return utility's text file (Ver 1.8.2 layout):
     /// 150 lines of 12 '|'-separated fields; sales 300000 of which 250000 at 5 % (tax 12500) and
     /// a payment of 6000.
