@@ -276,10 +276,8 @@ namespace AuditNew
                                 AnnePayment[3, AnnePaymentCurr] = (objSheets.get_Range("N19").Value2 != "" ? objSheets.get_Range("N19").Value2 : "00") + "/" + (objSheets.get_Range("P19").Value2 != "" ? objSheets.get_Range("P19").Value2 : "00") + "/" + (objSheets.get_Range("R19").Value2 != "" ? objSheets.get_Range("R19").Value2 : "00");
                                 AnnePayment[4, AnnePaymentCurr] = (objSheets.get_Range("X19").Value2 != "" ? objSheets.get_Range("X19").Value2 : "00") + "/" + (objSheets.get_Range("Z19").Value2 != "" ? objSheets.get_Range("Z19").Value2 : "00") + "/" + (objSheets.get_Range("AB19").Value2 != "" ? objSheets.get_Range("AB19").Value2 : "00");
                                 // Field 5 is built only when all parts of row 181 are filled;
-                                // otherwise it is stored as an empty string. range[181, 21]
-                                // addresses row 181, column 21 (column U) through the Cells
-                                // collection taken earlier.
-                                if (objSheets.get_Range("K181").Value2 != "" && objSheets.get_Range("P181").Value2 != "" && objSheets.get_Range("U181").Value2 != "" && range[181, 21] != "")
+                                // otherwise it is stored as an empty string.
+                                if (Convert.ToString(objSheets.get_Range("K181").Value2) != "" && Convert.ToString(objSheets.get_Range("P181").Value2) != "" && Convert.ToString(objSheets.get_Range("U181").Value2) != "")
                                 {
                                     AnnePayment[5, AnnePaymentCurr] = (objSheets.get_Range("K181").Value2 != "" ? objSheets.get_Range("K181").Value2 : "00") + "/" + (objSheets.get_Range("P181").Value2 != "" ? objSheets.get_Range("P181").Value2 : "00") + "/" + (objSheets.get_Range("U181").Value2 != "" ? objSheets.get_Range("U181").Value2 : "00");
                                 }
