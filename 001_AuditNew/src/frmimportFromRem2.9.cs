@@ -281,9 +281,8 @@ namespace AuditNew
                             AnnePayment[3, AnnePaymentCurr] = (((form1.Range["N19"]).Value2 != "") ? (form1.Range["N19"]).Value2 : "00") + "/" + (((form1.Range["P19"]).Value2 != "") ? (form1.Range["P19"]).Value2 : "00") + "/" + (((form1.Range["R19"]).Value2 != "") ? (form1.Range["R19"]).Value2 : "00");
                             AnnePayment[4, AnnePaymentCurr] = (((form1.Range["X19"]).Value2 != "") ? (form1.Range["X19"]).Value2 : "00") + "/" + (((form1.Range["Z19"]).Value2 != "") ? (form1.Range["Z19"]).Value2 : "00") + "/" + (((form1.Range["AB19"]).Value2 != "") ? (form1.Range["AB19"]).Value2 : "00");
                             // The fifth entry is filled only when K181, P181 and U181 all hold
-                            // something. excelCella[181, 21] is row 181, column 21, which is U181
-                            // again.
-                            if ((form1.Range["K181"]).Value2 != "" && (form1.Range["P181"]).Value2 != "" && (form1.Range["U181"]).Value2 != "" && excelCella[181, 21] != "")
+                            // something.
+                            if (Convert.ToString((form1.Range["K181"]).Value2) != "" && Convert.ToString((form1.Range["P181"]).Value2) != "" && Convert.ToString((form1.Range["U181"]).Value2) != "")
                             {
                                 AnnePayment[5, AnnePaymentCurr] = (((form1.Range["K181"]).Value2 != "") ? (form1.Range["K181"]).Value2 : "00") + "/" + (((form1.Range["P181"]).Value2 != "") ? (form1.Range["P181"]).Value2 : "00") + "/" + (((form1.Range["U181"]).Value2 != "") ? (form1.Range["U181"]).Value2 : "00");
                             }
