@@ -510,6 +510,33 @@ public class RemImportTests : IDisposable
     }
 
     /// <summary>
+    /// Two six-monthly Form 233 workbooks, each with a tax payment (G156, O156) and no date in row 181.
+    /// </summary>
+    [Fact]
+    public void AForm233PaymentWithoutADateIsImported()
+    {
+        Dealer(10, "Ganesh Builders", "233", "LYLBelow12");
+        frmimportFromRem3 form = HandOver(10, "Ganesh Builders", "233", "Six-monthly");
+        string[] files = new string[2];
+        for (int h = 0; h < 2; h++)
+        {
+            files[h] = RemFile(Path.Combine(dir, "233-pay-" + h + "-Rem.xls"), new Dictionary<string, string>
+            {
+                ["H4"] = Tin, ["S4"] = "V", ["P14"] = "Original",
+                ["N19"] = "01", ["P19"] = h == 0 ? "04" : "10", ["R19"] = "12",
+                ["X19"] = h == 0 ? "30" : "31", ["Z19"] = h == 0 ? "09" : "03", ["AB19"] = h == 0 ? "12" : "13",
+                ["G156"] = "6000", ["O156"] = h == 0 ? "20/10/2012" : "20/04/2013",
+            });
+        }
+        Run(form, Browse(form, 0, files[0]), Browse(form, 1, files[1]), Ok(form));
+
+        Assert.Equal(new[] { "Files Imported Successfully. Browse and save the returns." }, TestSupport.Messages);
+        long id = Convert.ToInt64(TestSupport.Query("select auditid from Audit13new where customercode = 10").Rows[0][0]);
+        DataTable payments = TestSupport.Query("select * from AnnexurePaymentnew13 where auditid = " + id);
+        Assert.Equal(12000.0, payments.Rows.Cast<DataRow>().Sum(r => Convert.ToDouble(r["TaxPaidAmount"])));
+    }
+
+    /// <summary>
     /// A six-monthly Form 233 return as a text file of the older layout (before Ver 1.5.0): a 5 %
     /// line and a blank line among the rate lines 67-72, box 13 purchases of 9000 (line 101) and
     /// 7000 (line 102), and the dealer's name on line 163.
