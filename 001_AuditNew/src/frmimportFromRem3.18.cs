@@ -319,34 +319,6 @@ namespace AuditNew
                                     else
                                         MessageBox.Show("This financial year is not currently available.", "Invalid Financial Year", MessageBoxButtons.OK, MessageBoxIcon.Information);
                                 }
-                                else
-                                {
-                                    if (cdopen.FileName.EndsWith(".txt", true, System.Globalization.CultureInfo.CurrentCulture))
-                                        if (String.Compare(VAT, shvat, true) == 0)
-                                        {
-                                            if (String.Compare(fdate, shFDate, true) == 0 && String.Compare(Tdate, shTDate, true) == 0)
-                                            {
-                                                if (tabControl1.SelectedTab.Text == "VAT")
-                                                {
-                                                    tabPage1.Controls["txtFile" + (Index)].Text = cdopen.FileName;
-                                                    tabPage1.Controls["txtFile" + (Index)].Tag = "OK";
-                                                }
-                                                else
-                                                {
-                                                    tabPage2.Controls["txtFile" + (Index)].Text = cdopen.FileName;
-                                                    tabPage2.Controls["txtFile" + (Index)].Tag = "OK";
-                                                }
-                                            }
-                                            else
-                                                MessageBox.Show("Dates do not match for Rem File No. " + Convert.ToString(Index + 1) + " Months: " + strMonth, "Dates dont match", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                                        }
-                                        else
-                                            MessageBox.Show("The TINNO on Rem file does not match with the dealer you want to prepare 704.", "Confirm", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                                    else
-                                    {
-                                        MessageBox.Show("This is not a -Rem File...Please select -Rem file.", "Invalid Rem File", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                                    }
-                                }
                             }
                         }
 
