@@ -925,4 +925,83 @@ public class RemImportTests : IDisposable
         Assert.Equal(300000.0, book.GetSheetAt(0).GetRow(5).GetCell(3).NumericCellValue);    // second half in D6
         Assert.Equal("5%", book.GetSheetAt(0).GetRow(21).GetCell(0).StringCellValue);
     }
+
+    /// <summary>
+    /// A -Rem file whose type marker is not "V" (here "C") is refused on the VAT tab with the
+    /// validation's warning, though its number and period match the slot: as a workbook and as a
+    /// text file (2012-13), and as a workbook in the older import (2010-12). The dealer's VAT
+    /// number is stored without its V, which the import allows for.
+    /// </summary>
+    [Fact]
+    public void AReturnMarkedForTheOtherTaxIsRefused()
+    {
+        Dealer(7, "Shree Traders", "231", "LYLAbove1Lac");
+        frmimportFromRem3 form = HandOver(7, "Shree Traders", "231", "Six-monthly");
+        form.lblVAT.Text = Tin;
+        Dictionary<string, string> cells = Half(0);
+        cells["R4"] = "C";
+        string xls = RemFile(Path.Combine(dir, "231-marked-C-Rem.xls"), cells);
+        string txt = Vat231Text(0);
+        string[] lines = File.ReadAllLines(txt);
+        lines[7] = lines[7].Replace("|" + Tin + "|V|", "|" + Tin + "|C|");
+        File.WriteAllLines(txt, lines);
+        Run(form, Browse(form, 0, xls), Browse(form, 0, txt), give => Assert.NotEqual("OK", Tag(form, 0)));
+
+        frmimportFromRem2 older = OlderHandOver(7, "Shree Traders");
+        older.lblVAT.Text = Tin;
+        Run(older, Browse(older, 0, xls), give => Assert.NotEqual("OK", Tag(older, 0)));
+
+        Assert.Equal(Enumerable.Repeat("Please select correct VAT return file.", 3), TestSupport.Messages);
+    }
+
+    /// <summary>
+    /// The older import (frmimportFromRem2) filled as its selection dialog does, for a six-monthly
+    /// Form 231 dealer of 2012-13.
+    /// </summary>
+    static frmimportFromRem2 OlderHandOver(int code, string name)
+    {
+        frmimportFromRem2 form = new frmimportFromRem2();
+        form.lblCname.Text = name;
+        form.txtcustomercode.Text = code.ToString();
+        form.lblYear.Text = "2012-2013";
+        form.txtyearid.Text = "8";
+        form.lblCST.Text = Tin + "C";
+        form.lblVAT.Text = Tin + "V";
+        form.lblchallantype.Text = "231";
+        form.cmbFillingtype.Text = "Six-monthly";
+        return form;
+    }
+
+    /// <summary>
+    /// A CST payment with paise (1250.50) is saved with the CST returns, in the 2012-13 import and
+    /// in the older one.
+    /// </summary>
+    [Fact]
+    public void ACstPaymentWithPaiseIsImported()
+    {
+        Dealer(7, "Shree Traders", "231", "LYLAbove1Lac");
+        frmimportFromRem3 form = HandOver(7, "Shree Traders", "231", "Six-monthly");
+        string[] cst = new string[2];
+        for (int h = 0; h < 2; h++)
+            cst[h] = RemFile(Path.Combine(dir, "cst-" + h + "-Rem.xls"), new Dictionary<string, string>
+            {
+                ["I4"] = Tin, ["T4"] = "C", ["P10"] = "Original",
+                ["N17"] = "01", ["P17"] = h == 0 ? "04" : "10", ["R17"] = "12",
+                ["X17"] = h == 0 ? "30" : "31", ["Z17"] = h == 0 ? "09" : "03", ["AB17"] = h == 0 ? "12" : "13",
+                ["G87"] = "1250.50", ["O87"] = h == 0 ? "20/10/2012" : "20/04/2013",
+            });
+        string[] vat = { RemFile(Path.Combine(dir, "231-h1-Rem.xls"), Half(0)), RemFile(Path.Combine(dir, "231-h2-Rem.xls"), Half(1)) };
+        Run(form, Browse(form, 0, vat[0]), Browse(form, 1, vat[1]), Browse(form, 12, cst[0]), Browse(form, 13, cst[1]), Ok(form));
+        Dealer(9, "Om Agencies", "231", "LYLAbove1Lac");
+        frmimportFromRem2 older = OlderHandOver(9, "Om Agencies");
+        Run(older, Browse(older, 0, vat[0]), Browse(older, 1, vat[1]), Browse(older, 12, cst[0]), Browse(older, 13, cst[1]), Ok(older));
+
+        Assert.Equal(Enumerable.Repeat("Files Imported Successfully. Browse and save the returns.", 2), TestSupport.Messages);
+        long id = Convert.ToInt64(TestSupport.Query("select auditid from Audit13new where customercode = 7").Rows[0][0]);
+        DataTable payments = TestSupport.Query("select * from AnnexurePaymentnew13 where auditid = " + id + " and PaymentType = 'CST'");
+        Assert.Equal(new[] { 1250.5, 1250.5 }, payments.Rows.Cast<DataRow>().Select(r => Convert.ToDouble(r["TaxPaidAmount"])));
+        id = Convert.ToInt64(TestSupport.Query("select auditid from Audit13new where customercode = 9").Rows[0][0]);
+        payments = TestSupport.Query("select * from AnnexurePaymentnew where auditid = " + id + " and PaymentType = 'CST'");
+        Assert.Equal(new[] { 1250.5, 1250.5 }, payments.Rows.Cast<DataRow>().Select(r => Convert.ToDouble(r["TaxPaidAmount"])));
+    }
 }
