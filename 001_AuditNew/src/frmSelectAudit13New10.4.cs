@@ -369,21 +369,21 @@ namespace AuditNew
 					// "other" totals.
 					if (rows[count]["subEntryTYpe"].ToString() == "RETURN")
 					{
-						if (System.Convert.ToDouble(rows[count]["VATPErcentage"]) == 4.0)
+						if (System.Convert.ToString(rows[count]["VATPErcentage"]).ToUpper() != "DISCOUNT" && System.Convert.ToDouble(rows[count]["VATPErcentage"]) == 4.0)
 						{
 							rateSales4 = System.Convert.ToDouble(rateSales4) - System.Convert.ToDouble(rows[count]["NetSalesAmount"]);
 							rateTax4 = System.Convert.ToDouble(rateTax4) - System.Convert.ToDouble(rows[count]["VatTaxAmount"]);
 						}
 						else
 						{
-							if (System.Convert.ToDouble(rows[count]["VATPErcentage"]) == 1.0)
+							if (System.Convert.ToString(rows[count]["VATPErcentage"]).ToUpper() != "DISCOUNT" && System.Convert.ToDouble(rows[count]["VATPErcentage"]) == 1.0)
 							{
 								rateSales1 = System.Convert.ToDouble(rateSales1) - System.Convert.ToDouble(rows[count]["NetSalesAmount"]);
 								rateTax1 = System.Convert.ToDouble(rateTax1) - System.Convert.ToDouble(rows[count]["VatTaxAmount"]);
 							}
 							else
 							{
-								if (System.Convert.ToDouble(rows[count]["VATPErcentage"]) == 12.5)
+								if (System.Convert.ToString(rows[count]["VATPErcentage"]).ToUpper() != "DISCOUNT" && System.Convert.ToDouble(rows[count]["VATPErcentage"]) == 12.5)
 								{
 									rateSales12 = System.Convert.ToDouble(rateSales12) - System.Convert.ToDouble(rows[count]["NetSalesAmount"]);
 									rateTax12 = System.Convert.ToDouble(rateTax12) - System.Convert.ToDouble(rows[count]["VatTaxAmount"]);
@@ -459,21 +459,21 @@ namespace AuditNew
 				{
 					if (returnRows[count]["subEntryTYpe"].ToString() == "RETURN")
 					{
-						if (System.Convert.ToDouble(returnRows[count]["VATPErcentage"]) == 4.0)
+						if (System.Convert.ToString(returnRows[count]["VATPErcentage"]).ToUpper() != "DISCOUNT" && System.Convert.ToDouble(returnRows[count]["VATPErcentage"]) == 4.0)
 						{
 							rateSales4Return = System.Convert.ToDouble(rateSales4Return) - System.Convert.ToDouble(returnRows[count]["NetSalesAmount"]);
 							rateTax4Return = System.Convert.ToDouble(rateTax4Return) - System.Convert.ToDouble(returnRows[count]["VatTaxAmount"]);
 						}
 						else
 						{
-							if (System.Convert.ToDouble(returnRows[count]["VATPErcentage"]) == 1.0)
+							if (System.Convert.ToString(returnRows[count]["VATPErcentage"]).ToUpper() != "DISCOUNT" && System.Convert.ToDouble(returnRows[count]["VATPErcentage"]) == 1.0)
 							{
 								rateSales1Return = System.Convert.ToDouble(rateSales1Return) - System.Convert.ToDouble(returnRows[count]["NetSalesAmount"]);
 								rateTax1Return = System.Convert.ToDouble(rateTax1Return) - System.Convert.ToDouble(returnRows[count]["VatTaxAmount"]);
 							}
 							else
 							{
-								if (System.Convert.ToDouble(returnRows[count]["VATPErcentage"]) == 12.5)
+								if (System.Convert.ToString(returnRows[count]["VATPErcentage"]).ToUpper() != "DISCOUNT" && System.Convert.ToDouble(returnRows[count]["VATPErcentage"]) == 12.5)
 								{
 									rateSales12Return = System.Convert.ToDouble(rateSales12Return) - System.Convert.ToDouble(returnRows[count]["NetSalesAmount"]);
 									rateTax12Return = System.Convert.ToDouble(rateTax12Return) - System.Convert.ToDouble(returnRows[count]["VatTaxAmount"]);
