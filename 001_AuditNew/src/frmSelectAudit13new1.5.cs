@@ -223,17 +223,17 @@ namespace AuditNew
                 }
                 else if (dddd["subEntryTYpe"].ToString() == "RETURN")
                 {
-                    if (Convert.ToDouble(dddd["VATPErcentage"]) == 4)
+                    if (Convert.ToString(dddd["VATPErcentage"]).ToUpper() != "DISCOUNT" && Convert.ToDouble(dddd["VATPErcentage"]) == 4)
                     {
                         mgross4 = Convert.ToDouble(mgross4) - Convert.ToDouble(dddd["NetSalesAmount"]);
                         musT521TV = Convert.ToDouble(musT521TV) - Convert.ToDouble(dddd["VatTaxAmount"]);
                     }
-                    else if (Convert.ToDouble(dddd["VATPErcentage"]) == 1)
+                    else if (Convert.ToString(dddd["VATPErcentage"]).ToUpper() != "DISCOUNT" && Convert.ToDouble(dddd["VATPErcentage"]) == 1)
                     {
                         mgross1 = Convert.ToDouble(mgross1) - Convert.ToDouble(dddd["NetSalesAmount"]);
                         mu457tv = Convert.ToDouble(mu457tv) - Convert.ToDouble(dddd["VatTaxAmount"]);
                     }
-                    else if (Convert.ToDouble(dddd["VATPErcentage"]) == 12.5)
+                    else if (Convert.ToString(dddd["VATPErcentage"]).ToUpper() != "DISCOUNT" && Convert.ToDouble(dddd["VATPErcentage"]) == 12.5)
                     {
                         mgross5 = Convert.ToDouble(mgross5) - Convert.ToDouble(dddd["NetSalesAmount"]);
                         mu458tv = Convert.ToDouble(mu458tv) - Convert.ToDouble(dddd["VatTaxAmount"]);
