@@ -933,4 +933,23 @@ public class Audit10Tests : IDisposable
         Assert.Contains(TestSupport.Messages, m => m.Contains("At least one Bank Details Should be Selected in Section 4"));
         Assert.NotEqual("AAAPS1234K", Convert.ToString(TestSupport.Query("select panno from part2new where auditid = " + id).Rows[0][0]));
     }
+
+    [Fact]
+    public void Selection_DiscountSalesReturnsOfAScheduleIVDealerAreLeftOutOfItsTaxableSales()
+    {
+        Dealer("234");
+        // 10000 sold at 12.5%, a 500 discount and an exempted 200 discount, whose rate column holds the marker.
+        foreach (object[] line in new[] { new object[] { "BASIC", "12.5", 10000, 1250, 0 }, new object[] { "RETURN", "Discount", 500, 0, 0 }, new object[] { "RETURN", "Discount", 200, 0, 1 } })
+            TestSupport.Exec("insert into CDetail (CMasterID, EntryType, SubEntryType, VATPErcentage, NetSalesAmount, VatTaxAmount, Exempted) values (1, 'SALESTAXABLE', @s, @r, @a, @t, @e)",
+                "@s", line[0], "@r", line[1], "@a", line[2], "@t", line[3], "@e", line[4]);
+        Zero("CDetail", "CMasterID = 1");
+        Mdi();
+        frmPart1New part1 = Open(new frmPart1New());
+        frmSelectAudit13new10 dlg = Selection(part1, "6");
+        dlg.CustomerCode.Selected_values = "101";
+        Click(dlg, "btnOK_Click");
+
+        Assert.Equal(new[] { "10000", "10000", "1250", "1250" }, new[] { part1.part1_tb2_iii_r, part1.part1_tb2_iii_a, part1.part1_tb2_iv_r, part1.part1_tb2_iv_a }.Select(t => t.Text));
+        Assert.False(dlg.Visible);
+    }
 }
