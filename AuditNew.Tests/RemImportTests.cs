@@ -361,21 +361,8 @@ public class RemImportTests : IDisposable
     [Fact]
     public void The2010To12SummaryListsEachPaymentBesideItsDate()
     {
-        TestSupport.Exec("insert into Customer (CustomerCode, YearID, Name, TINVAT, TINCST, ChallanType, EOD31, CompositionRetailer, CompositionType,"
-            + " LYLBelow12, LYL12to1Lac, LYLAbove1Lac, NewRegistration, Others, CAID, City, Audit, isBranch)"
-            + " values (9, 7, 'Om Agencies', @v, @s, '231', 0, 0, '', 0, 0, 1, 0, 0, 1, 'Nashik', 1, 0)", "@v", Tin + "V", "@s", Tin + "C");
-        for (int m = 1; m <= 12; m++)
-            TestSupport.Exec("insert into yearwiseduedates (YearID, MonthID, duedate) values (7, @m, @d)",
-                "@m", m, "@d", new DateTime(m >= 4 ? 2011 : 2012, m, 1).AddMonths(1).AddDays(20));
-        frmimportFromRem2 form = new frmimportFromRem2();
-        form.lblCname.Text = "Om Agencies";
-        form.txtcustomercode.Text = "9";
-        form.lblYear.Text = "2011-2012";
-        form.txtyearid.Text = "7";
-        form.lblCST.Text = Tin + "C";
-        form.lblVAT.Text = Tin + "V";
-        form.lblchallantype.Text = "231";
-        form.cmbFillingtype.Text = "Monthly";
+        DealerOf2011To12(9, "Om Agencies", "231", "LYLAbove1Lac");
+        frmimportFromRem2 form = OlderHandOver(9, "Om Agencies", "231", "Monthly", 7);
         List<Action<Action<string>>> steps = new List<Action<Action<string>>>();
         for (int m = 0; m < 12; m++)
             steps.Add(Browse(form, m, Vat231Month(m, firstYear: 2011)));
@@ -721,21 +708,8 @@ public class RemImportTests : IDisposable
     [Fact]
     public void AnOlderForm233TextReturnIsImportedFor2011To12()
     {
-        TestSupport.Exec("insert into Customer (CustomerCode, YearID, Name, TINVAT, TINCST, ChallanType, EOD31, CompositionRetailer, CompositionType,"
-            + " LYLBelow12, LYL12to1Lac, LYLAbove1Lac, NewRegistration, Others, CAID, City, Audit, isBranch)"
-            + " values (9, 7, 'Om Agencies', @v, @s, '233', 0, 0, '', 1, 0, 0, 0, 0, 1, 'Nashik', 1, 0)", "@v", Tin + "V", "@s", Tin + "C");
-        for (int m = 1; m <= 12; m++)
-            TestSupport.Exec("insert into yearwiseduedates (YearID, MonthID, duedate) values (7, @m, @d)",
-                "@m", m, "@d", new DateTime(m >= 4 ? 2011 : 2012, m, 1).AddMonths(1).AddDays(20));
-        frmimportFromRem2 form = new frmimportFromRem2();
-        form.lblCname.Text = "Om Agencies";
-        form.txtcustomercode.Text = "9";
-        form.lblYear.Text = "2011-2012";
-        form.txtyearid.Text = "7";
-        form.lblCST.Text = Tin + "C";
-        form.lblVAT.Text = Tin + "V";
-        form.lblchallantype.Text = "233";
-        form.cmbFillingtype.Text = "Six-monthly";
+        DealerOf2011To12(9, "Om Agencies", "233", "LYLBelow12");
+        frmimportFromRem2 form = OlderHandOver(9, "Om Agencies", "233", "Six-monthly", 7);
         string[] files = new string[2];
         for (int h = 0; h < 2; h++)
             files[h] = OlderText("233-older", h, 2011, 131, 156, 181, new Dictionary<string, string>
@@ -955,21 +929,33 @@ public class RemImportTests : IDisposable
     }
 
     /// <summary>
-    /// The older import (frmimportFromRem2) filled as its selection dialog does, for a six-monthly
-    /// Form 231 dealer of 2012-13.
+    /// The older import (frmimportFromRem2) filled as its selection dialog does, by default for a
+    /// six-monthly Form 231 dealer of 2012-13 (year 8).
     /// </summary>
-    static frmimportFromRem2 OlderHandOver(int code, string name)
+    static frmimportFromRem2 OlderHandOver(int code, string name, string challan = "231", string filling = "Six-monthly", int year = 8)
     {
         frmimportFromRem2 form = new frmimportFromRem2();
         form.lblCname.Text = name;
         form.txtcustomercode.Text = code.ToString();
-        form.lblYear.Text = "2012-2013";
-        form.txtyearid.Text = "8";
+        form.lblYear.Text = (2004 + year) + "-" + (2005 + year);
+        form.txtyearid.Text = year.ToString();
         form.lblCST.Text = Tin + "C";
         form.lblVAT.Text = Tin + "V";
-        form.lblchallantype.Text = "231";
-        form.cmbFillingtype.Text = "Six-monthly";
+        form.lblchallantype.Text = challan;
+        form.cmbFillingtype.Text = filling;
         return form;
+    }
+
+    /// <summary>
+    /// A dealer of 2011-12 (year 7) and that year's due dates.
+    /// </summary>
+    static void DealerOf2011To12(int code, string name, string challan, string flag)
+    {
+        Dealer(code, name, challan, flag);
+        TestSupport.Exec("update Customer set YearID = 7 where CustomerCode = @c", "@c", code);
+        for (int m = 1; m <= 12; m++)
+            TestSupport.Exec("insert into yearwiseduedates (YearID, MonthID, duedate) values (7, @m, @d)",
+                "@m", m, "@d", new DateTime(m >= 4 ? 2011 : 2012, m, 1).AddMonths(1).AddDays(20));
     }
 
     /// <summary>
