@@ -951,6 +951,17 @@ namespace AuditNew
                     return false;
             return true;
         }
+
+        /// <summary>
+        /// A return sheet's date cell as dd/MM/yyyy text: Excel gives a date cell as its serial
+        /// number (a double); any other value is kept as its text.
+        /// </summary>
+        public string FormatSheetDate(object value)
+        {
+            if (value is double)
+                return DateTime.FromOADate((double)value).ToString("dd/MM/yyyy");
+            return Convert.ToString(value);
+        }
         public void AuditDisplayData09(Form frmname, string Query)
         {
             //Display Data in form

@@ -179,7 +179,7 @@ namespace AuditNew
                     if ((object)shrim.get_Range(Saletax,mv).Value2 != (object)"" && (object)shrim.get_Range(Saletax,mv).Value2 != null)
                     {
                         shSummay.Cells[j, col] = shrim.get_Range(Saletax,mv).Value2;
-                        shSummay.Cells[j, col + 1] = shrim.get_Range(SaleADD,mv).Value2 is double ? string.Format("{0:dd/MM/yyyy}", DateTime.FromOADate((double)shrim.get_Range(SaleADD,mv).Value2)) : Convert.ToString(shrim.get_Range(SaleADD,mv).Value2);
+                        shSummay.Cells[j, col + 1] = Fun.FormatSheetDate(shrim.get_Range(SaleADD,mv).Value2);
                         j++;
                     }
                 }
@@ -195,7 +195,7 @@ namespace AuditNew
                     if ((object)shrim.get_Range(Saletax,mv).Value2 != (object)"" && (object)shrim.get_Range(Saletax,mv).Value2 != null)
                     {
                         shSummay.Cells[j, col] = shrim.get_Range(Saletax,mv).Value2;
-                        shSummay.Cells[j, col + 1] = shrim.get_Range(SaleADD,mv).Value2 is double ? string.Format("{0:dd/MM/yyyy}", DateTime.FromOADate((double)shrim.get_Range(SaleADD,mv).Value2)) : Convert.ToString(shrim.get_Range(SaleADD,mv).Value2);
+                        shSummay.Cells[j, col + 1] = Fun.FormatSheetDate(shrim.get_Range(SaleADD,mv).Value2);
                         j++;
                     }
                 }

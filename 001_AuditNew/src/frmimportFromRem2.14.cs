@@ -9,13 +9,6 @@ namespace AuditNew
 {
     public partial class frmimportFromRem2 : System.Windows.Forms.Form
     {
-        private static string formatRefDate(object v)
-        {
-            if (v is double)
-                return string.Format(("{0:dd/MM/yyyy}"), DateTime.FromOADate((double)v));
-            return Convert.ToString(v);
-        }
-
         /// <summary>
         /// Copies one return's figures from shrim into summary sheets 1 to 3 at column col. Both
         /// col and col + 1 are written (amount and tax, or reference and date), so each return
@@ -268,7 +261,7 @@ namespace AuditNew
                     if (shrim.get_Range(refrnNo, mv).Value2 != "" && shrim.get_Range(refrnNo, mv).Value2 != null)
                     {
                         shSummay.Cells[rowcount, col] = shrim.get_Range(refrnNo, mv).Value2;
-                        shSummay.Cells[rowcount, col + 1] = formatRefDate((object)shrim.get_Range(refrnDate, mv).Value2);
+                        shSummay.Cells[rowcount, col + 1] = Fun.FormatSheetDate((object)shrim.get_Range(refrnDate, mv).Value2);
                         ++rowcount;
                     }
                 }
@@ -286,7 +279,7 @@ namespace AuditNew
                     if (shrim.get_Range(refrnNo, mv).Value2 != "" && shrim.get_Range(refrnNo, mv).Value2 != null)
                     {
                         shSummay.Cells[rowcount, col] = shrim.get_Range(refrnNo, mv).Value2;
-                        shSummay.Cells[rowcount, col + 1] = formatRefDate((object)shrim.get_Range(refrnDate, mv).Value2);
+                        shSummay.Cells[rowcount, col + 1] = Fun.FormatSheetDate((object)shrim.get_Range(refrnDate, mv).Value2);
                         ++rowcount;
                     }
                 }

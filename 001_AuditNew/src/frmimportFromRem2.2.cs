@@ -192,7 +192,7 @@ namespace AuditNew
                     if (shrim.get_Range(number, mv).Value2 != "" && shrim.get_Range(number, mv).Value2 != null)
                     {
                         shSummay.Cells[rowsum, col] = shrim.get_Range(number, mv).Value2;
-                        shSummay.Cells[rowsum, col + 1] = string.Format("{0:dd/MM/yyyy}", shrim.get_Range(date, mv).Value2 is double ? (object)DateTime.FromOADate((double)shrim.get_Range(date, mv).Value2) : Convert.ToString(shrim.get_Range(date, mv).Value2));
+                        shSummay.Cells[rowsum, col + 1] = Fun.FormatSheetDate(shrim.get_Range(date, mv).Value2);
                         rowsum++;
                     }
 
@@ -210,7 +210,7 @@ namespace AuditNew
                     if (shrim.get_Range(number, mv).Value2 != "" && shrim.get_Range(number, mv).Value2 != null)
                     {
                         shSummay.Cells[rowsum, col] = shrim.get_Range(number, mv).Value2;
-                        shSummay.Cells[rowsum, col + 1] = string.Format("{0:dd/MM/yyyy}", shrim.get_Range(date, mv).Value2 is double ? (object)DateTime.FromOADate((double)shrim.get_Range(date, mv).Value2) : Convert.ToString(shrim.get_Range(date, mv).Value2));
+                        shSummay.Cells[rowsum, col + 1] = Fun.FormatSheetDate(shrim.get_Range(date, mv).Value2);
                         rowsum++;
                     }
 

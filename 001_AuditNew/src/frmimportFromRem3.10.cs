@@ -236,7 +236,7 @@ namespace AuditNew
 					if (!string.ReferenceEquals(rimSh.get_Range(cell3).Value2, "") && !ReferenceEquals(rimSh.get_Range(cell3).Value2, null)) {
 						shSummay.Cells[start_i, col] = rimSh.get_Range(cell3).Value2;
 						// The date taken from column O goes beside its amount, in col + 1.
-						shSummay.Cells[start_i, col + 1] = FormatSheetDate(rimSh.get_Range(cell5).Value2);
+						shSummay.Cells[start_i, col + 1] = Fun.FormatSheetDate(rimSh.get_Range(cell5).Value2);
 						start_i = start_i + 1;
 					}
 				}
@@ -249,7 +249,7 @@ namespace AuditNew
 					cell5 = "U" + row;
 					if (!string.ReferenceEquals(rimSh.get_Range(cell3).Value2, "") && !ReferenceEquals(rimSh.get_Range(cell3).Value2, null)) {
 						shSummay.Cells[start_i, col] = rimSh.get_Range(cell3).Value2;
-						shSummay.Cells[start_i, col + 1] = FormatSheetDate(rimSh.get_Range(cell5).Value2);
+						shSummay.Cells[start_i, col + 1] = Fun.FormatSheetDate(rimSh.get_Range(cell5).Value2);
 						start_i = start_i + 1;
 					}
 				}
@@ -258,14 +258,6 @@ namespace AuditNew
 			} catch (Exception ex) {
 				Fun.RaiseError(ex, "addVAT233summarysheet", "frmimportFromRem3.cs");
 			}
-		}
-
-		private static string FormatSheetDate(object value)
-		{
-			if (value is double) {
-				return DateTime.FromOADate((double) value).ToString("dd/MM/yyyy");
-			}
-			return System.Convert.ToString(value);
 		}
 	}
 }

@@ -243,7 +243,7 @@ namespace AuditNew
                     if (shrim.get_Range(cellg, mv).Value2 != "" && shrim.get_Range(cellg, mv).Value2 != null)
                     {
                         shSummay.Cells[r, col] = shrim.get_Range(cellg, mv).Value2;
-                        shSummay.Cells[r, col + 1] = FormatSheetDate(shrim.get_Range(cellv, mv).Value2);
+                        shSummay.Cells[r, col + 1] = Fun.FormatSheetDate(shrim.get_Range(cellv, mv).Value2);
                         r = r + 1;
 
 
@@ -259,7 +259,7 @@ namespace AuditNew
                     if (shrim.get_Range(cellg, mv).Value2 != "" && shrim.get_Range(cellg, mv).Value2 != null)
                     {
                         shSummay.Cells[r, col] = shrim.get_Range(cellg, mv).Value2;
-                        shSummay.Cells[r, col + 1] = FormatSheetDate(shrim.get_Range(cellv, mv).Value2);
+                        shSummay.Cells[r, col + 1] = Fun.FormatSheetDate(shrim.get_Range(cellv, mv).Value2);
                         r = r + 1;
                     }
                 }

@@ -166,7 +166,7 @@ string Z="O"+Incrementor;
 if ((shrim.get_Range(Y,mv).Value2!="")&&( shrim.get_Range(Y,mv).Value2!= null))
 {
 shSummay.Cells[INCR1,col] = shrim.get_Range(Y,mv).Value2;
-shSummay.Cells[INCR1,col + 1] = String.Format("{0:dd/MM/yyyy}", shrim.get_Range(Z,mv).Value2 is double ? (object)DateTime.FromOADate((double)shrim.get_Range(Z,mv).Value2) : Convert.ToString(shrim.get_Range(Z,mv).Value2));
+shSummay.Cells[INCR1,col + 1] = Fun.FormatSheetDate(shrim.get_Range(Z,mv).Value2);
 INCR1++;
 }
 }
@@ -179,7 +179,7 @@ string Z="Y"+Incrementor;
 if ((shrim.get_Range(Y,mv).Value2!="")&&( shrim.get_Range(Y,mv).Value2!= null))
 {
 shSummay.Cells[INCR2,col] = shrim.get_Range(Y,mv).Value2;
-shSummay.Cells[INCR2,col + 1] = String.Format("{0:dd/MM/yyyy}", shrim.get_Range(Z,mv).Value2 is double ? (object)DateTime.FromOADate((double)shrim.get_Range(Z,mv).Value2) : Convert.ToString(shrim.get_Range(Z,mv).Value2));
+shSummay.Cells[INCR2,col + 1] = Fun.FormatSheetDate(shrim.get_Range(Z,mv).Value2);
 INCR2++;
 }
 }

@@ -163,7 +163,7 @@ namespace AuditNew
                     if (!(shrim.get_Range(G).Value2 == "" || shrim.get_Range(G).Value2 == null))
                     {
                         shSummay.Cells[n, col] = shrim.get_Range(G).Value2;
-                        shSummay.Cells[n, col + 1] = string.Format("{0:dd/MM/yyyy}", shrim.get_Range(O).Value2 is double ? (object)DateTime.FromOADate((double)shrim.get_Range(O).Value2) : System.Convert.ToString(shrim.get_Range(O).Value2));
+                        shSummay.Cells[n, col + 1] = Fun.FormatSheetDate(shrim.get_Range(O).Value2);
                         n = n + 1;
                     }
                 }
@@ -177,7 +177,7 @@ namespace AuditNew
                     if (!(shrim.get_Range(K).Value2 == "" || shrim.get_Range(K).Value2 == null))
                     {
                         shSummay.Cells[n, col] = shrim.get_Range(K).Value2;
-                        shSummay.Cells[n, col + 1] = string.Format("{0:dd/MM/yyyy}", shrim.get_Range(U).Value2 is double ? (object)DateTime.FromOADate((double)shrim.get_Range(U).Value2) : System.Convert.ToString(shrim.get_Range(U).Value2));
+                        shSummay.Cells[n, col + 1] = Fun.FormatSheetDate(shrim.get_Range(U).Value2);
                         n = n + 1;
                     }
                 }

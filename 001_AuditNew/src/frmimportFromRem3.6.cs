@@ -214,7 +214,7 @@ namespace AuditNew
 
 					if (shrim.get_Range(amount, mv).Value2 != "" & shrim.get_Range(amount, mv).Value2 != null) {
 						shSummay.Cells[m, col] = shrim.get_Range(amount, mv).Value2;
-						shSummay.Cells[m, col + 1] = string.Format("{0:dd/MM/yyyy}", shrim.get_Range(date_104, mv).Value2 is double ? (object)DateTime.FromOADate((double)shrim.get_Range(date_104, mv).Value2) : Convert.ToString(shrim.get_Range(date_104, mv).Value2));
+						shSummay.Cells[m, col + 1] = Fun.FormatSheetDate(shrim.get_Range(date_104, mv).Value2);
 						m += 1;
 					}
 				}
@@ -231,7 +231,7 @@ namespace AuditNew
 					date_104 = "U" + i.ToString();
 					if (shrim.get_Range(amount, mv).Value2 != "" & shrim.get_Range(amount, mv).Value2 != null) {
 						shSummay.Cells[m, col] = shrim.get_Range(amount, mv).Value2;
-						shSummay.Cells[m, col + 1] = string.Format("{0:dd/MM/yyyy}", shrim.get_Range(date_104, mv).Value2 is double ? (object)DateTime.FromOADate((double)shrim.get_Range(date_104, mv).Value2) : Convert.ToString(shrim.get_Range(date_104, mv).Value2));
+						shSummay.Cells[m, col + 1] = Fun.FormatSheetDate(shrim.get_Range(date_104, mv).Value2);
 						m += 1;
 					}
 				}
