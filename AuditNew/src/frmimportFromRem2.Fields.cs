@@ -24,7 +24,7 @@ namespace AuditNew
         private object missing = System.Reflection.Missing.Value;
         private object misValue = System.Reflection.Missing.Value;
 
-        // The summary workbook (RemFileSummary\...) is wbSummary (frmImportFromRem2.10.cs).
+        // The summary workbook (RemFileSummary\...) is wbSummary (frmimportFromRem2.VAT233SummarySheet.cs).
         private string Dirpath;
         private string filename;
 
