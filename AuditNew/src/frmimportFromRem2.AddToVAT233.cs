@@ -68,7 +68,7 @@ namespace AuditNew
                     // Figures are read from the second worksheet (Sheets is 1-based). Every value
                     // is taken from a fixed cell address, so the workbook must follow this cell
                     // layout exactly.
-                    form1 = (Microsoft.Office.Interop.Excel.Worksheet)bka.Sheets[(object)2];
+                    form1 = (Microsoft.Office.Interop.Excel.Worksheet)bka.Sheets[2];
                     excelCella = form1.Cells;
 
                     r["6A"] = (r["6A"] != System.DBNull.Value ? System.Convert.ToDouble(r["6A"]) : (Int32)0) + Convert.ToDouble((form1.Range["V27"]).Value2);
