@@ -14,7 +14,7 @@ namespace AuditNew
     void addCSTsummarysheet(Excel.Worksheet shrim,long col)
 {
  try{
-shSummay = (Excel.Worksheet)wbSummary.Worksheets[(int)4];
+shSummay = (Excel.Worksheet)wbSummary.Worksheets[4];
 shSummay.Cells[6,col] = shrim.get_Range("V21",mv).Value2;
 shSummay.Cells[7,col] = shrim.get_Range("V22",mv).Value2;
 shSummay.Cells[8,col] = shrim.get_Range("V23",mv).Value2;
@@ -137,7 +137,7 @@ break;
 }
 
 
-shSummay = (Excel.Worksheet)wbSummary.Worksheets[(int)5];
+shSummay = (Excel.Worksheet)wbSummary.Worksheets[5];
 shSummay.Cells[5,col] = shrim.get_Range("Y66",mv).Value2;
 shSummay.Cells[6,col] = shrim.get_Range("Y67",mv).Value2;
 shSummay.Cells[7,col] = shrim.get_Range("Y68",mv).Value2;
