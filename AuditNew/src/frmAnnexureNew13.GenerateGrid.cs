@@ -7,7 +7,7 @@ using System.Windows.Forms;
 namespace AuditNew
 {
 	// GenerateGrid1 of frmAnnexureNew13: the columns of each annexure grid, built as the 2010-12
-	// sibling frmAnnexureNew builds them (frmAnnexureNewE.cs), with the column names, positions and
+	// sibling frmAnnexureNew builds them (frmAnnexureNew.GenerateGrid.cs), with the column names, positions and
 	// lists that this form's SetDataIntoGrid, Ok_*, makeDetailCalc, import and TIN checks use.
 	public partial class frmAnnexureNew13
 	{
