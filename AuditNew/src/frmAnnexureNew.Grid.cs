@@ -13,7 +13,7 @@ namespace AuditNew
 {
     /// <summary>
     /// The annexure grid: its rows shown from the tables, totals, row editing, and OK/Cancel of the grid panel,
-    /// as in frmAnnexureNew13.8.cs/.9.cs/.10.cs.
+    /// as in frmAnnexureNew13.FillGrid.cs/.GridCalculation.cs/.Dgv1Events.cs.
     /// </summary>
     public partial class frmAnnexureNew : System.Windows.Forms.Form, AuditNew.Interfaces.Itest
     {

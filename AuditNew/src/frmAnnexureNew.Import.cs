@@ -10,7 +10,7 @@ using System.Data.OleDb;
 namespace AuditNew
 {
     /// <summary>
-    /// Import of a filled annexure workbook and the template copy, as in frmAnnexureNew13.15.cs/.17.cs/.18.cs.
+    /// Import of a filled annexure workbook and the template copy, as in frmAnnexureNew13.ImportButton.cs/.ImportJButton.cs/.ImportJ.cs.
     /// </summary>
     public partial class frmAnnexureNew : System.Windows.Forms.Form, AuditNew.Interfaces.Itest
     {

@@ -12,7 +12,7 @@ namespace AuditNew
 {
     /// <summary>
     /// OK of the grids this form's own pieces have no handler for (A-A1/B-B1, H, I, J, K) and of the
-    /// set-off text panel, as in frmAnnexureNew13.11.cs/.12.cs/.13.cs; H and I keep the supplier by its id,
+    /// set-off text panel, as in frmAnnexureNew13.OkSectionsAToE.cs/.OkSectionsEToH.cs/.OkSectionsIToK.cs; H and I keep the supplier by its id,
     /// as the 2009-10 form does (frmAnnexure.OkSectionsEToK.cs: Ok_HH_1, Ok_II_1, GetSupplierID(1), GetSupplierTIN).
     /// </summary>
     public partial class frmAnnexureNew : System.Windows.Forms.Form, AuditNew.Interfaces.Itest

@@ -9,7 +9,7 @@ namespace AuditNew
 {
     /// <summary>
     /// The Annexure J panel (customer/supplier-wise lists), the blank annexure templates and the dealer name
-    /// look-up, as in frmAnnexureNew13.14.cs.
+    /// look-up, as in frmAnnexureNew13.PanelJ.cs.
     /// </summary>
     public partial class frmAnnexureNew : System.Windows.Forms.Form, AuditNew.Interfaces.Itest
     {

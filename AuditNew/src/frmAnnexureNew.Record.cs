@@ -9,7 +9,7 @@ namespace AuditNew
 {
     /// <summary>
     /// The annexures of a 2010-11/2011-12 audit: load, display, totals, Add/Save/Cancel and "save all",
-    /// as in the 2012-13 sibling frmAnnexureNew13 (frmAnnexureNew13.2.cs/.5.cs) against this format's
+    /// as in the 2012-13 sibling frmAnnexureNew13 (frmAnnexureNew13.LoadAndTotals.cs/.SaveRecord.cs) against this format's
     /// *new tables and the audit of frmPart1New; the TDS, H and I tables keep the employer and supplier
     /// by id, read as the 2009-10 form frmAnnexure reads them.
     /// </summary>

@@ -10,7 +10,7 @@ using VB = Microsoft.VisualBasic;
 namespace AuditNew
 {
     /// <summary>
-    /// Writes every annexure table of the audit from the form's tables, as in frmAnnexureNew13.ds.cs
+    /// Writes every annexure table of the audit from the form's tables, as in frmAnnexureNew13.SaveGrid.cs
     /// (TDS, H and I by employer/supplier id as in the 2009-10 frmAnnexure; the submission with its enclosures).
     /// </summary>
     public partial class frmAnnexureNew : System.Windows.Forms.Form, AuditNew.Interfaces.Itest

@@ -13,7 +13,7 @@ using System.Data.SqlClient;
 namespace AuditNew
 {
     /// <summary>
-    /// The TIN checks of the grids and the dragging of the panels, as in frmAnnexureNew13.19.cs/.20.cs.
+    /// The TIN checks of the grids and the dragging of the panels, as in frmAnnexureNew13.Tin.cs/.TinConsolidation.cs.
     /// </summary>
     public partial class frmAnnexureNew : System.Windows.Forms.Form, AuditNew.Interfaces.Itest
     {

@@ -7,7 +7,7 @@ using AuditNew.Interfaces;
 namespace AuditNew
 {
     /// <summary>
-    /// What a save of the annexures carries into Part 1 and the schedules, as in frmAnnexureNew13.3.cs/.4.cs.
+    /// What a save of the annexures carries into Part 1 and the schedules, as in frmAnnexureNew13.UpdateSchedules.cs/.UpdatePart1.cs.
     /// </summary>
     public partial class frmAnnexureNew : System.Windows.Forms.Form, AuditNew.Interfaces.Itest
     {
