@@ -482,7 +482,7 @@ namespace AuditNew
             {
                 // The name is stripped of apostrophes before both the lookup and the insert, so
                 // stored names never contain them.
-                EmpName = System.Text.RegularExpressions.Regex.Replace(Convert.ToString(EmpName), "'", "");
+                EmpName = System.Text.RegularExpressions.Regex.Replace(EmpName, "'", "");
                 string ssql = "SELECT EmployerID,EmployerName,Address,TINNo FROM EmployerMaster WHERE EmployerName=@EmployerName";
                 Da = new SqlDataAdapter(ssql, Con);
                 Da.SelectCommand.Parameters.AddWithValue("@EmployerName", EmpName);
@@ -536,9 +536,9 @@ namespace AuditNew
                     if (Con.State == ConnectionState.Open) Con.Close();
                     Con.Open();
                     SqlCommand cmd = new SqlCommand("INSERT INTO EmployerMaster (TINNo, EmployerName, Address) VALUES (@TINNo, @EmployerName, @Address)", Con);
-                    cmd.Parameters.AddWithValue("@TINNo", Convert.ToString(tin));
+                    cmd.Parameters.AddWithValue("@TINNo", tin);
                     cmd.Parameters.AddWithValue("@EmployerName", EmpName);
-                    cmd.Parameters.AddWithValue("@Address", Convert.ToString(Add));
+                    cmd.Parameters.AddWithValue("@Address", Add);
                     cmd.ExecuteReader();
                     Con.Close();
                     // The new EmployerID is got by running this lookup again by name. The second
@@ -558,7 +558,7 @@ namespace AuditNew
                 string suppName = str;
                 str = "SELECT TINCST FROM Supplier WHERE SupplierName=@SupplierName";
                 Da = new SqlDataAdapter(str, Con);
-                Da.SelectCommand.Parameters.AddWithValue("@SupplierName", Convert.ToString(suppName));
+                Da.SelectCommand.Parameters.AddWithValue("@SupplierName", suppName);
                 Ds = new DataSet();
                 Da.Fill(Ds, "rs");
                 rs = (Ds.Tables["rs"]);
@@ -580,7 +580,7 @@ namespace AuditNew
                 string suppName = str;
                 str = "SELECT TINVAT FROM Supplier WHERE SupplierName=@SupplierName";
                 Da = new SqlDataAdapter(str, Con);
-                Da.SelectCommand.Parameters.AddWithValue("@SupplierName", Convert.ToString(suppName));
+                Da.SelectCommand.Parameters.AddWithValue("@SupplierName", suppName);
                 Ds = new DataSet();
                 Da.Fill(Ds, "rs");
                 rs = (Ds.Tables["rs"]);
@@ -601,7 +601,7 @@ namespace AuditNew
             {
                 string ssql = "SELECT SupplierID,SupplierName,TINCST FROM Supplier WHERE SupplierName=@SupplierName";
                 Da = new SqlDataAdapter(ssql, Con);
-                Da.SelectCommand.Parameters.AddWithValue("@SupplierName", Convert.ToString(suppName));
+                Da.SelectCommand.Parameters.AddWithValue("@SupplierName", suppName);
                 Ds = new DataSet();
                 Da.Fill(Ds, "rs");
                 rs1 = (Ds.Tables["rs"]);
@@ -618,7 +618,7 @@ namespace AuditNew
                         if (Con.State == ConnectionState.Closed) Con.Open(); 
                         SqlCommand qq = new SqlCommand("UPDATE Supplier SET TINCST=@TINCST where SupplierName=@SupplierName", Con);
                         qq.Parameters.AddWithValue("@TINCST", Convert.ToString(rs1.Rows[0]["TINCST"]));
-                        qq.Parameters.AddWithValue("@SupplierName", Convert.ToString(suppName));
+                        qq.Parameters.AddWithValue("@SupplierName", suppName);
                         qq.ExecuteReader();
                         Con.Close();
                     }
@@ -634,8 +634,8 @@ namespace AuditNew
                     if (Con.State == ConnectionState.Open) Con.Close();
                     Con.Open();
                     SqlCommand cmd = new SqlCommand("INSERT INTO Supplier (TINCST, SupplierName) VALUES (@TINCST, @SupplierName)", Con);
-                    cmd.Parameters.AddWithValue("@TINCST", Convert.ToString(tin));
-                    cmd.Parameters.AddWithValue("@SupplierName", Convert.ToString(suppName));
+                    cmd.Parameters.AddWithValue("@TINCST", tin);
+                    cmd.Parameters.AddWithValue("@SupplierName", suppName);
                     cmd.ExecuteReader();
                     Con.Close();
                     // The new SupplierID is read back by calling this method again with the same
@@ -655,7 +655,7 @@ namespace AuditNew
             {
                 string ssql = "SELECT SupplierID, TINVAT FROM Supplier WHERE SupplierName=@SupplierName";
                 Da = new SqlDataAdapter(ssql, Con);
-                Da.SelectCommand.Parameters.AddWithValue("@SupplierName", Convert.ToString(suppName));
+                Da.SelectCommand.Parameters.AddWithValue("@SupplierName", suppName);
                 Ds = new DataSet();
                 Da.Fill(Ds, "rs");
                 rs1 = (Ds.Tables["rs"]);
@@ -675,8 +675,8 @@ namespace AuditNew
                     rs = (Ds.Tables["rsSupp"]);
                     if (Con.State == ConnectionState.Closed) Con.Open();
                     SqlCommand cmd = new SqlCommand("INSERT INTO Supplier (TINVAT, SupplierName) VALUES (@TINVAT, @SupplierName)", Con);
-                    cmd.Parameters.AddWithValue("@TINVAT", Convert.ToString(tin));
-                    cmd.Parameters.AddWithValue("@SupplierName", Convert.ToString(suppName));
+                    cmd.Parameters.AddWithValue("@TINVAT", tin);
+                    cmd.Parameters.AddWithValue("@SupplierName", suppName);
                     cmd.ExecuteReader();
                     Con.Close();
                     // The new SupplierID is read back by calling this method again by name once
