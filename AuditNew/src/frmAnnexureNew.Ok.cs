@@ -244,7 +244,7 @@ namespace AuditNew
             {
                 string ssql = "SELECT SupplierID,SupplierName,TINCST FROM Supplier WHERE SupplierName=@SupplierName";
                 Da = new SqlDataAdapter(ssql, Con);
-                Da.SelectCommand.Parameters.AddWithValue("@SupplierName", Convert.ToString(suppName));
+                Da.SelectCommand.Parameters.AddWithValue("@SupplierName", suppName);
                 Ds = new DataSet();
                 Da.Fill(Ds, "rs");
                 rs1 = (Ds.Tables["rs"]);
@@ -261,7 +261,7 @@ namespace AuditNew
                         if (Con.State == ConnectionState.Closed) Con.Open(); 
                         SqlCommand qq = new SqlCommand("UPDATE Supplier SET TINCST=@TINCST where SupplierName=@SupplierName", Con);
                         qq.Parameters.AddWithValue("@TINCST", Convert.ToString(rs1.Rows[0]["TINCST"]));
-                        qq.Parameters.AddWithValue("@SupplierName", Convert.ToString(suppName));
+                        qq.Parameters.AddWithValue("@SupplierName", suppName);
                         qq.ExecuteReader();
                         Con.Close();
                     }
@@ -277,8 +277,8 @@ namespace AuditNew
                     if (Con.State == ConnectionState.Open) Con.Close();
                     Con.Open();
                     SqlCommand cmd = new SqlCommand("INSERT INTO Supplier (TINCST, SupplierName) VALUES (@TINCST, @SupplierName)", Con);
-                    cmd.Parameters.AddWithValue("@TINCST", Convert.ToString(tin));
-                    cmd.Parameters.AddWithValue("@SupplierName", Convert.ToString(suppName));
+                    cmd.Parameters.AddWithValue("@TINCST", tin);
+                    cmd.Parameters.AddWithValue("@SupplierName", suppName);
                     cmd.ExecuteReader();
                     Con.Close();
                     // The new SupplierID is read back by calling this method again with the same
@@ -298,7 +298,7 @@ namespace AuditNew
             {
                 string ssql = "SELECT SupplierID, TINVAT FROM Supplier WHERE SupplierName=@SupplierName";
                 Da = new SqlDataAdapter(ssql, Con);
-                Da.SelectCommand.Parameters.AddWithValue("@SupplierName", Convert.ToString(suppName));
+                Da.SelectCommand.Parameters.AddWithValue("@SupplierName", suppName);
                 Ds = new DataSet();
                 Da.Fill(Ds, "rs");
                 rs1 = (Ds.Tables["rs"]);
@@ -318,8 +318,8 @@ namespace AuditNew
                     rs = (Ds.Tables["rsSupp"]);
                     if (Con.State == ConnectionState.Closed) Con.Open();
                     SqlCommand cmd = new SqlCommand("INSERT INTO Supplier (TINVAT, SupplierName) VALUES (@TINVAT, @SupplierName)", Con);
-                    cmd.Parameters.AddWithValue("@TINVAT", Convert.ToString(tin));
-                    cmd.Parameters.AddWithValue("@SupplierName", Convert.ToString(suppName));
+                    cmd.Parameters.AddWithValue("@TINVAT", tin);
+                    cmd.Parameters.AddWithValue("@SupplierName", suppName);
                     cmd.ExecuteReader();
                     Con.Close();
                     // The new SupplierID is read back by calling this method again by name once
@@ -793,7 +793,7 @@ namespace AuditNew
                 string suppName = str;
                 str = "SELECT TINCST FROM Supplier WHERE SupplierName=@SupplierName";
                 Da = new SqlDataAdapter(str, Con);
-                Da.SelectCommand.Parameters.AddWithValue("@SupplierName", Convert.ToString(suppName));
+                Da.SelectCommand.Parameters.AddWithValue("@SupplierName", suppName);
                 Ds = new DataSet();
                 Da.Fill(Ds, "rs");
                 rs = (Ds.Tables["rs"]);

@@ -215,7 +215,7 @@ namespace AuditNew
                 {
                     // Apostrophes are removed before both the lookup and the insert, so "O'Neil"
                     // and "ONeil" resolve to the same record.
-                    EmpName = Regex.Replace(Convert.ToString(EmpName), "'", "");
+                    EmpName = Regex.Replace(EmpName, "'", "");
                     Qry = "SELECT EmployerID,EmployerName,Address,TINNo FROM EmployerMaster WHERE EmployerName=@EmployerName";
                     ename = EmpName;
                     Da = new SqlDataAdapter(Qry, Con);
@@ -262,7 +262,7 @@ namespace AuditNew
                         // The recursive call reads back the ID given to the new row. It finds the
                         // row by name on this second pass, so the recursion stops after one level
                         // as long as the insert succeeded.
-                        functionReturnValue = (int)Convert.ToInt64(GetEmployerID(EmpName, tin, Add));
+                        functionReturnValue = (int)GetEmployerID(EmpName, tin, Add);
                     }
                 }
             }
