@@ -405,7 +405,7 @@ namespace AuditNew
                 {
                     // Single quotes are removed before the lookup. The rsAnnCtmp rows built in
                     // Ok_CC_1 strip the name the same way, so both places use the same name.
-                    EmpName = Regex.Replace(Convert.ToString(EmpName), "'", "");
+                    EmpName = Regex.Replace(EmpName, "'", "");
 
                     string str = "SELECT EmployerID,EmployerName,Address,TINNo FROM EmployerMaster WHERE EmployerName=@EmployerName";
 
