@@ -249,13 +249,13 @@ namespace AuditNew
 			Shape2.FillColor = System.Drawing.Color.Black; 
 			Shape2.Location = new System.Drawing.Point(32, 691); 
 			Shape2.Name = "Shape2"; 
-			Shape2.Size = new System.Drawing.Size((int) 633, (int) 309); 
+			Shape2.Size = new System.Drawing.Size(633, 309); 
 
 			AutoScaleDimensions = new System.Drawing.SizeF(7f, 13f); 
 			AutoScaleMode = AutoScaleMode.Font; 
 			BackColor = System.Drawing.Color.WhiteSmoke; 
 			BackgroundImageLayout = ImageLayout.Stretch; 
-			ClientSize = new System.Drawing.Size((int) 1028, (int) 587); 
+			ClientSize = new System.Drawing.Size(1028, 587); 
 			ControlBox = false; 
 			Controls.Add(panel1); 
 			Controls.Add(label1); 
