@@ -40,7 +40,7 @@ namespace AuditNew
 			this._Label7_0.Location = new System.Drawing.Point(210, 118);
 			this._Label7_0.Name = "_Label7_0";
 			this._Label7_0.RightToLeft = System.Windows.Forms.RightToLeft.No;
-			this._Label7_0.Size = new System.Drawing.Size(m_FormID, 17);
+			this._Label7_0.Size = new System.Drawing.Size(53, 17);
 			this._Label7_0.TabIndex = 1081;
 			this._Label7_0.Text = "FROM";
 			this._Label7_0.TextAlign = System.Drawing.ContentAlignment.TopCenter;

@@ -534,8 +534,8 @@ namespace AuditNew
             this._Line17_1.BorderColor = System.Drawing.SystemColors.WindowText;
             this._Line17_1.Enabled = false;
             this._Line17_1.Name = "_Line17_1";
-            this._Line17_1.X1 = (float) m_FormID;
-            this._Line17_1.X2 = (float) m_FormID;
+            this._Line17_1.X1 = 53;
+            this._Line17_1.X2 = 53;
             this._Line17_1.Y1 = (float) (3659);
             this._Line17_1.Y2 = (float) (4078);
             this._Line16_2.BorderColor = System.Drawing.SystemColors.WindowText;
