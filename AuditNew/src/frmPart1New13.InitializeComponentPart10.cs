@@ -33,7 +33,7 @@ namespace AuditNew
 			_Label7_0.Location = new System.Drawing.Point(210, 118);
 			_Label7_0.Name = "_Label7_0";
 			_Label7_0.RightToLeft = System.Windows.Forms.RightToLeft.No;
-			_Label7_0.Size = new System.Drawing.Size(m_FormID, 17);
+			_Label7_0.Size = new System.Drawing.Size(53, 17);
 			_Label7_0.TabIndex = 1081;
 			_Label7_0.Text = "FROM";
 			_Label7_0.TextAlign = System.Drawing.ContentAlignment.TopCenter;

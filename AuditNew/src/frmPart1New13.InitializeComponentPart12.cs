@@ -440,8 +440,8 @@ namespace AuditNew
 			_Line17_1.BorderColor = System.Drawing.SystemColors.WindowText;
 			_Line17_1.Enabled = false;
 			_Line17_1.Name = "_Line17_1";
-			this._Line17_1.X1 = m_FormID;
-			this._Line17_1.X2 = m_FormID;
+			this._Line17_1.X1 = 53;
+			this._Line17_1.X2 = 53;
 			this._Line17_1.Y1 = 3659;
 			this._Line17_1.Y2 = 4078;
 			_Line16_2.BorderColor = System.Drawing.SystemColors.WindowText;
