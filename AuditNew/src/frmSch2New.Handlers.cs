@@ -8,8 +8,8 @@ namespace AuditNew
 {
     /// <summary>
     /// The handlers the designer of frmSch2New wires, its detail grid and moveRecod: the same
-    /// code as its 2012-13 sibling frmSch2New (frmSch2New.2.cs/.3.cs), reading the audit id
-    /// of frmPart1New.
+    /// code as its 2012-13 sibling frmSch2New13 (frmSch2New13.Handlers.cs and .GridPanel.cs),
+    /// reading the audit id of frmPart1New.
     /// </summary>
     public partial class frmSch2New : Form, Itest
     {

@@ -5,7 +5,7 @@ using System.Data.SqlClient;
 namespace AuditNew
 {
     // Members of Schedule II (2012-13) that its pieces use but none declares, as in frmSch2New,
-    // and the constructor that runs the designer layout (InitializeComponent, frmSch2New13.4.cs).
+    // and the constructor that runs the designer layout (frmSch2New13.InitializeComponent.cs).
     public partial class frmSch2New13
     {
         IContainer components = null;
