@@ -159,17 +159,17 @@ namespace AuditNew
                     for (; k1 < rsBtn0.Rows.Count; k1++)
                     {
                         Datagrid.Rows.Add();
-                        Datagrid.Rows[k1].Cells[Convert.ToString("DESCRIPTION")].Value = rsBtn0.Rows[k1]["description"].ToString();
-                        Datagrid.Rows[k1].Cells[Convert.ToString("RATE")].Value = rsBtn0.Rows[k1]["Rate"].ToString();
-                        Datagrid.Rows[k1].Cells[Convert.ToString("TAXABLE")].Value = rsBtn0.Rows[k1]["Taxable"].ToString();
-                        Datagrid.Rows[k1].Cells[Convert.ToString("QTY")].Value = rsBtn0.Rows[k1]["qty"].ToString();
-                        Datagrid.Rows[k1].Cells[Convert.ToString("TAX")].Value = rsBtn0.Rows[k1]["Tax"].ToString();
-                        Datagrid.Rows[k1].Cells[Convert.ToString("SETOFF")].Value = rsBtn0.Rows[k1]["SetOff"].ToString();
-                        Datagrid.Rows[k1].Cells[Convert.ToString("TAXABLE1")].Value = rsBtn0.Rows[k1]["Taxable1"].ToString();
-                        Datagrid.Rows[k1].Cells[Convert.ToString("GROSS")].Value = rsBtn0.Rows[k1]["Gross"].ToString();
-                        Datagrid.Rows[k1].Cells[Convert.ToString("TAX1")].Value = rsBtn0.Rows[k1]["Tax1"].ToString();
-                        Datagrid.Rows[k1].Cells[Convert.ToString("SETOFF1")].Value = rsBtn0.Rows[k1]["SetOff1"].ToString();
-                        Datagrid.Rows[k1].Cells[Convert.ToString("DIFF")].Value = rsBtn0.Rows[k1]["Diff"].ToString();
+                        Datagrid.Rows[k1].Cells["DESCRIPTION"].Value = rsBtn0.Rows[k1]["description"].ToString();
+                        Datagrid.Rows[k1].Cells["RATE"].Value = rsBtn0.Rows[k1]["Rate"].ToString();
+                        Datagrid.Rows[k1].Cells["TAXABLE"].Value = rsBtn0.Rows[k1]["Taxable"].ToString();
+                        Datagrid.Rows[k1].Cells["QTY"].Value = rsBtn0.Rows[k1]["qty"].ToString();
+                        Datagrid.Rows[k1].Cells["TAX"].Value = rsBtn0.Rows[k1]["Tax"].ToString();
+                        Datagrid.Rows[k1].Cells["SETOFF"].Value = rsBtn0.Rows[k1]["SetOff"].ToString();
+                        Datagrid.Rows[k1].Cells["TAXABLE1"].Value = rsBtn0.Rows[k1]["Taxable1"].ToString();
+                        Datagrid.Rows[k1].Cells["GROSS"].Value = rsBtn0.Rows[k1]["Gross"].ToString();
+                        Datagrid.Rows[k1].Cells["TAX1"].Value = rsBtn0.Rows[k1]["Tax1"].ToString();
+                        Datagrid.Rows[k1].Cells["SETOFF1"].Value = rsBtn0.Rows[k1]["SetOff1"].ToString();
+                        Datagrid.Rows[k1].Cells["DIFF"].Value = rsBtn0.Rows[k1]["Diff"].ToString();
                     }
                 }
                 else
@@ -212,7 +212,7 @@ namespace AuditNew
 						Column1.HeaderText = "DESCRIPTION";
 						Column1.Width = Column1.MinimumWidth;
 						Column1.Visible = false;
-						Column1.MaxInputLength = (int) 500;
+						Column1.MaxInputLength = 500;
 					}
 					Datagrid.Columns.Add(Column1);
 					//rate
@@ -220,8 +220,8 @@ namespace AuditNew
 					{
 						Column2.Name = "RATE";
 						Column2.HeaderText = "Rate of Tax";
-						Column2.Width = (int) 150;
-						Column2.MaxInputLength = (int) 15;
+						Column2.Width = 150;
+						Column2.MaxInputLength = 15;
 					}
 					Datagrid.Columns.Add(Column2);
 					//taxable
@@ -229,8 +229,8 @@ namespace AuditNew
 					{
 						Column3.Name = "TAXABLE";
 						Column3.HeaderText = "Taxable Value";
-						Column3.Width = (int) 150;
-						Column3.MaxInputLength = (int) 15;
+						Column3.Width = 150;
+						Column3.MaxInputLength = 15;
 					}
 					Datagrid.Columns.Add(Column3);
 					//TAX
@@ -238,8 +238,8 @@ namespace AuditNew
 					{
 						Column4.Name = "TAX";
 						Column4.HeaderText = "Tax Amount";
-						Column4.Width = (int) 150;
-						Column4.MaxInputLength = (int) 15;
+						Column4.Width = 150;
+						Column4.MaxInputLength = 15;
 					}
 					Datagrid.Columns.Add(Column4);
 					System.Windows.Forms.DataGridViewTextBoxColumn Column5 = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -248,15 +248,15 @@ namespace AuditNew
 						Column5.HeaderText = "S/Off in Return";
 						Column5.Width = Column5.MinimumWidth;
 						Column5.Visible = false;
-						Column5.MaxInputLength = (int) 15;
+						Column5.MaxInputLength = 15;
 					}
 					Datagrid.Columns.Add(Column5);
 					System.Windows.Forms.DataGridViewTextBoxColumn Column6 = new System.Windows.Forms.DataGridViewTextBoxColumn();
 					{
 						Column6.Name = "TAXABLE1";
 						Column6.HeaderText = "Tax.Value As per Audit";
-						Column6.Width = (int) 250;
-						Column6.MaxInputLength = (int) 15;
+						Column6.Width = 250;
+						Column6.MaxInputLength = 15;
 					}
 					Datagrid.Columns.Add(Column6);
 					//quantity
@@ -266,7 +266,7 @@ namespace AuditNew
 						Column7.HeaderText = "Quantity";
 						Column7.Width = Column7.MinimumWidth;
 						Column7.Visible = false;
-						Column7.MaxInputLength = (int) 15;
+						Column7.MaxInputLength = 15;
 					}
 					Datagrid.Columns.Add(Column7);
 					//tax1
@@ -274,8 +274,8 @@ namespace AuditNew
 					{
 						Column8.Name = "TAX1";
 						Column8.HeaderText = "Tax As per Audit";
-						Column8.Width = (int) 200;
-						Column8.MaxInputLength = (int) 15;
+						Column8.Width = 200;
+						Column8.MaxInputLength = 15;
 					}
 					Datagrid.Columns.Add(Column8);
 					System.Windows.Forms.DataGridViewTextBoxColumn Column9 = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -284,15 +284,15 @@ namespace AuditNew
 						Column9.HeaderText = "S/Off in Audit";
 						Column9.Width = Column9.MinimumWidth;
 						Column9.Visible = false;
-						Column9.MaxInputLength = (int) 15;
+						Column9.MaxInputLength = 15;
 					}
 					Datagrid.Columns.Add(Column9);
 					System.Windows.Forms.DataGridViewTextBoxColumn Column10 = new System.Windows.Forms.DataGridViewTextBoxColumn();
 					{
 						Column10.Name = "DIFF";
 						Column10.HeaderText = "Difference";
-						Column10.Width = (int) 100;
-						Column10.MaxInputLength = (int) 15;
+						Column10.Width = 100;
+						Column10.MaxInputLength = 15;
 					}
 					Datagrid.Columns.Add(Column10);
                     System.Windows.Forms.DataGridViewTextBoxColumn Column11 = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -301,7 +301,7 @@ namespace AuditNew
                         Column11.HeaderText = "GROSS";
                         Column11.Width = Column11.MinimumWidth;
                         Column11.Visible = false;
-                        Column11.MaxInputLength = (int)15;
+                        Column11.MaxInputLength = 15;
                     }
                     Datagrid.Columns.Add(Column11);
 				}
@@ -316,7 +316,7 @@ namespace AuditNew
                         Column1.HeaderText = "DESCRIPTION";
                         Column1.Width = Column1.MinimumWidth;
                         Column1.Visible = false;
-                        Column1.MaxInputLength = (int)500;
+                        Column1.MaxInputLength = 500;
                     }
                     Datagrid.Columns.Add(Column1);
                     //rate
@@ -324,8 +324,8 @@ namespace AuditNew
                     {
                         Column2.Name = "RATE";
                         Column2.HeaderText = "Rate of Tax";
-                        Column2.Width = (int)150;
-                        Column2.MaxInputLength = (int)15;
+                        Column2.Width = 150;
+                        Column2.MaxInputLength = 15;
                     }
                     Datagrid.Columns.Add(Column2);
                     //taxable
@@ -333,8 +333,8 @@ namespace AuditNew
                     {
                         Column3.Name = "TAXABLE";
                         Column3.HeaderText = "Taxable Purchase Price";
-                        Column3.Width = (int)250;
-                        Column3.MaxInputLength = (int)15;
+                        Column3.Width = 250;
+                        Column3.MaxInputLength = 15;
                     }
                     Datagrid.Columns.Add(Column3);
                     //TAX
@@ -342,8 +342,8 @@ namespace AuditNew
                     {
                         Column4.Name = "TAX";
                         Column4.HeaderText = "Tax Amount";
-                        Column4.Width = (int)150;
-                        Column4.MaxInputLength = (int)15;
+                        Column4.Width = 150;
+                        Column4.MaxInputLength = 15;
                     }
                     Datagrid.Columns.Add(Column4);
                     System.Windows.Forms.DataGridViewTextBoxColumn Column5 = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -352,15 +352,15 @@ namespace AuditNew
                         Column5.HeaderText = "S/Off in Return";
                         Column5.Width = Column5.MinimumWidth;
                         Column5.Visible = false;
-                        Column5.MaxInputLength = (int)15;
+                        Column5.MaxInputLength = 15;
                     }
                     Datagrid.Columns.Add(Column5);
                     System.Windows.Forms.DataGridViewTextBoxColumn Column6 = new System.Windows.Forms.DataGridViewTextBoxColumn();
                     {
                         Column6.Name = "TAXABLE1";
                         Column6.HeaderText = "Tax.Value As per Audit";
-                        Column6.Width = (int)250;
-                        Column6.MaxInputLength = (int)15;
+                        Column6.Width = 250;
+                        Column6.MaxInputLength = 15;
                     }
                     Datagrid.Columns.Add(Column6);
                     //quantity
@@ -370,7 +370,7 @@ namespace AuditNew
                         Column7.HeaderText = "Quantity";
                         Column7.Width = Column7.MinimumWidth;
                         Column7.Visible = false;
-                        Column7.MaxInputLength = (int)15;
+                        Column7.MaxInputLength = 15;
                     }
                     Datagrid.Columns.Add(Column7);
                     //tax1
@@ -378,8 +378,8 @@ namespace AuditNew
                     {
                         Column8.Name = "TAX1";
                         Column8.HeaderText = "Tax As per Audit";
-                        Column8.Width = (int)250;
-                        Column8.MaxInputLength = (int)15;
+                        Column8.Width = 250;
+                        Column8.MaxInputLength = 15;
                     }
                     Datagrid.Columns.Add(Column8);
                     System.Windows.Forms.DataGridViewTextBoxColumn Column9 = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -388,15 +388,15 @@ namespace AuditNew
                         Column9.HeaderText = "S/Off in Audit";
                         Column9.Width = Column9.MinimumWidth;
                         Column9.Visible = false;
-                        Column9.MaxInputLength = (int)15;
+                        Column9.MaxInputLength = 15;
                     }
                     Datagrid.Columns.Add(Column9);
                     System.Windows.Forms.DataGridViewTextBoxColumn Column10 = new System.Windows.Forms.DataGridViewTextBoxColumn();
                     {
                         Column10.Name = "DIFF";
                         Column10.HeaderText = "Difference";
-                        Column10.Width = (int)100;
-                        Column10.MaxInputLength = (int)15;
+                        Column10.Width = 100;
+                        Column10.MaxInputLength = 15;
                     }
                     Datagrid.Columns.Add(Column10);
                     System.Windows.Forms.DataGridViewTextBoxColumn Column11 = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -405,7 +405,7 @@ namespace AuditNew
                         Column11.HeaderText = "GROSS";
                         Column11.Width = Column11.MinimumWidth;
                         Column11.Visible = false;
-                        Column11.MaxInputLength = (int)15;
+                        Column11.MaxInputLength = 15;
                     }
                     Datagrid.Columns.Add(Column11);
                 }
