@@ -458,13 +458,13 @@ namespace AuditNew
                         x["Taxable"] = Convert.ToString(Datagrid.Rows[ss].Cells["TAXABLE"].Value);
                         // If row ss's hidden QTY cell is empty, that saved row gets "0". The
                         // SETOFF, GROSS and SETOFF1 lines below follow the same rule.
-                        x["qty"] = Datagrid.Rows[ss].Cells["QTY"].Value == null ? Convert.ToString("0") : Convert.ToString(Datagrid.Rows[ss].Cells["QTY"].Value);
+                        x["qty"] = Datagrid.Rows[ss].Cells["QTY"].Value == null ? "0" : Convert.ToString(Datagrid.Rows[ss].Cells["QTY"].Value);
                         x["Tax"] = Convert.ToString(Datagrid.Rows[ss].Cells["TAX"].Value);
-                        x["SetOff"] = Datagrid.Rows[ss].Cells["SETOFF"].Value == null ? Convert.ToString("0") : Convert.ToString(Datagrid.Rows[ss].Cells["SETOFF"].Value);
+                        x["SetOff"] = Datagrid.Rows[ss].Cells["SETOFF"].Value == null ? "0" : Convert.ToString(Datagrid.Rows[ss].Cells["SETOFF"].Value);
                         x["Taxable1"] = Convert.ToString(Datagrid.Rows[ss].Cells["TAXABLE1"].Value);
-                        x["Gross"] = Datagrid.Rows[ss].Cells["GROSS"].Value == null ? Convert.ToString("0") : Convert.ToString(Datagrid.Rows[ss].Cells["GROSS"].Value);
+                        x["Gross"] = Datagrid.Rows[ss].Cells["GROSS"].Value == null ? "0" : Convert.ToString(Datagrid.Rows[ss].Cells["GROSS"].Value);
                         x["Tax1"] = Convert.ToString(Datagrid.Rows[ss].Cells["TAX1"].Value);
-                        x["SetOff1"] = Datagrid.Rows[ss].Cells["SETOFF1"].Value == null ? Convert.ToString("0") : Convert.ToString(Datagrid.Rows[ss].Cells["SETOFF1"].Value);
+                        x["SetOff1"] = Datagrid.Rows[ss].Cells["SETOFF1"].Value == null ? "0" : Convert.ToString(Datagrid.Rows[ss].Cells["SETOFF1"].Value);
                         x["Diff"] = Convert.ToString(Datagrid.Rows[ss].Cells["DIFF"].Value);
                         rsBtn1.Rows.Add(x);
                     }
@@ -489,13 +489,13 @@ namespace AuditNew
                         x["description"] = Convert.ToString(Datagrid.Rows[ss].Cells["DESCRIPTION"].Value);
                         x["Rate"] = Convert.ToString(Datagrid.Rows[ss].Cells["RATE"].Value);
                         x["Taxable"] = Convert.ToString(Datagrid.Rows[ss].Cells["TAXABLE"].Value);
-                        x["qty"] = Datagrid.Rows[ss].Cells["QTY"].Value == null ? Convert.ToString("0") : Convert.ToString(Datagrid.Rows[ss].Cells["QTY"].Value);
+                        x["qty"] = Datagrid.Rows[ss].Cells["QTY"].Value == null ? "0" : Convert.ToString(Datagrid.Rows[ss].Cells["QTY"].Value);
                         x["Tax"] = Convert.ToString(Datagrid.Rows[ss].Cells["TAX"].Value);
-                        x["SetOff"] = Datagrid.Rows[ss].Cells["SETOFF"].Value == null ? Convert.ToString("0") : Convert.ToString(Datagrid.Rows[ss].Cells["SETOFF"].Value);
+                        x["SetOff"] = Datagrid.Rows[ss].Cells["SETOFF"].Value == null ? "0" : Convert.ToString(Datagrid.Rows[ss].Cells["SETOFF"].Value);
                         x["Taxable1"] = Convert.ToString(Datagrid.Rows[ss].Cells["TAXABLE1"].Value);
-                        x["Gross"] = Datagrid.Rows[ss].Cells["GROSS"].Value == null ? Convert.ToString("0") : Convert.ToString(Datagrid.Rows[ss].Cells["GROSS"].Value);
+                        x["Gross"] = Datagrid.Rows[ss].Cells["GROSS"].Value == null ? "0" : Convert.ToString(Datagrid.Rows[ss].Cells["GROSS"].Value);
                         x["Tax1"] = Convert.ToString(Datagrid.Rows[ss].Cells["TAX1"].Value);
-                        x["SetOff1"] = Datagrid.Rows[ss].Cells["SETOFF1"].Value == null ? Convert.ToString("0") : Convert.ToString(Datagrid.Rows[ss].Cells["SETOFF1"].Value);
+                        x["SetOff1"] = Datagrid.Rows[ss].Cells["SETOFF1"].Value == null ? "0" : Convert.ToString(Datagrid.Rows[ss].Cells["SETOFF1"].Value);
                         x["Diff"] = Convert.ToString(Datagrid.Rows[ss].Cells["DIFF"].Value);
                         rsBtn2.Rows.Add(x);
                     }
