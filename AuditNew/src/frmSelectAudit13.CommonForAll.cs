@@ -32,7 +32,7 @@ namespace AuditNew
             // matches the same rows twice. Each Select then returns those rows for both sides.
             Da.SelectCommand.Parameters.AddWithValue("@CMasterIDReturn", Dt_rsCustomerReturn.Rows[0]["CMasterID"]);
             Da.Fill(Ds, "Dt_rsDetail");
-            DataTable Dt_rsDetail = (DataTable)Ds.Tables["Dt_rsDetail"];
+            DataTable Dt_rsDetail = Ds.Tables["Dt_rsDetail"];
 
             // The customer record is read by the selected customer code, not by CMasterID, so it
             // is the same for both sides.
@@ -44,7 +44,7 @@ namespace AuditNew
             Da.SelectCommand.Parameters.AddWithValue("@CustomerCode", selectedCustCode);
             Da.Fill(Ds, "Dt_rs");
 
-            DataTable Dt_rs = (DataTable)Ds.Tables["Dt_rs"];
+            DataTable Dt_rs = Ds.Tables["Dt_rs"];
             DateTime? FromDate = null;
             DateTime? Todate = null;
             object Expiredate = null;
