@@ -91,17 +91,17 @@ namespace AuditNew
                 txtTotalAmountTotal.Text = "";
             }
             fraMain.Enabled = false;
-            MDIMain MDIMain_Renamed = (MDIMain)this.MdiParent;
-            MDIMain_Renamed.toolStrip.Enabled = false;
-            MDIMain_Renamed.toolStrip1.Enabled = false;
-            MDIMain_Renamed.menuStrip.Enabled = false;
+            MDIMain mdi = (MDIMain)this.MdiParent;
+            mdi.toolStrip.Enabled = false;
+            mdi.toolStrip1.Enabled = false;
+            mdi.menuStrip.Enabled = false;
             Panel.Visible = true;
         }
         private void frmSch2_Load(object sender, EventArgs e)
         {
             int Lval = LoadAuditDetail.rsAuditDetail.Rows.Count;
-            MDIMain MDIMain_Renamed = (MDIMain)this.MdiParent;
-             MDIMain_Renamed.SetMenuItem("Part1");
+            MDIMain mdi = (MDIMain)this.MdiParent;
+             mdi.SetMenuItem("Part1");
             m_IsLoaded = true;
             if (frmPart1.Audit13newid == 0)
                 StrName = "";
