@@ -21,7 +21,7 @@ namespace AuditNew
         /// </summary>
         public void addToVAT232(string filename)
         {
-            DataRow _with29;
+            DataRow newRow;
             string TaxRateText = null;
             string st = null;
             string strRow = null;
@@ -39,9 +39,9 @@ namespace AuditNew
                 // The first imported file builds a detached new row. Later files add onto the
                 // existing first row in place.
                 if (VAT232.Rows.Count == 0)
-                    _with29 = VAT232.NewRow();
+                    newRow = VAT232.NewRow();
                 else
-                    _with29 = VAT232.Rows[0];
+                    newRow = VAT232.Rows[0];
                 // The test is on the last four characters and is case-sensitive, so "FORM.XLS" and
                 // "form.xlsx" both take the text branch.
                 if (filename.Substring(filename.Length - 4) == ".xls") {
@@ -49,16 +49,16 @@ namespace AuditNew
                     // Excel sheet indexes start at 1, so this is the second sheet of the workbook.
                     xlWorkSheet = ((Excel.Worksheet)(xlWorkBook.Sheets[2]));
                     Excelrange = xlWorkSheet.Cells;
-                    _with29["6A"] = (_with29["6A"] != System.DBNull.Value ? Convert.ToDouble(_with29["6A"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V26").Value2);
-                    _with29["6B"] = (_with29["6B"] != System.DBNull.Value ? Convert.ToDouble(_with29["6B"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V27").Value2);
-                    _with29["6C"] = (_with29["6C"] != System.DBNull.Value ? Convert.ToDouble(_with29["6C"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V28").Value2);
-                    _with29["6D"] = (_with29["6D"] != System.DBNull.Value ? Convert.ToDouble(_with29["6D"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V29").Value2);
-                    _with29["7A"] = (_with29["7A"] != System.DBNull.Value ? Convert.ToDouble(_with29["7A"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V31").Value2);
-                    _with29["8A"] = (_with29["8A"] != System.DBNull.Value ? Convert.ToDouble(_with29["8A"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V33").Value2);
-                    _with29["9A"] = (_with29["9A"] != System.DBNull.Value ? Convert.ToDouble(_with29["9A"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V35").Value2);
-                    _with29["9B"] = (_with29["9B"] != System.DBNull.Value ? Convert.ToDouble(_with29["9B"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V36").Value2);
-                    _with29["9C"] = (_with29["9C"] != System.DBNull.Value ? Convert.ToDouble(_with29["9C"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V37").Value2);
-                    _with29["10"] = (_with29["10"] != System.DBNull.Value ? Convert.ToDouble(_with29["10"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V38").Value2);
+                    newRow["6A"] = (newRow["6A"] != System.DBNull.Value ? Convert.ToDouble(newRow["6A"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V26").Value2);
+                    newRow["6B"] = (newRow["6B"] != System.DBNull.Value ? Convert.ToDouble(newRow["6B"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V27").Value2);
+                    newRow["6C"] = (newRow["6C"] != System.DBNull.Value ? Convert.ToDouble(newRow["6C"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V28").Value2);
+                    newRow["6D"] = (newRow["6D"] != System.DBNull.Value ? Convert.ToDouble(newRow["6D"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V29").Value2);
+                    newRow["7A"] = (newRow["7A"] != System.DBNull.Value ? Convert.ToDouble(newRow["7A"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V31").Value2);
+                    newRow["8A"] = (newRow["8A"] != System.DBNull.Value ? Convert.ToDouble(newRow["8A"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V33").Value2);
+                    newRow["9A"] = (newRow["9A"] != System.DBNull.Value ? Convert.ToDouble(newRow["9A"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V35").Value2);
+                    newRow["9B"] = (newRow["9B"] != System.DBNull.Value ? Convert.ToDouble(newRow["9B"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V36").Value2);
+                    newRow["9C"] = (newRow["9C"] != System.DBNull.Value ? Convert.ToDouble(newRow["9C"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V37").Value2);
+                    newRow["10"] = (newRow["10"] != System.DBNull.Value ? Convert.ToDouble(newRow["10"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V38").Value2);
 
                     // Sales rate rows 41 to 47 are merged into the parallel arrays TaxRate1, Net1
                     // and TaxAmt1. Column F holds the rate, J the net amount and V the tax.
@@ -114,54 +114,54 @@ namespace AuditNew
                     }
 
                     // Row 48 holds the sales totals: J is the net total and V the tax total.
-                    _with29["11TotalSale"] = (_with29["11TotalSale"] != System.DBNull.Value ? Convert.ToDouble(_with29["11TotalSale"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("J48").Value2);
-                    _with29["11TotalTax"] = (_with29["11TotalTax"] != System.DBNull.Value ? Convert.ToDouble(_with29["11TotalTax"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V48").Value2);
+                    newRow["11TotalSale"] = (newRow["11TotalSale"] != System.DBNull.Value ? Convert.ToDouble(newRow["11TotalSale"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("J48").Value2);
+                    newRow["11TotalTax"] = (newRow["11TotalTax"] != System.DBNull.Value ? Convert.ToDouble(newRow["11TotalTax"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V48").Value2);
 
-                    _with29["12A"] = (_with29["12A"] != System.DBNull.Value ? Convert.ToDouble(_with29["12A"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V50").Value2);
-                    _with29["12B"] = (_with29["12B"] != System.DBNull.Value ? Convert.ToDouble(_with29["12B"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V51").Value2);
-                    _with29["12C"] = (_with29["12c"] != System.DBNull.Value ? Convert.ToDouble(_with29["12c"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V52").Value2);
-                    _with29["12D"] = (_with29["12D"] != System.DBNull.Value ? Convert.ToDouble(_with29["12D"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V53").Value2);
-                    _with29["12E"] = (_with29["12E"] != System.DBNull.Value ? Convert.ToDouble(_with29["12E"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V54").Value2);
-                    _with29["12F"] = (_with29["12F"] != System.DBNull.Value ? Convert.ToDouble(_with29["12F"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V55").Value2);
-                    _with29["12G"] = (_with29["12G"] != System.DBNull.Value ? Convert.ToDouble(_with29["12G"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V56").Value2);
-                    _with29["12H"] = (_with29["12H"] != System.DBNull.Value ? Convert.ToDouble(_with29["12H"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V57").Value2);
-                    _with29["12I"] = (_with29["12I"] != System.DBNull.Value ? Convert.ToDouble(_with29["12I"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V58").Value2);
-                    _with29["12J"] = (_with29["12J"] != System.DBNull.Value ? Convert.ToDouble(_with29["12J"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V59").Value2);
-                    _with29["12K"] = (_with29["12K"] != System.DBNull.Value ? Convert.ToDouble(_with29["12K"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V60").Value2);
-                    _with29["12L"] = (_with29["12L"] != System.DBNull.Value ? Convert.ToDouble(_with29["12L"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V61").Value2);
-                    _with29["12M"] = (_with29["12M"] != System.DBNull.Value ? Convert.ToDouble(_with29["12M"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V62").Value2);
+                    newRow["12A"] = (newRow["12A"] != System.DBNull.Value ? Convert.ToDouble(newRow["12A"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V50").Value2);
+                    newRow["12B"] = (newRow["12B"] != System.DBNull.Value ? Convert.ToDouble(newRow["12B"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V51").Value2);
+                    newRow["12C"] = (newRow["12c"] != System.DBNull.Value ? Convert.ToDouble(newRow["12c"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V52").Value2);
+                    newRow["12D"] = (newRow["12D"] != System.DBNull.Value ? Convert.ToDouble(newRow["12D"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V53").Value2);
+                    newRow["12E"] = (newRow["12E"] != System.DBNull.Value ? Convert.ToDouble(newRow["12E"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V54").Value2);
+                    newRow["12F"] = (newRow["12F"] != System.DBNull.Value ? Convert.ToDouble(newRow["12F"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V55").Value2);
+                    newRow["12G"] = (newRow["12G"] != System.DBNull.Value ? Convert.ToDouble(newRow["12G"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V56").Value2);
+                    newRow["12H"] = (newRow["12H"] != System.DBNull.Value ? Convert.ToDouble(newRow["12H"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V57").Value2);
+                    newRow["12I"] = (newRow["12I"] != System.DBNull.Value ? Convert.ToDouble(newRow["12I"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V58").Value2);
+                    newRow["12J"] = (newRow["12J"] != System.DBNull.Value ? Convert.ToDouble(newRow["12J"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V59").Value2);
+                    newRow["12K"] = (newRow["12K"] != System.DBNull.Value ? Convert.ToDouble(newRow["12K"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V60").Value2);
+                    newRow["12L"] = (newRow["12L"] != System.DBNull.Value ? Convert.ToDouble(newRow["12L"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V61").Value2);
+                    newRow["12M"] = (newRow["12M"] != System.DBNull.Value ? Convert.ToDouble(newRow["12M"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V62").Value2);
 
-                    _with29["13TOTALPURCHASE"] = (_with29["13TOTALPURCHASE"] != System.DBNull.Value ? Convert.ToDouble(_with29["13TOTALPURCHASE"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("J70").Value2);
-                    _with29["13TOTALTAX"] = (_with29["13TOTALTAX"] != System.DBNull.Value ? Convert.ToDouble(_with29["13TOTALTAX"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V70").Value2);
+                    newRow["13TOTALPURCHASE"] = (newRow["13TOTALPURCHASE"] != System.DBNull.Value ? Convert.ToDouble(newRow["13TOTALPURCHASE"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("J70").Value2);
+                    newRow["13TOTALTAX"] = (newRow["13TOTALTAX"] != System.DBNull.Value ? Convert.ToDouble(newRow["13TOTALTAX"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V70").Value2);
 
-                    _with29["14APURCHASE"] = (_with29["14APURCHASE"] != System.DBNull.Value ? Convert.ToDouble(_with29["14APURCHASE"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("S73").Value2);
-                    _with29["14B1PURCHASE"] = (_with29["14B1PURCHASE"] != System.DBNull.Value ? Convert.ToDouble(_with29["14B1PURCHASE"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("S74").Value2);
-                    _with29["14B2PURCHASE"] = (_with29["14B2PURCHASE"] != System.DBNull.Value ? Convert.ToDouble(_with29["14B2PURCHASE"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("S75").Value2);
-                    _with29["14ATAX"] = (_with29["14ATAX"] != System.DBNull.Value ? Convert.ToDouble(_with29["14ATAX"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("Y73").Value2);
-                    _with29["14B1TAX"] = (_with29["14B1TAX"] != System.DBNull.Value ? Convert.ToDouble(_with29["14B1TAX"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("Y74").Value2);
-                    _with29["14B2TAX"] = (_with29["14B2TAX"] != System.DBNull.Value ? Convert.ToDouble(_with29["14B2TAX"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("Y75").Value2);
-                    _with29["14CTAX"] = (_with29["14CTAX"] != System.DBNull.Value ? Convert.ToDouble(_with29["14CTAX"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("Y76").Value2);
-                    _with29["14DTAX"] = (_with29["14DTAX"] != System.DBNull.Value ? Convert.ToDouble(_with29["14DTAX"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("Y77").Value2);
-                    _with29["14ETAX"] = (_with29["14ETAX"] != System.DBNull.Value ? Convert.ToDouble(_with29["14ETAX"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("Y78").Value2);
-                    _with29["14FTAX"] = (_with29["14FTAX"] != System.DBNull.Value ? Convert.ToDouble(_with29["14FTAX"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("Y79").Value2);
+                    newRow["14APURCHASE"] = (newRow["14APURCHASE"] != System.DBNull.Value ? Convert.ToDouble(newRow["14APURCHASE"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("S73").Value2);
+                    newRow["14B1PURCHASE"] = (newRow["14B1PURCHASE"] != System.DBNull.Value ? Convert.ToDouble(newRow["14B1PURCHASE"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("S74").Value2);
+                    newRow["14B2PURCHASE"] = (newRow["14B2PURCHASE"] != System.DBNull.Value ? Convert.ToDouble(newRow["14B2PURCHASE"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("S75").Value2);
+                    newRow["14ATAX"] = (newRow["14ATAX"] != System.DBNull.Value ? Convert.ToDouble(newRow["14ATAX"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("Y73").Value2);
+                    newRow["14B1TAX"] = (newRow["14B1TAX"] != System.DBNull.Value ? Convert.ToDouble(newRow["14B1TAX"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("Y74").Value2);
+                    newRow["14B2TAX"] = (newRow["14B2TAX"] != System.DBNull.Value ? Convert.ToDouble(newRow["14B2TAX"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("Y75").Value2);
+                    newRow["14CTAX"] = (newRow["14CTAX"] != System.DBNull.Value ? Convert.ToDouble(newRow["14CTAX"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("Y76").Value2);
+                    newRow["14DTAX"] = (newRow["14DTAX"] != System.DBNull.Value ? Convert.ToDouble(newRow["14DTAX"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("Y77").Value2);
+                    newRow["14ETAX"] = (newRow["14ETAX"] != System.DBNull.Value ? Convert.ToDouble(newRow["14ETAX"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("Y78").Value2);
+                    newRow["14FTAX"] = (newRow["14FTAX"] != System.DBNull.Value ? Convert.ToDouble(newRow["14FTAX"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("Y79").Value2);
 
-                    _with29["15AA"] = (_with29["15AA"] != System.DBNull.Value ? Convert.ToDouble(_with29["15AA"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V84").Value2);
-                    _with29["15AB"] = (_with29["15AB"] != System.DBNull.Value ? Convert.ToDouble(_with29["15AB"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V85").Value2);
-                    _with29["15AC"] = (_with29["15AC"] != System.DBNull.Value ? Convert.ToDouble(_with29["15AC"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V86").Value2);
-                    _with29["15AD"] = (_with29["15AD"] != System.DBNull.Value ? Convert.ToDouble(_with29["15AD"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V87").Value2);
-                    _with29["15AE"] = (_with29["15AE"] != System.DBNull.Value ? Convert.ToDouble(_with29["15AE"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V88").Value2);
-                    _with29["15AF"] = (_with29["15AF"] != System.DBNull.Value ? Convert.ToDouble(_with29["15AF"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V89").Value2);
-                    _with29["15BA"] = (_with29["15BA"] != System.DBNull.Value ? Convert.ToDouble(_with29["15BA"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V90").Value2);
-                    _with29["15BB"] = (_with29["15BB"] != System.DBNull.Value ? Convert.ToDouble(_with29["15BB"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V91").Value2);
-                    _with29["15BC"] = (_with29["15BC"] != System.DBNull.Value ? Convert.ToDouble(_with29["15BC"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V92").Value2);
-                    _with29["15BD"] = (_with29["15BD"] != System.DBNull.Value ? Convert.ToDouble(_with29["15BD"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V93").Value2);
-                    _with29["15BE"] = (_with29["15BE"] != System.DBNull.Value ? Convert.ToDouble(_with29["15BE"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V94").Value2);
-                    _with29["15BF"] = (_with29["15BF"] != System.DBNull.Value ? Convert.ToDouble(_with29["15BF"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V95").Value2);
-                    _with29["15CA"] = (_with29["15CA"] != System.DBNull.Value ? Convert.ToDouble(_with29["15CA"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V97").Value2);
-                    _with29["15CB"] = (_with29["15CB"] != System.DBNull.Value ? Convert.ToDouble(_with29["15CB"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V98").Value2);
-                    _with29["15DA"] = (_with29["15DA"] != System.DBNull.Value ? Convert.ToDouble(_with29["15DA"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V100").Value2);
-                    _with29["15DB"] = (_with29["15DB"] != System.DBNull.Value ? Convert.ToDouble(_with29["15DB"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V101").Value2);
-                    _with29["15DC"] = (_with29["15DC"] != System.DBNull.Value ? Convert.ToDouble(_with29["15DC"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V102").Value2);
+                    newRow["15AA"] = (newRow["15AA"] != System.DBNull.Value ? Convert.ToDouble(newRow["15AA"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V84").Value2);
+                    newRow["15AB"] = (newRow["15AB"] != System.DBNull.Value ? Convert.ToDouble(newRow["15AB"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V85").Value2);
+                    newRow["15AC"] = (newRow["15AC"] != System.DBNull.Value ? Convert.ToDouble(newRow["15AC"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V86").Value2);
+                    newRow["15AD"] = (newRow["15AD"] != System.DBNull.Value ? Convert.ToDouble(newRow["15AD"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V87").Value2);
+                    newRow["15AE"] = (newRow["15AE"] != System.DBNull.Value ? Convert.ToDouble(newRow["15AE"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V88").Value2);
+                    newRow["15AF"] = (newRow["15AF"] != System.DBNull.Value ? Convert.ToDouble(newRow["15AF"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V89").Value2);
+                    newRow["15BA"] = (newRow["15BA"] != System.DBNull.Value ? Convert.ToDouble(newRow["15BA"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V90").Value2);
+                    newRow["15BB"] = (newRow["15BB"] != System.DBNull.Value ? Convert.ToDouble(newRow["15BB"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V91").Value2);
+                    newRow["15BC"] = (newRow["15BC"] != System.DBNull.Value ? Convert.ToDouble(newRow["15BC"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V92").Value2);
+                    newRow["15BD"] = (newRow["15BD"] != System.DBNull.Value ? Convert.ToDouble(newRow["15BD"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V93").Value2);
+                    newRow["15BE"] = (newRow["15BE"] != System.DBNull.Value ? Convert.ToDouble(newRow["15BE"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V94").Value2);
+                    newRow["15BF"] = (newRow["15BF"] != System.DBNull.Value ? Convert.ToDouble(newRow["15BF"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V95").Value2);
+                    newRow["15CA"] = (newRow["15CA"] != System.DBNull.Value ? Convert.ToDouble(newRow["15CA"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V97").Value2);
+                    newRow["15CB"] = (newRow["15CB"] != System.DBNull.Value ? Convert.ToDouble(newRow["15CB"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V98").Value2);
+                    newRow["15DA"] = (newRow["15DA"] != System.DBNull.Value ? Convert.ToDouble(newRow["15DA"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V100").Value2);
+                    newRow["15DB"] = (newRow["15DB"] != System.DBNull.Value ? Convert.ToDouble(newRow["15DB"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V101").Value2);
+                    newRow["15DC"] = (newRow["15DC"] != System.DBNull.Value ? Convert.ToDouble(newRow["15DC"]) : 0) + Convert.ToDouble(xlWorkSheet.get_Range("V102").Value2);
 
                     // Purchase rate rows 65 to 69 go into TaxRate2, Net2 and TaxAmt2, using the
                     // same slot rules as the sales rates.
@@ -259,13 +259,13 @@ namespace AuditNew
                     // is thrown earlier, the new row is dropped, but the box additions already
                     // made to an existing row stay.
                     if (VAT232.Rows.Count == 0) {
-                        VAT232.Rows.Add(_with29);
+                        VAT232.Rows.Add(newRow);
                     }
                     else {
                         // ImportRow appends a copy of the updated row and RemoveAt(0) drops the
                         // original, so the row count is unchanged and the updated values end up in
                         // the last position.
-                        VAT232.ImportRow(_with29);
+                        VAT232.ImportRow(newRow);
                         VAT232.Rows.RemoveAt(0);
                     }
                     // The column passed to the summary writer moves on by two for each imported
@@ -300,20 +300,20 @@ namespace AuditNew
                     // every box nine rows lower than the layout used for all other values; for
                     // example, box 6a is at row 29 here and at row 20 below.
                     if (strData[1, 0] == "Ver 1.5.0" | strData[1, 0] == "Ver 1.6.0" | strData[1, 0] == "Ver 1.7.0" | strData[1, 0] == "Ver 1.8.0" | strData[1, 0] == "Ver 1.8.1") {
-                        _with29["6a"] = (_with29["6a"] != System.DBNull.Value ? Convert.ToDouble(_with29["6a"]) : 0) + Convert.ToDouble(strData[29, 4] != "" ? strData[29, 4] : "0");
-                        _with29["6b"] = (_with29["6b"] != System.DBNull.Value ? Convert.ToDouble(_with29["6b"]) : 0) + Convert.ToDouble(strData[30, 4] != "" ? strData[30, 4] : "0");
-                        _with29["6c"] = (_with29["6c"] != System.DBNull.Value ? Convert.ToDouble(_with29["6c"]) : 0) + Convert.ToDouble(strData[31, 4] != "" ? strData[31, 4] : "0");
-                        _with29["6d"] = (_with29["6d"] != System.DBNull.Value ? Convert.ToDouble(_with29["6d"]) : 0) + Convert.ToDouble(strData[32, 4] != "" ? strData[32, 4] : "0");
+                        newRow["6a"] = (newRow["6a"] != System.DBNull.Value ? Convert.ToDouble(newRow["6a"]) : 0) + Convert.ToDouble(strData[29, 4] != "" ? strData[29, 4] : "0");
+                        newRow["6b"] = (newRow["6b"] != System.DBNull.Value ? Convert.ToDouble(newRow["6b"]) : 0) + Convert.ToDouble(strData[30, 4] != "" ? strData[30, 4] : "0");
+                        newRow["6c"] = (newRow["6c"] != System.DBNull.Value ? Convert.ToDouble(newRow["6c"]) : 0) + Convert.ToDouble(strData[31, 4] != "" ? strData[31, 4] : "0");
+                        newRow["6d"] = (newRow["6d"] != System.DBNull.Value ? Convert.ToDouble(newRow["6d"]) : 0) + Convert.ToDouble(strData[32, 4] != "" ? strData[32, 4] : "0");
 
-                        _with29["7a"] = (_with29["7a"] != System.DBNull.Value ? Convert.ToDouble(_with29["7a"]) : 0) + Convert.ToDouble(strData[34, 4] != "" ? strData[34, 4] : "0");
+                        newRow["7a"] = (newRow["7a"] != System.DBNull.Value ? Convert.ToDouble(newRow["7a"]) : 0) + Convert.ToDouble(strData[34, 4] != "" ? strData[34, 4] : "0");
 
-                        _with29["8a"] = (_with29["8a"] != System.DBNull.Value ? Convert.ToDouble(_with29["8a"]) : 0) + Convert.ToDouble(strData[36, 4] != "" ? strData[36, 4] : "0");
+                        newRow["8a"] = (newRow["8a"] != System.DBNull.Value ? Convert.ToDouble(newRow["8a"]) : 0) + Convert.ToDouble(strData[36, 4] != "" ? strData[36, 4] : "0");
 
-                        _with29["9a"] = (_with29["9a"] != System.DBNull.Value ? Convert.ToDouble(_with29["9a"]) : 0) + Convert.ToDouble(strData[38, 4] != "" ? strData[38, 4] : "0");
-                        _with29["9b"] = (_with29["9b"] != System.DBNull.Value ? Convert.ToDouble(_with29["9b"]) : 0) + Convert.ToDouble(strData[39, 4] != "" ? strData[39, 4] : "0");
-                        _with29["9c"] = (_with29["9c"] != System.DBNull.Value ? Convert.ToDouble(_with29["9c"]) : 0) + Convert.ToDouble(strData[40, 4] != "" ? strData[40, 4] : "0");
+                        newRow["9a"] = (newRow["9a"] != System.DBNull.Value ? Convert.ToDouble(newRow["9a"]) : 0) + Convert.ToDouble(strData[38, 4] != "" ? strData[38, 4] : "0");
+                        newRow["9b"] = (newRow["9b"] != System.DBNull.Value ? Convert.ToDouble(newRow["9b"]) : 0) + Convert.ToDouble(strData[39, 4] != "" ? strData[39, 4] : "0");
+                        newRow["9c"] = (newRow["9c"] != System.DBNull.Value ? Convert.ToDouble(newRow["9c"]) : 0) + Convert.ToDouble(strData[40, 4] != "" ? strData[40, 4] : "0");
                         // Box 10 is read from field 3 rather than field 4.
-                        _with29["10"] = (_with29["10"] != System.DBNull.Value ? Convert.ToDouble(_with29["10"]) : 0) + Convert.ToDouble(strData[41, 3] != "" ? strData[41, 3] : "0");
+                        newRow["10"] = (newRow["10"] != System.DBNull.Value ? Convert.ToDouble(newRow["10"]) : 0) + Convert.ToDouble(strData[41, 3] != "" ? strData[41, 3] : "0");
 
                         // Rate rows carry the rate text in field 3, the net amount in 4 and the
                         // tax in 5.
@@ -355,21 +355,21 @@ namespace AuditNew
                         }
                         // Row 51 holds the sales totals: field 3 is the net total and field 4 the
                         // tax total.
-                        _with29["11TotalSale"] = (_with29["11TotalSale"] != System.DBNull.Value ? Convert.ToDouble(_with29["11TotalSale"]) : 0) + Convert.ToDouble(strData[51, 3] != "" ? strData[51, 3] : "0");
-                        _with29["11TotalTax"] = (_with29["11TotalTax"] != System.DBNull.Value ? Convert.ToDouble(_with29["11TotalTax"]) : 0) + Convert.ToDouble(strData[51, 4] != "" ? strData[51, 4] : "0");
-                        _with29["12a"] = (_with29["12a"] != System.DBNull.Value ? Convert.ToDouble(_with29["12a"]) : 0) + Convert.ToDouble(strData[53, 4] != "" ? strData[53, 4] : "0");
-                        _with29["12b"] = (_with29["12b"] != System.DBNull.Value ? Convert.ToDouble(_with29["12b"]) : 0) + Convert.ToDouble(strData[54, 4] != "" ? strData[54, 4] : "0");
-                        _with29["12c"] = (_with29["12c"] != System.DBNull.Value ? Convert.ToDouble(_with29["12c"]) : 0) + Convert.ToDouble(strData[55, 4] != "" ? strData[55, 4] : "0");
-                        _with29["12d"] = (_with29["12d"] != System.DBNull.Value ? Convert.ToDouble(_with29["12d"]) : 0) + Convert.ToDouble(strData[56, 4] != "" ? strData[56, 4] : "0");
-                        _with29["12e"] = (_with29["12e"] != System.DBNull.Value ? Convert.ToDouble(_with29["12e"]) : 0) + Convert.ToDouble(strData[57, 4] != "" ? strData[57, 4] : "0");
-                        _with29["12f"] = (_with29["12f"] != System.DBNull.Value ? Convert.ToDouble(_with29["12f"]) : 0) + Convert.ToDouble(strData[58, 4] != "" ? strData[58, 4] : "0");
-                        _with29["12g"] = (_with29["12g"] != System.DBNull.Value ? Convert.ToDouble(_with29["12g"]) : 0) + Convert.ToDouble(strData[59, 4] != "" ? strData[59, 4] : "0");
-                        _with29["12h"] = (_with29["12h"] != System.DBNull.Value ? Convert.ToDouble(_with29["12h"]) : 0) + Convert.ToDouble(strData[60, 4] != "" ? strData[60, 4] : "0");
-                        _with29["12i"] = (_with29["12i"] != System.DBNull.Value ? Convert.ToDouble(_with29["12i"]) : 0) + Convert.ToDouble(strData[61, 4] != "" ? strData[61, 4] : "0");
-                        _with29["12j"] = (_with29["12j"] != System.DBNull.Value ? Convert.ToDouble(_with29["12j"]) : 0) + Convert.ToDouble(strData[62, 4] != "" ? strData[62, 4] : "0");
-                        _with29["12k"] = (_with29["12k"] != System.DBNull.Value ? Convert.ToDouble(_with29["12k"]) : 0) + Convert.ToDouble(strData[63, 4] != "" ? strData[63, 4] : "0");
-                        _with29["12l"] = (_with29["12l"] != System.DBNull.Value ? Convert.ToDouble(_with29["12l"]) : 0) + Convert.ToDouble(strData[64, 4] != "" ? strData[64, 4] : "0");
-                        _with29["12m"] = (_with29["12m"] != System.DBNull.Value ? Convert.ToDouble(_with29["12m"]) : 0) + Convert.ToDouble(strData[65, 4] != "" ? strData[65, 4] : "0");
+                        newRow["11TotalSale"] = (newRow["11TotalSale"] != System.DBNull.Value ? Convert.ToDouble(newRow["11TotalSale"]) : 0) + Convert.ToDouble(strData[51, 3] != "" ? strData[51, 3] : "0");
+                        newRow["11TotalTax"] = (newRow["11TotalTax"] != System.DBNull.Value ? Convert.ToDouble(newRow["11TotalTax"]) : 0) + Convert.ToDouble(strData[51, 4] != "" ? strData[51, 4] : "0");
+                        newRow["12a"] = (newRow["12a"] != System.DBNull.Value ? Convert.ToDouble(newRow["12a"]) : 0) + Convert.ToDouble(strData[53, 4] != "" ? strData[53, 4] : "0");
+                        newRow["12b"] = (newRow["12b"] != System.DBNull.Value ? Convert.ToDouble(newRow["12b"]) : 0) + Convert.ToDouble(strData[54, 4] != "" ? strData[54, 4] : "0");
+                        newRow["12c"] = (newRow["12c"] != System.DBNull.Value ? Convert.ToDouble(newRow["12c"]) : 0) + Convert.ToDouble(strData[55, 4] != "" ? strData[55, 4] : "0");
+                        newRow["12d"] = (newRow["12d"] != System.DBNull.Value ? Convert.ToDouble(newRow["12d"]) : 0) + Convert.ToDouble(strData[56, 4] != "" ? strData[56, 4] : "0");
+                        newRow["12e"] = (newRow["12e"] != System.DBNull.Value ? Convert.ToDouble(newRow["12e"]) : 0) + Convert.ToDouble(strData[57, 4] != "" ? strData[57, 4] : "0");
+                        newRow["12f"] = (newRow["12f"] != System.DBNull.Value ? Convert.ToDouble(newRow["12f"]) : 0) + Convert.ToDouble(strData[58, 4] != "" ? strData[58, 4] : "0");
+                        newRow["12g"] = (newRow["12g"] != System.DBNull.Value ? Convert.ToDouble(newRow["12g"]) : 0) + Convert.ToDouble(strData[59, 4] != "" ? strData[59, 4] : "0");
+                        newRow["12h"] = (newRow["12h"] != System.DBNull.Value ? Convert.ToDouble(newRow["12h"]) : 0) + Convert.ToDouble(strData[60, 4] != "" ? strData[60, 4] : "0");
+                        newRow["12i"] = (newRow["12i"] != System.DBNull.Value ? Convert.ToDouble(newRow["12i"]) : 0) + Convert.ToDouble(strData[61, 4] != "" ? strData[61, 4] : "0");
+                        newRow["12j"] = (newRow["12j"] != System.DBNull.Value ? Convert.ToDouble(newRow["12j"]) : 0) + Convert.ToDouble(strData[62, 4] != "" ? strData[62, 4] : "0");
+                        newRow["12k"] = (newRow["12k"] != System.DBNull.Value ? Convert.ToDouble(newRow["12k"]) : 0) + Convert.ToDouble(strData[63, 4] != "" ? strData[63, 4] : "0");
+                        newRow["12l"] = (newRow["12l"] != System.DBNull.Value ? Convert.ToDouble(newRow["12l"]) : 0) + Convert.ToDouble(strData[64, 4] != "" ? strData[64, 4] : "0");
+                        newRow["12m"] = (newRow["12m"] != System.DBNull.Value ? Convert.ToDouble(newRow["12m"]) : 0) + Convert.ToDouble(strData[65, 4] != "" ? strData[65, 4] : "0");
 
                         // Purchase rate rows 68 to 72 use the same field positions and slot rules
                         // as the sales rates.
@@ -409,39 +409,39 @@ namespace AuditNew
 
                         // Row 73 holds the purchase totals. Box 14 rows 76 to 82 put the purchase
                         // amount in field 4 and the tax in field 5.
-                        _with29["13TotalPurchase"] = (_with29["13TotalPurchase"] != System.DBNull.Value ? Convert.ToDouble(_with29["13TotalPurchase"]) : 0) + Convert.ToDouble(strData[73, 3] != "" ? strData[73, 3] : "0");
-                        _with29["13TotalTax"] = (_with29["13TotalTax"] != System.DBNull.Value ? Convert.ToDouble(_with29["13TotalTax"]) : 0) + Convert.ToDouble(strData[73, 4] != "" ? strData[73, 4] : "0");
-                        _with29["14apurchase"] = (_with29["14apurchase"] != System.DBNull.Value ? Convert.ToDouble(_with29["14apurchase"]) : 0) + Convert.ToDouble(strData[76, 4] != "" ? strData[76, 4] : "0");
-                        _with29["14b1purchase"] = (_with29["14b1purchase"] != System.DBNull.Value ? Convert.ToDouble(_with29["14b1purchase"]) : 0) + Convert.ToDouble(strData[77, 4] != "" ? strData[77, 4] : "0");
-                        _with29["14b2purchase"] = (_with29["14b2purchase"] != System.DBNull.Value ? Convert.ToDouble(_with29["14b2purchase"]) : 0) + Convert.ToDouble(strData[78, 4] != "" ? strData[78, 4] : "0");
-                        _with29["14atax"] = (_with29["14atax"] != System.DBNull.Value ? Convert.ToDouble(_with29["14atax"]) : 0) + Convert.ToDouble(strData[76, 5] != "" ? strData[76, 5] : "0");
-                        _with29["14b1tax"] = (_with29["14b1tax"] != System.DBNull.Value ? Convert.ToDouble(_with29["14b1tax"]) : 0) + Convert.ToDouble(strData[77, 5] != "" ? strData[77, 5] : "0");
-                        _with29["14b2tax"] = (_with29["14b2tax"] != System.DBNull.Value ? Convert.ToDouble(_with29["14b2tax"]) : 0) + Convert.ToDouble(strData[78, 5] != "" ? strData[78, 5] : "0");
-                        _with29["14ctax"] = (_with29["14ctax"] != System.DBNull.Value ? Convert.ToDouble(_with29["14ctax"]) : 0) + Convert.ToDouble(strData[79, 5] != "" ? strData[79, 5] : "0");
-                        _with29["14dtax"] = (_with29["14dtax"] != System.DBNull.Value ? Convert.ToDouble(_with29["14dtax"]) : 0) + Convert.ToDouble(strData[80, 5] != "" ? strData[80, 5] : "0");
-                        _with29["14etax"] = (_with29["14etax"] != System.DBNull.Value ? Convert.ToDouble(_with29["14etax"]) : 0) + Convert.ToDouble(strData[81, 5] != "" ? strData[81, 5] : "0");
-                        _with29["14ftax"] = (_with29["14ftax"] != System.DBNull.Value ? Convert.ToDouble(_with29["14ftax"]) : 0) + Convert.ToDouble(strData[82, 5] != "" ? strData[82, 5] : "0");
+                        newRow["13TotalPurchase"] = (newRow["13TotalPurchase"] != System.DBNull.Value ? Convert.ToDouble(newRow["13TotalPurchase"]) : 0) + Convert.ToDouble(strData[73, 3] != "" ? strData[73, 3] : "0");
+                        newRow["13TotalTax"] = (newRow["13TotalTax"] != System.DBNull.Value ? Convert.ToDouble(newRow["13TotalTax"]) : 0) + Convert.ToDouble(strData[73, 4] != "" ? strData[73, 4] : "0");
+                        newRow["14apurchase"] = (newRow["14apurchase"] != System.DBNull.Value ? Convert.ToDouble(newRow["14apurchase"]) : 0) + Convert.ToDouble(strData[76, 4] != "" ? strData[76, 4] : "0");
+                        newRow["14b1purchase"] = (newRow["14b1purchase"] != System.DBNull.Value ? Convert.ToDouble(newRow["14b1purchase"]) : 0) + Convert.ToDouble(strData[77, 4] != "" ? strData[77, 4] : "0");
+                        newRow["14b2purchase"] = (newRow["14b2purchase"] != System.DBNull.Value ? Convert.ToDouble(newRow["14b2purchase"]) : 0) + Convert.ToDouble(strData[78, 4] != "" ? strData[78, 4] : "0");
+                        newRow["14atax"] = (newRow["14atax"] != System.DBNull.Value ? Convert.ToDouble(newRow["14atax"]) : 0) + Convert.ToDouble(strData[76, 5] != "" ? strData[76, 5] : "0");
+                        newRow["14b1tax"] = (newRow["14b1tax"] != System.DBNull.Value ? Convert.ToDouble(newRow["14b1tax"]) : 0) + Convert.ToDouble(strData[77, 5] != "" ? strData[77, 5] : "0");
+                        newRow["14b2tax"] = (newRow["14b2tax"] != System.DBNull.Value ? Convert.ToDouble(newRow["14b2tax"]) : 0) + Convert.ToDouble(strData[78, 5] != "" ? strData[78, 5] : "0");
+                        newRow["14ctax"] = (newRow["14ctax"] != System.DBNull.Value ? Convert.ToDouble(newRow["14ctax"]) : 0) + Convert.ToDouble(strData[79, 5] != "" ? strData[79, 5] : "0");
+                        newRow["14dtax"] = (newRow["14dtax"] != System.DBNull.Value ? Convert.ToDouble(newRow["14dtax"]) : 0) + Convert.ToDouble(strData[80, 5] != "" ? strData[80, 5] : "0");
+                        newRow["14etax"] = (newRow["14etax"] != System.DBNull.Value ? Convert.ToDouble(newRow["14etax"]) : 0) + Convert.ToDouble(strData[81, 5] != "" ? strData[81, 5] : "0");
+                        newRow["14ftax"] = (newRow["14ftax"] != System.DBNull.Value ? Convert.ToDouble(newRow["14ftax"]) : 0) + Convert.ToDouble(strData[82, 5] != "" ? strData[82, 5] : "0");
 
-                        _with29["15aa"] = (_with29["15aa"] != System.DBNull.Value ? Convert.ToDouble(_with29["15aa"]) : 0) + Convert.ToDouble(strData[87, 4] != "" ? strData[87, 4] : "0");
-                        _with29["15ab"] = (_with29["15ab"] != System.DBNull.Value ? Convert.ToDouble(_with29["15ab"]) : 0) + Convert.ToDouble(strData[88, 4] != "" ? strData[88, 4] : "0");
-                        _with29["15ac"] = (_with29["15ac"] != System.DBNull.Value ? Convert.ToDouble(_with29["15ac"]) : 0) + Convert.ToDouble(strData[89, 4] != "" ? strData[89, 4] : "0");
-                        _with29["15ad"] = (_with29["15ad"] != System.DBNull.Value ? Convert.ToDouble(_with29["15ad"]) : 0) + Convert.ToDouble(strData[90, 4] != "" ? strData[90, 4] : "0");
-                        _with29["15ae"] = (_with29["15ae"] != System.DBNull.Value ? Convert.ToDouble(_with29["15ae"]) : 0) + Convert.ToDouble(strData[91, 4] != "" ? strData[91, 4] : "0");
-                        _with29["15af"] = (_with29["15af"] != System.DBNull.Value ? Convert.ToDouble(_with29["15af"]) : 0) + Convert.ToDouble(strData[92, 4] != "" ? strData[92, 4] : "0");
-                        _with29["15ba"] = (_with29["15ba"] != System.DBNull.Value ? Convert.ToDouble(_with29["15ba"]) : 0) + Convert.ToDouble(strData[93, 4] != "" ? strData[93, 4] : "0");
-                        _with29["15bb"] = (_with29["15bb"] != System.DBNull.Value ? Convert.ToDouble(_with29["15bb"]) : 0) + Convert.ToDouble(strData[94, 4] != "" ? strData[94, 4] : "0");
-                        _with29["15bc"] = (_with29["15bc"] != System.DBNull.Value ? Convert.ToDouble(_with29["15bc"]) : 0) + Convert.ToDouble(strData[95, 4] != "" ? strData[95, 4] : "0");
-                        _with29["15bd"] = (_with29["15bd"] != System.DBNull.Value ? Convert.ToDouble(_with29["15bd"]) : 0) + Convert.ToDouble(strData[96, 4] != "" ? strData[96, 4] : "0");
+                        newRow["15aa"] = (newRow["15aa"] != System.DBNull.Value ? Convert.ToDouble(newRow["15aa"]) : 0) + Convert.ToDouble(strData[87, 4] != "" ? strData[87, 4] : "0");
+                        newRow["15ab"] = (newRow["15ab"] != System.DBNull.Value ? Convert.ToDouble(newRow["15ab"]) : 0) + Convert.ToDouble(strData[88, 4] != "" ? strData[88, 4] : "0");
+                        newRow["15ac"] = (newRow["15ac"] != System.DBNull.Value ? Convert.ToDouble(newRow["15ac"]) : 0) + Convert.ToDouble(strData[89, 4] != "" ? strData[89, 4] : "0");
+                        newRow["15ad"] = (newRow["15ad"] != System.DBNull.Value ? Convert.ToDouble(newRow["15ad"]) : 0) + Convert.ToDouble(strData[90, 4] != "" ? strData[90, 4] : "0");
+                        newRow["15ae"] = (newRow["15ae"] != System.DBNull.Value ? Convert.ToDouble(newRow["15ae"]) : 0) + Convert.ToDouble(strData[91, 4] != "" ? strData[91, 4] : "0");
+                        newRow["15af"] = (newRow["15af"] != System.DBNull.Value ? Convert.ToDouble(newRow["15af"]) : 0) + Convert.ToDouble(strData[92, 4] != "" ? strData[92, 4] : "0");
+                        newRow["15ba"] = (newRow["15ba"] != System.DBNull.Value ? Convert.ToDouble(newRow["15ba"]) : 0) + Convert.ToDouble(strData[93, 4] != "" ? strData[93, 4] : "0");
+                        newRow["15bb"] = (newRow["15bb"] != System.DBNull.Value ? Convert.ToDouble(newRow["15bb"]) : 0) + Convert.ToDouble(strData[94, 4] != "" ? strData[94, 4] : "0");
+                        newRow["15bc"] = (newRow["15bc"] != System.DBNull.Value ? Convert.ToDouble(newRow["15bc"]) : 0) + Convert.ToDouble(strData[95, 4] != "" ? strData[95, 4] : "0");
+                        newRow["15bd"] = (newRow["15bd"] != System.DBNull.Value ? Convert.ToDouble(newRow["15bd"]) : 0) + Convert.ToDouble(strData[96, 4] != "" ? strData[96, 4] : "0");
                         // Box 15bd1 is read only by this layout; the other text layout and the
                         // workbook branch never touch it.
-                        _with29["15bd1"] = (_with29["15bd1"] != System.DBNull.Value ? Convert.ToDouble(_with29["15bd1"]) : 0) + Convert.ToDouble(strData[97, 4] != "" ? strData[97, 4] : "0");
-                        _with29["15be"] = (_with29["15be"] != System.DBNull.Value ? Convert.ToDouble(_with29["15be"]) : 0) + Convert.ToDouble(strData[98, 4] != "" ? strData[98, 4] : "0");
-                        _with29["15bf"] = (_with29["15bf"] != System.DBNull.Value ? Convert.ToDouble(_with29["15bf"]) : 0) + Convert.ToDouble(strData[99, 4] != "" ? strData[99, 4] : "0");
-                        _with29["15ca"] = (_with29["15ca"] != System.DBNull.Value ? Convert.ToDouble(_with29["15ca"]) : 0) + Convert.ToDouble(strData[100, 4] != "" ? strData[100, 4] : "0");
-                        _with29["15cb"] = (_with29["15cb"] != System.DBNull.Value ? Convert.ToDouble(_with29["15cb"]) : 0) + Convert.ToDouble(strData[101, 4] != "" ? strData[101, 4] : "0");
-                        _with29["15da"] = (_with29["15da"] != System.DBNull.Value ? Convert.ToDouble(_with29["15da"]) : 0) + Convert.ToDouble(strData[103, 4] != "" ? strData[103, 4] : "0");
-                        _with29["15db"] = (_with29["15db"] != System.DBNull.Value ? Convert.ToDouble(_with29["15db"]) : 0) + Convert.ToDouble(strData[104, 4] != "" ? strData[104, 4] : "0");
-                        _with29["15dc"] = (_with29["15dc"] != System.DBNull.Value ? Convert.ToDouble(_with29["15dc"]) : 0) + Convert.ToDouble(strData[105, 4] != "" ? strData[105, 4] : "0");
+                        newRow["15bd1"] = (newRow["15bd1"] != System.DBNull.Value ? Convert.ToDouble(newRow["15bd1"]) : 0) + Convert.ToDouble(strData[97, 4] != "" ? strData[97, 4] : "0");
+                        newRow["15be"] = (newRow["15be"] != System.DBNull.Value ? Convert.ToDouble(newRow["15be"]) : 0) + Convert.ToDouble(strData[98, 4] != "" ? strData[98, 4] : "0");
+                        newRow["15bf"] = (newRow["15bf"] != System.DBNull.Value ? Convert.ToDouble(newRow["15bf"]) : 0) + Convert.ToDouble(strData[99, 4] != "" ? strData[99, 4] : "0");
+                        newRow["15ca"] = (newRow["15ca"] != System.DBNull.Value ? Convert.ToDouble(newRow["15ca"]) : 0) + Convert.ToDouble(strData[100, 4] != "" ? strData[100, 4] : "0");
+                        newRow["15cb"] = (newRow["15cb"] != System.DBNull.Value ? Convert.ToDouble(newRow["15cb"]) : 0) + Convert.ToDouble(strData[101, 4] != "" ? strData[101, 4] : "0");
+                        newRow["15da"] = (newRow["15da"] != System.DBNull.Value ? Convert.ToDouble(newRow["15da"]) : 0) + Convert.ToDouble(strData[103, 4] != "" ? strData[103, 4] : "0");
+                        newRow["15db"] = (newRow["15db"] != System.DBNull.Value ? Convert.ToDouble(newRow["15db"]) : 0) + Convert.ToDouble(strData[104, 4] != "" ? strData[104, 4] : "0");
+                        newRow["15dc"] = (newRow["15dc"] != System.DBNull.Value ? Convert.ToDouble(newRow["15dc"]) : 0) + Convert.ToDouble(strData[105, 4] != "" ? strData[105, 4] : "0");
 
                         for (int i = 109; i <= 120; i++) {
                             strRow2 = strData[i, 2];
@@ -485,29 +485,29 @@ namespace AuditNew
                         }
 
                         if (VAT232.Rows.Count == 0) {
-                            VAT232.Rows.Add(_with29);
+                            VAT232.Rows.Add(newRow);
                         }
                         else {
-                            VAT232.ImportRow(_with29);
+                            VAT232.ImportRow(newRow);
                             VAT232.Rows.RemoveAt(0);
                         }
                     }
                     else {
                         // Layout used for every version string not listed above, with boxes
                         // starting at row 20.
-                        _with29["6a"] = (_with29["6a"] != System.DBNull.Value ? Convert.ToDouble(_with29["6a"]) : 0) + Convert.ToDouble(strData[20, 4] != "" ? strData[20, 4] : "0");
-                        _with29["6b"] = (_with29["6b"] != System.DBNull.Value ? Convert.ToDouble(_with29["6b"]) : 0) + Convert.ToDouble(strData[21, 4] != "" ? strData[21, 4] : "0");
-                        _with29["6c"] = (_with29["6c"] != System.DBNull.Value ? Convert.ToDouble(_with29["6c"]) : 0) + Convert.ToDouble(strData[22, 4] != "" ? strData[22, 4] : "0");
-                        _with29["6d"] = (_with29["6d"] != System.DBNull.Value ? Convert.ToDouble(_with29["6d"]) : 0) + Convert.ToDouble(strData[23, 4] != "" ? strData[23, 4] : "0");
+                        newRow["6a"] = (newRow["6a"] != System.DBNull.Value ? Convert.ToDouble(newRow["6a"]) : 0) + Convert.ToDouble(strData[20, 4] != "" ? strData[20, 4] : "0");
+                        newRow["6b"] = (newRow["6b"] != System.DBNull.Value ? Convert.ToDouble(newRow["6b"]) : 0) + Convert.ToDouble(strData[21, 4] != "" ? strData[21, 4] : "0");
+                        newRow["6c"] = (newRow["6c"] != System.DBNull.Value ? Convert.ToDouble(newRow["6c"]) : 0) + Convert.ToDouble(strData[22, 4] != "" ? strData[22, 4] : "0");
+                        newRow["6d"] = (newRow["6d"] != System.DBNull.Value ? Convert.ToDouble(newRow["6d"]) : 0) + Convert.ToDouble(strData[23, 4] != "" ? strData[23, 4] : "0");
 
-                        _with29["7a"] = (_with29["7a"] != System.DBNull.Value ? Convert.ToDouble(_with29["7a"]) : 0) + Convert.ToDouble(strData[25, 4] != "" ? strData[25, 4] : "0");
+                        newRow["7a"] = (newRow["7a"] != System.DBNull.Value ? Convert.ToDouble(newRow["7a"]) : 0) + Convert.ToDouble(strData[25, 4] != "" ? strData[25, 4] : "0");
 
-                        _with29["8a"] = (_with29["8a"] != System.DBNull.Value ? Convert.ToDouble(_with29["8a"]) : 0) + Convert.ToDouble(strData[27, 4] != "" ? strData[27, 4] : "0");
+                        newRow["8a"] = (newRow["8a"] != System.DBNull.Value ? Convert.ToDouble(newRow["8a"]) : 0) + Convert.ToDouble(strData[27, 4] != "" ? strData[27, 4] : "0");
 
-                        _with29["9a"] = (_with29["9a"] != System.DBNull.Value ? Convert.ToDouble(_with29["9a"]) : 0) + Convert.ToDouble(strData[29, 4] != "" ? strData[29, 4] : "0");
-                        _with29["9b"] = (_with29["9b"] != System.DBNull.Value ? Convert.ToDouble(_with29["9b"]) : 0) + Convert.ToDouble(strData[30, 4] != "" ? strData[30, 4] : "0");
-                        _with29["9c"] = (_with29["9c"] != System.DBNull.Value ? Convert.ToDouble(_with29["9c"]) : 0) + Convert.ToDouble(strData[31, 4] != "" ? strData[31, 4] : "0");
-                        _with29["10"] = (_with29["10"] != System.DBNull.Value ? Convert.ToDouble(_with29["10"]) : 0) + Convert.ToDouble(strData[32, 3] != "" ? strData[32, 3] : "0");
+                        newRow["9a"] = (newRow["9a"] != System.DBNull.Value ? Convert.ToDouble(newRow["9a"]) : 0) + Convert.ToDouble(strData[29, 4] != "" ? strData[29, 4] : "0");
+                        newRow["9b"] = (newRow["9b"] != System.DBNull.Value ? Convert.ToDouble(newRow["9b"]) : 0) + Convert.ToDouble(strData[30, 4] != "" ? strData[30, 4] : "0");
+                        newRow["9c"] = (newRow["9c"] != System.DBNull.Value ? Convert.ToDouble(newRow["9c"]) : 0) + Convert.ToDouble(strData[31, 4] != "" ? strData[31, 4] : "0");
+                        newRow["10"] = (newRow["10"] != System.DBNull.Value ? Convert.ToDouble(newRow["10"]) : 0) + Convert.ToDouble(strData[32, 3] != "" ? strData[32, 3] : "0");
 
 
                         // Sales rate rows 34 to 40 are laid out like the rows in the other text
@@ -547,22 +547,22 @@ namespace AuditNew
                                 }
                             }
                         }
-                        _with29["11TotalSale"] = (_with29["11TotalSale"] != System.DBNull.Value ? Convert.ToDouble(_with29["11TotalSale"]) : 0) + Convert.ToDouble(strData[41, 3] != "" ? strData[41, 3] : "0");
-                        _with29["11TotalTax"] = (_with29["11TotalTax"] != System.DBNull.Value ? Convert.ToDouble(_with29["11TotalTax"]) : 0) + Convert.ToDouble(strData[41, 4] != "" ? strData[41, 4] : "0");
+                        newRow["11TotalSale"] = (newRow["11TotalSale"] != System.DBNull.Value ? Convert.ToDouble(newRow["11TotalSale"]) : 0) + Convert.ToDouble(strData[41, 3] != "" ? strData[41, 3] : "0");
+                        newRow["11TotalTax"] = (newRow["11TotalTax"] != System.DBNull.Value ? Convert.ToDouble(newRow["11TotalTax"]) : 0) + Convert.ToDouble(strData[41, 4] != "" ? strData[41, 4] : "0");
 
-                        _with29["12a"] = (_with29["12a"] != System.DBNull.Value ? Convert.ToDouble(_with29["12a"]) : 0) + Convert.ToDouble(strData[42, 4] != "" ? strData[42, 4] : "0");
-                        _with29["12b"] = (_with29["12b"] != System.DBNull.Value ? Convert.ToDouble(_with29["12b"]) : 0) + Convert.ToDouble(strData[43, 4] != "" ? strData[43, 4] : "0");
-                        _with29["12c"] = (_with29["12c"] != System.DBNull.Value ? Convert.ToDouble(_with29["12c"]) : 0) + Convert.ToDouble(strData[44, 4] != "" ? strData[44, 4] : "0");
-                        _with29["12d"] = (_with29["12d"] != System.DBNull.Value ? Convert.ToDouble(_with29["12d"]) : 0) + Convert.ToDouble(strData[45, 4] != "" ? strData[45, 4] : "0");
-                        _with29["12e"] = (_with29["12e"] != System.DBNull.Value ? Convert.ToDouble(_with29["12e"]) : 0) + Convert.ToDouble(strData[46, 4] != "" ? strData[46, 4] : "0");
-                        _with29["12f"] = (_with29["12f"] != System.DBNull.Value ? Convert.ToDouble(_with29["12f"]) : 0) + Convert.ToDouble(strData[47, 4] != "" ? strData[47, 4] : "0");
-                        _with29["12g"] = (_with29["12g"] != System.DBNull.Value ? Convert.ToDouble(_with29["12g"]) : 0) + Convert.ToDouble(strData[48, 4] != "" ? strData[48, 4] : "0");
-                        _with29["12h"] = (_with29["12h"] != System.DBNull.Value ? Convert.ToDouble(_with29["12h"]) : 0) + Convert.ToDouble(strData[49, 4] != "" ? strData[49, 4] : "0");
-                        _with29["12i"] = (_with29["12i"] != System.DBNull.Value ? Convert.ToDouble(_with29["12i"]) : 0) + Convert.ToDouble(strData[50, 4] != "" ? strData[50, 4] : "0");
-                        _with29["12j"] = (_with29["12j"] != System.DBNull.Value ? Convert.ToDouble(_with29["12j"]) : 0) + Convert.ToDouble(strData[51, 4] != "" ? strData[51, 4] : "0");
-                        _with29["12k"] = (_with29["12k"] != System.DBNull.Value ? Convert.ToDouble(_with29["12k"]) : 0) + Convert.ToDouble(strData[52, 4] != "" ? strData[52, 4] : "0");
-                        _with29["12l"] = (_with29["12l"] != System.DBNull.Value ? Convert.ToDouble(_with29["12l"]) : 0) + Convert.ToDouble(strData[53, 4] != "" ? strData[53, 4] : "0");
-                        _with29["12m"] = (_with29["12m"] != System.DBNull.Value ? Convert.ToDouble(_with29["12m"]) : 0) + Convert.ToDouble(strData[54, 4] != "" ? strData[54, 4] : "0");
+                        newRow["12a"] = (newRow["12a"] != System.DBNull.Value ? Convert.ToDouble(newRow["12a"]) : 0) + Convert.ToDouble(strData[42, 4] != "" ? strData[42, 4] : "0");
+                        newRow["12b"] = (newRow["12b"] != System.DBNull.Value ? Convert.ToDouble(newRow["12b"]) : 0) + Convert.ToDouble(strData[43, 4] != "" ? strData[43, 4] : "0");
+                        newRow["12c"] = (newRow["12c"] != System.DBNull.Value ? Convert.ToDouble(newRow["12c"]) : 0) + Convert.ToDouble(strData[44, 4] != "" ? strData[44, 4] : "0");
+                        newRow["12d"] = (newRow["12d"] != System.DBNull.Value ? Convert.ToDouble(newRow["12d"]) : 0) + Convert.ToDouble(strData[45, 4] != "" ? strData[45, 4] : "0");
+                        newRow["12e"] = (newRow["12e"] != System.DBNull.Value ? Convert.ToDouble(newRow["12e"]) : 0) + Convert.ToDouble(strData[46, 4] != "" ? strData[46, 4] : "0");
+                        newRow["12f"] = (newRow["12f"] != System.DBNull.Value ? Convert.ToDouble(newRow["12f"]) : 0) + Convert.ToDouble(strData[47, 4] != "" ? strData[47, 4] : "0");
+                        newRow["12g"] = (newRow["12g"] != System.DBNull.Value ? Convert.ToDouble(newRow["12g"]) : 0) + Convert.ToDouble(strData[48, 4] != "" ? strData[48, 4] : "0");
+                        newRow["12h"] = (newRow["12h"] != System.DBNull.Value ? Convert.ToDouble(newRow["12h"]) : 0) + Convert.ToDouble(strData[49, 4] != "" ? strData[49, 4] : "0");
+                        newRow["12i"] = (newRow["12i"] != System.DBNull.Value ? Convert.ToDouble(newRow["12i"]) : 0) + Convert.ToDouble(strData[50, 4] != "" ? strData[50, 4] : "0");
+                        newRow["12j"] = (newRow["12j"] != System.DBNull.Value ? Convert.ToDouble(newRow["12j"]) : 0) + Convert.ToDouble(strData[51, 4] != "" ? strData[51, 4] : "0");
+                        newRow["12k"] = (newRow["12k"] != System.DBNull.Value ? Convert.ToDouble(newRow["12k"]) : 0) + Convert.ToDouble(strData[52, 4] != "" ? strData[52, 4] : "0");
+                        newRow["12l"] = (newRow["12l"] != System.DBNull.Value ? Convert.ToDouble(newRow["12l"]) : 0) + Convert.ToDouble(strData[53, 4] != "" ? strData[53, 4] : "0");
+                        newRow["12m"] = (newRow["12m"] != System.DBNull.Value ? Convert.ToDouble(newRow["12m"]) : 0) + Convert.ToDouble(strData[54, 4] != "" ? strData[54, 4] : "0");
 
                         // Purchase rate rows 56 to 60.
                         for (int i = 56; i <= 60; i++) {
@@ -598,36 +598,36 @@ namespace AuditNew
                             }
                         }
 
-                        _with29["13TotalPurchase"] = (_with29["13TotalPurchase"] != System.DBNull.Value ? Convert.ToDouble(_with29["13TotalPurchase"]) : 0) + Convert.ToDouble(strData[61, 3] != "" ? strData[61, 3] : "0");
-                        _with29["13TotalTax"] = (_with29["13TotalTax"] != System.DBNull.Value ? Convert.ToDouble(_with29["13TotalTax"]) : 0) + Convert.ToDouble(strData[61, 4] != "" ? strData[61, 4] : "0");
-                        _with29["14apurchase"] = (_with29["14apurchase"] != System.DBNull.Value ? Convert.ToDouble(_with29["14apurchase"]) : 0) + Convert.ToDouble(strData[63, 4] != "" ? strData[63, 4] : "0");
-                        _with29["14b1purchase"] = (_with29["14b1purchase"] != System.DBNull.Value ? Convert.ToDouble(_with29["14b1purchase"]) : 0) + Convert.ToDouble(strData[64, 4] != "" ? strData[64, 4] : "0");
-                        _with29["14b2purchase"] = (_with29["14b2purchase"] != System.DBNull.Value ? Convert.ToDouble(_with29["14b2purchase"]) : 0) + Convert.ToDouble(strData[65, 4] != "" ? strData[65, 4] : "0");
-                        _with29["14atax"] = (_with29["14atax"] != System.DBNull.Value ? Convert.ToDouble(_with29["14atax"]) : 0) + Convert.ToDouble(strData[63, 5] != "" ? strData[63, 5] : "0");
-                        _with29["14b1tax"] = (_with29["14b1tax"] != System.DBNull.Value ? Convert.ToDouble(_with29["14b1tax"]) : 0) + Convert.ToDouble(strData[64, 5] != "" ? strData[64, 5] : "0");
-                        _with29["14b2tax"] = (_with29["14b2tax"] != System.DBNull.Value ? Convert.ToDouble(_with29["14b2tax"]) : 0) + Convert.ToDouble(strData[65, 5] != "" ? strData[65, 5] : "0");
-                        _with29["14ctax"] = (_with29["14ctax"] != System.DBNull.Value ? Convert.ToDouble(_with29["14ctax"]) : 0) + Convert.ToDouble(strData[66, 5] != "" ? strData[66, 5] : "0");
-                        _with29["14dtax"] = (_with29["14dtax"] != System.DBNull.Value ? Convert.ToDouble(_with29["14dtax"]) : 0) + Convert.ToDouble(strData[67, 5] != "" ? strData[67, 5] : "0");
-                        _with29["14etax"] = (_with29["14etax"] != System.DBNull.Value ? Convert.ToDouble(_with29["14etax"]) : 0) + Convert.ToDouble(strData[68, 5] != "" ? strData[68, 5] : "0");
-                        _with29["14ftax"] = (_with29["14ftax"] != System.DBNull.Value ? Convert.ToDouble(_with29["14ftax"]) : 0) + Convert.ToDouble(strData[69, 5] != "" ? strData[69, 5] : "0");
+                        newRow["13TotalPurchase"] = (newRow["13TotalPurchase"] != System.DBNull.Value ? Convert.ToDouble(newRow["13TotalPurchase"]) : 0) + Convert.ToDouble(strData[61, 3] != "" ? strData[61, 3] : "0");
+                        newRow["13TotalTax"] = (newRow["13TotalTax"] != System.DBNull.Value ? Convert.ToDouble(newRow["13TotalTax"]) : 0) + Convert.ToDouble(strData[61, 4] != "" ? strData[61, 4] : "0");
+                        newRow["14apurchase"] = (newRow["14apurchase"] != System.DBNull.Value ? Convert.ToDouble(newRow["14apurchase"]) : 0) + Convert.ToDouble(strData[63, 4] != "" ? strData[63, 4] : "0");
+                        newRow["14b1purchase"] = (newRow["14b1purchase"] != System.DBNull.Value ? Convert.ToDouble(newRow["14b1purchase"]) : 0) + Convert.ToDouble(strData[64, 4] != "" ? strData[64, 4] : "0");
+                        newRow["14b2purchase"] = (newRow["14b2purchase"] != System.DBNull.Value ? Convert.ToDouble(newRow["14b2purchase"]) : 0) + Convert.ToDouble(strData[65, 4] != "" ? strData[65, 4] : "0");
+                        newRow["14atax"] = (newRow["14atax"] != System.DBNull.Value ? Convert.ToDouble(newRow["14atax"]) : 0) + Convert.ToDouble(strData[63, 5] != "" ? strData[63, 5] : "0");
+                        newRow["14b1tax"] = (newRow["14b1tax"] != System.DBNull.Value ? Convert.ToDouble(newRow["14b1tax"]) : 0) + Convert.ToDouble(strData[64, 5] != "" ? strData[64, 5] : "0");
+                        newRow["14b2tax"] = (newRow["14b2tax"] != System.DBNull.Value ? Convert.ToDouble(newRow["14b2tax"]) : 0) + Convert.ToDouble(strData[65, 5] != "" ? strData[65, 5] : "0");
+                        newRow["14ctax"] = (newRow["14ctax"] != System.DBNull.Value ? Convert.ToDouble(newRow["14ctax"]) : 0) + Convert.ToDouble(strData[66, 5] != "" ? strData[66, 5] : "0");
+                        newRow["14dtax"] = (newRow["14dtax"] != System.DBNull.Value ? Convert.ToDouble(newRow["14dtax"]) : 0) + Convert.ToDouble(strData[67, 5] != "" ? strData[67, 5] : "0");
+                        newRow["14etax"] = (newRow["14etax"] != System.DBNull.Value ? Convert.ToDouble(newRow["14etax"]) : 0) + Convert.ToDouble(strData[68, 5] != "" ? strData[68, 5] : "0");
+                        newRow["14ftax"] = (newRow["14ftax"] != System.DBNull.Value ? Convert.ToDouble(newRow["14ftax"]) : 0) + Convert.ToDouble(strData[69, 5] != "" ? strData[69, 5] : "0");
 
-                        _with29["15aa"] = (_with29["15aa"] != System.DBNull.Value ? Convert.ToDouble(_with29["15aa"]) : 0) + Convert.ToDouble(strData[72, 4] != "" ? strData[72, 4] : "0");
-                        _with29["15ab"] = (_with29["15ab"] != System.DBNull.Value ? Convert.ToDouble(_with29["15ab"]) : 0) + Convert.ToDouble(strData[73, 4] != "" ? strData[73, 4] : "0");
-                        _with29["15ac"] = (_with29["15ac"] != System.DBNull.Value ? Convert.ToDouble(_with29["15ac"]) : 0) + Convert.ToDouble(strData[74, 4] != "" ? strData[74, 4] : "0");
-                        _with29["15ad"] = (_with29["15ad"] != System.DBNull.Value ? Convert.ToDouble(_with29["15ad"]) : 0) + Convert.ToDouble(strData[75, 4] != "" ? strData[75, 4] : "0");
-                        _with29["15ae"] = (_with29["15ae"] != System.DBNull.Value ? Convert.ToDouble(_with29["15ae"]) : 0) + Convert.ToDouble(strData[76, 4] != "" ? strData[76, 4] : "0");
-                        _with29["15af"] = (_with29["15af"] != System.DBNull.Value ? Convert.ToDouble(_with29["15af"]) : 0) + Convert.ToDouble(strData[77, 4] != "" ? strData[77, 4] : "0");
-                        _with29["15ba"] = (_with29["15ba"] != System.DBNull.Value ? Convert.ToDouble(_with29["15ba"]) : 0) + Convert.ToDouble(strData[78, 4] != "" ? strData[78, 4] : "0");
-                        _with29["15bb"] = (_with29["15bb"] != System.DBNull.Value ? Convert.ToDouble(_with29["15bb"]) : 0) + Convert.ToDouble(strData[79, 4] != "" ? strData[79, 4] : "0");
-                        _with29["15bc"] = (_with29["15bc"] != System.DBNull.Value ? Convert.ToDouble(_with29["15bc"]) : 0) + Convert.ToDouble(strData[80, 4] != "" ? strData[80, 4] : "0");
-                        _with29["15bd"] = (_with29["15bd"] != System.DBNull.Value ? Convert.ToDouble(_with29["15bd"]) : 0) + Convert.ToDouble(strData[81, 4] != "" ? strData[81, 4] : "0");
-                        _with29["15be"] = (_with29["15be"] != System.DBNull.Value ? Convert.ToDouble(_with29["15be"]) : 0) + Convert.ToDouble(strData[82, 4] != "" ? strData[82, 4] : "0");
-                        _with29["15bf"] = (_with29["15bf"] != System.DBNull.Value ? Convert.ToDouble(_with29["15bf"]) : 0) + Convert.ToDouble(strData[83, 4] != "" ? strData[83, 4] : "0");
-                        _with29["15ca"] = (_with29["15ca"] != System.DBNull.Value ? Convert.ToDouble(_with29["15ca"]) : 0) + Convert.ToDouble(strData[84, 4] != "" ? strData[84, 4] : "0");
-                        _with29["15cb"] = (_with29["15cb"] != System.DBNull.Value ? Convert.ToDouble(_with29["15cb"]) : 0) + Convert.ToDouble(strData[85, 4] != "" ? strData[85, 4] : "0");
-                        _with29["15da"] = (_with29["15da"] != System.DBNull.Value ? Convert.ToDouble(_with29["15da"]) : 0) + Convert.ToDouble(strData[86, 4] != "" ? strData[86, 4] : "0");
-                        _with29["15db"] = (_with29["15db"] != System.DBNull.Value ? Convert.ToDouble(_with29["15db"]) : 0) + Convert.ToDouble(strData[87, 4] != "" ? strData[87, 4] : "0");
-                        _with29["15dc"] = (_with29["15dc"] != System.DBNull.Value ? Convert.ToDouble(_with29["15dc"]) : 0) + Convert.ToDouble(strData[88, 4] != "" ? strData[88, 4] : "0");
+                        newRow["15aa"] = (newRow["15aa"] != System.DBNull.Value ? Convert.ToDouble(newRow["15aa"]) : 0) + Convert.ToDouble(strData[72, 4] != "" ? strData[72, 4] : "0");
+                        newRow["15ab"] = (newRow["15ab"] != System.DBNull.Value ? Convert.ToDouble(newRow["15ab"]) : 0) + Convert.ToDouble(strData[73, 4] != "" ? strData[73, 4] : "0");
+                        newRow["15ac"] = (newRow["15ac"] != System.DBNull.Value ? Convert.ToDouble(newRow["15ac"]) : 0) + Convert.ToDouble(strData[74, 4] != "" ? strData[74, 4] : "0");
+                        newRow["15ad"] = (newRow["15ad"] != System.DBNull.Value ? Convert.ToDouble(newRow["15ad"]) : 0) + Convert.ToDouble(strData[75, 4] != "" ? strData[75, 4] : "0");
+                        newRow["15ae"] = (newRow["15ae"] != System.DBNull.Value ? Convert.ToDouble(newRow["15ae"]) : 0) + Convert.ToDouble(strData[76, 4] != "" ? strData[76, 4] : "0");
+                        newRow["15af"] = (newRow["15af"] != System.DBNull.Value ? Convert.ToDouble(newRow["15af"]) : 0) + Convert.ToDouble(strData[77, 4] != "" ? strData[77, 4] : "0");
+                        newRow["15ba"] = (newRow["15ba"] != System.DBNull.Value ? Convert.ToDouble(newRow["15ba"]) : 0) + Convert.ToDouble(strData[78, 4] != "" ? strData[78, 4] : "0");
+                        newRow["15bb"] = (newRow["15bb"] != System.DBNull.Value ? Convert.ToDouble(newRow["15bb"]) : 0) + Convert.ToDouble(strData[79, 4] != "" ? strData[79, 4] : "0");
+                        newRow["15bc"] = (newRow["15bc"] != System.DBNull.Value ? Convert.ToDouble(newRow["15bc"]) : 0) + Convert.ToDouble(strData[80, 4] != "" ? strData[80, 4] : "0");
+                        newRow["15bd"] = (newRow["15bd"] != System.DBNull.Value ? Convert.ToDouble(newRow["15bd"]) : 0) + Convert.ToDouble(strData[81, 4] != "" ? strData[81, 4] : "0");
+                        newRow["15be"] = (newRow["15be"] != System.DBNull.Value ? Convert.ToDouble(newRow["15be"]) : 0) + Convert.ToDouble(strData[82, 4] != "" ? strData[82, 4] : "0");
+                        newRow["15bf"] = (newRow["15bf"] != System.DBNull.Value ? Convert.ToDouble(newRow["15bf"]) : 0) + Convert.ToDouble(strData[83, 4] != "" ? strData[83, 4] : "0");
+                        newRow["15ca"] = (newRow["15ca"] != System.DBNull.Value ? Convert.ToDouble(newRow["15ca"]) : 0) + Convert.ToDouble(strData[84, 4] != "" ? strData[84, 4] : "0");
+                        newRow["15cb"] = (newRow["15cb"] != System.DBNull.Value ? Convert.ToDouble(newRow["15cb"]) : 0) + Convert.ToDouble(strData[85, 4] != "" ? strData[85, 4] : "0");
+                        newRow["15da"] = (newRow["15da"] != System.DBNull.Value ? Convert.ToDouble(newRow["15da"]) : 0) + Convert.ToDouble(strData[86, 4] != "" ? strData[86, 4] : "0");
+                        newRow["15db"] = (newRow["15db"] != System.DBNull.Value ? Convert.ToDouble(newRow["15db"]) : 0) + Convert.ToDouble(strData[87, 4] != "" ? strData[87, 4] : "0");
+                        newRow["15dc"] = (newRow["15dc"] != System.DBNull.Value ? Convert.ToDouble(newRow["15dc"]) : 0) + Convert.ToDouble(strData[88, 4] != "" ? strData[88, 4] : "0");
 
                         // Payment rows are located by their first field rather than a fixed line.
                         // The cursor starts at row 91 and moves down one row only when that row's
@@ -680,7 +680,7 @@ namespace AuditNew
                         i1 = 0;
                         foreach (string strval in strData) {
                             if (strval == "118") {
-                                _with29["15eAmount"] = (_with29["15eAmount"] != System.DBNull.Value ? Convert.ToDouble(_with29["15eAmount"]) : 0) + Convert.ToInt32(strData[i1 / strData.GetLength(1), 2]);
+                                newRow["15eAmount"] = (newRow["15eAmount"] != System.DBNull.Value ? Convert.ToDouble(newRow["15eAmount"]) : 0) + Convert.ToInt32(strData[i1 / strData.GetLength(1), 2]);
                                 break;
                             }
                             i1 = i1 + 1;
@@ -724,10 +724,10 @@ namespace AuditNew
                         }
 
                         if (VAT232.Rows.Count == 0) {
-                            VAT232.Rows.Add(_with29);
+                            VAT232.Rows.Add(newRow);
                         }
                         else {
-                            VAT232.ImportRow(_with29);
+                            VAT232.ImportRow(newRow);
                             VAT232.Rows.RemoveAt(0);
                         }
                     }
