@@ -29,21 +29,20 @@ namespace AuditNew
                 // Each stored column is turned into a string for display. The total and tax
                 // routines later convert these strings back with Convert.ToInt64, so stored values
                 // must be whole numbers or blank.
-                var _with1 = rsBtn50;
-                for (int j = 0; j < _with1.Rows.Count; j++)
+                for (int j = 0; j < rsBtn50.Rows.Count; j++)
                 {
                     Datagrid.Rows.Add();
-                    Datagrid.Rows[j].Cells["DESCRIPTION"].Value = _with1.Rows[j]["description"].ToString();
-                    Datagrid.Rows[j].Cells["RATE"].Value = _with1.Rows[j]["Rate"].ToString();
-                    Datagrid.Rows[j].Cells["TAXABLE"].Value = _with1.Rows[j]["Taxable"].ToString();
-                    Datagrid.Rows[j].Cells["TAX"].Value = _with1.Rows[j]["Tax"].ToString();
-                    Datagrid.Rows[j].Cells["SETOFF"].Value = _with1.Rows[j]["SetOff"].ToString();
-                    Datagrid.Rows[j].Cells["TAXABLE1"].Value = _with1.Rows[j]["Taxable1"].ToString();
-                    Datagrid.Rows[j].Cells["QTY"].Value = _with1.Rows[j]["qty"].ToString();
-                    Datagrid.Rows[j].Cells["TAX1"].Value = _with1.Rows[j]["Tax1"].ToString();
-                    Datagrid.Rows[j].Cells["SETOFF1"].Value = _with1.Rows[j]["SetOff1"].ToString();
-                    Datagrid.Rows[j].Cells["DIFF"].Value = _with1.Rows[j]["Diff"].ToString();
-                    Datagrid.Rows[j].Cells["GROSS"].Value = _with1.Rows[j]["Gross"].ToString();
+                    Datagrid.Rows[j].Cells["DESCRIPTION"].Value = rsBtn50.Rows[j]["description"].ToString();
+                    Datagrid.Rows[j].Cells["RATE"].Value = rsBtn50.Rows[j]["Rate"].ToString();
+                    Datagrid.Rows[j].Cells["TAXABLE"].Value = rsBtn50.Rows[j]["Taxable"].ToString();
+                    Datagrid.Rows[j].Cells["TAX"].Value = rsBtn50.Rows[j]["Tax"].ToString();
+                    Datagrid.Rows[j].Cells["SETOFF"].Value = rsBtn50.Rows[j]["SetOff"].ToString();
+                    Datagrid.Rows[j].Cells["TAXABLE1"].Value = rsBtn50.Rows[j]["Taxable1"].ToString();
+                    Datagrid.Rows[j].Cells["QTY"].Value = rsBtn50.Rows[j]["qty"].ToString();
+                    Datagrid.Rows[j].Cells["TAX1"].Value = rsBtn50.Rows[j]["Tax1"].ToString();
+                    Datagrid.Rows[j].Cells["SETOFF1"].Value = rsBtn50.Rows[j]["SetOff1"].ToString();
+                    Datagrid.Rows[j].Cells["DIFF"].Value = rsBtn50.Rows[j]["Diff"].ToString();
+                    Datagrid.Rows[j].Cells["GROSS"].Value = rsBtn50.Rows[j]["Gross"].ToString();
                 }
 
             }
@@ -79,21 +78,20 @@ namespace AuditNew
             Datagrid.Rows.Clear();
             if (rsBtn51.Rows.Count > 0)
             {
-                var _with2 = rsBtn51;
-                for (int j = 0; j < _with2.Rows.Count; j++)
+                for (int j = 0; j < rsBtn51.Rows.Count; j++)
                 {
                     Datagrid.Rows.Add();
-                    Datagrid.Rows[j].Cells["DESCRIPTION"].Value = _with2.Rows[j]["description"].ToString();
-                    Datagrid.Rows[j].Cells["RATE"].Value = _with2.Rows[j]["Rate"].ToString();
-                    Datagrid.Rows[j].Cells["TAXABLE"].Value = _with2.Rows[j]["Taxable"].ToString();
-                    Datagrid.Rows[j].Cells["TAX"].Value = _with2.Rows[j]["Tax"].ToString();
-                    Datagrid.Rows[j].Cells["SETOFF"].Value = _with2.Rows[j]["SetOff"].ToString();
-                    Datagrid.Rows[j].Cells["TAXABLE1"].Value = _with2.Rows[j]["Taxable1"].ToString();
-                    Datagrid.Rows[j].Cells["QTY"].Value = _with2.Rows[j]["qty"].ToString();
-                    Datagrid.Rows[j].Cells["TAX1"].Value = _with2.Rows[j]["Tax1"].ToString();
-                    Datagrid.Rows[j].Cells["SETOFF1"].Value = _with2.Rows[j]["SetOff1"].ToString();
-                    Datagrid.Rows[j].Cells["DIFF"].Value = _with2.Rows[j]["Diff"].ToString();
-                    Datagrid.Rows[j].Cells["GROSS"].Value = _with2.Rows[j]["Gross"].ToString();
+                    Datagrid.Rows[j].Cells["DESCRIPTION"].Value = rsBtn51.Rows[j]["description"].ToString();
+                    Datagrid.Rows[j].Cells["RATE"].Value = rsBtn51.Rows[j]["Rate"].ToString();
+                    Datagrid.Rows[j].Cells["TAXABLE"].Value = rsBtn51.Rows[j]["Taxable"].ToString();
+                    Datagrid.Rows[j].Cells["TAX"].Value = rsBtn51.Rows[j]["Tax"].ToString();
+                    Datagrid.Rows[j].Cells["SETOFF"].Value = rsBtn51.Rows[j]["SetOff"].ToString();
+                    Datagrid.Rows[j].Cells["TAXABLE1"].Value = rsBtn51.Rows[j]["Taxable1"].ToString();
+                    Datagrid.Rows[j].Cells["QTY"].Value = rsBtn51.Rows[j]["qty"].ToString();
+                    Datagrid.Rows[j].Cells["TAX1"].Value = rsBtn51.Rows[j]["Tax1"].ToString();
+                    Datagrid.Rows[j].Cells["SETOFF1"].Value = rsBtn51.Rows[j]["SetOff1"].ToString();
+                    Datagrid.Rows[j].Cells["DIFF"].Value = rsBtn51.Rows[j]["Diff"].ToString();
+                    Datagrid.Rows[j].Cells["GROSS"].Value = rsBtn51.Rows[j]["Gross"].ToString();
                 }
 
             }
@@ -124,21 +122,20 @@ namespace AuditNew
             Datagrid.Rows.Clear();
             if (rsBtn53.Rows.Count > 0)
             {
-                var _with3 = rsBtn53;
-                for (int j = 0; j < _with3.Rows.Count; j++)
+                for (int j = 0; j < rsBtn53.Rows.Count; j++)
                 {
                     Datagrid.Rows.Add();
-                    Datagrid.Rows[j].Cells["DESCRIPTION"].Value = _with3.Rows[j]["description"].ToString();
-                    Datagrid.Rows[j].Cells["RATE"].Value = _with3.Rows[j]["Rate"].ToString();
-                    Datagrid.Rows[j].Cells["TAXABLE"].Value = _with3.Rows[j]["Taxable"].ToString();
-                    Datagrid.Rows[j].Cells["TAX"].Value = _with3.Rows[j]["Tax"].ToString();
-                    Datagrid.Rows[j].Cells["SETOFF"].Value = _with3.Rows[j]["SetOff"].ToString();
-                    Datagrid.Rows[j].Cells["TAXABLE1"].Value = _with3.Rows[j]["Taxable1"].ToString();
-                    Datagrid.Rows[j].Cells["QTY"].Value = _with3.Rows[j]["qty"].ToString();
-                    Datagrid.Rows[j].Cells["TAX1"].Value = _with3.Rows[j]["Tax1"].ToString();
-                    Datagrid.Rows[j].Cells["SETOFF1"].Value = _with3.Rows[j]["SetOff1"].ToString();
-                    Datagrid.Rows[j].Cells["DIFF"].Value = _with3.Rows[j]["Diff"].ToString();
-                    Datagrid.Rows[j].Cells["GROSS"].Value = _with3.Rows[j]["Gross"].ToString();
+                    Datagrid.Rows[j].Cells["DESCRIPTION"].Value = rsBtn53.Rows[j]["description"].ToString();
+                    Datagrid.Rows[j].Cells["RATE"].Value = rsBtn53.Rows[j]["Rate"].ToString();
+                    Datagrid.Rows[j].Cells["TAXABLE"].Value = rsBtn53.Rows[j]["Taxable"].ToString();
+                    Datagrid.Rows[j].Cells["TAX"].Value = rsBtn53.Rows[j]["Tax"].ToString();
+                    Datagrid.Rows[j].Cells["SETOFF"].Value = rsBtn53.Rows[j]["SetOff"].ToString();
+                    Datagrid.Rows[j].Cells["TAXABLE1"].Value = rsBtn53.Rows[j]["Taxable1"].ToString();
+                    Datagrid.Rows[j].Cells["QTY"].Value = rsBtn53.Rows[j]["qty"].ToString();
+                    Datagrid.Rows[j].Cells["TAX1"].Value = rsBtn53.Rows[j]["Tax1"].ToString();
+                    Datagrid.Rows[j].Cells["SETOFF1"].Value = rsBtn53.Rows[j]["SetOff1"].ToString();
+                    Datagrid.Rows[j].Cells["DIFF"].Value = rsBtn53.Rows[j]["Diff"].ToString();
+                    Datagrid.Rows[j].Cells["GROSS"].Value = rsBtn53.Rows[j]["Gross"].ToString();
                 }
 
             }
