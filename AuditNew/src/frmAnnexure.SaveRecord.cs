@@ -144,8 +144,8 @@ namespace AuditNew
 
 					// ToString on a DataRow field never gives null, so this leaves the value as it
 					// is. Fun.setValue below turns it into a number.
-					rspart1.Rows[0]["part1_tb2_xiii_r"] = rspart1.Rows[0]["part1_tb2_xiii_r"].ToString() == null ? Convert.ToString("0") : rspart1.Rows[0]["part1_tb2_xiii_r"].ToString();
-					rspart1.Rows[0]["part1_tb2_xiii_a"] = rspart1.Rows[0]["part1_tb2_xiii_a"].ToString() == null ? Convert.ToString("0") : rspart1.Rows[0]["part1_tb2_xiii_a"].ToString();
+					rspart1.Rows[0]["part1_tb2_xiii_r"] = rspart1.Rows[0]["part1_tb2_xiii_r"].ToString() == null ? "0" : rspart1.Rows[0]["part1_tb2_xiii_r"].ToString();
+					rspart1.Rows[0]["part1_tb2_xiii_a"] = rspart1.Rows[0]["part1_tb2_xiii_a"].ToString() == null ? "0" : rspart1.Rows[0]["part1_tb2_xiii_a"].ToString();
 
 
 					// The previously stored interest is taken out of the total before the interest
@@ -208,8 +208,8 @@ namespace AuditNew
 				if (rsPayment.Rows.Count > 0)
 				{
 					
-					rspart1.Rows[0]["part1_tb3_ix_r"] = rspart1.Rows[0]["part1_tb3_ix_r"].ToString()== null ? Convert.ToString("0") : rspart1.Rows[0]["part1_tb3_ix_r"].ToString();
-					rspart1.Rows[0]["part1_tb3_ix_a"] = rspart1.Rows[0]["part1_tb3_ix_a"].ToString() == null ? Convert.ToString("0") : rspart1.Rows[0]["part1_tb3_ix_a"].ToString();
+					rspart1.Rows[0]["part1_tb3_ix_r"] = rspart1.Rows[0]["part1_tb3_ix_r"].ToString()== null ? "0" : rspart1.Rows[0]["part1_tb3_ix_r"].ToString();
+					rspart1.Rows[0]["part1_tb3_ix_a"] = rspart1.Rows[0]["part1_tb3_ix_a"].ToString() == null ? "0" : rspart1.Rows[0]["part1_tb3_ix_a"].ToString();
 
 
 					rspart1.Rows[0]["part1_tb3_ix_r"] = Fun.setValue(rspart1.Rows[0]["part1_tb3_ix_r"].ToString()) - Fun.setValue(rspart1.Rows[0]["part1_tb3_viii_a_r"].ToString());

@@ -138,8 +138,8 @@ namespace AuditNew
                     {
                         // These lines only turn each cell into its text form. A DBNull cell
                         // becomes an empty string, and Fun.setValue must handle that case below.
-                        tblPart1.Rows[0]["part1_tb2_xiii_r"] = tblPart1.Rows[0]["part1_tb2_xiii_r"].ToString() == null ? Convert.ToString("0") : tblPart1.Rows[0]["part1_tb2_xiii_r"].ToString();
-                        tblPart1.Rows[0]["part1_tb2_xiii_a"] = tblPart1.Rows[0]["part1_tb2_xiii_a"].ToString() == null ? Convert.ToString("0") : tblPart1.Rows[0]["part1_tb2_xiii_a"].ToString();
+                        tblPart1.Rows[0]["part1_tb2_xiii_r"] = tblPart1.Rows[0]["part1_tb2_xiii_r"].ToString() == null ? "0" : tblPart1.Rows[0]["part1_tb2_xiii_r"].ToString();
+                        tblPart1.Rows[0]["part1_tb2_xiii_a"] = tblPart1.Rows[0]["part1_tb2_xiii_a"].ToString() == null ? "0" : tblPart1.Rows[0]["part1_tb2_xiii_a"].ToString();
                         // The stored total already includes the previous interest figure, so it is
                         // subtracted before the new interest is written and added back after.
                         // Example: total 1000 with old interest 100 and new interest 150 gives
@@ -216,8 +216,8 @@ namespace AuditNew
                 {
                     if (tblAnnexurePayment.Rows.Count > 0)
                     {
-                        tblPart1.Rows[0]["part1_tb3_ix_r"] = tblPart1.Rows[0]["part1_tb3_ix_r"].ToString() == null ? Convert.ToString("0") : tblPart1.Rows[0]["part1_tb3_ix_r"].ToString();
-                        tblPart1.Rows[0]["part1_tb3_ix_a"] = tblPart1.Rows[0]["part1_tb3_ix_a"].ToString() == null ? Convert.ToString("0") : tblPart1.Rows[0]["part1_tb3_ix_a"].ToString();
+                        tblPart1.Rows[0]["part1_tb3_ix_r"] = tblPart1.Rows[0]["part1_tb3_ix_r"].ToString() == null ? "0" : tblPart1.Rows[0]["part1_tb3_ix_r"].ToString();
+                        tblPart1.Rows[0]["part1_tb3_ix_a"] = tblPart1.Rows[0]["part1_tb3_ix_a"].ToString() == null ? "0" : tblPart1.Rows[0]["part1_tb3_ix_a"].ToString();
                         // Same remove-then-add pattern as in Table-2. The old CST interest is
                         // taken out of the total, replaced by the fresh sum, and added back, so
                         // saving twice leaves the total unchanged.

@@ -63,10 +63,10 @@ namespace AuditNew
                 {
                     if (rsPayment.Rows.Count > 0)
                     {
-                        rspart1.Rows[0]["part1_tb2_vi_b_r"] = rspart1.Rows[0]["part1_tb2_vi_b_r"].ToString() == null ? Convert.ToString("0") : rspart1.Rows[0]["part1_tb2_vi_b_r"].ToString();
-                        rspart1.Rows[0]["part1_tb2_vi_b_a"] = rspart1.Rows[0]["part1_tb2_vi_b_a"].ToString() == null ? Convert.ToString("0") : rspart1.Rows[0]["part1_tb2_vi_b_a"].ToString();
-                        rspart1.Rows[0]["part1_tb2_vi_d3_r"] = rspart1.Rows[0]["part1_tb2_vi_d3_r"].ToString() == null ? Convert.ToString("0") : rspart1.Rows[0]["part1_tb2_vi_d3_r"].ToString();
-                        rspart1.Rows[0]["part1_tb2_vi_d3_a"] = rspart1.Rows[0]["part1_tb2_vi_d3_a"].ToString() == null ? Convert.ToString("0") : rspart1.Rows[0]["part1_tb2_vi_d3_a"].ToString();
+                        rspart1.Rows[0]["part1_tb2_vi_b_r"] = rspart1.Rows[0]["part1_tb2_vi_b_r"].ToString() == null ? "0" : rspart1.Rows[0]["part1_tb2_vi_b_r"].ToString();
+                        rspart1.Rows[0]["part1_tb2_vi_b_a"] = rspart1.Rows[0]["part1_tb2_vi_b_a"].ToString() == null ? "0" : rspart1.Rows[0]["part1_tb2_vi_b_a"].ToString();
+                        rspart1.Rows[0]["part1_tb2_vi_d3_r"] = rspart1.Rows[0]["part1_tb2_vi_d3_r"].ToString() == null ? "0" : rspart1.Rows[0]["part1_tb2_vi_d3_r"].ToString();
+                        rspart1.Rows[0]["part1_tb2_vi_d3_a"] = rspart1.Rows[0]["part1_tb2_vi_d3_a"].ToString() == null ? "0" : rspart1.Rows[0]["part1_tb2_vi_d3_a"].ToString();
                         // Folds the old vi_d3_a into vi_b_a before the back-out, so the old
                         // adjustment-order amount leaves the totals together with the old paid
                         // amount. Since vi_d3 is reset to zero further down, its value now counts
@@ -91,7 +91,7 @@ namespace AuditNew
                         // vi_d3_a 20 raise ix_a from 500 to 620 above; a new payment of 90 plus
                         // RAO of 10 gives vi_b_a 100, and the subtraction below brings ix_a back
                         // to 520.
-                        rspart1.Rows[0]["part1_tb2_vi_b_a"] = rsPayment.Rows[0]["TaxPaidAmount"].ToString() == null ? Convert.ToString("0") : rsPayment.Rows[0]["TaxPaidAmount"].ToString();
+                        rspart1.Rows[0]["part1_tb2_vi_b_a"] = rsPayment.Rows[0]["TaxPaidAmount"].ToString() == null ? "0" : rsPayment.Rows[0]["TaxPaidAmount"].ToString();
                         if (rsRAO.Rows.Count > 0)
                         {
                             rspart1.Rows[0]["part1_tb2_vi_b_a"] = Fun.setValue(rspart1.Rows[0]["part1_tb2_vi_b_a"].ToString()) + Fun.setValue(rsRAO.Rows[0]["Amount"].ToString());
@@ -351,14 +351,14 @@ namespace AuditNew
                     // Table 3 vii and ix are read before either block so both blocks work on the
                     // stored totals. The signs are the opposite of table 2: old paid amounts are
                     // added to vii and ix, and new ones are subtracted.
-                    rspart1.Rows[0]["part1_tb3_vii_r"] = rspart1.Rows[0]["part1_tb3_vii_r"].ToString() == null ? Convert.ToString("0") : rspart1.Rows[0]["part1_tb3_vii_r"].ToString();
-                    rspart1.Rows[0]["part1_tb3_vii_a"] = rspart1.Rows[0]["part1_tb3_vii_a"].ToString()==null?Convert.ToString("0"):rspart1.Rows[0]["part1_tb3_vii_a"].ToString();
-                    rspart1.Rows[0]["part1_tb3_ix_r"] = rspart1.Rows[0]["part1_tb3_ix_r"].ToString() == null ? Convert.ToString("0") : rspart1.Rows[0]["part1_tb3_ix_r"].ToString();
-                    rspart1.Rows[0]["part1_tb3_ix_a"] = rspart1.Rows[0]["part1_tb3_ix_a"].ToString() == null ? Convert.ToString("0") : rspart1.Rows[0]["part1_tb3_ix_a"].ToString();
+                    rspart1.Rows[0]["part1_tb3_vii_r"] = rspart1.Rows[0]["part1_tb3_vii_r"].ToString() == null ? "0" : rspart1.Rows[0]["part1_tb3_vii_r"].ToString();
+                    rspart1.Rows[0]["part1_tb3_vii_a"] = rspart1.Rows[0]["part1_tb3_vii_a"].ToString()==null?"0":rspart1.Rows[0]["part1_tb3_vii_a"].ToString();
+                    rspart1.Rows[0]["part1_tb3_ix_r"] = rspart1.Rows[0]["part1_tb3_ix_r"].ToString() == null ? "0" : rspart1.Rows[0]["part1_tb3_ix_r"].ToString();
+                    rspart1.Rows[0]["part1_tb3_ix_a"] = rspart1.Rows[0]["part1_tb3_ix_a"].ToString() == null ? "0" : rspart1.Rows[0]["part1_tb3_ix_a"].ToString();
                     if (rsPayment.Rows.Count > 0)
                     {
-                        rspart1.Rows[0]["part1_tb3_v_a_r"] = rspart1.Rows[0]["part1_tb3_v_a_r"].ToString() == null ? Convert.ToString("0") : rspart1.Rows[0]["part1_tb3_v_a_r"].ToString();
-                        rspart1.Rows[0]["part1_tb3_v_a_a"] = rspart1.Rows[0]["part1_tb3_v_a_a"].ToString() == null ? Convert.ToString("0") : rspart1.Rows[0]["part1_tb3_v_a_a"].ToString();
+                        rspart1.Rows[0]["part1_tb3_v_a_r"] = rspart1.Rows[0]["part1_tb3_v_a_r"].ToString() == null ? "0" : rspart1.Rows[0]["part1_tb3_v_a_r"].ToString();
+                        rspart1.Rows[0]["part1_tb3_v_a_a"] = rspart1.Rows[0]["part1_tb3_v_a_a"].ToString() == null ? "0" : rspart1.Rows[0]["part1_tb3_v_a_a"].ToString();
                         //'All rest is amount paid -[Amount Paid Detail]
                         rspart1.Rows[0]["part1_tb3_vii_r"] = Fun.setValue(rspart1.Rows[0]["part1_tb3_vii_r"].ToString()) + Fun.setValue(rspart1.Rows[0]["part1_tb3_v_a_r"].ToString());
                         rspart1.Rows[0]["part1_tb3_vii_a"] = Fun.setValue(rspart1.Rows[0]["part1_tb3_vii_a"].ToString()) + Fun.setValue(rspart1.Rows[0]["part1_tb3_v_a_a"].ToString());
@@ -369,8 +369,8 @@ namespace AuditNew
 
                         // The _r and _a paid columns both take the CST tax-plus-interest total, so
                         // after this point they hold the same number.
-                        rspart1.Rows[0]["part1_tb3_v_a_r"] = rsPayment.Rows[0]["TaxPaidAmount"].ToString() == null ? Convert.ToString("0") : rsPayment.Rows[0]["TaxPaidAmount"].ToString();
-                        rspart1.Rows[0]["part1_tb3_v_a_a"] = rsPayment.Rows[0]["TaxPaidAmount"].ToString() == null ? Convert.ToString("0") : rsPayment.Rows[0]["TaxPaidAmount"].ToString();
+                        rspart1.Rows[0]["part1_tb3_v_a_r"] = rsPayment.Rows[0]["TaxPaidAmount"].ToString() == null ? "0" : rsPayment.Rows[0]["TaxPaidAmount"].ToString();
+                        rspart1.Rows[0]["part1_tb3_v_a_a"] = rsPayment.Rows[0]["TaxPaidAmount"].ToString() == null ? "0" : rsPayment.Rows[0]["TaxPaidAmount"].ToString();
                         //'All rest is amount paid -[Amount Paid Detail]
                         rspart1.Rows[0]["part1_tb3_vii_r"] = Fun.setValue(rspart1.Rows[0]["part1_tb3_vii_r"].ToString()) - Fun.setValue(rspart1.Rows[0]["part1_tb3_v_a_r"].ToString());
                         rspart1.Rows[0]["part1_tb3_vii_a"] = Fun.setValue(rspart1.Rows[0]["part1_tb3_vii_a"].ToString()) - Fun.setValue(rspart1.Rows[0]["part1_tb3_v_a_a"].ToString());
@@ -384,8 +384,8 @@ namespace AuditNew
                     {
 
 
-                        rspart1.Rows[0]["part1_tb3_vi_2_r"] = rspart1.Rows[0]["part1_tb3_vi_2_r"].ToString() == null ? Convert.ToString("0") : rspart1.Rows[0]["part1_tb3_vi_2_r"].ToString();
-                        rspart1.Rows[0]["part1_tb3_vi_2_a"] = rspart1.Rows[0]["part1_tb3_vi_2_a"].ToString() == null ? Convert.ToString("0") : rspart1.Rows[0]["part1_tb3_vi_2_a"].ToString();
+                        rspart1.Rows[0]["part1_tb3_vi_2_r"] = rspart1.Rows[0]["part1_tb3_vi_2_r"].ToString() == null ? "0" : rspart1.Rows[0]["part1_tb3_vi_2_r"].ToString();
+                        rspart1.Rows[0]["part1_tb3_vi_2_a"] = rspart1.Rows[0]["part1_tb3_vi_2_a"].ToString() == null ? "0" : rspart1.Rows[0]["part1_tb3_vi_2_a"].ToString();
 
                         ////'All rest is amount paid -[Amount Paid Detail]
                         rspart1.Rows[0]["part1_tb3_vii_r"] = Fun.setValue(rspart1.Rows[0]["part1_tb3_vii_r"].ToString()) + Fun.setValue(rspart1.Rows[0]["part1_tb3_vi_2_r"].ToString());
@@ -397,8 +397,8 @@ namespace AuditNew
                         // New CST RAO total into both vi_2 columns, then subtracted from vii and
                         // ix. Example: an old vi_2_a of 10 and a new one of 25 lower ix_a by 15
                         // overall.
-                        rspart1.Rows[0]["part1_tb3_vi_2_r"] = rsRAO.Rows[0]["Amount"].ToString() == null ? Convert.ToString("0") :rsRAO.Rows[0]["Amount"].ToString();
-                        rspart1.Rows[0]["part1_tb3_vi_2_a"] = rsRAO.Rows[0]["Amount"].ToString() == null ? Convert.ToString("0") : rsRAO.Rows[0]["Amount"].ToString();
+                        rspart1.Rows[0]["part1_tb3_vi_2_r"] = rsRAO.Rows[0]["Amount"].ToString() == null ? "0" :rsRAO.Rows[0]["Amount"].ToString();
+                        rspart1.Rows[0]["part1_tb3_vi_2_a"] = rsRAO.Rows[0]["Amount"].ToString() == null ? "0" : rsRAO.Rows[0]["Amount"].ToString();
                         rspart1.Rows[0]["part1_tb3_vii_r"] = Fun.setValue(rspart1.Rows[0]["part1_tb3_vii_r"].ToString()) - Fun.setValue(rspart1.Rows[0]["part1_tb3_vi_2_r"].ToString());
                         rspart1.Rows[0]["part1_tb3_vii_a"] = Fun.setValue(rspart1.Rows[0]["part1_tb3_vii_a"].ToString()) - Fun.setValue(rspart1.Rows[0]["part1_tb3_vi_2_a"].ToString());
                         //'Total Tax liability assessed finally

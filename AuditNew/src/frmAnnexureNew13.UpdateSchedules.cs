@@ -41,22 +41,22 @@ namespace AuditNew
 
                 if (rspart1.Rows.Count > 0)
                 {
-                    rspart1.Rows[0]["part1_tb2_vii_r"] = rspart1.Rows[0]["part1_tb2_vii_r"].ToString() == null ? Convert.ToString("0") : rspart1.Rows[0]["part1_tb2_vii_r"].ToString();
-                    rspart1.Rows[0]["part1_tb2_vii_a"] = rspart1.Rows[0]["part1_tb2_vii_a"].ToString() == null ? Convert.ToString("0") : rspart1.Rows[0]["part1_tb2_vii_a"].ToString();
-                    rspart1.Rows[0]["part1_tb2_ix_r"] = rspart1.Rows[0]["part1_tb2_ix_r"].ToString() == null ? Convert.ToString("0") : rspart1.Rows[0]["part1_tb2_ix_r"].ToString();
-                    rspart1.Rows[0]["part1_tb2_ix_a"] = rspart1.Rows[0]["part1_tb2_ix_a"].ToString() == null ? Convert.ToString("0") : rspart1.Rows[0]["part1_tb2_ix_a"].ToString();
-                    rspart1.Rows[0]["part1_tb2_xii_b_r"] = rspart1.Rows[0]["part1_tb2_xii_b_r"].ToString() == null ? Convert.ToString("0") : rspart1.Rows[0]["part1_tb2_xii_b_r"].ToString();
-                    rspart1.Rows[0]["part1_tb2_xii_b_a"] = rspart1.Rows[0]["part1_tb2_xii_b_a"].ToString() == null ? Convert.ToString("0") : rspart1.Rows[0]["part1_tb2_xii_b_a"].ToString();
-                    rspart1.Rows[0]["part1_tb2_xiii_r"] = rspart1.Rows[0]["part1_tb2_xiii_r"].ToString() == null ? Convert.ToString("0") : rspart1.Rows[0]["part1_tb2_xiii_r"].ToString();
-                    rspart1.Rows[0]["part1_tb2_xiii_a"] = rspart1.Rows[0]["part1_tb2_xiii_a"].ToString() == null ? Convert.ToString("0") : rspart1.Rows[0]["part1_tb2_xiii_a"].ToString();
+                    rspart1.Rows[0]["part1_tb2_vii_r"] = rspart1.Rows[0]["part1_tb2_vii_r"].ToString() == null ? "0" : rspart1.Rows[0]["part1_tb2_vii_r"].ToString();
+                    rspart1.Rows[0]["part1_tb2_vii_a"] = rspart1.Rows[0]["part1_tb2_vii_a"].ToString() == null ? "0" : rspart1.Rows[0]["part1_tb2_vii_a"].ToString();
+                    rspart1.Rows[0]["part1_tb2_ix_r"] = rspart1.Rows[0]["part1_tb2_ix_r"].ToString() == null ? "0" : rspart1.Rows[0]["part1_tb2_ix_r"].ToString();
+                    rspart1.Rows[0]["part1_tb2_ix_a"] = rspart1.Rows[0]["part1_tb2_ix_a"].ToString() == null ? "0" : rspart1.Rows[0]["part1_tb2_ix_a"].ToString();
+                    rspart1.Rows[0]["part1_tb2_xii_b_r"] = rspart1.Rows[0]["part1_tb2_xii_b_r"].ToString() == null ? "0" : rspart1.Rows[0]["part1_tb2_xii_b_r"].ToString();
+                    rspart1.Rows[0]["part1_tb2_xii_b_a"] = rspart1.Rows[0]["part1_tb2_xii_b_a"].ToString() == null ? "0" : rspart1.Rows[0]["part1_tb2_xii_b_a"].ToString();
+                    rspart1.Rows[0]["part1_tb2_xiii_r"] = rspart1.Rows[0]["part1_tb2_xiii_r"].ToString() == null ? "0" : rspart1.Rows[0]["part1_tb2_xiii_r"].ToString();
+                    rspart1.Rows[0]["part1_tb2_xiii_a"] = rspart1.Rows[0]["part1_tb2_xiii_a"].ToString() == null ? "0" : rspart1.Rows[0]["part1_tb2_xiii_a"].ToString();
 
                     // SUM without GROUP BY always returns one row, so this branch runs whenever
                     // the query succeeds. When no TDS rows exist for the audit, the TDSAmount
                     // value is NULL.
                     if(rsTDS.Rows.Count>0)
                     {
-                        rspart1.Rows[0]["part1_tb2_vi_c_r"] = rspart1.Rows[0]["part1_tb2_vi_c_r"].ToString() == null ? Convert.ToString("0") : rspart1.Rows[0]["part1_tb2_vi_c_r"].ToString();
-                        rspart1.Rows[0]["part1_tb2_vi_c_a"] = rspart1.Rows[0]["part1_tb2_vi_c_a"].ToString() == null ? Convert.ToString("0") : rspart1.Rows[0]["part1_tb2_vi_c_a"].ToString();
+                        rspart1.Rows[0]["part1_tb2_vi_c_r"] = rspart1.Rows[0]["part1_tb2_vi_c_r"].ToString() == null ? "0" : rspart1.Rows[0]["part1_tb2_vi_c_r"].ToString();
+                        rspart1.Rows[0]["part1_tb2_vi_c_a"] = rspart1.Rows[0]["part1_tb2_vi_c_a"].ToString() == null ? "0" : rspart1.Rows[0]["part1_tb2_vi_c_a"].ToString();
 							
                         // Back out the TDS figure already stored in vi_c before it is replaced.
                         // vii had it added, so it is subtracted here; ix, xii_b and xiii had it

@@ -40,8 +40,8 @@ namespace AuditNew
 		{
 			try
 			{
-				this.Top=(int)0;
-				this.Left=(int)0;
+				this.Top=0;
+				this.Left=0;
 				this.Width=(System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Width);
 				label1.Width=this.Width;
 				mGUID="GUID";

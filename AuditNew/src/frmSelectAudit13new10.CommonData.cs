@@ -124,11 +124,11 @@ namespace AuditNew
       frmSelectAudit13new10.Dt_rsFillingtype = this.Ds.Tables["Dt_rsfilingtype"];
       // The comparison ignores case. A frequency matching none of the three leaves part1_2a_1
       // unchanged.
-      if (frmSelectAudit13new10.Dt_rsFillingtype.Rows.Count > 0 && frmSelectAudit13new10.Dt_rsFillingtype.Rows[0]["fillingtype"].ToString().ToUpper() == Convert.ToString("monthly").ToUpper())
+      if (frmSelectAudit13new10.Dt_rsFillingtype.Rows.Count > 0 && frmSelectAudit13new10.Dt_rsFillingtype.Rows[0]["fillingtype"].ToString().ToUpper() == "monthly".ToUpper())
         cc.part1_2a_1.Text = "Monthly";
-      if (frmSelectAudit13new10.Dt_rsFillingtype.Rows.Count > 0 && frmSelectAudit13new10.Dt_rsFillingtype.Rows[0]["fillingtype"].ToString().ToUpper() == Convert.ToString("Quarterly").ToUpper())
+      if (frmSelectAudit13new10.Dt_rsFillingtype.Rows.Count > 0 && frmSelectAudit13new10.Dt_rsFillingtype.Rows[0]["fillingtype"].ToString().ToUpper() == "Quarterly".ToUpper())
         cc.part1_2a_1.Text = "Quarterly";
-      if (frmSelectAudit13new10.Dt_rsFillingtype.Rows.Count > 0 && frmSelectAudit13new10.Dt_rsFillingtype.Rows[0]["fillingtype"].ToString().ToUpper() == Convert.ToString("Six Monthly").ToUpper())
+      if (frmSelectAudit13new10.Dt_rsFillingtype.Rows.Count > 0 && frmSelectAudit13new10.Dt_rsFillingtype.Rows[0]["fillingtype"].ToString().ToUpper() == "Six Monthly".ToUpper())
         cc.part1_2a_1.Text = "Six-monthly";
       cc.yearid.Text = Dt_rsCustomer.Rows[0]["yearid"].ToString();
       // Round-tripping through double drops leading zeros or a trailing decimal part from the
