@@ -274,8 +274,8 @@ namespace AuditNew
                         exRef = "O" + i;
                         if ((form1.Range[conRef]).Value2 != "" && (form1.Range[conRef]).Value2 != null)
                         {
-                            AnnePayment[1, AnnePaymentCurr] = (form1.Range[conRef]).Value2.ToString().ToString();
-                            AnnePayment[2, AnnePaymentCurr] = (form1.Range[exRef]).Value2.ToString().ToString();
+                            AnnePayment[1, AnnePaymentCurr] = (form1.Range[conRef]).Value2.ToString();
+                            AnnePayment[2, AnnePaymentCurr] = (form1.Range[exRef]).Value2.ToString();
                             // Date parts default to "00" when a cell is empty. N19 "15", P19 ""
                             // and R19 "2018" give "15/00/2018".
                             AnnePayment[3, AnnePaymentCurr] = (((form1.Range["N19"]).Value2 != "") ? (form1.Range["N19"]).Value2 : "00") + "/" + (((form1.Range["P19"]).Value2 != "") ? (form1.Range["P19"]).Value2 : "00") + "/" + (((form1.Range["R19"]).Value2 != "") ? (form1.Range["R19"]).Value2 : "00");

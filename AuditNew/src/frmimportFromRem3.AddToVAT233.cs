@@ -269,8 +269,8 @@ namespace AuditNew
 
                             if ((objSheets.get_Range(columnName).Value2 != "") && (objSheets.get_Range(columnName).Value2 != null))
                             {
-                                AnnePayment[1, AnnePaymentCurr] = objSheets.get_Range(columnName).Value2.ToString().ToString();
-                                AnnePayment[2, AnnePaymentCurr] = objSheets.get_Range(forValue).Value2.ToString().ToString();
+                                AnnePayment[1, AnnePaymentCurr] = objSheets.get_Range(columnName).Value2.ToString();
+                                AnnePayment[2, AnnePaymentCurr] = objSheets.get_Range(forValue).Value2.ToString();
                                 // Fields 3 and 4 each join three cells with "/", putting "00" for
                                 // any empty part. Parts 4, empty and 9 give "4/00/9".
                                 AnnePayment[3, AnnePaymentCurr] = (objSheets.get_Range("N19").Value2 != "" ? objSheets.get_Range("N19").Value2 : "00") + "/" + (objSheets.get_Range("P19").Value2 != "" ? objSheets.get_Range("P19").Value2 : "00") + "/" + (objSheets.get_Range("R19").Value2 != "" ? objSheets.get_Range("R19").Value2 : "00");
