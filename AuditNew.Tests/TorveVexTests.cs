@@ -346,4 +346,24 @@ public class TorveVexTests : IDisposable
             Assert.Equal(ConnectionState.Closed, Get<IDbConnection>(f, "Conn").State);
         }
     }
+
+    [Fact]
+    public void RefundListsWithoutForm501KeepToTheChosenDealerType()
+    {
+        Dealer(1, 9, "Anand Traders", "Pune", "27110000001V");
+        Dealer(2, 9, "Bharat Builders", "Pune", "27110000002V");
+        Exec("update Customer set Reseller = case CustomerCode when 1 then 1 else 0 end, WorksContactor = case CustomerCode when 2 then 1 else 0 end");
+        Return(1, 9, "Quarterly", "01/04/2013", "30/06/2013", 100, 1, "E1");
+        Return(2, 9, "Quarterly", "01/04/2013", "30/06/2013", 100, 1, "E2");
+        Exec("update CMaster set SetoffRefund = 1000, SetoffRefundWC = 0, form501 = 0");
+        frmMain f = Open();
+        foreach (string report in new[] { "List of 501 not prepared", "Refund Claimed in Return" })
+        {
+            Choose(f, report, "2013-2014");
+            ComboBox dealerType = Get<ComboBox>(f, "cmbDealer");
+            dealerType.SelectedIndex = dealerType.FindStringExact("Regular");
+
+            Assert.Equal(new[] { "Anand Traders" }, Rows(Show(f), 8).Select(x => x[0]));
+        }
+    }
 }

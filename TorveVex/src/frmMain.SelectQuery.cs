@@ -720,7 +720,7 @@ namespace TorveVex
                 {
                     SelectQuery = SelectQuery + " and CMaster.FillingType='" + SqlText(cmbFillingType.Text) + "'";
                 }
-                DealerTypeCondition(SelectQuery);
+                SelectQuery = DealerTypeCondition(SelectQuery);
                 if (cmbyear.Text != "")
                 {
                     SelectQuery = SelectQuery + " and YearMaster.YearFromTo='" + SqlText(cmbyear.Text) + "'";
@@ -755,7 +755,7 @@ namespace TorveVex
                 {
                     SelectQuery = SelectQuery + " and CMaster.FillingType='" + SqlText(cmbFillingType.Text) + "'";
                 }
-                DealerTypeCondition(SelectQuery);
+                SelectQuery = DealerTypeCondition(SelectQuery);
                 if (cmbyear.Text != "")
                 {
                     SelectQuery = SelectQuery + " and YearMaster.YearFromTo='" + SqlText(cmbyear.Text) + "'";
