@@ -576,4 +576,25 @@ public class Annex13Tests : IDisposable
         Assert.Equal(25.0, Convert.ToDouble(saved.Rows[0]["a1CurYrPer"]));
         Assert.Equal(5000.0, Convert.ToDouble(saved.Rows[0]["Other1CurYrGross"]));
     }
+
+    [Fact]
+    public void PurchaseTaxBoxTakesADecimalOrAnEmptyAmount()
+    {
+        Audit();
+        frmAnnexureNew13 f = Open();
+        Get<Control>(f, "txtPTax").Text = "50.5";
+        Assert.Equal("50.5", Text(f, "txtPGross"));
+        Get<Control>(f, "txtPTax").Text = "";
+        Assert.Equal("0", Text(f, "txtPTotal"));
+    }
+
+    [Fact]
+    public void The55BNetBoxTakesADecimalAmount()
+    {
+        Audit();
+        frmAnnexureNew13 f = Open();
+        Get<Control>(f, "txt52ANet").Text = "200";
+        Get<Control>(f, "txt55BNet").Text = "300.5";                // as Annexure E5 fills it from a saved 55B row
+        Assert.Equal("500.5", Text(f, "Total"));
+    }
 }

@@ -144,14 +144,14 @@ namespace AuditNew
             txtPTotal.Text = txtPTax.Text;
 
 
-            // Convert.ToInt32 throws on an empty or non-integer box, and nothing here catches it.
-            // Both boxes must hold whole numbers. For example, net 1000 and tax 50 give 1050.
-            int sum = Convert.ToInt32(txtPNet.Text) + Convert.ToInt32(txtPTax.Text);
+            // Fun.Val reads an empty or unfinished box as 0 and keeps decimals. For example, net
+            // 1000 and tax 50.5 give 1050.5.
+            double sum = Fun.Val(txtPNet.Text) + Fun.Val(txtPTax.Text);
             txtPGross.Text = Convert.ToString(sum);
 
             // The gross sum is recomputed and overwrites the tax copy placed in txtPTotal above,
             // so total ends equal to gross.
-            sum = Convert.ToInt32(txtPNet.Text) + Convert.ToInt32(txtPTax.Text);
+            sum = Fun.Val(txtPNet.Text) + Fun.Val(txtPTax.Text);
             txtPTotal.Text = sum.ToString();
 
         }
@@ -180,9 +180,9 @@ namespace AuditNew
         private void txt55BNet_TextChanged(object sender, EventArgs e)
         {
 
-            // This sums 52A net and 55B net into Total. For example, 200 and 300 give 500. An
-            // empty or non-integer box throws, because no handler catches it here.
-            int sum = Convert.ToInt32(txt52ANet.Text) + Convert.ToInt32(txt55BNet.Text);
+            // This sums 52A net and 55B net into Total. For example, 200 and 300.5 give 500.5. An
+            // empty or unfinished box counts as 0.
+            double sum = Fun.Val(txt52ANet.Text) + Fun.Val(txt55BNet.Text);
             Total.Text = Convert.ToString(sum);
 
         }
