@@ -182,11 +182,10 @@ namespace TorveVex
 		private string Todate;
 		private string mysql;
 		/// <summary>
-		/// Every SqlConnection opened from this string uses SQL Server login credentials rather
-		/// than Windows authentication. Because persist security info is False, the password is
-		/// removed from the ConnectionString property once a connection opens.
+		/// frmMain_Load replaces this string, with the SQL Server login it connects with, before any
+		/// connection is opened from it, so the string holds no login of its own.
 		/// </summary>
-		public static string constr=@"workstation id=db.example;packet size=4096;user id=<db-user>;pwd=<db-password>;data source=db.example;persist security info=False;initial catalog=<database>";
+		public static string constr=@"workstation id=db.example;packet size=4096;data source=db.example;persist security info=False;initial catalog=<database>";
 		
 		/// <summary>
 		/// These Crystal parameter objects live in fields rather than locals, so values left over
