@@ -404,4 +404,30 @@ public class EreturnAnnxTests : IDisposable
         Assert.Equal(2, Count("EReturnG", "id = " + SavedId()));
         Directory.Delete(dir, true);
     }
+
+    [Fact]
+    public void EditSavedAfterARefusedOkKeepsTheStoredAnnexureRows()
+    {
+        Master();
+        frmEreturnAnnx f = Open();
+        Header(f, "1");
+        AnnexureG(f);
+        AnnexureJ1(f, "27222222222V");
+        f.SaveRecord();
+        int id = SavedId();
+
+        f.EditRecord();
+        Click(f, "btnAnnG_Click");
+        Get<DataGridView>(f, "Dgv1").Rows[0].Cells["DeclNo"].Value = "C/1001";
+        Click(f, "btnOk_Click");
+        Click(f, "btnAnnJ1_Click");
+        Get<DataGridView>(f, "Dgv2").Rows[0].Cells["tinvat"].Value = "";
+        Click(f, "btnJOk_Click");
+        Assert.Equal(2, TestSupport.Messages.Count(m => m.StartsWith("Following Fields are required")));
+        f.SaveRecord();
+
+        Assert.Equal(2, Count("EReturnG", "id = " + id));
+        Assert.Equal(1, Count("EReturnJ1", "id = " + id));
+        Assert.Equal(1, Count("EReturnJDetails", "EReturnAnnID = " + id + " and EReturnJFlag = 'J1'"));
+    }
 }

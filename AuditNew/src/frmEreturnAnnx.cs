@@ -448,7 +448,9 @@ namespace AuditNew
                     {
                         // Each row is stamped with the final id before Update, including rows
                         // added in the grid that have no id yet. On Add this is the Scope_id
-                        // value.
+                        // value. A row still as loaded is marked new first: on Edit its stored
+                        // copy was deleted, so it is inserted again.
+                        if (Data.Tables["rsAnnJSuppliment"].Rows[i].RowState == DataRowState.Unchanged) Data.Tables["rsAnnJSuppliment"].Rows[i].SetAdded();
                         Data.Tables["rsAnnJSuppliment"].Rows[i]["id"] = id.Text;
                     }
                     A.Update(Data.Tables["rsAnnJSuppliment"]);
@@ -462,6 +464,7 @@ namespace AuditNew
 
                     for (int i = 0; i < Data.Tables["rsAnnJ2"].Rows.Count; i++)
                     {
+                        if (Data.Tables["rsAnnJ2"].Rows[i].RowState == DataRowState.Unchanged) Data.Tables["rsAnnJ2"].Rows[i].SetAdded();
                         Data.Tables["rsAnnJ2"].Rows[i]["id"] = id.Text;
                     }
                     A.Update(Data.Tables["rsAnnJ2"]);
@@ -485,6 +488,11 @@ namespace AuditNew
                             Data.Tables["rsAnnJDetails"].Rows[i]["EReturnAnnID"] = id.Text;
                         }
                     }
+                    // A touched section's stored rows were deleted above, so its loaded rows are
+                    // sent again as new rows; the other section's row stays as it is stored.
+                    foreach (DataRow row in Data.Tables["rsAnnJDetails"].Rows)
+                        if (row.RowState == DataRowState.Unchanged && ((mbAnnJ1 && Convert.ToString(row["EReturnJFlag"]).Trim() == "J1") || (mbAnnJ2 && Convert.ToString(row["EReturnJFlag"]).Trim() == "J2")))
+                            row.SetAdded();
                     A.Update(Data.Tables["rsAnnJDetails"]);
                 }
                 if (mbAnnC)
@@ -496,6 +504,7 @@ namespace AuditNew
 
                     for (int i = 0; i < Data.Tables["rsAnnC"].Rows.Count; i++)
                     {
+                        if (Data.Tables["rsAnnC"].Rows[i].RowState == DataRowState.Unchanged) Data.Tables["rsAnnC"].Rows[i].SetAdded();
                         Data.Tables["rsAnnC"].Rows[i]["id"] = id.Text;
                     }
                     A.Update(Data.Tables["rsAnnC"]);
@@ -509,6 +518,7 @@ namespace AuditNew
 
                     for (int i = 0; i < Data.Tables["rsAnnD"].Rows.Count; i++)
                     {
+                        if (Data.Tables["rsAnnD"].Rows[i].RowState == DataRowState.Unchanged) Data.Tables["rsAnnD"].Rows[i].SetAdded();
                         Data.Tables["rsAnnD"].Rows[i]["id"] = id.Text;
                     }
                     A.Update(Data.Tables["rsAnnD"]);
@@ -524,6 +534,7 @@ namespace AuditNew
                     // from EReturnG. It has no separate rsAnnG.
                     for (int i = 0; i < Data.Tables["rsAnnGtmp"].Rows.Count; i++)
                     {
+                        if (Data.Tables["rsAnnGtmp"].Rows[i].RowState == DataRowState.Unchanged) Data.Tables["rsAnnGtmp"].Rows[i].SetAdded();
                         Data.Tables["rsAnnGtmp"].Rows[i]["id"] = id.Text;
                     }
                     A.Update(Data.Tables["rsAnnGtmp"]);
@@ -537,6 +548,7 @@ namespace AuditNew
 
                     for (int i = 0; i < Data.Tables["rsAnnH"].Rows.Count; i++)
                     {
+                        if (Data.Tables["rsAnnH"].Rows[i].RowState == DataRowState.Unchanged) Data.Tables["rsAnnH"].Rows[i].SetAdded();
                         Data.Tables["rsAnnH"].Rows[i]["id"] = id.Text;
                     }
                     A.Update(Data.Tables["rsAnnH"]);
@@ -550,6 +562,7 @@ namespace AuditNew
 
                     for (int i = 0; i < Data.Tables["rsAnnI"].Rows.Count; i++)
                     {
+                        if (Data.Tables["rsAnnI"].Rows[i].RowState == DataRowState.Unchanged) Data.Tables["rsAnnI"].Rows[i].SetAdded();
                         Data.Tables["rsAnnI"].Rows[i]["id"] = id.Text;
                     }
                     A.Update(Data.Tables["rsAnnI"]);
