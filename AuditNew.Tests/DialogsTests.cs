@@ -382,4 +382,28 @@ public class DialogsTests
             f.Dispose();
         }
     }
+
+    [Fact]
+    public void FindByANameWithAnApostropheShowsThatAudit()
+    {
+        TestSupport.FreshDatabase();
+        SaveAudits();
+        TestSupport.Exec("update Audit13new set name = 'D''SOUZA TRADERS' where auditid = 2");
+        AuditForm part1 = OpenForm(new AuditForm());
+        try
+        {
+            part1.FindRecord();
+            frmFind find = Child<frmFind>();
+            ListBox fields = (ListBox)Field(find, "lstFields");
+            fields.SelectedItem = fields.Items.Cast<string>().Single(f => f.Equals("Name", StringComparison.OrdinalIgnoreCase));
+            find.txtFind.Text = "D'S";
+            ((Button)Field(find, "btnFind")).PerformClick();
+
+            Assert.Equal(new[] { 2 }, part1.Displayed);
+        }
+        finally
+        {
+            mdi.Dispose();
+        }
+    }
 }

@@ -275,15 +275,15 @@ namespace AuditNew
                     // calls changes what each choice does.
                     if (cboMatch.Selected_Indexs == 0)
                     {
-                        St = "[" + lstFields.SelectedItem + "] " + lstOpr.SelectedItem + " '%" + txtFind.Text + "%'";
+                        St = "[" + lstFields.SelectedItem + "] " + lstOpr.SelectedItem + " '%" + txtFind.Text.Replace("'", "''") + "%'";
                     }
                     else if (cboMatch.Selected_Indexs == 1)
                     {
-                        St = "[" + lstFields.SelectedItem + "] " + lstOpr.SelectedItem + " '" + txtFind.Text + "'";                       
+                        St = "[" + lstFields.SelectedItem + "] " + lstOpr.SelectedItem + " '" + txtFind.Text.Replace("'", "''") + "'";                       
                     }
                     else if (cboMatch.Selected_Indexs == 2)
                     {
-                        St = "[" + lstFields.SelectedItem + "] " + lstOpr.SelectedItem + " '" + txtFind.Text + "%'";
+                        St = "[" + lstFields.SelectedItem + "] " + lstOpr.SelectedItem + " '" + txtFind.Text.Replace("'", "''") + "%'";
                     }
                 }
 
