@@ -952,4 +952,27 @@ public class Audit10Tests : IDisposable
         Assert.Equal(new[] { "10000", "10000", "1250", "1250" }, new[] { part1.part1_tb2_iii_r, part1.part1_tb2_iii_a, part1.part1_tb2_iv_r, part1.part1_tb2_iv_a }.Select(t => t.Text));
         Assert.False(dlg.Visible);
     }
+
+    /// <summary>
+    /// A figure pasted with separators keeps all its digits in every form that filters its boxes
+    /// this way: each cut re-runs the filter, and the rest of the text is read as it now stands.
+    /// </summary>
+    [Theory]
+    [InlineData("frmSch1New", "GTOBooks_1a_a", "7,00,000", "700000")]
+    [InlineData("frmSch1New13", "GTOBooks_1a_a", "7,00,000", "700000")]
+    [InlineData("frmSch1", "GTOBooks_1a_a", "7,00,000", "700000")]
+    [InlineData("frmSch4New13", "sch4_4_a_r", "7,00,000", "700000")]
+    [InlineData("frmPart2", "part2_3_1to", "7,00,000", "700000")]
+    [InlineData("frmPart2New13", "part2_3_1to", "7,00,000", "700000")]
+    [InlineData("frmPart2New", "auditee_phone", "022 2345 6789", "02223456789")]
+    public void FigureBox_TextPastedWithSeparatorsKeepsAllItsDigits(string form, string box, string pasted, string kept)
+    {
+        TestSupport.FreshDatabase();
+        using (Form f = (Form)Activator.CreateInstance(typeof(frmPart1New).Assembly.GetType("AuditNew." + form)))
+        {
+            TextBox t = Get<TextBox>(f, box);
+            t.Text = pasted;
+            Assert.Equal(kept, t.Text);
+        }
+    }
 }

@@ -794,28 +794,30 @@ namespace AuditNew
             if (!string.IsNullOrEmpty(Nmtextbox.Text))
             {
                 int num = 0;
-                int removed = 0;
                 char[] chArray = Nmtextbox.Text.ToCharArray();
-                for (int i = 0; i < chArray.Length; i++)
+                for (int i = 0; i < Nmtextbox.Text.Length; i++)
                 {
-                    // num is the 1-based position in the original text. It decides whether a '-'
+                    // num is the 1-based position in the current text. It decides whether a '-'
                     // is the leading sign.
                     num++;
-                    int num2 = chArray[i];
+                    int num2 = Nmtextbox.Text[i];
                     if (((num2 > 0x39) || (num2 < 0x30)) && ((num2 != 0x2e) && (num2 != 0x2d)))
                     {
-                        // Each removal shortens Text, so the index is shifted back by the count
-                        // already removed.
-                        Nmtextbox.Text = Nmtextbox.Text.Remove(i - removed, 1);
-                        removed++;
+                        // Each removal shortens Text (and runs this check again through
+                        // TextChanged), so the index steps back to read the character that moved
+                        // into the removed place.
+                        Nmtextbox.Text = Nmtextbox.Text.Remove(i, 1);
+                        i--;
+                        num--;
                         // The caret is moved to the end after each change so typing continues
                         // after the text.
                         Nmtextbox.SelectionStart = Nmtextbox.Text.Length;
                     }
                     if ((num2 == 0x2d) && (num != 1))
                     {
-                        Nmtextbox.Text = Nmtextbox.Text.Remove(i - removed, 1);
-                        removed++;
+                        Nmtextbox.Text = Nmtextbox.Text.Remove(i, 1);
+                        i--;
+                        num--;
                         Nmtextbox.SelectionStart = Nmtextbox.Text.Length;
                     }
                 }

@@ -504,19 +504,23 @@ namespace AuditNew
                 for (int i = 0; i < (Nmtextbox.Text.Length); i++)
                 {
                     strcount += 1;
-                    int s = charr[i];
+                    int s = Nmtextbox.Text[i];
 
                     if (s > 58 || s < 48)
                         if (s != 46 && s != 45)
                         {
                             Nmtextbox.Text = Nmtextbox.Text.Remove(i, 1);
                             Nmtextbox.SelectionStart = Nmtextbox.Text.Length;
+                            i--;
+                            strcount--;
                         }
                     if (s == 45)
                         if (strcount != 1)
                         {
                             Nmtextbox.Text = Nmtextbox.Text.Remove(i, 1);
                             Nmtextbox.SelectionStart = Nmtextbox.Text.Length;
+                            i--;
+                            strcount--;
                         }
                 }
             }
@@ -532,7 +536,7 @@ namespace AuditNew
                 for (int i = 0; i < (Nmtextbox.Text.Length); i++)
                 {
                     strcount += 1;
-                    int s = charr[i];
+                    int s = Nmtextbox.Text[i];
                     if ((s <= 91 && s >= 65) || (s <= 123 && s >= 97) || (s == 32))
                     {
                     }
@@ -540,6 +544,7 @@ namespace AuditNew
                     {
                         Nmtextbox.Text = Nmtextbox.Text.Remove(i, 1);
                         Nmtextbox.SelectionStart = Nmtextbox.Text.Length;
+                        i--;
                     }
                 }
             }

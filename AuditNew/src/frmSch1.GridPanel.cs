@@ -140,13 +140,15 @@ namespace AuditNew
                 for (int i = 0; i < Nmtextbox.Text.Length; i++)
                 {
                     count++;
-                    int j = c[i];
+                    int j = Nmtextbox.Text[i];
                     // The codes 48-57 are '0'-'9', 46 is '.' and 45 is '-'. Anything outside these
                     // is removed.
                     if ((j > 57 || j < 48) && j != 46 && j != 45)
                     {
                         Nmtextbox.Text = Nmtextbox.Text.Remove(i, 1);
                         Nmtextbox.SelectionStart = Nmtextbox.Text.Length;
+                        i--;
+                        count--;
                     }
                     // count is the 1-based position being checked, so a minus sign survives only
                     // at the start of the text.
@@ -154,6 +156,8 @@ namespace AuditNew
                     {
                         Nmtextbox.Text = Nmtextbox.Text.Remove(i, 1);
                         Nmtextbox.SelectionStart = Nmtextbox.Text.Length;
+                        i--;
+                        count--;
                     }
                 }
             }

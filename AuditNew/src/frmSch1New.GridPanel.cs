@@ -112,7 +112,7 @@ namespace AuditNew
                 for (int i = 0; i < Nmtextbox.Text.Length; i++)
                 {
                     LOCALASCIINO++;
-                    int ASCIINO = charaarr[i];
+                    int ASCIINO = Nmtextbox.Text[i];
                     // Keeps only codes 48 to 58, '.' and '-'. Code 58 is ':', so that character
                     // also passes. Every other character is cut out of the box.
                     if ((ASCIINO > 58 || ASCIINO < 48) && ASCIINO != 46 && ASCIINO != 45)
@@ -122,6 +122,8 @@ namespace AuditNew
                         // end because replacing Text would otherwise reset it.
                         Nmtextbox.Text = Nmtextbox.Text.Remove(i, 1);
                         Nmtextbox.SelectionStart = Nmtextbox.Text.Length;
+                        i--;
+                        LOCALASCIINO--;
                     }
                     // A minus sign is kept only as the first character, so "-50" stays and "5-0"
                     // loses its minus.
@@ -129,6 +131,8 @@ namespace AuditNew
                     {
                         Nmtextbox.Text = Nmtextbox.Text.Remove(i, 1);
                         Nmtextbox.SelectionStart = Nmtextbox.Text.Length;
+                        i--;
+                        LOCALASCIINO--;
                     }
                 }
             }

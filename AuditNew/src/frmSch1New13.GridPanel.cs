@@ -155,20 +155,24 @@ namespace AuditNew
                 for (int j = 0; j < Nmtextbox.Text.Length; j++)
                 {
                     i++;
-                    int value = val[j];
+                    int value = Nmtextbox.Text[j];
                     // 48 to 57 are the codes for '0' to '9', 46 is '.' and 45 is '-'.
                     if ((value > 57 || value < 48) && value != 46 && value != 45)
                     {
                         Nmtextbox.Text = Nmtextbox.Text.Remove(j, 1);
                         Nmtextbox.SelectionStart = Nmtextbox.Text.Length;
+                        j--;
+                        i--;
                     }
-                    // i counts scanned characters from 1, so a '-' survives only as the first
+                    // i is the 1-based position being checked, so a '-' survives only as the first
                     // character, and later ones are dropped. For example, "5-3" becomes "53",
                     // while "-53" is kept as it is.
                     if (value == 45 && i != 1)
                     {
                         Nmtextbox.Text = Nmtextbox.Text.Remove(j, 1);
                         Nmtextbox.SelectionStart = Nmtextbox.Text.Length;
+                        j--;
+                        i--;
                     }
                 }
             }

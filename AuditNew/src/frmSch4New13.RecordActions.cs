@@ -591,7 +591,7 @@ namespace AuditNew
                     // flen counts positions starting at 1, so a minus sign is allowed only when
                     // flen is 1.
                     flen = flen + 1;
-                    int key  = c[i];
+                    int key  = Nmtextbox.Text[i];
                     if ((key > 58 || key < 48) && key != 45)
                     {
                      
@@ -599,12 +599,16 @@ namespace AuditNew
                         // Puts the caret at the end after the Text is changed, so it does not jump
                         // back to the start while the user is typing.
                         Nmtextbox.SelectionStart = Nmtextbox.Text.Length;
+                        i--;
+                        flen--;
                     }
                     if (key == 45 && flen != 1)
                     {
                        
                         Nmtextbox.Text = Nmtextbox.Text.Remove(i, 1);
                         Nmtextbox.SelectionStart = Nmtextbox.Text.Length;
+                        i--;
+                        flen--;
                     }
                 }
 
