@@ -247,12 +247,12 @@ namespace AuditNew
                 Da.Fill(Ds, "sqlrsAudit13new");
                 Dscheck = Ds.Tables["sqlrsAudit13new"];
                 Fun.Insert_Data(this, "Audit13new", "", 0, "Add", StrCommand);
-                auditid.Text = Convert.ToString(Dscheck.Rows[0]["auditid"]);
+                auditid.Text = Function.Scope_id.ToString();
 
 
                 StrCommand = "SELECT * From scheduleI where 1=2";
                 Fun.Insert_Data(this, "scheduleI", "", 0, "Add", StrCommand);
-                auditid.Text = Convert.ToString(recmdb.Rows[0]["auditid"]);
+                auditid.Text = Convert.ToString(Fun.ds_save.Tables[0].Rows[0]["auditid"]);
 
                 SaveGrid();
                 mbAddFlag = false;

@@ -421,12 +421,12 @@ namespace AuditNew
 
 
                     Fun.Insert_Data(this, "Audit13new", "", 0, "Add", strSql);
-                    auditid.Text = Convert.ToString(Dt.Rows[0]["auditid"]);
+                    auditid.Text = Function.Scope_id.ToString();
 
 
                     sqlMaster = "SELECT * From scheduleInew13 where 1=2";
                     Fun.Insert_Data(this, "scheduleInew13", "", 0, "Add", sqlMaster);
-                    auditid.Text = Convert.ToString(rsAuditDetail.Rows[0]["auditid"]);            
+                    auditid.Text = Convert.ToString(Fun.ds_save.Tables[0].Rows[0]["auditid"]);
 
                     SaveGrid();
 
