@@ -911,4 +911,29 @@ public class Audit09Tests : IDisposable
         Assert.Equal(0m, Num(vat, "InterestAmount"));
         Assert.Equal(new DateTime(2009, 4, 1), Convert.ToDateTime(Single("select * from AnnexurePayment where auditid=" + id + " and PaymentType='CST'")["FromDate"]));
     }
+
+    /// <summary>
+    /// Schedule IV's last table (the CQB 78(2)(b) break-up): a line typed in it is saved under
+    /// its own section, apart from the 78(2)(a) lines.
+    /// </summary>
+    [Fact]
+    public void ScheduleIVLineOfTheLastTableIsSavedUnderItsOwnSection()
+    {
+        Dealer("234");
+        AddAudit().Close();
+        long id = frmPart1.Audit13newid;
+
+        frmSch4 f = Open<frmSch4>();
+        f.EditRecord();
+        Click(f, "_cmd_53_Click");
+        DataGridView grid = Get<DataGridView>(f, "Datagrid");
+        grid.Rows.Clear();
+        grid.Rows.Add();
+        foreach (DataGridViewColumn c in grid.Columns)
+            grid.Rows[0].Cells[c.Index].Value = c.Name.ToUpper() == "DESCRIPTION" ? "Interstate 2%" : "100";
+        Click(f, "btnOk_Click");
+        f.SaveRecord();
+
+        Assert.Equal("Interstate 2%", Convert.ToString(Single("select * from AuditDetails09 where auditid=" + id + " and Section='CQB782b'")["description"]));
+    }
 }

@@ -975,4 +975,31 @@ public class Audit10Tests : IDisposable
             Assert.Equal(kept, t.Text);
         }
     }
+
+    /// <summary>
+    /// Schedule IV's last table (the CQB 78(2)(b) break-up): a line typed in it is saved under
+    /// its own section, apart from the 78(2)(a) lines.
+    /// </summary>
+    [Fact]
+    public void ScheduleIV_LineOfTheLastTableIsSavedUnderItsOwnSection()
+    {
+        Dealer();
+        Mdi();
+        long id = AddAudit();
+        frmSch4New sch = Open(new frmSch4New());
+        sch.EditRecord();
+        Click(sch, "_cmd_53_Click");
+        DataGridView grid = Get<DataGridView>(sch, "Datagrid");
+        grid.Rows.Clear();
+        grid.Rows.Add();
+        grid.Rows[0].Cells["DESCRIPTION"].Value = "Interstate 2%";
+        grid.Rows[0].Cells["RATE"].Value = "2";
+        grid.Rows[0].Cells["TAXABLE1"].Value = "500";
+        Click(sch, "btnOk_Click");
+        sch.SaveRecord();
+
+        DataTable lines = TestSupport.Query("select * from AuditDetails09new where auditid = " + id + " and section = 'CQB782b'");
+        Assert.Single(lines.Rows);
+        Assert.Equal("Interstate 2%", Convert.ToString(lines.Rows[0]["description"]));
+    }
 }

@@ -80,13 +80,11 @@ namespace AuditNew
             }
             if (rsBtn53.Rows.Count > 0)
             {
-                // This grid uses the same section code as rsBtn51, so its rows can't be told apart
-                // from that grid's rows by section.
                 for (int i = 0; i < rsBtn53.Rows.Count; i++)
                 {
                     string strSQL = "";
                     strSQL = "INSERT INTO AuditDetails09(ID,AuditID,section,description,Rate,Taxable,Tax,SetOff,Taxable1,qty,Tax1,SetOff1,Diff,Gross)"
-                              + " VALUES (@ID,@AuditID,'CQB782a',@description,@Rate,@Taxable,@Tax,@SetOff,@Taxable1,@qty,@Tax1,@SetOff1,@Diff,@Gross)";
+                              + " VALUES (@ID,@AuditID,'CQB782b',@description,@Rate,@Taxable,@Tax,@SetOff,@Taxable1,@qty,@Tax1,@SetOff1,@Diff,@Gross)";
                     Cmd = new SqlCommand(strSQL, Con);
                     AddDetailParameters(Cmd, i + 1, rsBtn53.Rows[i]);
                     Cmd.ExecuteNonQuery();

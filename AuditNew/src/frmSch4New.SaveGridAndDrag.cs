@@ -82,9 +82,7 @@ namespace AuditNew
 					{
 						StrSQl = "";
 						StrSQl = "INSERT INTO AuditDetails09new(ID,AuditID,section,description,Rate,Taxable,Tax,SetOff,Taxable1,qty,Tax1,SetOff1,Diff,Gross)";
-						// This table is saved under the same section code as rsBtn51, so reading
-						// back by section cannot tell their rows apart.
-						StrSQl = StrSQl + " VALUES (@ID,@AuditID,'CQB782a',@description,@Rate,@Taxable,@Tax,@SetOff,@Taxable1,@qty,@Tax1,@SetOff1,@Diff,@Gross)";
+						StrSQl = StrSQl + " VALUES (@ID,@AuditID,'CQB782b',@description,@Rate,@Taxable,@Tax,@SetOff,@Taxable1,@qty,@Tax1,@SetOff1,@Diff,@Gross)";
 						Cmd = new SqlCommand(StrSQl, Con);
 						AddGridParameters(rsBtn53.Rows[i], i + 1);
 						Cmd.ExecuteNonQuery();
