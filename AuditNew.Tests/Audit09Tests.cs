@@ -936,4 +936,22 @@ public class Audit09Tests : IDisposable
 
         Assert.Equal("Interstate 2%", Convert.ToString(Single("select * from AuditDetails09 where auditid=" + id + " and Section='CQB782b'")["description"]));
     }
+
+    /// <summary>Schedule IV saved in Add: the new audit gets its schedule row under its new id.</summary>
+    [Fact]
+    public void ScheduleIVSavedInAddStoresTheScheduleRowOfTheNewAudit()
+    {
+        Dealer("234");
+        AddAudit().Close();
+        long id = frmPart1.Audit13newid;
+
+        frmSch4 f = Open<frmSch4>();
+        f.mbAddFlag = true;
+        f.SaveRecord();
+
+        long added = Convert.ToInt64(TestSupport.Query("select max(auditid) from Audit13new").Rows[0][0]);
+        Assert.NotEqual(id, added);
+        Assert.Equal(added.ToString(), f.auditid.Text);
+        Single("select * from scheduleIV where auditid=" + added);
+    }
 }

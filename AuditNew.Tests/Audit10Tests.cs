@@ -1002,4 +1002,23 @@ public class Audit10Tests : IDisposable
         Assert.Single(lines.Rows);
         Assert.Equal("Interstate 2%", Convert.ToString(lines.Rows[0]["description"]));
     }
+
+    /// <summary>Schedule IV saved in Add: the new audit gets its schedule row under its new id.</summary>
+    [Fact]
+    public void ScheduleIV_SavedInAddStoresTheScheduleRowOfTheNewAudit()
+    {
+        Dealer();
+        Mdi();
+        long id = AddAudit();
+        frmSch4New sch = Open(new frmSch4New());
+        sch.mbAddFlag = true;
+        TestSupport.Messages.Clear();
+        sch.SaveRecord();
+
+        long added = Convert.ToInt64(TestSupport.Query("select max(auditid) from Audit13new").Rows[0][0]);
+        Assert.NotEqual(id, added);
+        Assert.Equal(added.ToString(), sch.auditid.Text);
+        Assert.Single(TestSupport.Query("select * from scheduleIVnew where auditid = " + added).Rows);
+        Assert.False(sch.mbAddFlag, string.Join("|", TestSupport.Messages));
+    }
 }

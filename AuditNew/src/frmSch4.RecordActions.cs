@@ -460,12 +460,12 @@ namespace AuditNew
                 rsAudit13new = Ds.Tables["rsAudit13new"];
 
                 Fun.Insert_Data(this, "Audit13new", "", 0, "Add", strqry);
-                auditid.Text = System.Convert.ToString(rsAudit13new.Rows[0]["auditid"]);
+                auditid.Text = Function.Scope_id.ToString();
 
 
 
                 Fun.Insert_Data(this, "scheduleIV", "", 0, "Add", "");
-                auditid.Text = System.Convert.ToString(rstScheduleIV.Rows[0]["auditid"]);
+                auditid.Text = System.Convert.ToString(Fun.ds_save.Tables[0].Rows[0]["auditid"]);
 
 
                 strqry = "SELECT * FROM Audit13new INNER JOIN scheduleIV ON Audit13new.auditid = scheduleIV.auditid where Audit13new.auditid =" + System.Convert.ToInt32(auditid.Text);

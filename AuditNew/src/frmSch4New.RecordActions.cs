@@ -588,15 +588,14 @@ namespace AuditNew
                     Da.Fill(Ds, "rsAudit13new");
                     rsAudit13new = Ds.Tables["rsAudit13new"];
                     Fun.Insert_Data(this, "Audit13new", "", 0, "Add", strSql);
-                    // Reads row 0 of a table filled by a query that returns no rows. It depends on
-                    // Insert_Data having added the new row to that same table; otherwise it
-                    // throws.
-                    auditid.Text = Convert.ToString(rsAudit13new.Rows[0]["auditid"]);
+                    // Insert_Data puts the new key in Function.Scope_id; the schedule IV row
+                    // below takes it from auditid.
+                    auditid.Text = Function.Scope_id.ToString();
 
                     Fun.Insert_Data(this, "scheduleIVnew", "", 0, "Add", "");
-                    // auditid is taken again, this time from the schedule IV table, overwriting
-                    // the value set above. The two must agree for the reload below.
-                    auditid.Text = Convert.ToString(rsscheduleIVnew.Rows[0]["auditid"]);
+                    // auditid is taken again, this time from the schedule IV row Insert_Data has
+                    // just written. The two must agree for the reload below.
+                    auditid.Text = Convert.ToString(Fun.ds_save.Tables[0].Rows[0]["auditid"]);
 
                     // This reload parses the id as Int32, while the edit path uses Int64. Ids
                     // above Int32.MaxValue fail only on this add path.
