@@ -464,4 +464,21 @@ public class Sch13Tests : IDisposable
         // The figure cannot be stored: the user is told so, as for any other failed save.
         Assert.Contains(TestSupport.Messages, m => m.Contains("GTOBooks_1a_a"));
     }
+
+    /// <summary>Schedule IV saved in Add: the new audit gets its schedule row under its new id.</summary>
+    [Fact]
+    public void ScheduleIVSavedInAddStoresTheScheduleRowOfTheNewAudit()
+    {
+        SavedAudit("234", "");
+        frmSch4New13 f = Open<frmSch4New13>("Schedule IV", "234", "");
+        f.mbAddFlag = true;
+        TestSupport.Messages.Clear();
+        f.SaveRecord();
+
+        long added = Convert.ToInt64(TestSupport.Query("select max(auditid) from Audit13new").Rows[0][0]);
+        Assert.NotEqual(1, added);
+        Assert.Equal(added.ToString(), f.auditid.Text);
+        Row("select * from scheduleIVnew13 where auditid = " + added);
+        Assert.False(f.mbAddFlag, string.Join("|", TestSupport.Messages));
+    }
 }

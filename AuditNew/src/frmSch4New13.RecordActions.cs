@@ -650,9 +650,9 @@ namespace AuditNew
                     Da.Fill(Ds, "rsAudit13new");
                     dt = Ds.Tables["rsAudit13new"];
                     Fun.Insert_Data(this, "audit13new", "", 0, "Add", str);
-                    auditid.Text =Convert.ToString(dt.Rows[0]["auditid"]);
+                    auditid.Text = Function.Scope_id.ToString();
                     Fun.Insert_Data(this, "scheduleIVnew13", "", 0, "Add", "");
-                    auditid.Text = Convert.ToString(dt1.Rows[0]["auditid"]);
+                    auditid.Text = Convert.ToString(Fun.ds_save.Tables[0].Rows[0]["auditid"]);
                     // Reloads the joined header and schedule view for the new auditid, so that
                     // recMaster reflects what was just inserted.
                     str = "SELECT * FROM Audit13new INNER JOIN scheduleIVnew13 ON Audit13new.auditid = scheduleIVnew13.auditid where Audit13new.auditid =" + Convert.ToInt32(auditid.Text);
