@@ -1021,4 +1021,22 @@ public class Audit10Tests : IDisposable
         Assert.Single(TestSupport.Query("select * from scheduleIVnew where auditid = " + added).Rows);
         Assert.False(sch.mbAddFlag, string.Join("|", TestSupport.Messages));
     }
+
+    /// <summary>Schedule IV's 4(m) return figure is 4(c), that is 4(a) less 4(b), less lines (d) to (l).</summary>
+    [Fact]
+    public void ScheduleIV_ReturnTotal4mStartsFrom4c()
+    {
+        Dealer();
+        Mdi();
+        long id = AddAudit();
+        frmSch4New sch = Open(new frmSch4New());
+        sch.EditRecord();
+        Get<TextBox>(sch, "sch4_4_a_r").Text = "4000";
+        Get<TextBox>(sch, "sch4_4_b_r").Text = "1000";
+        Get<TextBox>(sch, "sch4_4_d_r").Text = "500";
+        Assert.Equal("3000", Get<TextBox>(sch, "sch4_4_b_r1").Text);
+        Assert.Equal("2500", Get<TextBox>(sch, "sch4_4_m_r").Text);
+        sch.SaveRecord();
+        Assert.Equal(2500m, Convert.ToDecimal(TestSupport.Query("select sch4_4_m_r from scheduleIVnew where auditid = " + id).Rows[0][0]));
+    }
 }

@@ -23,11 +23,11 @@ namespace AuditNew {
 					sch4_4_c_a.Text = (Fun.setValue(sch4_4_a_a.Text) - Fun.setValue(sch4_4_b_a.Text)).ToString();
 
 				// Any change to the opening figure or to one of the nine deductions recomputes the
-				// closing line. For example, b = 1000 with deductions of 100, 200 and 100 gives m
-				// = 600. A box added to the formula must also be added to the trigger list, or
-				// edits to it will not refresh the result.
-				if (Nmtextbox.Name == "sch4_4_b_r" || Nmtextbox.Name == "sch4_4_d_r" || Nmtextbox.Name == "sch4_4_e_r" || Nmtextbox.Name == "sch4_4_f_r" || Nmtextbox.Name == "sch4_4_g_r" || Nmtextbox.Name == "sch4_4_h_r" || Nmtextbox.Name == "sch4_4_i_r" || Nmtextbox.Name == "sch4_4_j_r" || Nmtextbox.Name == "sch4_4_k_r" || Nmtextbox.Name == "sch4_4_l_r") 
-					sch4_4_m_r.Text =  (Fun.setValue(sch4_4_b_r.Text) - (Fun.setValue(sch4_4_d_r.Text) + Fun.setValue(sch4_4_e_r.Text) + Fun.setValue(sch4_4_f_r.Text) + Fun.setValue(sch4_4_g_r.Text) + Fun.setValue(sch4_4_h_r.Text) + Fun.setValue(sch4_4_i_r.Text) + Fun.setValue(sch4_4_j_r.Text) + Fun.setValue(sch4_4_k_r.Text) + Fun.setValue(sch4_4_l_r.Text))).ToString();
+				// closing line. For example, c (b_r1) = 1000 with deductions of 100, 200 and 100
+				// gives m = 600. A box added to the formula must also be added to the trigger list,
+				// or edits to it will not refresh the result.
+				if (Nmtextbox.Name == "sch4_4_b_r1" || Nmtextbox.Name == "sch4_4_d_r" || Nmtextbox.Name == "sch4_4_e_r" || Nmtextbox.Name == "sch4_4_f_r" || Nmtextbox.Name == "sch4_4_g_r" || Nmtextbox.Name == "sch4_4_h_r" || Nmtextbox.Name == "sch4_4_i_r" || Nmtextbox.Name == "sch4_4_j_r" || Nmtextbox.Name == "sch4_4_k_r" || Nmtextbox.Name == "sch4_4_l_r") 
+					sch4_4_m_r.Text =  (Fun.setValue(sch4_4_b_r1.Text) - (Fun.setValue(sch4_4_d_r.Text) + Fun.setValue(sch4_4_e_r.Text) + Fun.setValue(sch4_4_f_r.Text) + Fun.setValue(sch4_4_g_r.Text) + Fun.setValue(sch4_4_h_r.Text) + Fun.setValue(sch4_4_i_r.Text) + Fun.setValue(sch4_4_j_r.Text) + Fun.setValue(sch4_4_k_r.Text) + Fun.setValue(sch4_4_l_r.Text))).ToString();
 
 				// The previous-year column starts from c_a, the derived a-minus-b line, not from
 				// b_a. It only moves when c_a's own change is passed in.

@@ -16,7 +16,7 @@ namespace AuditNew
                 sch4_4_b_r1.Text = (Fun.setValue(sch4_4_a_r.Text) - Fun.setValue(sch4_4_b_r.Text)).ToString();
                 sch4_4_c_a.Text = (Fun.setValue(sch4_4_a_a.Text) - Fun.setValue(sch4_4_b_a.Text)).ToString();
 
-                sch4_4_m_r.Text = (Fun.setValue(sch4_4_b_r.Text) -
+                sch4_4_m_r.Text = (Fun.setValue(sch4_4_b_r1.Text) -
                                     (
                                         Fun.setValue(sch4_4_d_r.Text) +
                                         Fun.setValue(sch4_4_e_r.Text) +
