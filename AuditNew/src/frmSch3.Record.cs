@@ -344,9 +344,9 @@ namespace AuditNew
                 recAudit = Ds.Tables["rsAudit13new"];
 
                 Fun.Insert_Data(this, "Audit13new", "", 0, "Add", l_Select);
-                auditid.Text = Convert.ToString(recAudit.Rows[0]["auditid"]);
+                auditid.Text = Function.Scope_id.ToString();
                 Fun.Insert_Data(this, "scheduleIII", "", 0, "Add", "");
-                auditid.Text = Convert.ToString(recSchedule.Rows[0]["auditid"]);
+                auditid.Text = Convert.ToString(Fun.ds_save.Tables[0].Rows[0]["auditid"]);
 
                 l_Select = "SELECT * FROM Audit13new INNER JOIN scheduleIII ON Audit13new.auditid = scheduleIII.auditid where Audit13new.auditid =" + Convert.ToInt32(auditid.Text);
 

@@ -484,12 +484,12 @@ namespace AuditNew
 					Da.Fill(Ds,"rsAudit13new");
 					rsAudit13new = Ds.Tables["rsAudit13new"];
 					Fun.Insert_Data(this, "Audit13new", "", 0, "Add", ssql);
-					// The new auditid is read from the table filled before the insert, and it is
-					// overwritten again from recscheduleIII two lines below.
-					auditid.Text = Convert.ToString(rsAudit13new.Rows[0]["auditid"]);
+					// Insert_Data puts the new key in Function.Scope_id, and it is read back from
+					// the schedule III row just written two lines below.
+					auditid.Text = Function.Scope_id.ToString();
 					
 					Fun.Insert_Data(this, "scheduleIIInew", "", 0, "Add", "");
-					auditid.Text = Convert.ToString(recscheduleIII.Rows[0]["auditid"]);
+					auditid.Text = Convert.ToString(Fun.ds_save.Tables[0].Rows[0]["auditid"]);
 					ssql = "SELECT * FROM Audit13new INNER JOIN scheduleIIInew ON Audit13new.auditid = scheduleIIInew.auditid where Audit13new.auditid =" + Convert.ToInt32(auditid.Text) +"";
 					Da = new System.Data.SqlClient.SqlDataAdapter(ssql, Con);
 					Ds = new System.Data.DataSet();

@@ -225,9 +225,9 @@ namespace AuditNew
                 
                 recMaster1 = Ds.Tables["rsAudit13new"];
                 Fun.Insert_Data(this, "Audit13new", "", 0, "Add", strsql);
-                auditid.Text = Convert.ToString(recMaster1.Rows[0]["auditid"]);
+                auditid.Text = Function.Scope_id.ToString();
                 Fun.Insert_Data(this, "scheduleVI", "", 0, "Add", "");
-                auditid.Text = Convert.ToString(recMaster.Rows[0]["auditid"]);
+                auditid.Text = Convert.ToString(Fun.ds_save.Tables[0].Rows[0]["auditid"]);
 
                 updateTabel3Part1();
 

@@ -115,15 +115,14 @@ namespace AuditNew
 
 
 
-                    // The schema-only query (1=2) returns no rows, so Rows[0] on the next line
-                    // relies on Insert_Data having added the new row to that table.
+                    // The schema-only query (1=2) returns no rows; Insert_Data puts the new key
+                    // in Function.Scope_id.
                     Fun.Insert_Data(this, "Audit13new", "", 0, "Add", query);
-                    auditid.Text = Convert.ToString(recAuditmaster13.Rows[0]["auditid"]);
+                    auditid.Text = Function.Scope_id.ToString();
 
                     Fun.Insert_Data(this, "scheduleVInew", "", 0, "Add", "");
-                    // recscheduleV is filled only when recMaster is not null. Otherwise it is an
-                    // empty new DataTable at this point.
-                    auditid.Text = Convert.ToString(recscheduleV.Rows[0]["auditid"]);
+                    // The id is read back from the schedule VI row Insert_Data has just written.
+                    auditid.Text = Convert.ToString(Fun.ds_save.Tables[0].Rows[0]["auditid"]);
 
                     // The summary recalculation needs auditid.Text to hold the id of the record
                     // that was just inserted, so it comes after both inserts.

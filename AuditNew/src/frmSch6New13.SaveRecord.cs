@@ -92,9 +92,9 @@ namespace AuditNew
 				Da.Fill(Ds, "rsAudit13new");
 				rs_recMaster = Ds.Tables["rsAudit13new"];
 				Fun.Insert_Data(this, "audit13New", "", 0, "Add", strSQL);
-				auditid.Text = Convert.ToString(rs_recMaster.Rows[0]["auditid"]);
+				auditid.Text = Function.Scope_id.ToString();
 				Fun.Insert_Data(this, "scheduleVInew13", "", 0, "Add", "");
-				auditid.Text = Convert.ToString(rs_recMaster2.Rows[0]["auditid"]);
+				auditid.Text = Convert.ToString(Fun.ds_save.Tables[0].Rows[0]["auditid"]);
                 // Table 3 is updated after both schedule tables are written, and before the detail
                 // grids are saved.
                 updateTabel3Part1();
