@@ -954,4 +954,21 @@ public class Audit09Tests : IDisposable
         Assert.Equal(added.ToString(), f.auditid.Text);
         Single("select * from scheduleIV where auditid=" + added);
     }
+
+    /// <summary>
+    /// A sales return whose rate column holds the discount marker is left out of the C_7 detail
+    /// rows; the 12.5% sales are still listed.
+    /// </summary>
+    [Fact]
+    public void DiscountSalesReturnIsLeftOutOfTheC7DetailRows()
+    {
+        Dealer();
+        Row("CDetail", "CMasterID", 1, "EntryType", "SALESTAXABLE", "SubEntryType", "BASIC", "VATPErcentage", "12.5", "NetSalesAmount", 10000, "VatTaxAmount", 1250);
+        Row("CDetail", "CMasterID", 1, "EntryType", "SALESTAXABLE", "SubEntryType", "RETURN", "VATPErcentage", "Discount", "NetSalesAmount", 500);
+        AddAudit();
+
+        DataRow c7 = Single("select * from AuditDetails09 where auditid=" + frmPart1.Audit13newid + " and Section='C_7' and Rate=12.5");
+        Assert.Equal(10000m, Num(c7, "Taxable"));
+        Assert.Equal(1250m, Num(c7, "Tax"));
+    }
 }

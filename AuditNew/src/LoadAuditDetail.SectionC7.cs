@@ -278,7 +278,7 @@ namespace AuditNew
 								tax0A += rowTaxA;
 							}
 						}
-						else if (Convert.ToString(rows[index]["subEntryTYpe"]) == "RETURN")
+						else if (Convert.ToString(rows[index]["subEntryTYpe"]) == "RETURN" && Convert.ToString(rows[index]["VATPErcentage"]).ToUpper() != "DISCOUNT")
 						{
 							// RETURN rows mirror the BASIC buckets with subtraction. A rate's net
 							// figure can therefore be negative when returns exceed sales.
@@ -518,7 +518,7 @@ namespace AuditNew
 								tax0R += rowTaxR;
 							}
 						}
-						else if (Convert.ToString(rows[index]["subEntryTYpe"]) == "RETURN")
+						else if (Convert.ToString(rows[index]["subEntryTYpe"]) == "RETURN" && Convert.ToString(rows[index]["VATPErcentage"]).ToUpper() != "DISCOUNT")
 						{
 							if (Convert.ToDouble(rows[index]["VATPErcentage"]) == 0d)
 							{

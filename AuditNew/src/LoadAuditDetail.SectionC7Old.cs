@@ -207,7 +207,7 @@ namespace AuditNew
                             tax0 += Tax;
                         }
                     }
-                    else if (salesRows[i]["subEntryTYpe"].ToString() == "RETURN")
+                    else if (salesRows[i]["subEntryTYpe"].ToString() == "RETURN" && salesRows[i]["VATPErcentage"].ToString().ToUpper() != "DISCOUNT")
                     {
                         // Returns mirror the BASIC branches and subtract from the same rate
                         // buckets. Every bucket, and the totals, can end up negative when returns
