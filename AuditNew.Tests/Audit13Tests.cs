@@ -643,4 +643,22 @@ public class Audit13Tests : IDisposable
             Assert.Equal(expected, new[] { "taxable", "tax", "taxable1", "tax1" }.Select(c => Convert.ToDecimal(r[c])));
         }
     }
+
+    /// <summary>
+    /// A Schedule IV dealer's section 8(1) sales are summed over every detail line of the annual
+    /// return, the last one included.
+    /// </summary>
+    [Fact]
+    public void CstSalesOfAScheduleIVDealerCountEveryDetailLine()
+    {
+        Dealer(challanType: "224", tinCst: "27111111111C");
+        foreach (object[] sale in new[] { new object[] { 10000, 400 }, new object[] { 5000, 200 } })
+            Row("CDetail", "CMasterID", 1, "EntryType", "SALESUS81", "SubEntryType", "BASIC", "CSTPercentage", 4, "NetSalesAmount", sale[0], "CSTTaxAmount", sale[1]);
+        frmPart1New13 f = OpenPart1();
+        WhenShown<frmSelectAudit13>(dlg => Select(dlg, "101"));
+        f.AddRecord();
+
+        NoErrorShown();
+        Assert.Equal(new[] { "15000", "600" }, new[] { f.part1_tb3_iii_a, f.part1_tb3_iv_a }.Select(t => t.Text));
+    }
 }

@@ -71,11 +71,11 @@ namespace AuditNew
                 if (dt11v.Rows.Count > 0)
                 {
 
-                    for (int i = 0; i < dt11v.Rows.Count - 1; i++)
+                    for (int i = 0; i < dt11v.Rows.Count; i++)
                     {
                         // When Exempted is false, the whole line amount goes to its rate bucket.
                         // When it is true, the else branch splits the line by PercentageEOD.
-                        if (!Convert.ToBoolean(dt11v.Rows[0]["Exempted"]) == true)
+                        if (!Convert.ToBoolean(dt11v.Rows[i]["Exempted"]) == true)
                         {
                             // Only BASIC lines add and RETURN lines subtract. Lines with any other
                             // subEntryType are skipped entirely.
@@ -190,8 +190,8 @@ namespace AuditNew
                                 else if (Convert.ToInt32(dt11v.Rows[i]["cstpercentage"]) == 1)
                                 {
 
-                                    ocs100 -= Convert.ToInt32(dt11v.Rows[0]["NetSalesAmount"]);
-                                    ecs101 -= Convert.ToInt32(dt11v.Rows[0]["csttaxamount"]);
+                                    ocs100 -= Convert.ToInt32(dt11v.Rows[i]["NetSalesAmount"]);
+                                    ecs101 -= Convert.ToInt32(dt11v.Rows[i]["csttaxamount"]);
                                 }
 
                                 else if (Convert.ToInt32(dt11v.Rows[i]["cstpercentage"]) == 3)
@@ -252,14 +252,14 @@ namespace AuditNew
                                     // Line 225 then adds Round(10000 - 2500) = 7500 to s100.
                                     // Math.Round defaults to round half to even, so a share of 2.5
                                     // becomes 2 and the remaining share gets 8 of 10.
-                                    s110 = Convert.ToDouble(s110) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100);
-                                    sTotalCSTOEC = Convert.ToInt32(sTotalCSTOEC) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100);
+                                    s110 = Convert.ToDouble(s110) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100);
+                                    sTotalCSTOEC = Convert.ToInt32(sTotalCSTOEC) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100);
 
                                     // The remaining share is the line amount minus the already
                                     // rounded exempt share, so the two shares always add back up
                                     // to the rounded line amount.
-                                    s100 += +Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) - (Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) * (Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100))));
-                                    ecs100 += +Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"]) - (Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"]) * (Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100))));
+                                    s100 += +Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) - (Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) * (Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100))));
+                                    ecs100 += +Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"]) - (Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"]) * (Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100))));
                                 }
 
                                 else if (Convert.ToDouble(dt11v.Rows[i]["cstpercentage"]) == 0)
@@ -267,75 +267,75 @@ namespace AuditNew
                                     // Exempt shares go to separate accumulators (s110, s210, ocs8,
                                     // ocs9, ocs20, ocs22, ocs24, ocs70, ocs25, s7). Only these
                                     // feed CSTNTOECTotal_VI on line 447.
-                                    s210 = Convert.ToDouble(s210) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100);
-                                    ecs210 = Convert.ToDouble(ecs210) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100);
+                                    s210 = Convert.ToDouble(s210) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100);
+                                    ecs210 = Convert.ToDouble(ecs210) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100);
 
-                                    s200 += Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) - (Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) * (Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100))));
-                                    ecs200 += Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"]) - (Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"]) * (Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100))));
+                                    s200 += Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) - (Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) * (Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100))));
+                                    ecs200 += Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"]) - (Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"]) * (Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100))));
                                 }
 
 
                                 else if (Convert.ToDouble(dt11v.Rows[i]["cstpercentage"]) == 1)
                                 {
-                                    ocs8 = Convert.ToDouble(ocs8) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100);
-                                    ecs8 = Convert.ToDouble(ecs8) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100);
-                                    ocs100 = Convert.ToDouble(ocs100) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) - (Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) * (Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100))));
-                                    ecs101 = Convert.ToDouble(ecs101) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"]) - (Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"]) * (Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100))));
+                                    ocs8 = Convert.ToDouble(ocs8) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100);
+                                    ecs8 = Convert.ToDouble(ecs8) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100);
+                                    ocs100 = Convert.ToDouble(ocs100) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) - (Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) * (Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100))));
+                                    ecs101 = Convert.ToDouble(ecs101) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"]) - (Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"]) * (Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100))));
                                 }
 
                                 else if (Convert.ToDouble(dt11v.Rows[i]["cstpercentage"]) == 2)
                                 {
-                                    ocs9 = Convert.ToDouble(ocs9) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100);
-                                    ecs9 = Convert.ToDouble(ecs9) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100);
-                                    ocs120 = Convert.ToDouble(ocs120) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) - (Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) * (Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100))));
-                                    ecs120 = Convert.ToDouble(ecs120) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"]) - (Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"]) * (Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100))));
+                                    ocs9 = Convert.ToDouble(ocs9) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100);
+                                    ecs9 = Convert.ToDouble(ecs9) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100);
+                                    ocs120 = Convert.ToDouble(ocs120) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) - (Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) * (Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100))));
+                                    ecs120 = Convert.ToDouble(ecs120) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"]) - (Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"]) * (Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100))));
                                 }
 
                                 else if (Convert.ToDouble(dt11v.Rows[i]["cstpercentage"]) == 3)
                                 {
-                                    ocs20 = Convert.ToDouble(ocs20) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100);
-                                    ocs21 = Convert.ToDouble(ocs21) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100);
-                                    ocs300 = Convert.ToDouble(ocs300) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) - (Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) * (Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100))));
-                                    ecs300 = Convert.ToDouble(ecs300) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"]) - (Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"]) * (Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100))));
+                                    ocs20 = Convert.ToDouble(ocs20) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100);
+                                    ocs21 = Convert.ToDouble(ocs21) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100);
+                                    ocs300 = Convert.ToDouble(ocs300) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) - (Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) * (Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100))));
+                                    ecs300 = Convert.ToDouble(ecs300) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"]) - (Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"]) * (Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100))));
                                 }
                                 else if (Convert.ToDouble(dt11v.Rows[i]["cstpercentage"]) == 8)
                                 {
-                                    ocs22 = Convert.ToDouble(ocs22) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100);
-                                    ocs23 = Convert.ToDouble(ocs23) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100);
-                                    ocs400 = Convert.ToDouble(ocs400) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) - (Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) * (Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100))));
-                                    ecs400 = Convert.ToDouble(ecs400) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"]) - (Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"]) * (Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100))));
+                                    ocs22 = Convert.ToDouble(ocs22) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100);
+                                    ocs23 = Convert.ToDouble(ocs23) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100);
+                                    ocs400 = Convert.ToDouble(ocs400) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) - (Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) * (Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100))));
+                                    ecs400 = Convert.ToDouble(ecs400) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"]) - (Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"]) * (Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100))));
                                 }
 
                                 else if (Convert.ToDouble(dt11v.Rows[i]["cstpercentage"]) == 10)
                                 {
-                                    ocs24 = Convert.ToDouble(ocs24) + Math.Round(Convert.ToDouble(dt11v.Rows[0]["NetSalesAmount"]) * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100);
-                                    ecs24 = Convert.ToDouble(ecs24) + Math.Round(Convert.ToDouble(dt11v.Rows[0]["CSTTaxAmount"]) * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100);
-                                    s700 = Convert.ToDouble(s700) + Math.Round(Convert.ToDouble(dt11v.Rows[0]["NetSalesAmount"]) - (Math.Round(Convert.ToDouble(dt11v.Rows[0]["NetSalesAmount"]) * (Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100))));
-                                    ecs700 = Convert.ToDouble(ecs700) + Math.Round(Convert.ToDouble(dt11v.Rows[0]["CSTTaxAmount"]) - (Math.Round(Convert.ToDouble(dt11v.Rows[0]["CSTTaxAmount"]) * (Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100))));
+                                    ocs24 = Convert.ToDouble(ocs24) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100);
+                                    ecs24 = Convert.ToDouble(ecs24) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100);
+                                    s700 = Convert.ToDouble(s700) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) - (Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) * (Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100))));
+                                    ecs700 = Convert.ToDouble(ecs700) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"]) - (Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"]) * (Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100))));
                                 }
 
                                 else if (Convert.ToDouble(dt11v.Rows[i]["cstpercentage"]) == 12.5)
                                 {
-                                    ocs70 = Convert.ToDouble(ocs70) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100);
-                                    ecs70 = Convert.ToDouble(ecs70) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100);
-                                    ocs500 = Convert.ToDouble(ocs500) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) - (Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) * (Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100))));
-                                    ecs500 = Convert.ToDouble(ecs500) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"]) - (Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"]) * (Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100))));
+                                    ocs70 = Convert.ToDouble(ocs70) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100);
+                                    ecs70 = Convert.ToDouble(ecs70) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100);
+                                    ocs500 = Convert.ToDouble(ocs500) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) - (Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) * (Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100))));
+                                    ecs500 = Convert.ToDouble(ecs500) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"]) - (Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"]) * (Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100))));
                                 }
                                 else if (Convert.ToDouble(dt11v.Rows[i]["cstpercentage"]) == 20)
                                 {
-                                    ocs25 = Convert.ToDouble(ocs25) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100);
-                                    ecs70 = Convert.ToDouble(ecs70) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100);
-                                    ecs25 = Convert.ToDouble(ecs25) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100);
-                                    ocs600 = Convert.ToDouble(ocs600) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) - (Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) * (Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100))));
-                                    ecs600 = Convert.ToDouble(ecs600) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"]) - (Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"]) * (Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100))));
+                                    ocs25 = Convert.ToDouble(ocs25) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100);
+                                    ecs70 = Convert.ToDouble(ecs70) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100);
+                                    ecs25 = Convert.ToDouble(ecs25) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100);
+                                    ocs600 = Convert.ToDouble(ocs600) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) - (Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) * (Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100))));
+                                    ecs600 = Convert.ToDouble(ecs600) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"]) - (Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"]) * (Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100))));
                                 }
 
                                 else
                                 {
-                                    s7 = Convert.ToDouble(s7) + Math.Round(Convert.ToDouble(dt11v.Rows[0]["NetSalesAmount"]) * Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100);
-                                    s8 = Convert.ToDouble(s8) + Math.Round(Convert.ToDouble(dt11v.Rows[0]["CSTTaxAmount"]) * Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100);
-                                    ocs7 = Convert.ToDouble(ocs7) + Math.Round(Convert.ToDouble(dt11v.Rows[0]["NetSalesAmount"]) - (Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) * (Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100))));
-                                    ecs7 = Convert.ToDouble(ecs7) + Math.Round(Convert.ToDouble(dt11v.Rows[0]["CSTTaxAmount"]) - (Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"]) * (Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100))));
+                                    s7 = Convert.ToDouble(s7) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100);
+                                    s8 = Convert.ToDouble(s8) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100);
+                                    ocs7 = Convert.ToDouble(ocs7) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) - (Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) * (Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100))));
+                                    ecs7 = Convert.ToDouble(ecs7) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"]) - (Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"]) * (Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100))));
                                 }
                             }
                             else if (dt11v.Rows[i]["subEntryTYpe"].ToString() == "RETURN")
@@ -348,10 +348,10 @@ namespace AuditNew
                                     // added with +=.
                                     s210 = Convert.ToDouble(s210)
                                     - Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"])
-                                    * Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100);
+                                    * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100);
                                     ecs210 = Convert.ToDouble(ecs210)
                                     - Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"])
-                                    * Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100);
+                                    * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100);
                                     // Here a DISCOUNT line is kept out of s200/ecs200 only. It has
                                     // already been subtracted from the exempt share s210/ecs210
                                     // above.
@@ -359,10 +359,10 @@ namespace AuditNew
                                     {
                                         s200 += Math.Round(Convert.ToDouble(dt11v.Rows[i]
                                         ["NetSalesAmount"]) - Math.Round(Convert.ToDouble(dt11v.Rows[i]
-                                        ["NetSalesAmount"]) * Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100));
+                                        ["NetSalesAmount"]) * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100));
                                         ecs200 += Math.Round(Convert.ToDouble(dt11v.Rows[i]
                                         ["CSTTaxAmount"]) - Math.Round(Convert.ToDouble(dt11v.Rows[i]
-                                        ["CSTTaxAmount"]) * Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100));
+                                        ["CSTTaxAmount"]) * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100));
                                     }
                                 }
 
@@ -370,12 +370,12 @@ namespace AuditNew
                                 {
                                     s110 = Convert.ToDouble(s110)
                                     - Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"])
-                                    * Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100);
+                                    * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100);
                                     sTotalCSTOEC = Convert.ToDouble(sTotalCSTOEC)
                                     - Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"])
-                                    * Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100);
+                                    * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100);
                                     s100 += Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"])
-                                    - Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100));
+                                    - Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100));
                                     // The 4 percent tax is not accumulated here. It is recomputed
                                     // as 4 percent of the whole running s100 and replaces the
                                     // earlier sum; for example, s100 = 7500 gives ecs100 = 300.
@@ -384,11 +384,11 @@ namespace AuditNew
                                 else if (Convert.ToDouble(dt11v.Rows[i]["cstpercentage"]) == 1)
                                 {
                                     ocs8 = Convert.ToDouble(ocs8) - Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"])
-                  * Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100);
+                  * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100);
                                     ecs8 = Convert.ToDouble(ecs8) - Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"])
-* Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100);
+* Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100);
                                     ocs100 = Convert.ToDouble(ocs100) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"])
-- Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100));
+- Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100));
                                     // ecs101 is replaced by one hundredth of the running ocs100,
                                     // not by a per-line sum; for example, ocs100 = 5000 gives 50.
                                     ecs101 = Convert.ToDouble(ocs100) / 100;
@@ -397,26 +397,26 @@ namespace AuditNew
                                 else if (Convert.ToDouble(dt11v.Rows[i]["cstpercentage"]) == 2)
                                 {
                                     ocs9 = Convert.ToDouble(ocs9) - Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"])
-                  * Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100);
+                  * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100);
                                     ecs9 = Convert.ToDouble(ecs9) - Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"])
-                  * Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100);
+                  * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100);
                                     ocs120 = Convert.ToDouble(ocs120)
                   + Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"])
-                  - Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100));
+                  - Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100));
                                     ecs120 = Convert.ToDouble(ocs120) / 100;
                                 }
 
                                 else if (Convert.ToDouble(dt11v.Rows[i]["cstpercentage"]) == 3)
                                 {
                                     ocs20 = Convert.ToDouble(ocs20) - Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"])
-                  * Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100);
+                  * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100);
                                     ocs21 = Convert.ToDouble(ocs21) - Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"])
-                  * Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100);
+                  * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100);
                                     // At 3 percent the remaining share of a return is subtracted
                                     // from ocs300, unlike the other rates in this branch.
                                     ocs300 = Convert.ToDouble(ocs300)
                  - Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"])
-                  - Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100));
+                  - Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100));
                                     // ecs300 is replaced by 3 percent of the running ocs300; for
                                     // example, ocs300 = 2000 gives 60.
                                     ecs300 = Convert.ToDouble(ocs300) * 3 / 100;
@@ -424,12 +424,12 @@ namespace AuditNew
                                 else if (Convert.ToDouble(dt11v.Rows[i]["cstpercentage"]) == 8)
                                 {
                                     ocs22 = Convert.ToDouble(ocs22) - Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"])
-                  * Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100);
+                  * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100);
                                     ocs23 = Convert.ToDouble(ocs23) - Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"])
-                  * Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100);
+                  * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100);
                                     ocs400 = Convert.ToDouble(ocs400)
 + Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"])
-- Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100));
+- Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100));
                                     // ecs400 is replaced by 8 percent of the running ocs400; for
                                     // example, ocs400 = 1000 gives 80.
                                     ecs400 = Convert.ToDouble(ocs400) * 8 / 100;
@@ -438,59 +438,59 @@ namespace AuditNew
                                 else if (Convert.ToDouble(dt11v.Rows[i]["cstpercentage"]) == 10)
                                 {
                                     ocs24 = Convert.ToDouble(ocs24) - Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"])
-                  * Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100);
+                  * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100);
                                     ecs24 = Convert.ToDouble(ecs24) - Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"])
-                  * Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100);
+                  * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100);
                                     s700 = Convert.ToDouble(s700)
 + Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"])
 - Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"])
-* Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100));
+* Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100));
                                     ecs700 = Convert.ToDouble(ecs700) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"])
 - Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"])
-* Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100));
+* Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100));
                                 }
 
                                 else if (Convert.ToDouble(dt11v.Rows[i]["cstpercentage"]) == 12.5)
                                 {
                                     ocs70 = Convert.ToDouble(ocs70) - Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"])
-                  * Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100);
+                  * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100);
                                     ecs70 = Convert.ToDouble(ecs70) - Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"])
-                  * Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100);
+                  * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100);
                                     ocs500 = Convert.ToDouble(ocs500)
  + Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"])
  - Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"])
- * Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100));
+ * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100));
                                     ecs500 = Convert.ToDouble(ecs500) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"])
 - Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"])
-* Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100));
+* Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100));
                                 }
                                 else if (Convert.ToDouble(dt11v.Rows[i]["cstpercentage"]) == 20)
                                 {
                                     ocs25 = Convert.ToDouble(ocs25) - Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"])
-                  * Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100);
+                  * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100);
                                     ecs25 = Convert.ToDouble(ecs25) - Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"])
-                  * Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100);
+                  * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100);
                                     ocs600 = Convert.ToDouble(ocs600)
 + Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"])
 - Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"])
-* Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100));
+* Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100));
                                     ecs600 = Convert.ToDouble(ecs600) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"])
 - Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"])
-* Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100));
+* Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100));
                                 }
                                 else
                                 {
                                     s7 = Convert.ToDouble(s7) - Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"])
-* Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100);
+* Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100);
                                     s8 = Convert.ToDouble(s8) - Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"])
-                          * Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100);
+                          * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100);
                                     ocs7 = Convert.ToDouble(ocs7)
 + Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"])
 - Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"])
-* Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100));
+* Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100));
                                     ecs7 = Convert.ToDouble(ecs7) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"])
 - Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"])
-* Convert.ToDouble(dt10v.Rows[i]["PercentageEOD"]) / 100));
+* Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100));
 
                                 }
                             }
