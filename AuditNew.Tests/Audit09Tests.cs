@@ -971,4 +971,23 @@ public class Audit09Tests : IDisposable
         Assert.Equal(10000m, Num(c7, "Taxable"));
         Assert.Equal(1250m, Num(c7, "Tax"));
     }
+
+    /// <summary>
+    /// A Schedule IV dealer's section 8(1) sales: a plain line counts whole, an exempted line
+    /// after it gives up its PercentageEOD share (25% of 8000).
+    /// </summary>
+    [Fact]
+    public void CstSalesOfAScheduleIVDealerSplitOnlyTheExemptedLines()
+    {
+        Dealer("234");
+        TestSupport.Exec("update Customer set TINCST = '27222222222C'");
+        TestSupport.Exec("update CMaster set PercentageEOD = 25 where CMasterID = 1");
+        Row("CDetail", "CMasterID", 1, "EntryType", "SALESUS81", "SubEntryType", "BASIC", "CSTPercentage", 4, "NetSalesAmount", 10000, "CSTTaxAmount", 400, "Exempted", false);
+        Row("CDetail", "CMasterID", 1, "EntryType", "SALESUS81", "SubEntryType", "BASIC", "CSTPercentage", 4, "NetSalesAmount", 8000, "CSTTaxAmount", 320, "Exempted", true);
+        frmPart1 f = Open<frmPart1>();
+        WhenShown<frmSelectAudit13new1>(dlg => Select(dlg, "201"));
+        f.AddRecord();
+
+        Assert.Equal(new[] { "16000", "640" }, new[] { f.part1_tb3_iii_a, f.part1_tb3_iv_a }.Select(t => t.Text));
+    }
 }

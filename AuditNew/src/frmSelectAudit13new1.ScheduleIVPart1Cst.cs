@@ -76,12 +76,12 @@ namespace AuditNew
             {
                 if (Dt_rsCDetail.Rows.Count > 0)
                 {
-                    for (i = 0; i < Dt_rsCDetail.Rows.Count - 1; i++)
+                    for (i = 0; i < Dt_rsCDetail.Rows.Count; i++)
                     {
                         // This test splits the lines into two paths. The non-exempt path adds
                         // whole amounts into rate buckets. The exempt path first carves out the
                         // PercentageEOD share.
-                        if (Convert.ToBoolean(Dt_rsCDetail.Rows[0]["Exempted"]) == false)
+                        if (Convert.ToBoolean(Dt_rsCDetail.Rows[i]["Exempted"]) == false)
                         {
 
                             {
@@ -228,55 +228,55 @@ namespace AuditNew
                                 {
                                     // Worked example: NetSalesAmount 1001 with PercentageEOD 25.
                                     // The exempt share is Round(250.25) = 250, added to c1per_pct.
-                                    c1per_pct = Convert.ToDouble(c1per_pct) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0);
-                                    c1per_tax = Convert.ToInt32(c1per_tax) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0);
+                                    c1per_pct = Convert.ToDouble(c1per_pct) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0);
+                                    c1per_tax = Convert.ToInt32(c1per_tax) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0);
                                     // Continuing the example: the remainder is Round(1001 - 250) =
                                     // 751, added to c4pct. Because the share is rounded first,
                                     // share plus remainder equals the rounded line amount: 250 +
                                     // 751 = 1001.
-                                    c4pct = Convert.ToInt32(c4pct) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * (Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0)));
+                                    c4pct = Convert.ToInt32(c4pct) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * (Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0)));
                                     // Tax follows the same split. With CSTTaxAmount 40.10 at 25 %,
                                     // the share is Round(10.025) = 10 and the remainder is
                                     // Round(30.10) = 30. The two parts add to 40, so the fraction
                                     // of the original tax is dropped.
-                                    c4tax = Convert.ToInt32(c4tax) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * (Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0)));
+                                    c4tax = Convert.ToInt32(c4tax) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * (Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0)));
                                 }
                                 else if (Convert.ToDouble(Dt_rsCDetail.Rows[i]["cstpercentage"]) == 0.0)
                                 {
-                                    c1per_pct1 = Convert.ToDouble(c1per_pct1) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0);
-                                    c1per_tax1 = Convert.ToDouble(c1per_tax1) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0);
+                                    c1per_pct1 = Convert.ToDouble(c1per_pct1) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0);
+                                    c1per_tax1 = Convert.ToDouble(c1per_tax1) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0);
                                     // At 0 % the tax amount is normally zero, so only the sales
                                     // split moves any value here.
-                                    c0pct = Convert.ToDouble(c0pct) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * (Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0)));
-                                    c0tax = Convert.ToDouble(c0tax) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * (Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0)));
+                                    c0pct = Convert.ToDouble(c0pct) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * (Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0)));
+                                    c0tax = Convert.ToDouble(c0tax) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * (Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0)));
                                 }
                                 else if (Convert.ToDouble(Dt_rsCDetail.Rows[i]["cstpercentage"]) == 1.0)
                                 {
-                                    c1per_pct2 = Convert.ToDouble(c1per_pct2) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0);
-                                    c1per_tax2 = Convert.ToDouble(c1per_tax2) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0);
-                                    c1pct = Convert.ToDouble(c1pct) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * (Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0)));
-                                    c1tax = Convert.ToDouble(c1tax) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * (Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0)));
+                                    c1per_pct2 = Convert.ToDouble(c1per_pct2) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0);
+                                    c1per_tax2 = Convert.ToDouble(c1per_tax2) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0);
+                                    c1pct = Convert.ToDouble(c1pct) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * (Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0)));
+                                    c1tax = Convert.ToDouble(c1tax) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * (Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0)));
                                 }
                                 else if (Convert.ToDouble(Dt_rsCDetail.Rows[i]["cstpercentage"]) == 2.0)
                                     {
-                                    c1per_pct3 = Convert.ToDouble(c1per_pct3) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0);
-                                    c1per_tax3 = Convert.ToDouble(c1per_tax3) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0);
-                                    c2pct = Convert.ToDouble(c2pct) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * (Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0)));
-                                    c2tax = Convert.ToDouble(c2tax) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * (Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0)));
+                                    c1per_pct3 = Convert.ToDouble(c1per_pct3) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0);
+                                    c1per_tax3 = Convert.ToDouble(c1per_tax3) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0);
+                                    c2pct = Convert.ToDouble(c2pct) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * (Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0)));
+                                    c2tax = Convert.ToDouble(c2tax) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * (Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0)));
                                 }
                                 else if (Convert.ToDouble(Dt_rsCDetail.Rows[i]["cstpercentage"]) == 3.0)
                                 {
-                                    c1per_pct4 = Convert.ToDouble(c1per_pct4) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0);
-                                    c1per_tax4 = Convert.ToDouble(c1per_tax4) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0);
-                                    c3pct = Convert.ToDouble(c3pct) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * (Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0)));
-                                    c3tax = Convert.ToDouble(c3tax) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * (Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0)));
+                                    c1per_pct4 = Convert.ToDouble(c1per_pct4) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0);
+                                    c1per_tax4 = Convert.ToDouble(c1per_tax4) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0);
+                                    c3pct = Convert.ToDouble(c3pct) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * (Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0)));
+                                    c3tax = Convert.ToDouble(c3tax) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * (Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0)));
                                 }
                                 else if (Convert.ToDouble(Dt_rsCDetail.Rows[i]["cstpercentage"]) == 8.0)
                                 {
-                                    c1per_pct5 = Convert.ToDouble(c1per_pct5) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0);
-                                    c1per_tax5 = Convert.ToDouble(c1per_tax5) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0);
-                                    c8pct = Convert.ToDouble(c8pct) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * (Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0)));
-                                    c8tax = Convert.ToDouble(c8tax) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * (Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0)));
+                                    c1per_pct5 = Convert.ToDouble(c1per_pct5) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0);
+                                    c1per_tax5 = Convert.ToDouble(c1per_tax5) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0);
+                                    c8pct = Convert.ToDouble(c8pct) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * (Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0)));
+                                    c8tax = Convert.ToDouble(c8tax) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * (Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0)));
                                 }
                                 else if (Convert.ToDouble(Dt_rsCDetail.Rows[i]["cstpercentage"]) == 10.0)
                                 {
@@ -287,18 +287,18 @@ namespace AuditNew
                                 }
                                 else if (Convert.ToDouble(Dt_rsCDetail.Rows[i]["cstpercentage"]) == 12.5)
                                 {
-                                    c1per_pct7 = Convert.ToDouble(c1per_pct7) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0);
-                                    c1per_tax7 = Convert.ToDouble(c1per_tax7) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0);
-                                    c125pct = Convert.ToDouble(c125pct) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * (Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0)));
-                                    c125tax = Convert.ToDouble(c125tax) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * (Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0)));
+                                    c1per_pct7 = Convert.ToDouble(c1per_pct7) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0);
+                                    c1per_tax7 = Convert.ToDouble(c1per_tax7) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0);
+                                    c125pct = Convert.ToDouble(c125pct) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * (Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0)));
+                                    c125tax = Convert.ToDouble(c125tax) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * (Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0)));
                                 }
                                 else if (Convert.ToDouble(Dt_rsCDetail.Rows[i]["cstpercentage"]) == 20.0)
                                 {
-                                    c1per_pct8 = Convert.ToDouble(c1per_pct8) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0);
-                                    c1per_tax7 = Convert.ToDouble(c1per_tax7) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0);
-                                        c1per_tax8 = Convert.ToDouble(c1per_tax8) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0);
-                                    c20pct = Convert.ToDouble(c20pct) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * (Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0)));
-                                    c20tax = Convert.ToDouble(c20tax) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * (Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0)));
+                                    c1per_pct8 = Convert.ToDouble(c1per_pct8) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0);
+                                    c1per_tax7 = Convert.ToDouble(c1per_tax7) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0);
+                                        c1per_tax8 = Convert.ToDouble(c1per_tax8) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0);
+                                    c20pct = Convert.ToDouble(c20pct) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * (Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0)));
+                                    c20tax = Convert.ToDouble(c20tax) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * (Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0)));
                                 }
                                 else
                                 {
@@ -307,10 +307,10 @@ namespace AuditNew
                                     // c1per_pct10/c1per_tax10. The remainder joins the same
                                     // catch-all pair, c1per_pct15/c1per_tax15, that non-exempt
                                     // lines use.
-                                    c1per_pct10 = Convert.ToDouble(c1per_pct10) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0);
-                                    c1per_tax10 = Convert.ToDouble(c1per_tax10) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0);
-                                    c1per_pct15 = Convert.ToDouble(c1per_pct15) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * (Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0)));
-                                    c1per_tax15 = Convert.ToDouble(c1per_tax15) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * (Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0)));
+                                    c1per_pct10 = Convert.ToDouble(c1per_pct10) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0);
+                                    c1per_tax10 = Convert.ToDouble(c1per_tax10) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0);
+                                    c1per_pct15 = Convert.ToDouble(c1per_pct15) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * (Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0)));
+                                    c1per_tax15 = Convert.ToDouble(c1per_tax15) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * (Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0)));
                                 }
                             }
                             else
@@ -322,80 +322,80 @@ namespace AuditNew
                                 {
                                     if (Convert.ToDouble(Dt_rsCDetail.Rows[i]["cstpercentage"]) == 0.0)
                                     {
-                                        c1per_pct1 = Convert.ToDouble(c1per_pct1) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0);
-                                        c1per_tax1 = Convert.ToDouble(c1per_tax1) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0);
+                                        c1per_pct1 = Convert.ToDouble(c1per_pct1) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0);
+                                        c1per_tax1 = Convert.ToDouble(c1per_tax1) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0);
                                         // As on the non-exempt path, a 0 % RETURN line marked
                                         // DISCOUNT still reduces the export share. It does not
                                         // touch the rate bucket.
                                         if (Convert.ToString(Dt_rsCDetail.Rows[i]["particular"]).ToUpper() != "DISCOUNT")
                                         {
-                                            c0pct = Convert.ToDouble(c0pct) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0));
-                                            c0tax = Convert.ToDouble(c0tax) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0));
+                                            c0pct = Convert.ToDouble(c0pct) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0));
+                                            c0tax = Convert.ToDouble(c0tax) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0));
                                         }
                                     }
                                     else if (Convert.ToDouble(Dt_rsCDetail.Rows[i]["cstpercentage"]) == 4.0)
                                     {
-                                        c1per_pct = Convert.ToDouble(c1per_pct) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0);
-                                        c1per_tax = Convert.ToDouble(c1per_tax) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0);
-                                        c4pct = Convert.ToDouble(c4pct) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0));
+                                        c1per_pct = Convert.ToDouble(c1per_pct) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0);
+                                        c1per_tax = Convert.ToDouble(c1per_tax) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0);
+                                        c4pct = Convert.ToDouble(c4pct) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0));
                                         c4tax = Convert.ToDouble(c4pct) * 4 / 100;
                                     }
                                     else if (Convert.ToDouble(Dt_rsCDetail.Rows[i]["cstpercentage"]) == 1.0)
                                     {
-                                        c1per_pct2 = Convert.ToDouble(c1per_pct2) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0);
-                                        c1per_tax2 = Convert.ToDouble(c1per_tax2) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0);
-                                        c1pct = Convert.ToDouble(c1pct) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0));
+                                        c1per_pct2 = Convert.ToDouble(c1per_pct2) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0);
+                                        c1per_tax2 = Convert.ToDouble(c1per_tax2) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0);
+                                        c1pct = Convert.ToDouble(c1pct) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0));
                                         c1tax = Convert.ToDouble(c1pct) / 100;
                                     }
                                     else if (Convert.ToDouble(Dt_rsCDetail.Rows[i]["cstpercentage"]) == 2.0)
                                     {
-                                        c1per_pct3 = Convert.ToDouble(c1per_pct3) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0);
-                                        c1per_tax3 = Convert.ToDouble(c1per_tax3) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0);
-                                        c2pct = Convert.ToDouble(c2pct) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0));
+                                        c1per_pct3 = Convert.ToDouble(c1per_pct3) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0);
+                                        c1per_tax3 = Convert.ToDouble(c1per_tax3) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0);
+                                        c2pct = Convert.ToDouble(c2pct) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0));
                                         c2tax = Convert.ToDouble(c2pct) * 2 / 100;
                                     }
                                     else if (Convert.ToDouble(Dt_rsCDetail.Rows[i]["cstpercentage"]) == 3.0)
                                     {
-                                        c1per_pct4 = Convert.ToDouble(c1per_pct4) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0);
-                                        c1per_tax4 = Convert.ToDouble(c1per_tax4) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0);
-                                        c3pct = Convert.ToDouble(c3pct) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0));
+                                        c1per_pct4 = Convert.ToDouble(c1per_pct4) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0);
+                                        c1per_tax4 = Convert.ToDouble(c1per_tax4) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0);
+                                        c3pct = Convert.ToDouble(c3pct) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0));
                                         c3tax = Convert.ToDouble(c3pct) * 3 / 100;
                                     }
                                     else if (Convert.ToDouble(Dt_rsCDetail.Rows[i]["cstpercentage"]) == 8.0)
                                     {
-                                        c1per_pct5 = Convert.ToDouble(c1per_pct5) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0);
-                                        c1per_tax5 = Convert.ToDouble(c1per_tax5) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0);
-                                        c8pct = Convert.ToDouble(c8pct) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0));
+                                        c1per_pct5 = Convert.ToDouble(c1per_pct5) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0);
+                                        c1per_tax5 = Convert.ToDouble(c1per_tax5) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0);
+                                        c8pct = Convert.ToDouble(c8pct) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0));
                                         c8tax = Convert.ToDouble(c8pct) * 8 / 100;
                                     }
                                     else if (Convert.ToDouble(Dt_rsCDetail.Rows[i]["cstpercentage"]) == 10.0)
                                     {
-                                        c1per_pct6 = Convert.ToDouble(c1per_pct6) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0);
-                                        c1per_tax6 = Convert.ToDouble(c1per_tax6) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0);
-                                        c10pct = Convert.ToDouble(c10pct) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0));
-                                        c10tax = Convert.ToDouble(c10tax) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0));
+                                        c1per_pct6 = Convert.ToDouble(c1per_pct6) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0);
+                                        c1per_tax6 = Convert.ToDouble(c1per_tax6) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0);
+                                        c10pct = Convert.ToDouble(c10pct) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0));
+                                        c10tax = Convert.ToDouble(c10tax) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0));
                                     }
                                     else if (Convert.ToDouble(Dt_rsCDetail.Rows[i]["cstpercentage"]) == 12.5)
                                     {
-                                        c1per_pct7 = Convert.ToDouble(c1per_pct7) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0);
-                                        c1per_tax7 = Convert.ToDouble(c1per_tax7) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0);
-                                        c125pct = Convert.ToDouble(c125pct) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0));
-                                        c125tax = Convert.ToDouble(c125tax) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0));
+                                        c1per_pct7 = Convert.ToDouble(c1per_pct7) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0);
+                                        c1per_tax7 = Convert.ToDouble(c1per_tax7) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0);
+                                        c125pct = Convert.ToDouble(c125pct) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0));
+                                        c125tax = Convert.ToDouble(c125tax) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0));
                                     }
                                     else if (Convert.ToDouble(Dt_rsCDetail.Rows[i]["cstpercentage"]) == 20.0)
                                     {
-                                        c1per_pct8 = Convert.ToDouble(c1per_pct8) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0);
-                                        c1per_tax8 = Convert.ToDouble(c1per_tax8) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0);
-                                        c20pct = Convert.ToDouble(c20pct) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0));
-                                        c20tax = Convert.ToDouble(c20tax) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0));
+                                        c1per_pct8 = Convert.ToDouble(c1per_pct8) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0);
+                                        c1per_tax8 = Convert.ToDouble(c1per_tax8) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0);
+                                        c20pct = Convert.ToDouble(c20pct) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0));
+                                        c20tax = Convert.ToDouble(c20tax) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0));
                                     }
                                     else
                                     {
 
-                                        c1per_pct10 = Convert.ToDouble(c1per_pct10) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0);
-                                        c1per_tax10 = Convert.ToDouble(c1per_tax10) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0);
-                                        c1per_pct15 = Convert.ToDouble(c1per_pct15) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0));
-                                        c1per_tax15 = Convert.ToDouble(c1per_tax15) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100.0));
+                                        c1per_pct10 = Convert.ToDouble(c1per_pct10) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0);
+                                        c1per_tax10 = Convert.ToDouble(c1per_tax10) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0);
+                                        c1per_pct15 = Convert.ToDouble(c1per_pct15) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0));
+                                        c1per_tax15 = Convert.ToDouble(c1per_tax15) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0));
                                     }
                                 }
                             }
