@@ -990,4 +990,21 @@ public class Audit09Tests : IDisposable
 
         Assert.Equal(new[] { "16000", "640" }, new[] { f.part1_tb3_iii_a, f.part1_tb3_iv_a }.Select(t => t.Text));
     }
+
+    /// <summary>
+    /// A composition retailer (232) with a baker's 4% sales: its turnover and tax go to Part 1's
+    /// Table 2 (iii) and (iv).
+    /// </summary>
+    [Fact]
+    public void CompositionRetailerSalesFillPart1Table2()
+    {
+        Dealer("232");
+        TestSupport.Exec("update Customer set RetailerType = 'Retailer'");
+        Row("CDetail", "CMasterID", 1, "EntryType", "SALESCOMPOSITION", "SubEntryType", "BASIC", "CompType", "Baker", "VATPErcentage", "4", "NetSalesAmount", 10000);
+        frmPart1 f = Open<frmPart1>();
+        WhenShown<frmSelectAudit13new1>(dlg => Select(dlg, "201"));
+        f.AddRecord();
+
+        Assert.Equal(new[] { "10000", "400" }, new[] { f.part1_tb2_iii_a, f.part1_tb2_iv_a }.Select(t => t.Text));
+    }
 }

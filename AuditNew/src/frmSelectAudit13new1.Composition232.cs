@@ -469,7 +469,7 @@ namespace AuditNew
             TenPercentTax = System.Convert.ToDouble(TenPercentSales) * 10 / 100;
             TwelvePercentTax = System.Convert.ToDouble(MotorDealerTaxable) * 12.5 / 100;
 
-            objPart1 = new frmPart1();
+            objPart1 = (frmPart1)_cc;
             // The return's sales box and its matching box get the same sum of all rate boxes plus
             // the motor dealer's taxable part.
             objPart1.part1_tb2_iii_r.Text = System.Convert.ToString(System.Convert.ToDouble(FourPercentSales) + System.Convert.ToDouble(FivePercentSales) + System.Convert.ToDouble(SixPercentSales) + System.Convert.ToDouble(EightPercentSales) + System.Convert.ToDouble(TenPercentSales) + System.Convert.ToDouble(MotorDealerTaxable));

@@ -349,7 +349,7 @@ namespace AuditNew
             nTaxableAmt5 = Convert.ToDouble(nTaxable5) * 5 / 100;
 
             // Fill the taxable turnover and tax fields of part 1
-            var mTab_Part1 = new frmPart1New();
+            var mTab_Part1 = (frmPart1New)_cc;
             // Returned and assessed turnover get the same figure: the sum of all rate buckets plus
             // the taxable motor dealer margin. The text comes from Convert.ToString, so it follows
             // the current culture's number format.
