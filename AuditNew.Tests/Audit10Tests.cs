@@ -1039,4 +1039,36 @@ public class Audit10Tests : IDisposable
         sch.SaveRecord();
         Assert.Equal(2500m, Convert.ToDecimal(TestSupport.Query("select sch4_4_m_r from scheduleIVnew where auditid = " + id).Rows[0][0]));
     }
+
+    /// <summary>
+    [Fact]
+    public void Selection_FromRemFilesOpensTheImportForAnEod31DealerOfAnEarlyYear()
+    {
+        Dealer();
+        // 2007-08, an EOD31 dealer with last year's turnover between 12 lakh and 1 crore, whose audit exists.
+        TestSupport.Exec("update Customer set YearID = 3, EOD31 = 1, LYL12to1Lac = 1 where CustomerCode = 101");
+        TestSupport.Exec("update CMaster set YearID = 3 where CustomerCode = 101");
+        TestSupport.Exec("insert into Audit13new (auditid, CustomerCode, YearID) values (1, 101, 3)");
+        Mdi();
+        frmPart1New part1 = Open(new frmPart1New());
+        frmSelectAudit13new10 dlg = Selection(part1, "3");
+        dlg.CustomerCode.Selected_values = "101";
+        dlg.optRemfile.Checked = true;
+        string shown = null;
+        driver = new System.Windows.Forms.Timer { Interval = 50 };
+        driver.Tick += (s, e) =>
+        {
+            frmimportFromRem2 import = Application.OpenForms.OfType<frmimportFromRem2>().FirstOrDefault(f => f.Visible);
+            if (import == null)
+                return;
+            driver.Stop();
+            shown = import.txtprevAuditId.Text + "|" + import.cmbFillingtype.Text;
+            import.Close();
+        };
+        driver.Start();
+        Click(dlg, "btnOK_Click");
+
+        Assert.Equal("1|Quarterly", shown);
+        Assert.False(dlg.Visible);
+    }
 }

@@ -683,14 +683,11 @@ namespace AuditNew
                                 else
                                 {
                                     // When EOD31 is true and the year is below 4, only LYL12to1Lac
-                                    // or NewRegistration set a period. In that case the method
-                                    // returns at once: this dialog stays open, m_Cancel is left
-                                    // unchanged, and the import screen is not shown. With neither
-                                    // flag set, the code falls through to the handover below.
+                                    // or NewRegistration set a period. Either way the code goes on
+                                    // to the handover below.
                                     if (Convert.ToBoolean(Dt_rec.Rows[0]["LYL12to1Lac"]) == true || Convert.ToBoolean(Dt_rec.Rows[0]["NewRegistration"]) == true)
                                     {
                                         Obj_ImportFromRem.cmbFillingtype.Text = "Quarterly";
-                                        return;
                                     }
                                 } 
                             }
@@ -784,13 +781,10 @@ namespace AuditNew
                             }
                             else
                             {
-                                // This is the same early return as the branch for an existing
-                                // audit: the filing type is set, but the import screen is never
-                                // opened.
+                                // The same rule as in the branch for an existing audit.
                                 if (Convert.ToBoolean(Dt_rec.Rows[0]["LYL12to1Lac"]) == true || Convert.ToBoolean(Dt_rec.Rows[0]["NewRegistration"]) == true)
                                 {
                                     Obj_ImportFromRem.cmbFillingtype.Text = "Quarterly";
-                                    return;
                                 }
                             }
                         }

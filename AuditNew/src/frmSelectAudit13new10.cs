@@ -412,17 +412,14 @@ namespace AuditNew
                             else
                             {
                                 // For EOD31 dealers in early years only these two flags set a
-                                // frequency, and either one returns at once, before m_Cancel is
-                                // reset, the dialog is closed and the import window is shown.
+                                // frequency.
                                 if (Convert.ToBoolean(Dt_recImport.Rows[0]["LYL12to1Lac"]))
                                 {
                                     fi.cmbFillingtype.Text = "Quarterly";
-                                    return;
                                 }
                                 if (Convert.ToBoolean(Dt_recImport.Rows[0]["NewRegistration"]))
                                 {
                                     fi.cmbFillingtype.Text = "Quarterly";
-                                    return;
                                 }
                             }
                         }
@@ -520,12 +517,10 @@ namespace AuditNew
                                 if (Convert.ToBoolean(Dt_recImport.Rows[0]["LYL12to1Lac"]))
                                 {
                                     fi.cmbFillingtype.Text = "Quarterly";
-                                    return;
                                 }
                                 if (Convert.ToBoolean(Dt_recImport.Rows[0]["NewRegistration"]))
                                 {
                                     fi.cmbFillingtype.Text = "Quarterly";
-                                    return;
                                 }
                             }
                         }
