@@ -1071,4 +1071,23 @@ public class Audit10Tests : IDisposable
         Assert.Equal("1|Quarterly", shown);
         Assert.False(dlg.Visible);
     }
+
+    [Fact]
+    public void Selection_CstSalesOfAScheduleIVDealerSplitAnExemptedLineAfterAPlainOne()
+    {
+        Dealer("234", "27170000097C");
+        TestSupport.Exec("update CMaster set PercentageEOD = 25 where CMasterID = 1");
+        // 10000 sold at 4%, then an exempted 8000 at 4% that gives up 25%.
+        foreach (object[] line in new[] { new object[] { 10000, 400, 0 }, new object[] { 8000, 320, 1 } })
+            TestSupport.Exec("insert into CDetail (CMasterID, EntryType, SubEntryType, CSTPercentage, NetSalesAmount, CSTTaxAmount, Exempted) values (1, 'SALESUS81', 'BASIC', 4, @a, @t, @e)",
+                "@a", line[0], "@t", line[1], "@e", line[2]);
+        Zero("CDetail", "CMasterID = 1");
+        Mdi();
+        frmPart1New part1 = Open(new frmPart1New());
+        frmSelectAudit13new10 dlg = Selection(part1, "6");
+        dlg.CustomerCode.Selected_values = "101";
+        Click(dlg, "btnOK_Click");
+
+        Assert.Equal(new[] { "16000", "640" }, new[] { part1.part1_tb3_iii_a, part1.part1_tb3_iv_a }.Select(t => t.Text));
+    }
 }

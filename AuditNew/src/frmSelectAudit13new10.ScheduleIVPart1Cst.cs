@@ -261,35 +261,35 @@ namespace AuditNew
 										// 100). Math.Round with no mode also rounds halves to
 										// even. For example, 1001 at 25 % gives 250.25, which
 										// rounds to 250.
-										taxableS4purchase1 = System.Convert.ToDouble(taxableS4purchase1) + System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100));
-										CSTPurchaseamount41 = System.Convert.ToInt32(CSTPurchaseamount41) + System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100));
+										taxableS4purchase1 = System.Convert.ToDouble(taxableS4purchase1) + System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
+										CSTPurchaseamount41 = System.Convert.ToInt32(CSTPurchaseamount41) + System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
 										// Taxable remainder = amount − rounded share. With 1001 at
 										// 25 %, that is 1001 − 250 = 751. Because the rounded
 										// share is subtracted, share plus remainder always equals
 										// the original amount, and no unit is lost or counted
 										// twice.
-										taxableS4purchase = System.Convert.ToInt32(taxableS4purchase) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * (System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100)));
+										taxableS4purchase = System.Convert.ToInt32(taxableS4purchase) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * (System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100)));
 										// The tax amount is split the same way as the sales
 										// amount. For example, tax 40 at 25 % gives a share of 10,
 										// leaving 30 in the taxable tax bucket.
-										CSTPurchaseamount4 = System.Convert.ToInt32(CSTPurchaseamount4) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * (System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100)));
+										CSTPurchaseamount4 = System.Convert.ToInt32(CSTPurchaseamount4) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * (System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100)));
 									}
 									else if (System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["cstpercentage"]) == 0)
 									{
 										// For exempted lines at rate 0, the share goes to
 										// taxableS16purchase1 and CSTPurchaseamount161, and the
 										// remainder joins the rate-0 taxable pair.
-										taxableS16purchase1 = System.Convert.ToDouble(taxableS16purchase1) + System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100));
-										CSTPurchaseamount161 = System.Convert.ToDouble(CSTPurchaseamount161) + System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100));
-										taxableSpurchase16 = System.Convert.ToDouble(taxableSpurchase16) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * (System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100)));
-										CSTPurchaseamount16 = System.Convert.ToDouble(CSTPurchaseamount16) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * (System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100)));
+										taxableS16purchase1 = System.Convert.ToDouble(taxableS16purchase1) + System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
+										CSTPurchaseamount161 = System.Convert.ToDouble(CSTPurchaseamount161) + System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
+										taxableSpurchase16 = System.Convert.ToDouble(taxableSpurchase16) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * (System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100)));
+										CSTPurchaseamount16 = System.Convert.ToDouble(CSTPurchaseamount16) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * (System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100)));
 									}
 									else if (System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["cstpercentage"]) == 1)
 									{
-										taxableS1purchase1 = System.Convert.ToDouble(taxableS1purchase1) + System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100));
-										CSTPurchaseamount11 = System.Convert.ToDouble(CSTPurchaseamount11) + System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100));
-										taxableS1purchase = System.Convert.ToDouble(taxableS1purchase) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * (System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100)));
-										CSTPurchaseamount1 = System.Convert.ToDouble(CSTPurchaseamount1) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * (System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100)));
+										taxableS1purchase1 = System.Convert.ToDouble(taxableS1purchase1) + System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
+										CSTPurchaseamount11 = System.Convert.ToDouble(CSTPurchaseamount11) + System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
+										taxableS1purchase = System.Convert.ToDouble(taxableS1purchase) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * (System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100)));
+										CSTPurchaseamount1 = System.Convert.ToDouble(CSTPurchaseamount1) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * (System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100)));
 
 									}
 									else if (System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["cstpercentage"]) == 2)
@@ -297,10 +297,10 @@ namespace AuditNew
 										// For exempted lines at rate 2, the share goes to the pair
 										// named 5…1, and the remainder goes to taxableS27purchase
 										// and CSTPurchaseamount2.
-										taxableS5purchase1 = System.Convert.ToDouble(taxableS5purchase1) + System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100));
-										CSTPurchaseamount51 = System.Convert.ToDouble(CSTPurchaseamount51) + System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100));
-										taxableS27purchase = System.Convert.ToDouble(taxableS27purchase) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * (System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100)));
-										CSTPurchaseamount2 = System.Convert.ToDouble(CSTPurchaseamount2) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * (System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100)));
+										taxableS5purchase1 = System.Convert.ToDouble(taxableS5purchase1) + System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
+										CSTPurchaseamount51 = System.Convert.ToDouble(CSTPurchaseamount51) + System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
+										taxableS27purchase = System.Convert.ToDouble(taxableS27purchase) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * (System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100)));
+										CSTPurchaseamount2 = System.Convert.ToDouble(CSTPurchaseamount2) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * (System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100)));
 
 									}
 									else if (System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["cstpercentage"]) == 3)
@@ -308,10 +308,10 @@ namespace AuditNew
 										// For exempted lines at rate 3, the share goes to the pair
 										// named 1750…1, and the remainder goes to the rate-3
 										// taxable pair.
-										taxableS1750purchase1 = System.Convert.ToDouble(taxableS1750purchase1) + System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100));
-										CSTPurchaseamount17501 = System.Convert.ToDouble(CSTPurchaseamount17501) + System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100));
-										taxableS3purchase = System.Convert.ToDouble(taxableS3purchase) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * (System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100)));
-										CSTPurchaseamount3 = System.Convert.ToDouble(CSTPurchaseamount3) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * (System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100)));
+										taxableS1750purchase1 = System.Convert.ToDouble(taxableS1750purchase1) + System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
+										CSTPurchaseamount17501 = System.Convert.ToDouble(CSTPurchaseamount17501) + System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
+										taxableS3purchase = System.Convert.ToDouble(taxableS3purchase) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * (System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100)));
+										CSTPurchaseamount3 = System.Convert.ToDouble(CSTPurchaseamount3) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * (System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100)));
 
 									}
 									else if (System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["cstpercentage"]) == 8)
@@ -319,10 +319,10 @@ namespace AuditNew
 										// For exempted lines at rate 8, the share goes to the pair
 										// named 3…1, and the remainder goes to the rate-8 taxable
 										// pair.
-										taxableS3purchase1 = System.Convert.ToDouble(taxableS3purchase1) + System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100));
-										CSTPurchaseamount31 = System.Convert.ToDouble(CSTPurchaseamount31) + System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100));
-										taxableS8purchase = System.Convert.ToDouble(taxableS8purchase) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * (System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100)));
-										CSTPurchaseamount8 = System.Convert.ToDouble(CSTPurchaseamount8) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * (System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100)));
+										taxableS3purchase1 = System.Convert.ToDouble(taxableS3purchase1) + System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
+										CSTPurchaseamount31 = System.Convert.ToDouble(CSTPurchaseamount31) + System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
+										taxableS8purchase = System.Convert.ToDouble(taxableS8purchase) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * (System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100)));
+										CSTPurchaseamount8 = System.Convert.ToDouble(CSTPurchaseamount8) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * (System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100)));
 
 									}
 									else if (System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["cstpercentage"]) == 10)
@@ -337,19 +337,19 @@ namespace AuditNew
 									{
 										// For exempted lines at rate 12.5, the share goes to
 										// taxableS42purchase18 and CSTPurchaseamount428.
-										taxableS42purchase18 = System.Convert.ToDouble(taxableS42purchase18) + System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100));
-										CSTPurchaseamount428 = System.Convert.ToDouble(CSTPurchaseamount428) + System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100));
-										taxableS12purchase = System.Convert.ToDouble(taxableS12purchase) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * (System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100)));
-										CSTPurchaseamount12 = System.Convert.ToDouble(CSTPurchaseamount12) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * (System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100)));
+										taxableS42purchase18 = System.Convert.ToDouble(taxableS42purchase18) + System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
+										CSTPurchaseamount428 = System.Convert.ToDouble(CSTPurchaseamount428) + System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
+										taxableS12purchase = System.Convert.ToDouble(taxableS12purchase) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * (System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100)));
+										CSTPurchaseamount12 = System.Convert.ToDouble(CSTPurchaseamount12) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * (System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100)));
 
 									}
 									else if (System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["cstpercentage"]) == 20)
 									{
-										taxableS20purchase1 = System.Convert.ToDouble(taxableS20purchase1) + System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100));
-										CSTPurchaseamount428 = System.Convert.ToDouble(CSTPurchaseamount428) + System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100));
-										CSTPurchaseamount201 = System.Convert.ToDouble(CSTPurchaseamount201) + System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100));
-										taxableS20purchase = System.Convert.ToDouble(taxableS20purchase) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * (System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100)));
-										CSTPurchaseamount20 = System.Convert.ToDouble(CSTPurchaseamount20) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * (System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100)));
+										taxableS20purchase1 = System.Convert.ToDouble(taxableS20purchase1) + System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
+										CSTPurchaseamount428 = System.Convert.ToDouble(CSTPurchaseamount428) + System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
+										CSTPurchaseamount201 = System.Convert.ToDouble(CSTPurchaseamount201) + System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
+										taxableS20purchase = System.Convert.ToDouble(taxableS20purchase) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * (System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100)));
+										CSTPurchaseamount20 = System.Convert.ToDouble(CSTPurchaseamount20) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * (System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100)));
 
 									}
 									else
@@ -357,10 +357,10 @@ namespace AuditNew
 										// For exempted lines at an unmatched rate, the share goes
 										// to the pair named 42875…1, and the remainder goes to the
 										// others pair.
-										taxableS42875purchase1 = System.Convert.ToDouble(taxableS42875purchase1) + System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100));
-										CSTPurchaseamount42781 = System.Convert.ToDouble(CSTPurchaseamount42781) + System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100));
-										taxableSothers = System.Convert.ToDouble(taxableSothers) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * (System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100)));
-										CSTPurchaseamountOthers = System.Convert.ToDouble(CSTPurchaseamountOthers) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * (System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100)));
+										taxableS42875purchase1 = System.Convert.ToDouble(taxableS42875purchase1) + System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
+										CSTPurchaseamount42781 = System.Convert.ToDouble(CSTPurchaseamount42781) + System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
+										taxableSothers = System.Convert.ToDouble(taxableSothers) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * (System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100)));
+										CSTPurchaseamountOthers = System.Convert.ToDouble(CSTPurchaseamountOthers) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * (System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100)));
 									}
 
 								}
@@ -370,81 +370,81 @@ namespace AuditNew
 									// exempted buckets.
 									if (System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["cstpercentage"]) == 0)
 									{
-										taxableS16purchase1 = System.Convert.ToDouble(taxableS16purchase1) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100));
-										CSTPurchaseamount161 = System.Convert.ToDouble(CSTPurchaseamount161) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100));
+										taxableS16purchase1 = System.Convert.ToDouble(taxableS16purchase1) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
+										CSTPurchaseamount161 = System.Convert.ToDouble(CSTPurchaseamount161) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
 										// As with non-exempted returns, a DISCOUNT particular
 										// leaves the rate-0 taxable pair unchanged. Only the
 										// exempted share is adjusted.
 										if (System.Convert.ToString(Dt_rscstivpart1.Rows[i]["particular"]).ToUpper() != "DISCOUNT")
 										{
-											taxableSpurchase16 = System.Convert.ToDouble(taxableSpurchase16) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100));
-											CSTPurchaseamount16 = System.Convert.ToDouble(CSTPurchaseamount16) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100));
+											taxableSpurchase16 = System.Convert.ToDouble(taxableSpurchase16) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
+											CSTPurchaseamount16 = System.Convert.ToDouble(CSTPurchaseamount16) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
 										}
 									}
 									else if (System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["cstpercentage"]) == 4)
 									{
-										taxableS4purchase1 = System.Convert.ToDouble(taxableS4purchase1) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100));
-										CSTPurchaseamount41 = System.Convert.ToDouble(CSTPurchaseamount41) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100));
-										taxableS4purchase = System.Convert.ToDouble(taxableS4purchase) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100));
+										taxableS4purchase1 = System.Convert.ToDouble(taxableS4purchase1) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
+										CSTPurchaseamount41 = System.Convert.ToDouble(CSTPurchaseamount41) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
+										taxableS4purchase = System.Convert.ToDouble(taxableS4purchase) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
 										CSTPurchaseamount4 = System.Convert.ToDouble(taxableS4purchase) * 4 / 100;
 									}
 									else if (System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["cstpercentage"]) == 1)
 									{
-										taxableS1purchase1 = System.Convert.ToDouble(taxableS1purchase1) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100));
-										CSTPurchaseamount11 = System.Convert.ToDouble(CSTPurchaseamount11) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100));
-										taxableS1purchase = System.Convert.ToDouble(taxableS1purchase) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100));
+										taxableS1purchase1 = System.Convert.ToDouble(taxableS1purchase1) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
+										CSTPurchaseamount11 = System.Convert.ToDouble(CSTPurchaseamount11) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
+										taxableS1purchase = System.Convert.ToDouble(taxableS1purchase) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
 										CSTPurchaseamount1 = System.Convert.ToDouble(taxableS1purchase) / 100;
 									}
 									else if (System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["cstpercentage"]) == 2)
 									{
-										taxableS5purchase1 = System.Convert.ToDouble(taxableS5purchase1) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100));
-										CSTPurchaseamount51 = System.Convert.ToDouble(CSTPurchaseamount51) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100));
-										taxableS27purchase = System.Convert.ToDouble(taxableS27purchase) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100));
+										taxableS5purchase1 = System.Convert.ToDouble(taxableS5purchase1) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
+										CSTPurchaseamount51 = System.Convert.ToDouble(CSTPurchaseamount51) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
+										taxableS27purchase = System.Convert.ToDouble(taxableS27purchase) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
 										CSTPurchaseamount2 = System.Convert.ToDouble(taxableS27purchase) / 100;
 									}
 									else if (System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["cstpercentage"]) == 3)
 									{
-										taxableS1750purchase1 = System.Convert.ToDouble(taxableS1750purchase1) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100));
-										CSTPurchaseamount17501 = System.Convert.ToDouble(CSTPurchaseamount17501) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100));
-										taxableS3purchase = System.Convert.ToDouble(taxableS3purchase) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100));
+										taxableS1750purchase1 = System.Convert.ToDouble(taxableS1750purchase1) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
+										CSTPurchaseamount17501 = System.Convert.ToDouble(CSTPurchaseamount17501) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
+										taxableS3purchase = System.Convert.ToDouble(taxableS3purchase) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
 										CSTPurchaseamount3 = System.Convert.ToDouble(taxableS3purchase) * 3 / 100;
 									}
 									else if (System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["cstpercentage"]) == 8)
 									{
-										taxableS3purchase1 = System.Convert.ToDouble(taxableS3purchase1) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100));
-										CSTPurchaseamount31 = System.Convert.ToDouble(CSTPurchaseamount31) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100));
-										taxableS8purchase = System.Convert.ToDouble(taxableS8purchase) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100));
+										taxableS3purchase1 = System.Convert.ToDouble(taxableS3purchase1) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
+										CSTPurchaseamount31 = System.Convert.ToDouble(CSTPurchaseamount31) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
+										taxableS8purchase = System.Convert.ToDouble(taxableS8purchase) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
 										CSTPurchaseamount8 = System.Convert.ToDouble(taxableS8purchase) * 8 / 100;
 									}
 									else if (System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["cstpercentage"]) == 10)
 									{
 										// For exempted returns at rate 10, the share is taken from
 										// taxableS42purchase1 and CSTPurchaseamount421.
-										taxableS42purchase1 = System.Convert.ToDouble(taxableS42purchase1) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100));
-										CSTPurchaseamount421 = System.Convert.ToDouble(CSTPurchaseamount421) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100));
-										taxablePagriinput = System.Convert.ToDouble(taxablePagriinput) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100));
-										CSTPurchaseamount0 = System.Convert.ToDouble(CSTPurchaseamount0) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100));
+										taxableS42purchase1 = System.Convert.ToDouble(taxableS42purchase1) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
+										CSTPurchaseamount421 = System.Convert.ToDouble(CSTPurchaseamount421) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
+										taxablePagriinput = System.Convert.ToDouble(taxablePagriinput) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
+										CSTPurchaseamount0 = System.Convert.ToDouble(CSTPurchaseamount0) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
 									}
 									else if (System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["cstpercentage"]) == 12.5)
 									{
-										taxableS42purchase18 = System.Convert.ToDouble(taxableS42purchase18) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100));
-										CSTPurchaseamount428 = System.Convert.ToDouble(CSTPurchaseamount428) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100));
-										taxableS12purchase = System.Convert.ToDouble(taxableS12purchase) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100));
-										CSTPurchaseamount12 = System.Convert.ToDouble(CSTPurchaseamount12) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100));
+										taxableS42purchase18 = System.Convert.ToDouble(taxableS42purchase18) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
+										CSTPurchaseamount428 = System.Convert.ToDouble(CSTPurchaseamount428) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
+										taxableS12purchase = System.Convert.ToDouble(taxableS12purchase) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
+										CSTPurchaseamount12 = System.Convert.ToDouble(CSTPurchaseamount12) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
 									}
 									else if (System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["cstpercentage"]) == 20)
 									{
-										taxableS20purchase1 = System.Convert.ToDouble(taxableS20purchase1) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100));
-										CSTPurchaseamount201 = System.Convert.ToDouble(CSTPurchaseamount201) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100));
-										taxableS20purchase = System.Convert.ToDouble(taxableS20purchase) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100));
-										CSTPurchaseamount20 = System.Convert.ToDouble(CSTPurchaseamount20) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100));
+										taxableS20purchase1 = System.Convert.ToDouble(taxableS20purchase1) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
+										CSTPurchaseamount201 = System.Convert.ToDouble(CSTPurchaseamount201) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
+										taxableS20purchase = System.Convert.ToDouble(taxableS20purchase) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
+										CSTPurchaseamount20 = System.Convert.ToDouble(CSTPurchaseamount20) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
 									}
 									else
 									{
-										taxableS42875purchase1 = System.Convert.ToDouble(taxableS42875purchase1) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100));
-										CSTPurchaseamount42781 = System.Convert.ToDouble(CSTPurchaseamount42781) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100));
-										taxableSothers = System.Convert.ToDouble(taxableSothers) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100));
-										CSTPurchaseamountOthers = System.Convert.ToDouble(CSTPurchaseamountOthers) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[i]["PercentageEOD"]) / 100));
+										taxableS42875purchase1 = System.Convert.ToDouble(taxableS42875purchase1) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
+										CSTPurchaseamount42781 = System.Convert.ToDouble(CSTPurchaseamount42781) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
+										taxableSothers = System.Convert.ToDouble(taxableSothers) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
+										CSTPurchaseamountOthers = System.Convert.ToDouble(CSTPurchaseamountOthers) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
 									}
 								}
 							}
