@@ -1090,4 +1090,20 @@ public class Audit10Tests : IDisposable
 
         Assert.Equal(new[] { "16000", "640" }, new[] { part1.part1_tb3_iii_a, part1.part1_tb3_iv_a }.Select(t => t.Text));
     }
+
+    [Fact]
+    public void Part1_SaveLeavesADiscountSalesReturnOutOfTheC7Lines()
+    {
+        Dealer();
+        // 10000 sold at 12.5% and a 500 discount, whose rate column holds the marker.
+        foreach (object[] line in new[] { new object[] { "BASIC", "12.5", 10000, 1250 }, new object[] { "RETURN", "Discount", 500, 0 } })
+            TestSupport.Exec("insert into CDetail (CMasterID, EntryType, SubEntryType, VATPErcentage, NetSalesAmount, VatTaxAmount) values (1, 'SALESTAXABLE', @s, @r, @a, @t)",
+                "@s", line[0], "@r", line[1], "@a", line[2], "@t", line[3]);
+        Zero("CDetail", "CMasterID = 1");
+        Mdi();
+        long id = AddAudit();
+
+        DataRow line12 = TestSupport.Query("select * from AuditDetails09new where auditid = " + id + " and section = 'C_7' and rate = 12.5").Rows.Cast<DataRow>().Single();
+        Assert.Equal(new[] { 10000m, 1250m, 10000m, 1250m }, new[] { "taxable", "tax", "taxable1", "tax1" }.Select(c => Convert.ToDecimal(line12[c])));
+    }
 }
