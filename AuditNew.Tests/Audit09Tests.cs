@@ -992,6 +992,25 @@ public class Audit09Tests : IDisposable
     }
 
     /// <summary>
+    /// An exempted CST sales return of a Schedule IV dealer takes its remaining share off the
+    /// rate's sales (6000 less 3000), as a plain return does, and the 4% tax follows.
+    /// </summary>
+    [Fact]
+    public void CstSalesReturnOfAScheduleIVDealerIsTakenOffItsExemptedSales()
+    {
+        Dealer("234");
+        TestSupport.Exec("update Customer set TINCST = '27222222222C'");
+        TestSupport.Exec("update CMaster set PercentageEOD = 25 where CMasterID = 1");
+        Row("CDetail", "CMasterID", 1, "EntryType", "SALESUS81", "SubEntryType", "BASIC", "CSTPercentage", 4, "NetSalesAmount", 8000, "CSTTaxAmount", 320, "Exempted", true);
+        Row("CDetail", "CMasterID", 1, "EntryType", "SALESUS81", "SubEntryType", "RETURN", "CSTPercentage", 4, "NetSalesAmount", 4000, "CSTTaxAmount", 160, "Exempted", true);
+        frmPart1 f = Open<frmPart1>();
+        WhenShown<frmSelectAudit13new1>(dlg => Select(dlg, "201"));
+        f.AddRecord();
+
+        Assert.Equal(new[] { "3000", "120" }, new[] { f.part1_tb3_iii_a, f.part1_tb3_iv_a }.Select(t => t.Text));
+    }
+
+    /// <summary>
     /// A composition retailer (232) with a baker's 4% sales: its turnover and tax go to Part 1's
     /// Table 2 (iii) and (iv).
     /// </summary>

@@ -343,9 +343,8 @@ namespace AuditNew
                                 if (Convert.ToDouble(dt11v.Rows[i]["cstpercentage"]) == 0)
                                 {
 
-                                    // For exempted returns, the exempt share is subtracted, but on
-                                    // most rates the remaining share on the following lines is
-                                    // added with +=.
+                                    // For exempted returns, the exempt share is subtracted, and
+                                    // the remaining share on the following lines is subtracted too.
                                     s210 = Convert.ToDouble(s210)
                                     - Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"])
                                     * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100);
@@ -357,10 +356,10 @@ namespace AuditNew
                                     // above.
                                     if (Convert.ToString(dt11v.Rows[i]["particular"]).ToUpper() != "DISCOUNT")
                                     {
-                                        s200 += Math.Round(Convert.ToDouble(dt11v.Rows[i]
+                                        s200 -= Math.Round(Convert.ToDouble(dt11v.Rows[i]
                                         ["NetSalesAmount"]) - Math.Round(Convert.ToDouble(dt11v.Rows[i]
                                         ["NetSalesAmount"]) * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100));
-                                        ecs200 += Math.Round(Convert.ToDouble(dt11v.Rows[i]
+                                        ecs200 -= Math.Round(Convert.ToDouble(dt11v.Rows[i]
                                         ["CSTTaxAmount"]) - Math.Round(Convert.ToDouble(dt11v.Rows[i]
                                         ["CSTTaxAmount"]) * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100));
                                     }
@@ -374,7 +373,7 @@ namespace AuditNew
                                     sTotalCSTOEC = Convert.ToDouble(sTotalCSTOEC)
                                     - Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"])
                                     * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100);
-                                    s100 += Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"])
+                                    s100 -= Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"])
                                     - Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100));
                                     // The 4 percent tax is not accumulated here. It is recomputed
                                     // as 4 percent of the whole running s100 and replaces the
@@ -387,7 +386,7 @@ namespace AuditNew
                   * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100);
                                     ecs8 = Convert.ToDouble(ecs8) - Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"])
 * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100);
-                                    ocs100 = Convert.ToDouble(ocs100) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"])
+                                    ocs100 = Convert.ToDouble(ocs100) - Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"])
 - Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100));
                                     // ecs101 is replaced by one hundredth of the running ocs100,
                                     // not by a per-line sum; for example, ocs100 = 5000 gives 50.
@@ -401,7 +400,7 @@ namespace AuditNew
                                     ecs9 = Convert.ToDouble(ecs9) - Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"])
                   * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100);
                                     ocs120 = Convert.ToDouble(ocs120)
-                  + Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"])
+                  - Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"])
                   - Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100));
                                     ecs120 = Convert.ToDouble(ocs120) / 100;
                                 }
@@ -413,7 +412,7 @@ namespace AuditNew
                                     ocs21 = Convert.ToDouble(ocs21) - Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"])
                   * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100);
                                     // At 3 percent the remaining share of a return is subtracted
-                                    // from ocs300, unlike the other rates in this branch.
+                                    // from ocs300, as at the other rates in this branch.
                                     ocs300 = Convert.ToDouble(ocs300)
                  - Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"])
                   - Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100));
@@ -428,7 +427,7 @@ namespace AuditNew
                                     ocs23 = Convert.ToDouble(ocs23) - Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"])
                   * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100);
                                     ocs400 = Convert.ToDouble(ocs400)
-+ Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"])
+- Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"])
 - Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100));
                                     // ecs400 is replaced by 8 percent of the running ocs400; for
                                     // example, ocs400 = 1000 gives 80.
@@ -442,10 +441,10 @@ namespace AuditNew
                                     ecs24 = Convert.ToDouble(ecs24) - Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"])
                   * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100);
                                     s700 = Convert.ToDouble(s700)
-+ Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"])
+- Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"])
 - Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"])
 * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100));
-                                    ecs700 = Convert.ToDouble(ecs700) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"])
+                                    ecs700 = Convert.ToDouble(ecs700) - Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"])
 - Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"])
 * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100));
                                 }
@@ -457,10 +456,10 @@ namespace AuditNew
                                     ecs70 = Convert.ToDouble(ecs70) - Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"])
                   * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100);
                                     ocs500 = Convert.ToDouble(ocs500)
- + Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"])
+ - Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"])
  - Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"])
  * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100));
-                                    ecs500 = Convert.ToDouble(ecs500) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"])
+                                    ecs500 = Convert.ToDouble(ecs500) - Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"])
 - Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"])
 * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100));
                                 }
@@ -471,10 +470,10 @@ namespace AuditNew
                                     ecs25 = Convert.ToDouble(ecs25) - Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"])
                   * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100);
                                     ocs600 = Convert.ToDouble(ocs600)
-+ Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"])
+- Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"])
 - Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"])
 * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100));
-                                    ecs600 = Convert.ToDouble(ecs600) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"])
+                                    ecs600 = Convert.ToDouble(ecs600) - Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"])
 - Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"])
 * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100));
                                 }
@@ -485,10 +484,10 @@ namespace AuditNew
                                     s8 = Convert.ToDouble(s8) - Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"])
                           * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100);
                                     ocs7 = Convert.ToDouble(ocs7)
-+ Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"])
+- Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"])
 - Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"])
 * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100));
-                                    ecs7 = Convert.ToDouble(ecs7) + Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"])
+                                    ecs7 = Convert.ToDouble(ecs7) - Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"])
 - Math.Round(Convert.ToDouble(dt11v.Rows[i]["CSTTaxAmount"])
 * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100));
 

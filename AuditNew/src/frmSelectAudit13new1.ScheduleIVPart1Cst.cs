@@ -329,29 +329,29 @@ namespace AuditNew
                                         // touch the rate bucket.
                                         if (Convert.ToString(Dt_rsCDetail.Rows[i]["particular"]).ToUpper() != "DISCOUNT")
                                         {
-                                            c0pct = Convert.ToDouble(c0pct) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0));
-                                            c0tax = Convert.ToDouble(c0tax) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0));
+                                            c0pct = Convert.ToDouble(c0pct) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0));
+                                            c0tax = Convert.ToDouble(c0tax) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0));
                                         }
                                     }
                                     else if (Convert.ToDouble(Dt_rsCDetail.Rows[i]["cstpercentage"]) == 4.0)
                                     {
                                         c1per_pct = Convert.ToDouble(c1per_pct) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0);
                                         c1per_tax = Convert.ToDouble(c1per_tax) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0);
-                                        c4pct = Convert.ToDouble(c4pct) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0));
+                                        c4pct = Convert.ToDouble(c4pct) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0));
                                         c4tax = Convert.ToDouble(c4pct) * 4 / 100;
                                     }
                                     else if (Convert.ToDouble(Dt_rsCDetail.Rows[i]["cstpercentage"]) == 1.0)
                                     {
                                         c1per_pct2 = Convert.ToDouble(c1per_pct2) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0);
                                         c1per_tax2 = Convert.ToDouble(c1per_tax2) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0);
-                                        c1pct = Convert.ToDouble(c1pct) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0));
+                                        c1pct = Convert.ToDouble(c1pct) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0));
                                         c1tax = Convert.ToDouble(c1pct) / 100;
                                     }
                                     else if (Convert.ToDouble(Dt_rsCDetail.Rows[i]["cstpercentage"]) == 2.0)
                                     {
                                         c1per_pct3 = Convert.ToDouble(c1per_pct3) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0);
                                         c1per_tax3 = Convert.ToDouble(c1per_tax3) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0);
-                                        c2pct = Convert.ToDouble(c2pct) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0));
+                                        c2pct = Convert.ToDouble(c2pct) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0));
                                         c2tax = Convert.ToDouble(c2pct) * 2 / 100;
                                     }
                                     else if (Convert.ToDouble(Dt_rsCDetail.Rows[i]["cstpercentage"]) == 3.0)
@@ -365,37 +365,37 @@ namespace AuditNew
                                     {
                                         c1per_pct5 = Convert.ToDouble(c1per_pct5) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0);
                                         c1per_tax5 = Convert.ToDouble(c1per_tax5) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0);
-                                        c8pct = Convert.ToDouble(c8pct) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0));
+                                        c8pct = Convert.ToDouble(c8pct) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0));
                                         c8tax = Convert.ToDouble(c8pct) * 8 / 100;
                                     }
                                     else if (Convert.ToDouble(Dt_rsCDetail.Rows[i]["cstpercentage"]) == 10.0)
                                     {
                                         c1per_pct6 = Convert.ToDouble(c1per_pct6) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0);
                                         c1per_tax6 = Convert.ToDouble(c1per_tax6) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0);
-                                        c10pct = Convert.ToDouble(c10pct) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0));
-                                        c10tax = Convert.ToDouble(c10tax) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0));
+                                        c10pct = Convert.ToDouble(c10pct) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0));
+                                        c10tax = Convert.ToDouble(c10tax) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0));
                                     }
                                     else if (Convert.ToDouble(Dt_rsCDetail.Rows[i]["cstpercentage"]) == 12.5)
                                     {
                                         c1per_pct7 = Convert.ToDouble(c1per_pct7) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0);
                                         c1per_tax7 = Convert.ToDouble(c1per_tax7) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0);
-                                        c125pct = Convert.ToDouble(c125pct) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0));
-                                        c125tax = Convert.ToDouble(c125tax) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0));
+                                        c125pct = Convert.ToDouble(c125pct) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0));
+                                        c125tax = Convert.ToDouble(c125tax) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0));
                                     }
                                     else if (Convert.ToDouble(Dt_rsCDetail.Rows[i]["cstpercentage"]) == 20.0)
                                     {
                                         c1per_pct8 = Convert.ToDouble(c1per_pct8) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0);
                                         c1per_tax8 = Convert.ToDouble(c1per_tax8) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0);
-                                        c20pct = Convert.ToDouble(c20pct) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0));
-                                        c20tax = Convert.ToDouble(c20tax) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0));
+                                        c20pct = Convert.ToDouble(c20pct) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0));
+                                        c20tax = Convert.ToDouble(c20tax) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0));
                                     }
                                     else
                                     {
 
                                         c1per_pct10 = Convert.ToDouble(c1per_pct10) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0);
                                         c1per_tax10 = Convert.ToDouble(c1per_tax10) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0);
-                                        c1per_pct15 = Convert.ToDouble(c1per_pct15) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0));
-                                        c1per_tax15 = Convert.ToDouble(c1per_tax15) + Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0));
+                                        c1per_pct15 = Convert.ToDouble(c1per_pct15) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0));
+                                        c1per_tax15 = Convert.ToDouble(c1per_tax15) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) - Math.Round(Convert.ToDouble(Dt_rsCDetail.Rows[i]["CSTTaxAmount"]) * Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100.0));
                                     }
                                 }
                             }

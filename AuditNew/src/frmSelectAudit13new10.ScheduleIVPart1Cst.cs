@@ -377,29 +377,29 @@ namespace AuditNew
 										// exempted share is adjusted.
 										if (System.Convert.ToString(Dt_rscstivpart1.Rows[i]["particular"]).ToUpper() != "DISCOUNT")
 										{
-											taxableSpurchase16 = System.Convert.ToDouble(taxableSpurchase16) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
-											CSTPurchaseamount16 = System.Convert.ToDouble(CSTPurchaseamount16) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
+											taxableSpurchase16 = System.Convert.ToDouble(taxableSpurchase16) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
+											CSTPurchaseamount16 = System.Convert.ToDouble(CSTPurchaseamount16) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
 										}
 									}
 									else if (System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["cstpercentage"]) == 4)
 									{
 										taxableS4purchase1 = System.Convert.ToDouble(taxableS4purchase1) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
 										CSTPurchaseamount41 = System.Convert.ToDouble(CSTPurchaseamount41) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
-										taxableS4purchase = System.Convert.ToDouble(taxableS4purchase) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
+										taxableS4purchase = System.Convert.ToDouble(taxableS4purchase) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
 										CSTPurchaseamount4 = System.Convert.ToDouble(taxableS4purchase) * 4 / 100;
 									}
 									else if (System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["cstpercentage"]) == 1)
 									{
 										taxableS1purchase1 = System.Convert.ToDouble(taxableS1purchase1) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
 										CSTPurchaseamount11 = System.Convert.ToDouble(CSTPurchaseamount11) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
-										taxableS1purchase = System.Convert.ToDouble(taxableS1purchase) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
+										taxableS1purchase = System.Convert.ToDouble(taxableS1purchase) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
 										CSTPurchaseamount1 = System.Convert.ToDouble(taxableS1purchase) / 100;
 									}
 									else if (System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["cstpercentage"]) == 2)
 									{
 										taxableS5purchase1 = System.Convert.ToDouble(taxableS5purchase1) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
 										CSTPurchaseamount51 = System.Convert.ToDouble(CSTPurchaseamount51) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
-										taxableS27purchase = System.Convert.ToDouble(taxableS27purchase) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
+										taxableS27purchase = System.Convert.ToDouble(taxableS27purchase) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
 										CSTPurchaseamount2 = System.Convert.ToDouble(taxableS27purchase) / 100;
 									}
 									else if (System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["cstpercentage"]) == 3)
@@ -413,7 +413,7 @@ namespace AuditNew
 									{
 										taxableS3purchase1 = System.Convert.ToDouble(taxableS3purchase1) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
 										CSTPurchaseamount31 = System.Convert.ToDouble(CSTPurchaseamount31) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
-										taxableS8purchase = System.Convert.ToDouble(taxableS8purchase) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
+										taxableS8purchase = System.Convert.ToDouble(taxableS8purchase) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
 										CSTPurchaseamount8 = System.Convert.ToDouble(taxableS8purchase) * 8 / 100;
 									}
 									else if (System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["cstpercentage"]) == 10)
@@ -422,29 +422,29 @@ namespace AuditNew
 										// taxableS42purchase1 and CSTPurchaseamount421.
 										taxableS42purchase1 = System.Convert.ToDouble(taxableS42purchase1) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
 										CSTPurchaseamount421 = System.Convert.ToDouble(CSTPurchaseamount421) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
-										taxablePagriinput = System.Convert.ToDouble(taxablePagriinput) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
-										CSTPurchaseamount0 = System.Convert.ToDouble(CSTPurchaseamount0) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
+										taxablePagriinput = System.Convert.ToDouble(taxablePagriinput) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
+										CSTPurchaseamount0 = System.Convert.ToDouble(CSTPurchaseamount0) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
 									}
 									else if (System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["cstpercentage"]) == 12.5)
 									{
 										taxableS42purchase18 = System.Convert.ToDouble(taxableS42purchase18) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
 										CSTPurchaseamount428 = System.Convert.ToDouble(CSTPurchaseamount428) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
-										taxableS12purchase = System.Convert.ToDouble(taxableS12purchase) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
-										CSTPurchaseamount12 = System.Convert.ToDouble(CSTPurchaseamount12) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
+										taxableS12purchase = System.Convert.ToDouble(taxableS12purchase) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
+										CSTPurchaseamount12 = System.Convert.ToDouble(CSTPurchaseamount12) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
 									}
 									else if (System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["cstpercentage"]) == 20)
 									{
 										taxableS20purchase1 = System.Convert.ToDouble(taxableS20purchase1) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
 										CSTPurchaseamount201 = System.Convert.ToDouble(CSTPurchaseamount201) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
-										taxableS20purchase = System.Convert.ToDouble(taxableS20purchase) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
-										CSTPurchaseamount20 = System.Convert.ToDouble(CSTPurchaseamount20) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
+										taxableS20purchase = System.Convert.ToDouble(taxableS20purchase) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
+										CSTPurchaseamount20 = System.Convert.ToDouble(CSTPurchaseamount20) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
 									}
 									else
 									{
 										taxableS42875purchase1 = System.Convert.ToDouble(taxableS42875purchase1) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
 										CSTPurchaseamount42781 = System.Convert.ToDouble(CSTPurchaseamount42781) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
-										taxableSothers = System.Convert.ToDouble(taxableSothers) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
-										CSTPurchaseamountOthers = System.Convert.ToDouble(CSTPurchaseamountOthers) + System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
+										taxableSothers = System.Convert.ToDouble(taxableSothers) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
+										CSTPurchaseamountOthers = System.Convert.ToDouble(CSTPurchaseamountOthers) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["CSTTaxAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
 									}
 								}
 							}
