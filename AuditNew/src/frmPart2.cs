@@ -794,7 +794,6 @@ namespace AuditNew
             if (!string.IsNullOrEmpty(Nmtextbox.Text))
             {
                 int num = 0;
-                char[] chArray = Nmtextbox.Text.ToCharArray();
                 for (int i = 0; i < Nmtextbox.Text.Length; i++)
                 {
                     // num is the 1-based position in the current text. It decides whether a '-'

@@ -259,7 +259,6 @@ namespace AuditNew
             if (!string.IsNullOrEmpty(Nmtextbox.Text))
             {
                 int strcount = 0;
-                char[] charr = Nmtextbox.Text.ToCharArray();
 
                 for (int i = 0; i < (Nmtextbox.Text.Length); i++)
                 {
@@ -291,7 +290,6 @@ namespace AuditNew
             if (!string.IsNullOrEmpty(Nmtextbox.Text))
             {
                 int strcount = 0;
-                char[] charr = Nmtextbox.Text.ToCharArray();
 
                 for (int i = 0; i < (Nmtextbox.Text.Length); i++)
                 {

@@ -499,7 +499,6 @@ namespace AuditNew
             if (!string.IsNullOrEmpty(Nmtextbox.Text))
             {
                 int strcount = 0;
-                char[] charr = Nmtextbox.Text.ToCharArray();
 
                 for (int i = 0; i < (Nmtextbox.Text.Length); i++)
                 {
@@ -531,7 +530,6 @@ namespace AuditNew
             if (!string.IsNullOrEmpty(Nmtextbox.Text))
             {
                 int strcount = 0;
-                char[] charr = Nmtextbox.Text.ToCharArray();
 
                 for (int i = 0; i < (Nmtextbox.Text.Length); i++)
                 {

@@ -135,7 +135,6 @@ namespace AuditNew
             if (!string.IsNullOrEmpty(Nmtextbox.Text))
             {
                 int count = 0;
-                char[] c = Nmtextbox.Text.ToCharArray();
 
                 for (int i = 0; i < Nmtextbox.Text.Length; i++)
                 {

@@ -108,7 +108,6 @@ namespace AuditNew
             if (!string.IsNullOrEmpty(Nmtextbox.Text))
             {
                 int LOCALASCIINO = 0;
-                char[] charaarr = Nmtextbox.Text.ToCharArray();
                 for (int i = 0; i < Nmtextbox.Text.Length; i++)
                 {
                     LOCALASCIINO++;

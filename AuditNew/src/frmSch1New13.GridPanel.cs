@@ -151,7 +151,6 @@ namespace AuditNew
             if (!string.IsNullOrEmpty(Nmtextbox.Text))
             {
                 int i = 0;
-                char[] val = Nmtextbox.Text.ToCharArray();
                 for (int j = 0; j < Nmtextbox.Text.Length; j++)
                 {
                     i++;

@@ -584,8 +584,6 @@ namespace AuditNew
             if (!string.IsNullOrEmpty(Nmtextbox.Text))
             {
                 int flen = 0;
-                char[] c;
-                c = Nmtextbox.Text.ToCharArray();
                 for (int i = 0; i < Nmtextbox.Text.Length; i++)
                 {
                     // flen counts positions starting at 1, so a minus sign is allowed only when
