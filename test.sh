@@ -6,25 +6,52 @@ if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null || [ ! -f /u
   apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -qq mono-complete xvfb xauth libgdiplus libsqlite3-0 >/dev/null
 fi
 export MONO_IOMAP=all
-run() {
-  rm -rf AuditNew.Tests/TestResults
-  xvfb-run -a dotnet test AuditNew.Tests/AuditNew.Tests.csproj --logger "trx;LogFileName=results.trx" --blame-hang-timeout 5m 2>&1 | tee /tmp/auditnew-test.log
+# A crashed Mono would attach gdb to print its threads, which can outlast the run.
+export MONO_DEBUG=no-gdb-backtrace
+results=AuditNew.Tests/TestResults
+rm -rf $results
+mkdir -p $results
+dotnet build AuditNew.Tests/AuditNew.Tests.csproj -nologo -v q || { echo "0 passed, 1 failed"; exit 1; }
+# Each test class runs in a test host of its own: a host's memory grows with the forms its tests
+# create, and a crashed host costs only its class.
+dotnet test AuditNew.Tests/AuditNew.Tests.csproj --no-build --list-tests | sed -n 's/^    \([A-Za-z0-9_]*\)\..*/\1/p' \
+  | sort | uniq -c > $results/classes.txt
+
+# Runs one class; Mono's Windows Forms under Xvfb now and then crashes or hangs the test host: a
+# run that ended before all of the class's tests had a result is made once more.
+run_class() {
+  class=$1 expected=$2
+  for attempt in 1 2; do
+    rm -rf $results/$class
+    xvfb-run -a dotnet test AuditNew.Tests/AuditNew.Tests.csproj --no-build --filter "FullyQualifiedName~$class." \
+      --results-directory $results/$class --logger "trx;LogFileName=results.trx" --blame-hang-timeout 5m < /dev/null > $results/$class.log 2>&1 &
+    # A crashed host stops in Mono's crash report, which can hang: it is ended at once.
+    while kill -0 $! 2>/dev/null; do
+      grep -q "Native Crash Reporting" $results/$class.log && pkill -9 -f testhost.net48
+      sleep 5
+    done
+    total=$(grep -o 'total="[0-9]*"' $results/$class/results.trx 2>/dev/null | head -1 | grep -o '[0-9]*')
+    [ "${total:-0}" -ge "$expected" ] && break
+    echo "$class: the test host crashed or hung after ${total:-0} of $expected tests (see $results/$class.log)."
+  done
+  grep -E "^(Passed|Failed)!|^ *Failed |Assert|Exception" $results/$class.log | head -40
 }
-run
-# Mono's Windows Forms under Xvfb now and then crashes or hangs the test host; the run is then
-# incomplete, so it is made once more, and an incomplete second run counts as a failure.
-if grep -q "Test Run Aborted" /tmp/auditnew-test.log; then
-  echo "The test host crashed or hung (see above): running the tests once more."
-  run
-fi
-trx=AuditNew.Tests/TestResults/results.trx
-if [ -f "$trx" ]; then
-  passed=$(grep -o 'passed="[0-9]*"' "$trx" | head -1 | grep -o '[0-9]*')
-  failed=$(grep -o 'failed="[0-9]*"' "$trx" | head -1 | grep -o '[0-9]*')
-  grep -q "Test Run Aborted" /tmp/auditnew-test.log && failed=$((${failed:-0} + 1))
-  echo "${passed:-0} passed, ${failed:-0} failed"
-  [ "${failed:-0}" = 0 ] && [ "${passed:-0}" != 0 ]
-else
-  echo "0 passed, 1 failed"
-  exit 1
-fi
+
+while read -r expected class; do
+  run_class "$class" "$expected"
+done < $results/classes.txt
+
+passed=0 failed=0
+while read -r expected class; do
+  trx=$results/$class/results.trx
+  p=$(grep -o 'passed="[0-9]*"' $trx 2>/dev/null | head -1 | grep -o '[0-9]*')
+  f=$(grep -o 'failed="[0-9]*"' $trx 2>/dev/null | head -1 | grep -o '[0-9]*')
+  t=$(grep -o 'total="[0-9]*"' $trx 2>/dev/null | head -1 | grep -o '[0-9]*')
+  passed=$((passed + ${p:-0}))
+  failed=$((failed + ${f:-0}))
+  # Tests of the class that got no result count as one failure.
+  [ "${t:-0}" -lt "$expected" ] && failed=$((failed + 1))
+done < $results/classes.txt
+[ -s $results/classes.txt ] || failed=1
+echo "$passed passed, $failed failed"
+[ "$failed" = 0 ] && [ "$passed" != 0 ]
