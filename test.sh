@@ -17,8 +17,14 @@ dotnet build AuditNew.Tests/AuditNew.Tests.csproj -nologo -v q || { echo "0 pass
 dotnet test AuditNew.Tests/AuditNew.Tests.csproj --no-build --list-tests | sed -n 's/^    \([A-Za-z0-9_]*\)\..*/\1/p' \
   | sort | uniq -c > $results/classes.txt
 
-# Runs one class; Mono's Windows Forms under Xvfb now and then crashes or hangs the test host: a
-# run that ended before all of the class's tests had a result is made once more.
+# One counter (total, passed, failed) of the results of the class being run.
+count() {
+  grep -o "$1=\"[0-9]*\"" $results/$class/results.trx 2>/dev/null | head -1 | grep -o '[0-9]*'
+}
+
+# Runs one class and adds its results to the counts. Mono's Windows Forms under Xvfb now and then
+# crashes or hangs the test host: a run that ended before all of the class's tests had a result is
+# made once more.
 run_class() {
   class=$1 expected=$2
   for attempt in 1 2; do
@@ -30,27 +36,21 @@ run_class() {
       grep -q "Native Crash Reporting" $results/$class.log && pkill -9 -f testhost.net48
       sleep 5
     done
-    total=$(grep -o 'total="[0-9]*"' $results/$class/results.trx 2>/dev/null | head -1 | grep -o '[0-9]*')
+    total=$(count total)
     [ "${total:-0}" -ge "$expected" ] && break
     echo "$class: the test host crashed or hung after ${total:-0} of $expected tests (see $results/$class.log)."
   done
   grep -E "^(Passed|Failed)!|^ *Failed |Assert|Exception" $results/$class.log | head -40
-}
-
-while read -r expected class; do
-  run_class "$class" "$expected"
-done < $results/classes.txt
-
-passed=0 failed=0
-while read -r expected class; do
-  trx=$results/$class/results.trx
-  p=$(grep -o 'passed="[0-9]*"' $trx 2>/dev/null | head -1 | grep -o '[0-9]*')
-  f=$(grep -o 'failed="[0-9]*"' $trx 2>/dev/null | head -1 | grep -o '[0-9]*')
-  t=$(grep -o 'total="[0-9]*"' $trx 2>/dev/null | head -1 | grep -o '[0-9]*')
+  p=$(count passed) f=$(count failed)
   passed=$((passed + ${p:-0}))
   failed=$((failed + ${f:-0}))
   # Tests of the class that got no result count as one failure.
-  [ "${t:-0}" -lt "$expected" ] && failed=$((failed + 1))
+  [ "${total:-0}" -lt "$expected" ] && failed=$((failed + 1))
+}
+
+passed=0 failed=0
+while read -r expected class; do
+  run_class "$class" "$expected"
 done < $results/classes.txt
 [ -s $results/classes.txt ] || failed=1
 echo "$passed passed, $failed failed"
