@@ -346,6 +346,38 @@ public class RegReturnAnnTests : IDisposable
     }
 
     /// <summary>
+    /// A second Original (on another sheet) for a period that has one is refused, whether the
+    /// dealer's year holds that one Original alone or after another; a Revised one is saved.
+    /// </summary>
+    [Fact]
+    public void ASecondOriginalForTheSamePeriodIsRefused()
+    {
+        frmRegReturnAnn form = Open();
+        void Save(string returnType, string sheet, string from, string to)
+        {
+            TestSupport.Messages.Clear();
+            AddReturn(form, returnType);
+            SetText(form, "sheetno", sheet);
+            SetText(form, "fromdate", from);
+            SetText(form, "todate", to);
+            form.SaveRecord();
+        }
+        Save("Original", "1", "01/04/2014", "30/04/2014");
+        Save("Original", "2", "01/04/2014", "30/04/2014");
+        Assert.Contains(TestSupport.Messages, m => m.StartsWith("Original return is not present"));
+        Assert.Equal(1, TestSupport.Query("select * from RegReturnAnn").Rows.Count);
+
+        Save("Original", "1", "01/05/2014", "31/05/2014");
+        Save("Original", "2", "01/05/2014", "31/05/2014");
+        Assert.Contains(TestSupport.Messages, m => m.StartsWith("Original return is not present"));
+        Assert.Equal(2, TestSupport.Query("select * from RegReturnAnn").Rows.Count);
+
+        Save("Revised", "2", "01/05/2014", "31/05/2014");
+        Assert.StartsWith("Record Added Successfully", TestSupport.Messages.Last());
+        Assert.Equal(3, TestSupport.Query("select * from RegReturnAnn").Rows.Count);
+    }
+
+    /// <summary>
     /// A new return's lines are saved with it: a Revised one with no Original is refused and
     /// leaves nothing; as Original, the same Add saves the header and its two J1 and two J2 lines.
     /// </summary>

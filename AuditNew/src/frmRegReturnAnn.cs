@@ -218,11 +218,13 @@ namespace AuditNew
                     Da2.Fill(Ds2, "regreturnann");
                     if (Ds2.Tables[0].Rows.Count > 0)
                     {
+                        // The header was inserted before this rule, so the last row is the new
+                        // return itself and the loop compares it with each earlier Original.
                         for (int count = 0; count < Ds2.Tables[0].Rows.Count - 1; count++)
                         {
 
-                            string fd = Ds2.Tables[0].Rows[0]["fromdate"].ToString();
-                            string td = Ds2.Tables[0].Rows[0]["todate"].ToString();
+                            string fd = Ds2.Tables[0].Rows[count]["fromdate"].ToString();
+                            string td = Ds2.Tables[0].Rows[count]["todate"].ToString();
                             DateTime f = Convert.ToDateTime(fd);
                             DateTime t = Convert.ToDateTime(td);
                             string fd1 = f.ToShortDateString();
