@@ -420,6 +420,33 @@ public class RegReturnAnnTests : IDisposable
         Assert.Equal(new[] { "J1", "J2" }, details.Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])).ToArray());
     }
 
+    /// <summary>
+    /// Right after the program starts, a dealer picked from the list and saved from the toolbar
+    /// without leaving the dealer box is not found by the original-return rule: the save reports
+    /// it and leaves no header, so once the box is left the same return is saved.
+    /// </summary>
+    [Fact]
+    public void AReturnWhoseDealerIsNotFoundLeavesNoHeader()
+    {
+        frmRegReturnAnn form = Open();
+        frmRegReturnAnn.custcode = "";      // as at the program's start
+        frmRegReturnAnn.yrid = "";
+        form.AddRecord();
+        Get<SonCombo.SIPLCombo>(form, "YearID").Selected_values = "10";
+        Get<SonCombo.SIPLCombo>(form, "ReturnType").Text = "Original";
+        SetText(form, "sheetno", "1");
+        SonCombo.SIPLCombo dealer = Get<SonCombo.SIPLCombo>(form, "CustomerCode");
+        dealer.Selected_values = "2";
+        form.SaveRecord();
+        Assert.DoesNotContain(TestSupport.Messages, m => m.StartsWith("Record Added Successfully"));
+        Assert.Equal(0, TestSupport.Query("select * from RegReturnAnn").Rows.Count);
+
+        Call(dealer, "OnValidated", EventArgs.Empty);      // the dealer box is left
+        form.SaveRecord();
+        Assert.StartsWith("Record Added Successfully", TestSupport.Messages.Last());
+        Assert.Equal(1, TestSupport.Query("select * from RegReturnAnn").Rows.Count);
+    }
+
     [Fact]
     public void TotalsAddTheLinesAndTheLocalFigures()
     {

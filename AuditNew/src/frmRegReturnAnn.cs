@@ -180,6 +180,9 @@ namespace AuditNew
             {
                 Fun.SaveFlag = 0;
                 MessageBox.Show(ex.Message);
+                // A new return's header is inserted before SaveDataGrid, so it is removed again.
+                if (iSave == "Add" && id.Text != "")
+                    Fun.Delete("RegReturnAnn", "id", Convert.ToInt32(id.Text));
             }
         }
 
@@ -201,7 +204,7 @@ namespace AuditNew
                     DataSet Ds = new DataSet();
                     Da.Fill(Ds, "customer");
                     // Rows[0] throws when the dealer name or the year text has no match.
-                    // SaveRecord catches the exception and shows its message.
+                    // SaveRecord catches the exception, shows its message and removes the header.
                     Custcode = Convert.ToInt32(Ds.Tables[0].Rows[0]["Customercode"]);
 
                     string query1 = "Select YearID from YearMaster where YearFromTo=@yearfromto";
