@@ -176,6 +176,24 @@ public class EreturnAnnxTests : IDisposable
         Assert.Equal(500, double.Parse(Get<sontext.SIPLtxt>(shown, "SIPLtxtAmount1").Text));
     }
 
+    /// <summary>
+    /// When the database refuses an annexure's rows (here its table cannot be written), the save
+    /// reports the error and not success.
+    /// </summary>
+    [Fact]
+    public void AnAnnexureTheDatabaseRefusesIsReportedAndNotSaved()
+    {
+        Master();
+        frmEreturnAnnx f = Open();
+        Header(f, "1");
+        AnnexureG(f);
+        TestSupport.Exec("alter table EReturnG rename to EReturnG_away");
+        f.SaveRecord();
+        TestSupport.Exec("alter table EReturnG_away rename to EReturnG");
+        Assert.DoesNotContain("Record Saved Successfully", TestSupport.Messages);
+        Assert.Contains(TestSupport.Messages, m => m.Contains("SaveDataGrid"));
+    }
+
     [Fact]
     public void DeclarationNumberWithLettersIsRefusedAndTheEarlierRowsStay()
     {

@@ -568,8 +568,11 @@ namespace AuditNew
                     A.Update(Data.Tables["rsAnnI"]);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                // SaveRecord reports success only while SaveFlag stays 1.
+                Fun.SaveFlag = 0;
+                Fun.RaiseError(ex, "SaveDataGrid", "frmEreturnAnnx.cs");
             }
         }
 
