@@ -145,6 +145,28 @@ public class Sch13Tests : IDisposable
         Assert.Equal(150 + 40, Num(p, "part1_tb2_iv_a"));
     }
 
+    /// <summary>
+    /// A detail line the database refuses on Save is reported, and the save is not reported as
+    /// done.
+    /// </summary>
+    [Fact]
+    public void ScheduleIReportsADetailLineTheDatabaseRefuses()
+    {
+        SavedAudit("231", "");
+        Detail(1, "C_7", 1, 12.5, 800, 100, 800, 100);
+        frmSch1New13 f = Open<frmSch1New13>("Schedule I", "231", "");
+        TestSupport.Exec("create trigger refuse before insert on AuditDetails13new begin select raise(abort, 'line refused'); end");
+        f.EditRecord();
+        Click(f, "_cmd_0_Click");
+        EditCell(f, 0, "TAXABLE1", "1200");
+        Click(f, "btnOk_Click_1");
+        TestSupport.Messages.Clear();
+        f.SaveRecord();
+
+        Assert.Contains(TestSupport.Messages, m => m.Contains("line refused"));
+        Assert.DoesNotContain("Record saved successfully.", TestSupport.Messages);
+    }
+
     [Fact]
     public void ScheduleIISavesFigureDetailLinesAndLinksPart1()
     {

@@ -472,7 +472,7 @@ namespace AuditNew
                 setCaptionBar();
 
                 // The success message and the locking of fraMain depend on SaveFlag, which both
-                // save paths set to 1.
+                // save paths set to 1 and a detail line that could not be inserted sets back to 0.
                 if (Fun.SaveFlag == 1)
                 {
                     fraMain.Enabled = false;
@@ -526,8 +526,10 @@ namespace AuditNew
                             Cmd.ExecuteNonQuery();
                            
                         }
-                        catch
+                        catch (Exception excep)
                         {
+                            Fun.RaiseError(excep, "savegrid", "frmSch1New13.cs");
+                            Fun.SaveFlag = 0;
                         }
                     }
                 }
@@ -562,8 +564,10 @@ namespace AuditNew
                             Cmd.ExecuteNonQuery();
                            
                         }
-                        catch
+                        catch (Exception excep)
                         {
+                            Fun.RaiseError(excep, "savegrid", "frmSch1New13.cs");
+                            Fun.SaveFlag = 0;
                         }
                     }
                 }
