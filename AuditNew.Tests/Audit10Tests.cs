@@ -422,6 +422,33 @@ public class Audit10Tests : IDisposable
         Assert.Equal(1200m, Convert.ToDecimal(lines.Rows[0]["Taxable1"]));
     }
 
+    [Fact]
+    public void ScheduleI_ReportsADetailLineTheDatabaseRefusesAndIsNotSaidToBeSaved()
+    {
+        Dealer();
+        Mdi();
+        AddAudit();
+        frmSch1New sch = Open(new frmSch1New());
+        TestSupport.Exec("create trigger refuse before insert on AuditDetails09new begin select raise(abort, 'line refused'); end");
+        sch.EditRecord();
+        Click(sch, "_cmd_0_Click");
+        DataGridView grid = Get<DataGridView>(sch, "Datagrid");
+        grid.Rows.Clear();
+        grid.Rows.Add();
+        foreach (string[] cell in new[] { new[] { "RATE", "5" }, new[] { "TAXABLE", "1000" }, new[] { "TAXABLE1", "1200" } })
+        {
+            grid.CurrentCell = grid.Rows[0].Cells[cell[0]];
+            grid.CurrentCell.Value = cell[1];
+            Call(sch, "Datagrid_CellValidated", grid, new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, 0));
+        }
+        Click(sch, "btnOk_Click_1");
+        TestSupport.Messages.Clear();
+        sch.SaveRecord();
+
+        Assert.Contains(TestSupport.Messages, m => m.Contains("line refused"));
+        Assert.DoesNotContain("Record saved successfully.", TestSupport.Messages);
+    }
+
     [Theory]
     [InlineData("frmSch2New", "_cmd_1_Click", "D")]
     [InlineData("frmSch3New", "cmd_32_Click", "S3_7")]

@@ -255,6 +255,7 @@ namespace AuditNew
             catch (Exception excep)
             {
                 Fun.RaiseError(excep, "savegrid", "frmSch1New.cs");
+                Fun.SaveFlag = 0;
             }
         }
 
