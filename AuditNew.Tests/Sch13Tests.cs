@@ -325,6 +325,25 @@ public class Sch13Tests : IDisposable
         Assert.Equal(600, Num(p, "part1_tb3_i_diff"));
     }
 
+    [Fact]
+    public void ScheduleVIReportsADetailLineTheDatabaseRefuses()
+    {
+        SavedAudit("231", "235");
+        TestSupport.Exec("update Audit13new set tincst = '27111111111C' where auditid = 1");
+        Detail(1, "CST81", 1, 2, 1000, 20, 1000, 20);
+        frmSch6New13 f = Open<frmSch6New13>("Schedule VI", "231", "235");
+        TestSupport.Exec("create trigger refuse before insert on AuditDetails13new begin select raise(abort, 'line refused'); end");
+        f.EditRecord();
+        Click(f, "cmd_1_Click");
+        EditCell(f, 0, "TAXABLE1", "1500");
+        Click(f, "btnOk_Click");
+        TestSupport.Messages.Clear();
+        f.SaveRecord();
+
+        Assert.Contains(TestSupport.Messages, m => m.Contains("line refused"));
+        Assert.DoesNotContain("Record saved successfully.", TestSupport.Messages);
+    }
+
     /// <summary>
     /// Schedule VI's grids: a line is added after a typed one and a line left blank is not saved;
     /// a grid opened while another is open writes only its own figures; Cancel puts back the

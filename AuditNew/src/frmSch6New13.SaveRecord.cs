@@ -132,7 +132,7 @@ namespace AuditNew
 
 			setCaptionBar();
 			// The success message and locking happen only when one of the branches above set
-			// SaveFlag.
+			// SaveFlag and SaveGrid inserted every detail line.
 			if (Fun.SaveFlag == 1) {
 				fraMain.Enabled = false;
 				// Clearing iSave marks the form as having no pending changes.
@@ -165,12 +165,14 @@ namespace AuditNew
 						strSQL = "INSERT INTO AuditDetails13new(ID,AuditID,section,description,Rate,Taxable,Tax,SetOff,Taxable1,qty,Tax1,SetOff1,Diff,Gross)";
 						strSQL = strSQL + " VALUES (@ID,@AuditID,'CST81',@description,@Rate,@Taxable,@Tax,@SetOff,@Taxable1,@qty,@Tax1,@SetOff1,@Diff,@Gross)";
 						Cmd = new SqlCommand(strSQL, Con);
-						// A row whose insert throws is skipped without a message, and the loop
-						// goes on to the next row. The outer catch only sees errors from opening
-						// the connection.
+						// A row whose insert throws is reported and skipped, the save is not
+						// reported as done, and the loop goes on to the next row. The outer catch
+						// only sees errors from opening the connection.
 						AddDetailParameters(Cmd, rsBtn1.Rows[j], j);
 						Cmd.ExecuteNonQuery();
 					} catch (Exception exc) {
+						Fun.RaiseError(exc, "SaveGrid", "frmSch6New13.cs");
+						Fun.SaveFlag = 0;
 					}
 				}
 			}
@@ -185,6 +187,8 @@ namespace AuditNew
 						AddDetailParameters(Cmd, rsBtn2.Rows[j], j);
 						Cmd.ExecuteNonQuery();
 					} catch (Exception exc) {
+						Fun.RaiseError(exc, "SaveGrid", "frmSch6New13.cs");
+						Fun.SaveFlag = 0;
 					}
 				}
 			}
@@ -200,6 +204,8 @@ namespace AuditNew
 						AddDetailParameters(Cmd, rsBtn3.Rows[j], j);
 						Cmd.ExecuteNonQuery();
 					} catch (Exception exc) {
+						Fun.RaiseError(exc, "SaveGrid", "frmSch6New13.cs");
+						Fun.SaveFlag = 0;
 					}
 				}
 			}
