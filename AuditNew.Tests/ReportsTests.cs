@@ -120,6 +120,19 @@ public class ReportsTests : IDisposable
     }
 
     [Fact]
+    public void Form704For2012_13PrintsADashForAnAdditionalPlaceWithoutABuildingName()
+    {
+        Audit13();
+        TestSupport.Exec("update additionalplaces13new set buildingname = '' where auditid = 1");
+        frmReportShow13 viewer = ShowForm<frmReportShow13>(new frmShowFormAuditNew13 { AuditFormFlag = "2.0.1" }, "8");
+
+        ReportDocument rpt = (ReportDocument)viewer.crystalReportViewer1.ReportSource;
+        Assert.Equal("-", Param(rpt, "Additionalbuildingname1"));
+        Assert.Equal("MG Road", Param(rpt, "AdditionalPlacesStreet1"));
+        Assert.Equal("N.A.", Param(rpt, "Additionalbuildingname2"));
+    }
+
+    [Fact]
     public void EFilingOf2012_13WritesTheWorkbookAndAsksBeforeOverwriting()
     {
         Audit13();

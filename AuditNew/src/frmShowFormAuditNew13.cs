@@ -944,7 +944,7 @@ namespace AuditNew
                     if (Rptdtbl.Rows[i1]["buildingname"].ToString() != "")
                         rpt.SetParameterValue("Additionalbuildingname" + (i1 + 1), Rptdtbl.Rows[i1]["buildingname"].ToString());
                     else
-                        rpt.SetParameterValue("buildingname" + (i1 + 1), "-");
+                        rpt.SetParameterValue("Additionalbuildingname" + (i1 + 1), "-");
 
                     if (Rptdtbl.Rows[i1]["street"].ToString() != "")
                         rpt.SetParameterValue("AdditionalPlacesStreet" + (i1 + 1), Rptdtbl.Rows[i1]["street"].ToString());
