@@ -205,6 +205,24 @@ public class ReportsTests : IDisposable
         Assert.Empty(TestSupport.Messages);
     }
 
+    /// <summary>
+    /// Annexure E's reason goes to G90 even when the sections above it have no rows.
+    /// </summary>
+    [Fact]
+    public void EFilingOf2012_13WritesTheAnnexureEReasonWithoutOtherAnnexureERows()
+    {
+        Audit13();
+        TestSupport.Exec("insert into AnnESection7new13 (auditid, Reason) values (1, 'Set-off claimed on a cancelled bill')");
+        frmReportShow13 viewer = ShowForm<frmReportShow13>(new frmShowFormAuditNew13 { AuditFormFlag = "2.0.1" }, "8");
+
+        Click(viewer.crystalReportViewer1, "E-Filling");
+
+        files.Made(Path.Combine(Application.StartupPath, "efiling", "Shree Traders-101"));
+        using (FileStream s = File.OpenRead(Path.Combine(Application.StartupPath, "efiling", "Shree Traders-101", "Form 501&704", "FORM-704v313_" + Tin + ".xlsb")))
+            Assert.Equal("Set-off claimed on a cancelled bill", Cell(WorkbookFactory.Create(s), 18, "G90"));
+        Assert.Empty(TestSupport.Messages);
+    }
+
     [Fact]
     public void ShowFormWithoutADealerAsksForOneAndOpensNoReport()
     {

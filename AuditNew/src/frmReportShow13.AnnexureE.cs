@@ -12,8 +12,7 @@ namespace AuditNew
             try
             {
                 // Range is shared by every section as the next output row and is reset before each
-                // list, so the sections can run in any order. The Reason section is the exception,
-                // because it relies on the last value left behind.
+                // list, so the sections can run in any order.
                 Range = 0;
                 // Interop worksheet indexes are 1-based, so this is the eighteenth sheet in the
                 // workbook; inserting or reordering sheets in the template moves the target.
@@ -376,7 +375,7 @@ namespace AuditNew
                 if (Ds.Tables["Annexure_E6"].Rows.Count > 0)
                 {
                     // Range is left at 90 after this section, because E6 writes to fixed cells and
-                    // never advances it; the reasons below read it.
+                    // never advances it.
                     Range = 90;
                     for (int i = 0; i < Ds.Tables["Annexure_E6"].Rows.Count; i++)
                     {
@@ -410,9 +409,9 @@ namespace AuditNew
                 Da = new SqlDataAdapter(Sql, Con);
                 Da.SelectCommand.Parameters.AddWithValue("@AuditID", AuditID);
                 Da.Fill(Ds, "Annexure_E7");
-                // Range still holds whatever the last section that ran left in it, either a start
-                // row (for example 90 after E6) or the row after the last listed rate. Every
-                // Reason goes to that same G cell, so only the last row's text remains.
+                // The reason goes to G90, whichever sections above have rows. Every Reason goes
+                // to that same G cell, so only the last row's text remains.
+                Range = 90;
                 for (int i = 0; i < Ds.Tables["Annexure_E7"].Rows.Count; i++)
                 {
                     xlWorkSheet.Range["G" + Convert.ToString(Range), misValue].Formula = "'" + Ds.Tables["Annexure_E7"].Rows[i]["Reason"].ToString();
