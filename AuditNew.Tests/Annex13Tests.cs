@@ -485,6 +485,24 @@ public class Annex13Tests : IDisposable
     }
 
     [Fact]
+    public void AnnexureJ2SavedWithDecimalAmountsIsPreparedAgainFromTheRegularReturns()
+    {
+        Audit();
+        TestSupport.Exec("insert into annjsection2new13 (auditid, tinvat, NetAmount, vatamount, GrossTotal) values (1, '27701234567V', 1000.5, 125.25, 1125.75)");
+        TestSupport.Exec("insert into RegReturnAnn (ID, CustomerCode, YearID, FillingType, ReturnType) values (5, 101, 9, 'Annual', '1')");
+        TestSupport.Exec("insert into RegReturnJ2 (ID, tinvat, NetAmount, vatamount) values (5, '27701234567V', 1000, 125), (5, '27437654321V', 2000, 250)");
+        frmAnnexureNew13 f = Open();
+        Click(f, "_cmd_18_Click");                                  // Annexure J2, as saved
+        Assert.Equal("1000.5", Text(f, "txtAmount3"));
+        TestSupport.Messages.Clear();
+        Click(f, "btnconsolidation_Click");
+        Assert.Empty(TestSupport.Messages);
+        DataGridView j = Get<DataGridView>(f, "Dgv2");
+        Assert.Equal("27437654321V", j.Rows[1].Cells["tinvat"].Value);
+        Assert.Equal("2000", Convert.ToString(j.Rows[1].Cells["netamount"].Value));
+    }
+
+    [Fact]
     public void AnnexureIConfirmedWithATrailingBlankRowKeepsItsRowsAndSavesNoBlankOne()
     {
         Audit();

@@ -314,11 +314,11 @@ namespace AuditNew
                         // empty value throws and stops the load at that row.
                         Dgv2.Rows[a].Cells["GrossTotal"].Value = Convert.ToInt32(ds1.Tables[0].Rows[a]["netamount"]) + Convert.ToInt32(ds1.Tables[0].Rows[a]["vatamount"]);
                         // The totals add onto whatever the text boxes already hold, so they must
-                        // start as integer text such as "0". Running this twice doubles the
-                        // totals.
-                        txtAmount3.Text = (Convert.ToInt32(txtAmount3.Text) + Convert.ToInt32(Dgv2.Rows[a].Cells[2].Value)).ToString();
-                        txtAmount5.Text = (Convert.ToInt32(txtAmount5.Text) + Convert.ToInt32(Dgv2.Rows[a].Cells[3].Value)).ToString();
-                        txtAmount8.Text = (Convert.ToInt32(txtAmount8.Text) + Convert.ToInt32(Dgv2.Rows[a].Cells[4].Value)).ToString();
+                        // start as number text such as "0" or a saved decimal total. Running this
+                        // twice doubles the totals.
+                        txtAmount3.Text = (Convert.ToDouble(txtAmount3.Text) + Convert.ToDouble(Dgv2.Rows[a].Cells[2].Value)).ToString();
+                        txtAmount5.Text = (Convert.ToDouble(txtAmount5.Text) + Convert.ToDouble(Dgv2.Rows[a].Cells[3].Value)).ToString();
+                        txtAmount8.Text = (Convert.ToDouble(txtAmount8.Text) + Convert.ToDouble(Dgv2.Rows[a].Cells[4].Value)).ToString();
                     }
                 }
 
