@@ -527,6 +527,25 @@ public class Annex13Tests : IDisposable
     }
 
     [Fact]
+    public void AnnexureE6RowAddedByMistakeIsDeletedAgain()
+    {
+        Audit();
+        TestSupport.Exec("insert into AnnESection6new13 (AuditID, Particulars, SetoffDealer, SetoffAuditor, Difference) values " +
+            "(1, 'Gross Input Tax', 100, 0, 0), (1, 'Setoff(ITC) Not Admissible', 0, 0, 0), (1, 'Reduction in Setoff(ITC)', 0, 0, 0), (1, 'Balance Available Setoff(ITC)', 100, 0, 0)");
+        frmAnnexureNew13 f = Open();
+        Click(f, "_cmd_15_Click");                                  // Annexure E6, set-off available
+        DataGridView g = Get<DataGridView>(f, "Dgv1");
+        int rows = g.Rows.Count;
+        g.CurrentCell = g.Rows[0].Cells["SetoffDealer"];
+        Click(f, "addNewRowToolStripMenuItem_Click");
+        Assert.Equal(rows + 1, g.Rows.Count);
+        g.CurrentCell = g.Rows[rows].Cells["SetoffDealer"];
+        Click(f, "deleteRowToolStripMenuItem_Click");
+        Assert.Equal(rows, g.Rows.Count);
+        Assert.Equal("Gross Input Tax", g.Rows[0].Cells["Particulars"].Value);
+    }
+
+    [Fact]
     public void AnnexureJ1ImportTakesABlankAmountAsZero()
     {
         Audit();

@@ -1850,10 +1850,9 @@ namespace AuditNew
         {
             try
             {
-                // The J tables keep their rows in Dgv2, and E-E6 is listed here as well, so this
-                // branch removes rows from Dgv1 only for the other tables and then refreshes the
-                // grid totals.
-                if (i_ButtonSelection != "E-E6" && i_ButtonSelection != "J-J3" && i_ButtonSelection != "J-J1" && i_ButtonSelection != "J-J2" && i_ButtonSelection != "J-J4" && i_ButtonSelection != "J-J5" && i_ButtonSelection != "J-J6")
+                // The J tables keep their rows in Dgv2, so this branch removes rows from Dgv1
+                // only for the other tables, E-E6 included, and then refreshes the grid totals.
+                if (i_ButtonSelection != "J-J3" && i_ButtonSelection != "J-J1" && i_ButtonSelection != "J-J2" && i_ButtonSelection != "J-J4" && i_ButtonSelection != "J-J5" && i_ButtonSelection != "J-J6")
                 {
                     Fun.RemoveRow(Dgv1);
                     MakeDataGridCalculation();
