@@ -56,6 +56,7 @@ namespace AuditNew
         }
         private void chkRCCancel_CheckedChanged(object sender, EventArgs e)
         {
+            Microsoft.Office.Interop.Excel.ApplicationClass ExcelWorkbook = null;
             try
             {
                 VALIDTIN.Visible = false;
@@ -83,7 +84,7 @@ namespace AuditNew
                         object rngPass1 = System.Reflection.Missing.Value;
                         string fetPath=Application.StartupPath + @"\WordForms\vat_Cancelled_dealers_details.xls";
 
-                        Microsoft.Office.Interop.Excel.ApplicationClass ExcelWorkbook = new Microsoft.Office.Interop.Excel.ApplicationClass();
+                        ExcelWorkbook = new Microsoft.Office.Interop.Excel.ApplicationClass();
                         Microsoft.Office.Interop.Excel.Workbook WorkbookToView = ExcelWorkbook.Workbooks.Open(fetPath,
                                     rngPass1, rngPass1, rngPass1, rngPass1,
                                     rngPass1, rngPass1, rngPass1, rngPass1,
@@ -198,7 +199,13 @@ namespace AuditNew
             }
             finally
             {
-                // Runs whether the match succeeded, failed or was cancelled.
+                // Runs whether the match succeeded, failed or was cancelled: the workbook is
+                // closed and Excel quit whichever way the check ended.
+                if (ExcelWorkbook != null)
+                {
+                    ExcelWorkbook.Workbooks.Close();
+                    ExcelWorkbook.Quit();
+                }
                 GC.Collect();
             }
         }
