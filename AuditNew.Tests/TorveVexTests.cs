@@ -366,4 +366,18 @@ public class TorveVexTests : IDisposable
             Assert.Equal(new[] { "Anand Traders" }, Rows(Show(f), 8).Select(x => x[0]));
         }
     }
+
+    [Fact]
+    public void WorksContractorDealerTypeFixesFormType233()
+    {
+        frmMain f = Open();
+        Choose(f, "List of 501 not prepared", "2013-2014");
+        ComboBox dealerType = Get<ComboBox>(f, "cmbDealer");
+        ComboBox formType = Get<ComboBox>(f, "cmbFormType");
+        dealerType.SelectedIndex = dealerType.FindStringExact("Works contractor/ Leasing Dealer");
+        Assert.Equal("233", formType.SelectedItem);
+        Assert.False(formType.Enabled);
+        dealerType.SelectedIndex = dealerType.FindStringExact("Regular");
+        Assert.Equal("231", formType.SelectedItem);
+    }
 }

@@ -166,9 +166,8 @@ namespace TorveVex
             }
             else if (cmbDealer.Text == "Works contractor/ Leasing Dealer")
             {
-                // This text is compared against "Works contractor/ Leasing Dealer", while
-                // cmbDealer_SelectedIndexChanged compares against "Works contractor/ Leasing".
-                // Both strings have to match the real combo item for their branch to run.
+                // This text and cmbDealer_SelectedIndexChanged both compare against the combo
+                // item "Works contractor/ Leasing Dealer".
                 query += " and (WorksContactor=1 or Leasing=1)";
             }
             else if (cmbDealer.Text == "Composition")
@@ -624,7 +623,7 @@ namespace TorveVex
                     pnlComposition.Visible = false;
                     grBTypeofIncentive.Visible = false;
                 }
-                if (cmbDealer.Text == "Works contractor/ Leasing")
+                if (cmbDealer.Text == "Works contractor/ Leasing Dealer")
                 {
                     cmbFormType.SelectedItem = "233";
                     cmbFormType.Enabled = false;
