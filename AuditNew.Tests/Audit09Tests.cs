@@ -956,6 +956,23 @@ public class Audit09Tests : IDisposable
     }
 
     /// <summary>
+    /// An exempted 25% sale of a Schedule IV dealer with a PercentageEOD share: 25% has no
+    /// exempted line, so the whole sale and its tax stay on the 25% line of the other sales.
+    /// </summary>
+    [Fact]
+    public void ExemptedSaleAtTwentyFivePercentStaysWholeOnItsRateLine()
+    {
+        Dealer("234");
+        TestSupport.Exec("update Customer set EODType = 'Exemption'");
+        TestSupport.Exec("update CMaster set PercentageEOD = 25 where CMasterID = 1");
+        Row("CDetail", "CMasterID", 1, "EntryType", "SALESTAXABLE", "SubEntryType", "BASIC", "VATPErcentage", "25", "NetSalesAmount", 10000, "VatTaxAmount", 2500, "Exempted", true);
+        AddAudit();
+
+        DataRow other = Single("select * from AuditDetails09 where auditid=" + frmPart1.Audit13newid + " and Section='OTHER' and Rate=25");
+        Assert.Equal(new[] { 10000m, 2500m }, new[] { Num(other, "Taxable"), Num(other, "Tax") });
+    }
+
+    /// <summary>
     /// A sales return whose rate column holds the discount marker is left out of the C_7 detail
     /// rows; the 12.5% sales are still listed.
     /// </summary>

@@ -297,18 +297,18 @@ namespace AuditNew
                     }
                     else if (Convert.ToInt16(rsSchIV[i]["VATPercentage"]) == 25)
                     {
-                        // At rate 25, only the remainder is accumulated. EXEMPTEDFEOVERALLRATED
-                        // and its tax keep their starting value of 0, and no exempted row is
-                        // written for rate 25 in either section below.
+                        // Rate 25 has no exempted row in either section below, so the whole
+                        // line is kept in the rated totals; EXEMPTEDFEOVERALLRATED and its tax
+                        // stay 0.
                         if (rsSchIV[i]["SUbENtryType"].ToString() != "RETURN")
                         {
-                            RATEDFEOVERALLRATED = RATEDFEOVERALLRATED + Math.Round(Fun.setValue(rsSchIV[i]["NetSalesAMount"].ToString()) - Math.Round(Fun.setValue(rsSchIV[i]["NetSalesAMount"].ToString()) * Fun.setValue(frmPart1.rsAnnualCombined.Rows[0]["PercentageEOD"].ToString()) / 100));
-                            RATEDFETAXOVERALLRATED = RATEDFETAXOVERALLRATED + Math.Round(Fun.setValue(rsSchIV[i]["VATTaxAmount"].ToString()) - Math.Round(Fun.setValue(rsSchIV[i]["VATTaxAmount"].ToString()) * Fun.setValue(frmPart1.rsAnnualCombined.Rows[0]["PercentageEOD"].ToString()) / 100));
+                            RATEDFEOVERALLRATED = RATEDFEOVERALLRATED + Fun.setValue(rsSchIV[i]["NetSalesAMount"].ToString());
+                            RATEDFETAXOVERALLRATED = RATEDFETAXOVERALLRATED + Fun.setValue(rsSchIV[i]["VATTaxAmount"].ToString());
                         }
                         else
                         {
-                            RATEDFEOVERALLRATED = RATEDFEOVERALLRATED - Math.Round(Fun.setValue(rsSchIV[i]["NetSalesAMount"].ToString()) - Math.Round(Fun.setValue(rsSchIV[i]["NetSalesAMount"].ToString()) * Fun.setValue(frmPart1.rsAnnualCombined.Rows[0]["PercentageEOD"].ToString()) / 100));
-                            RATEDFETAXOVERALLRATED = RATEDFETAXOVERALLRATED - Math.Round(Fun.setValue(rsSchIV[i]["VATTaxAmount"].ToString()) - Math.Round(Fun.setValue(rsSchIV[i]["VATTaxAmount"].ToString()) * Fun.setValue(frmPart1.rsAnnualCombined.Rows[0]["PercentageEOD"].ToString()) / 100));
+                            RATEDFEOVERALLRATED = RATEDFEOVERALLRATED - Fun.setValue(rsSchIV[i]["NetSalesAMount"].ToString());
+                            RATEDFETAXOVERALLRATED = RATEDFETAXOVERALLRATED - Fun.setValue(rsSchIV[i]["VATTaxAmount"].ToString());
 
                         }
                     }
