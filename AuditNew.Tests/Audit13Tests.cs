@@ -268,6 +268,26 @@ public class Audit13Tests : IDisposable
         Assert.Equal(new[] { "10000", "10000", "1250", "1250" }, new[] { f.part1_tb2_iii_r, f.part1_tb2_iii_a, f.part1_tb2_iv_r, f.part1_tb2_iv_a }.Select(t => t.Text));
     }
 
+    /// <summary>
+    /// An exempted 25% sale of a Schedule IV dealer with a PercentageEOD share, in the books and
+    /// in the return as filed: 25% has no exempted line, so each side's whole sale and tax stay on
+    /// the 25% line of the other sales.
+    /// </summary>
+    [Fact]
+    public void ExemptedSalesAtTwentyFivePercentStayWholeOnTheirRateLine()
+    {
+        Dealer(challanType: "234");
+        TestSupport.Exec("update Customer set EODType = 'Exemption'");
+        TestSupport.Exec("update CMaster set PercentageEOD = 25");
+        Row("CustomerEC", "CustomerCode", 101, "EleigibilityCertificateNo", "EC-77", "TotalCeilingOrg", 500000);
+        Row("CDetail", "CMasterID", 1, "EntryType", "SALESTAXABLE", "SubEntryType", "BASIC", "VATPErcentage", "25", "NetSalesAmount", 10000, "VatTaxAmount", 2500, "Exempted", true);
+        Row("CDetail", "CMasterID", 2, "EntryType", "SALESTAXABLE", "SubEntryType", "BASIC", "VATPErcentage", "25", "NetSalesAmount", 8000, "VatTaxAmount", 2000, "Exempted", true);
+        AddAudit();
+
+        DataRow r = TestSupport.Query("select * from AuditDetails13new where auditid=" + AuditId() + " and Section='OTHER' and rate=25").Rows.Cast<DataRow>().Single();
+        Assert.Equal(new[] { 8000m, 2000m, 10000m, 2500m }, new[] { "taxable", "tax", "taxable1", "tax1" }.Select(c => Convert.ToDecimal(r[c])));
+    }
+
     [Fact]
     public void ADealerWithoutACstTinSavedAfterACstDealerGetsNoScheduleVIFigures()
     {

@@ -39,8 +39,8 @@ namespace AuditNew
                 double ceilA1 = 0, ceilA2 = 0, ceilA5 = 0, ceilA6 = 0, ceilA7 = 0, ceilA8 = 0, ceilA10 = 0, ceilA11 = 0, ceilA13 = 0, ceilA15 = 0, ceilA17 = 0, ceilA18 = 0, ceilA19 = 0, ceilA23 = 0, ceilA24 = 0;
                 // These hold the share of exempted entries that is split off by PercentageEOD:
                 // taxableAmountEOD* for the taxable value and taxEOD* for the tax. There is no
-                // slot 10, so rate 25 keeps no EOD total. For rate 25 only the part left after the
-                // share is counted.
+                // slot 10, so rate 25 keeps no EOD total. At rate 25 an exempted entry is counted
+                // whole.
                 double taxableAmountEODA1 = 0, taxableAmountEODA2 = 0, taxableAmountEODA5 = 0, taxableAmountEODA6 = 0, taxableAmountEODA7 = 0, taxableAmountEODA8 = 0, taxableAmountEODA11 = 0, taxableAmountEODA13 = 0, taxableAmountEODA15 = 0, taxableAmountEODA17 = 0, taxableAmountEODA18 = 0, taxableAmountEODA19 = 0, taxableAmountEODA23 = 0, taxableAmountEODA24 = 0;
                 double taxEODA1 = 0, taxEODA2 = 0, taxEODA5 = 0, taxEODA6 = 0, taxEODA7 = 0, taxEODA8 = 0, taxEODA11 = 0, taxEODA13 = 0, taxEODA15 = 0, taxEODA17 = 0, taxEODA18 = 0, taxEODA19 = 0, taxEODA23 = 0, taxEODA24 = 0;
 
@@ -430,18 +430,17 @@ namespace AuditNew
                         }
                         else if (cjA1 == 25)
                         {
-                            // Rate 25 has no EOD slot. Only the part left after the share is added
-                            // here, so the share of exempted rate-25 entries appears in no total
-                            // and in no row.
+                            // Rate 25 has no EOD slot, so an exempted rate-25 entry is added here
+                            // whole, as an entry that is not exempted.
                             if (tmprowArrv[v]["SUbENtryType"].ToString() != "RETURN")
                             {
-                                taxA10 = taxA10 + Math.Round(Fun.setValue(tmprowArrv[v]["NetSalesAMount"].ToString()) - Math.Round(Fun.setValue(tmprowArrv[v]["NetSalesAMount"].ToString()) * Fun.setValue(frmPart1New13.rsAnnualCombined.Rows[0]["PercentageEOD"].ToString()) / 100));
-                                ceilA10 = ceilA10 + Math.Round(Fun.setValue(tmprowArrv[v]["VATTaxAmount"].ToString()) - Math.Round(Fun.setValue(tmprowArrv[v]["VATTaxAmount"].ToString()) * Fun.setValue(frmPart1New13.rsAnnualCombined.Rows[0]["PercentageEOD"].ToString()) / 100));
+                                taxA10 = taxA10 + Fun.setValue(tmprowArrv[v]["NetSalesAMount"].ToString());
+                                ceilA10 = ceilA10 + Fun.setValue(tmprowArrv[v]["VATTaxAmount"].ToString());
                             }
                             else
                             {
-                                taxA10 = taxA10 - Math.Round(Fun.setValue(tmprowArrv[v]["NetSalesAMount"].ToString()) - Math.Round(Fun.setValue(tmprowArrv[v]["NetSalesAMount"].ToString()) * Fun.setValue(frmPart1New13.rsAnnualCombined.Rows[0]["PercentageEOD"].ToString()) / 100));
-                                ceilA10 = ceilA10 - Math.Round(Fun.setValue(tmprowArrv[v]["VATTaxAmount"].ToString()) - Math.Round(Fun.setValue(tmprowArrv[v]["VATTaxAmount"].ToString()) * Fun.setValue(frmPart1New13.rsAnnualCombined.Rows[0]["PercentageEOD"].ToString()) / 100));
+                                taxA10 = taxA10 - Fun.setValue(tmprowArrv[v]["NetSalesAMount"].ToString());
+                                ceilA10 = ceilA10 - Fun.setValue(tmprowArrv[v]["VATTaxAmount"].ToString());
                             }
                         }
                         else if (cjA1 == 3)
@@ -927,15 +926,14 @@ namespace AuditNew
                         {
                             if (tmprowArrvReturn[v]["SUbENtryType"].ToString() != "RETURN")
                             {
-                                // Rate 25 on the R side also keeps only the part left after the
-                                // share. Its share is not added to any total.
-                                taxR10 = taxR10 + Math.Round(Fun.setValue(tmprowArrvReturn[v]["NetSalesAMount"].ToString()) - Math.Round(Fun.setValue(tmprowArrvReturn[v]["NetSalesAMount"].ToString()) * Fun.setValue(frmPart1New13.rsAnnualCombinedReturn.Rows[0]["PercentageEOD"].ToString()) / 100));
-                                ceilR10 = ceilR10 + Math.Round(Fun.setValue(tmprowArrvReturn[v]["VATTaxAmount"].ToString()) - Math.Round(Fun.setValue(tmprowArrvReturn[v]["VATTaxAmount"].ToString()) * Fun.setValue(frmPart1New13.rsAnnualCombinedReturn.Rows[0]["PercentageEOD"].ToString()) / 100));
+                                // Rate 25 on the R side is also added whole.
+                                taxR10 = taxR10 + Fun.setValue(tmprowArrvReturn[v]["NetSalesAMount"].ToString());
+                                ceilR10 = ceilR10 + Fun.setValue(tmprowArrvReturn[v]["VATTaxAmount"].ToString());
                             }
                             else
                             {
-                                taxR10 = taxR10 - Math.Round(Fun.setValue(tmprowArrvReturn[v]["NetSalesAMount"].ToString()) - Math.Round(Fun.setValue(tmprowArrvReturn[v]["NetSalesAMount"].ToString()) * Fun.setValue(frmPart1New13.rsAnnualCombinedReturn.Rows[0]["PercentageEOD"].ToString()) / 100));
-                                ceilR10 = ceilR10 - Math.Round(Fun.setValue(tmprowArrvReturn[v]["VATTaxAmount"].ToString()) - Math.Round(Fun.setValue(tmprowArrvReturn[v]["VATTaxAmount"].ToString()) * Fun.setValue(frmPart1New13.rsAnnualCombinedReturn.Rows[0]["PercentageEOD"].ToString()) / 100));
+                                taxR10 = taxR10 - Fun.setValue(tmprowArrvReturn[v]["NetSalesAMount"].ToString());
+                                ceilR10 = ceilR10 - Fun.setValue(tmprowArrvReturn[v]["VATTaxAmount"].ToString());
                             }
                         }
                         else if (cjA1 == 3)
@@ -1282,8 +1280,7 @@ namespace AuditNew
                     taxtmp = rsAuditDetail.NewRow();
                     taxtmp["rate"] = 25;
 
-                    // Rate 25 has ID 7 in OTHER. Its figures exclude the share of exempted
-                    // entries.
+                    // Rate 25 has ID 7 in OTHER. Its figures hold exempted entries whole.
                     taxtmp["taxable"] = taxR10;
                     taxtmp["tax"] = ceilR10;
 
@@ -1402,9 +1399,9 @@ namespace AuditNew
                     rsAuditDetail.Rows.Add(taxtmp);
 
                     // This is the total main tax of the A return over all fifteen slots, including
-                    // rate 25. EOD shares are not in it. For exempted entries it holds only the
-                    // remainder after the share. It is assigned only inside the two EODType
-                    // branches.
+                    // rate 25. EOD shares are not in it. For exempted entries at rates other than
+                    // 25 it holds only the remainder after the share. It is assigned only inside
+                    // the two EODType branches.
                     txtsch4_9b_a = ceilA10 + ceilA8 + ceilA5 + ceilA7 + ceilA6 + ceilA2 + ceilA1 + ceilA17 + ceilA18 + ceilA19 + ceilA23 + ceilA24 + ceilA11 + ceilA13 + ceilA15;
                     // This is the same total for the R return, built from the ceilR* slots.
                     txtsch4_9b_r = ceilR10 + ceilR8 + ceilR5 + ceilR7 + ceilR6 + ceilR2 + ceilR1 + ceilR17 + ceilR18 + ceilR19 + ceilR23 + ceilR24 + ceilR11 + ceilR13 + ceilR15;
