@@ -665,6 +665,27 @@ public class Audit13Tests : IDisposable
     }
 
     /// <summary>
+    /// An Exemption dealer's section 5 CST sales at 10%, some lines exempted and some not, in the
+    /// books and in the return as filed: each side's CST85 line counts only its own lines that
+    /// are not exempted, whichever line comes first.
+    /// </summary>
+    [Fact]
+    public void CstSection5SalesOfAnExemptionDealerLeaveOutEachExemptedLine()
+    {
+        Dealer(tinCst: "27111111111C");
+        TestSupport.Exec("update Customer set EODType = 'Exemption'");
+        Row("formtype", "formname", "Export Sales", "CSTSection", 5, "YearID", 8);
+        foreach (object[] sale in new[] { new object[] { 1, false, 5000, 500 }, new object[] { 1, true, 4000, 400 }, new object[] { 2, true, 3000, 300 }, new object[] { 2, false, 2000, 200 } })
+            Row("CDetail", "CMasterID", sale[0], "EntryType", "SALESUS81", "SubEntryType", "BASIC", "Particular", "Export Sales",
+                "CSTPercentage", 10, "Exempted", sale[1], "NetSalesAmount", sale[2], "CSTTaxAmount", sale[3]);
+        AddAudit();
+
+        // Return taxable and tax, then the books' taxable and tax.
+        DataRow r = TestSupport.Query("select * from AuditDetails13new where auditid=" + AuditId() + " and Section='CST85' and rate=10").Rows.Cast<DataRow>().Single();
+        Assert.Equal(new[] { 2000m, 200m, 5000m, 500m }, new[] { "taxable", "tax", "taxable1", "tax1" }.Select(c => Convert.ToDecimal(r[c])));
+    }
+
+    /// <summary>
     /// A Schedule IV dealer's section 8(1) sales are summed over every detail line of the annual
     /// return, the last one included.
     /// </summary>

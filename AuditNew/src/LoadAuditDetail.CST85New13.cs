@@ -43,9 +43,9 @@ namespace AuditNew
                 arrRow = rsSales.Select("CSTSection=5 and CMasterID=" + frmPart1New13.rsAnnualCombined.Rows[0]["cmasterid"] + "");
                 for (int k = 0; k < arrRow.Length; k++)
                 {
-                    // The exemption test reads Exempted from the first selected row, not row k, so
-                    // one flag decides for every row of the period when its EODType is Exemption.
-                    if ((frmPart1New13.rsAnnualCombined.Rows[0]["EODType"].ToString() != "Exemption") || (System.Convert.ToBoolean(arrRow[0]["Exempted"]) == false))
+                    // When the period's EODType is Exemption, each row's own Exempted flag decides
+                    // whether it counts.
+                    if ((frmPart1New13.rsAnnualCombined.Rows[0]["EODType"].ToString() != "Exemption") || (System.Convert.ToBoolean(arrRow[k]["Exempted"]) == false))
                     {
                         // BASIC rows add to their rate bucket and every other SubEntryType is
                         // subtracted as a credit. Example: BASIC 10000 with tax 200 at rate 2,
@@ -155,9 +155,9 @@ namespace AuditNew
                 // use identical bucketing.
                 for (int k = 0; k < arrRow.Length; k++)
                 {
-                    // The exemption test for the return reads Exempted from its first selected
-                    // row, so one flag decides for all of the return's rows.
-                    if ((frmPart1New13.rsAnnualCombinedReturn.Rows[0]["EODType"].ToString() != "Exemption") || (System.Convert.ToBoolean(arrRow[0]["Exempted"]) == false))
+                    // The exemption test for the return reads each of its rows' own Exempted
+                    // flag.
+                    if ((frmPart1New13.rsAnnualCombinedReturn.Rows[0]["EODType"].ToString() != "Exemption") || (System.Convert.ToBoolean(arrRow[k]["Exempted"]) == false))
                     {
                         if (arrRow[k]["SubEntryType"].ToString() == "BASIC")
                         {
