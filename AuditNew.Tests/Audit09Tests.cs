@@ -1028,6 +1028,22 @@ public class Audit09Tests : IDisposable
     }
 
     /// <summary>
+    /// A plain 12.5% sale of a Schedule IV dealer, its rate stored as text, passes the selection
+    /// and fills Part 1's Table 2 (iii) and (iv).
+    /// </summary>
+    [Fact]
+    public void ScheduleIVSaleAtTwelveAndAHalfPercentFillsPart1Table2()
+    {
+        Dealer("234");
+        Row("CDetail", "CMasterID", 1, "EntryType", "SALESTAXABLE", "SubEntryType", "BASIC", "VATPErcentage", "12.5", "NetSalesAmount", 10000, "VatTaxAmount", 1250, "Exempted", false);
+        frmPart1 f = Open<frmPart1>();
+        WhenShown<frmSelectAudit13new1>(dlg => Select(dlg, "201"));
+        f.AddRecord();
+
+        Assert.Equal(new[] { "10000", "1250" }, new[] { f.part1_tb2_iii_a, f.part1_tb2_iv_a }.Select(t => t.Text));
+    }
+
+    /// <summary>
     /// A composition retailer (232) with a baker's 4% sales: its turnover and tax go to Part 1's
     /// Table 2 (iii) and (iv).
     /// </summary>

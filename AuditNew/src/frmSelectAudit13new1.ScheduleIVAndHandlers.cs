@@ -82,21 +82,19 @@ namespace AuditNew
 						{
 							if(orDataRow[i]["subEntryTYpe"].ToString()=="BASIC")
 							{
-								// Convert.ToInt16 rounds to the nearest integer, with halves going
-								// to even. So 3.6 is counted as 4, and 12.5 becomes 12 and matches
-								// none of 0, 4 or 1. That is why the 12.5 test below compares as a
-								// double.
-								if(Convert.ToInt16(orDataRow[i]["VATPErcentage"])== 0)
+								// VATPErcentage is text, so each rate is read as a double: a
+								// 12.5 line passes the 0, 4 and 1 tests and reaches its own.
+								if(Convert.ToDouble(orDataRow[i]["VATPErcentage"])== 0)
 								{
 									dVATValueForVATPercentage=dVATValueForVATPercentage+Convert.ToDouble(orDataRow[i]["NetSalesAmount"]);
 									dVatVatTaxForVATPercentege=Convert.ToDouble(dVatVatTaxForVATPercentege)+Convert.ToDouble(orDataRow[i]["VatTaxAmount"]);
 								}							
-								else if(Convert.ToInt16(orDataRow[i]["VATPErcentage"]) ==4)
+								else if(Convert.ToDouble(orDataRow[i]["VATPErcentage"]) ==4)
 								{
 									dVAT_4ValueForVATPercentage=Convert.ToDouble(dVAT_4ValueForVATPercentage)+Convert.ToDouble(orDataRow[i]["NetSalesAmount"]);
 									dVAT_4VatTaxForVATPercentege=Convert.ToDouble(dVAT_4VatTaxForVATPercentege)+Convert.ToDouble(orDataRow[i]["VatTaxAmount"]);
 								}
-								else if(Convert.ToInt16(orDataRow[i]["VATPErcentage"])==1)
+								else if(Convert.ToDouble(orDataRow[i]["VATPErcentage"])==1)
 								{
 									dVAT_1ValueForVATPercentage=Convert.ToDouble(dVAT_1ValueForVATPercentage)+Convert.ToDouble(orDataRow[i]["NetSalesAmount"]);
 									dVAT_1VatTaxForVATPercentege=Convert.ToDouble(dVAT_1VatTaxForVATPercentege)+Convert.ToDouble(orDataRow[i]["VatTaxAmount"]);
@@ -120,12 +118,12 @@ namespace AuditNew
 								// There is no separate zero-rate test for returns. A zero-rate
 								// return falls to the last branch and reduces the same pooled
 								// total that zero-rate sales raised.
-								if(Convert.ToString(orDataRow[i]["VATPErcentage"]).ToUpper()!="DISCOUNT" && Convert.ToInt16(orDataRow[i]["VATPErcentage"]) ==4)
+								if(Convert.ToString(orDataRow[i]["VATPErcentage"]).ToUpper()!="DISCOUNT" && Convert.ToDouble(orDataRow[i]["VATPErcentage"]) ==4)
 								{
 									dVAT_4ValueForVATPercentage=Convert.ToDouble(dVAT_4ValueForVATPercentage)-Convert.ToDouble(orDataRow[i]["NetSalesAmount"]);
 									dVAT_4VatTaxForVATPercentege=Convert.ToDouble(dVAT_4VatTaxForVATPercentege)-Convert.ToDouble(orDataRow[i]["VatTaxAmount"]);
 								}
-								else if(Convert.ToString(orDataRow[i]["VATPErcentage"]).ToUpper()!="DISCOUNT" && Convert.ToInt16(orDataRow[i]["VATPErcentage"])==1)
+								else if(Convert.ToString(orDataRow[i]["VATPErcentage"]).ToUpper()!="DISCOUNT" && Convert.ToDouble(orDataRow[i]["VATPErcentage"])==1)
 								{
 									dVAT_1ValueForVATPercentage=Convert.ToDouble(dVAT_1ValueForVATPercentage)-Convert.ToDouble(orDataRow[i]["NetSalesAmount"]);
 									dVAT_1VatTaxForVATPercentege=Convert.ToDouble(dVAT_1VatTaxForVATPercentege)-Convert.ToDouble(orDataRow[i]["VatTaxAmount"]);
@@ -152,7 +150,7 @@ namespace AuditNew
 						{
 							if(orDataRow[i]["subEntryTYpe"].ToString()=="BASIC")
 							{
-								if(Convert.ToInt16(orDataRow[i]["VATPErcentage"])== 0)
+								if(Convert.ToDouble(orDataRow[i]["VATPErcentage"])== 0)
 								{
 									// Exempt basic rows are split in two. The share named by the
 									// row's own PercentageEOD, rounded, goes to the _eod totals.
@@ -168,14 +166,14 @@ namespace AuditNew
 									dVATValueForVATPercentage=Convert.ToDouble(dVATValueForVATPercentage)+Math.Round(Fun.setValue(orDataRow[i]["NetSalesAmount"].ToString())-Math.Round((Fun.setValue(orDataRow[i]["NetSalesAmount"].ToString())*Fun.setValue(orDTCMaster.Rows[0]["PercentageEOD"].ToString()))/100));
 									dVatVatTaxForVATPercentege=Convert.ToDouble(dVatVatTaxForVATPercentege)+Math.Round(Fun.setValue(orDataRow[i]["VatTaxAmount"].ToString())-Math.Round((Fun.setValue(orDataRow[i]["VatTaxAmount"].ToString())*Fun.setValue(orDTCMaster.Rows[0]["PercentageEOD"].ToString()))/100));
 								}							
-								else if(Convert.ToInt16(orDataRow[i]["VATPErcentage"]) ==4)
+								else if(Convert.ToDouble(orDataRow[i]["VATPErcentage"]) ==4)
 								{
 									dVAT_4ValueForVATPercentage_eod=Convert.ToDouble(dVAT_4ValueForVATPercentage_eod)+Math.Round(Fun.setValue(orDataRow[i]["NetSalesAmount"].ToString())*Fun.setValue(orDataRow[i]["PercentageEOD"].ToString())/100);
 									dVAT_4VatTaxForVATPercentege_eod=Convert.ToDouble(dVAT_4VatTaxForVATPercentege_eod)+Math.Round(Fun.setValue(orDataRow[i]["VatTaxAmount"].ToString())*Fun.setValue(orDataRow[i]["PercentageEOD"].ToString())/100);
 									dVAT_4ValueForVATPercentage=Convert.ToDouble(dVAT_4ValueForVATPercentage)+Math.Round(Fun.setValue(orDataRow[i]["NetSalesAmount"].ToString())-Math.Round((Fun.setValue(orDataRow[i]["NetSalesAmount"].ToString())*Fun.setValue(orDTCMaster.Rows[0]["PercentageEOD"].ToString()))/100));
 									dVAT_4VatTaxForVATPercentege=Convert.ToDouble(dVAT_4VatTaxForVATPercentege)+Math.Round(Fun.setValue(orDataRow[i]["VatTaxAmount"].ToString())-Math.Round((Fun.setValue(orDataRow[i]["VatTaxAmount"].ToString())*Fun.setValue(orDTCMaster.Rows[0]["PercentageEOD"].ToString()))/100));										
 								}
-								else if(Convert.ToInt16(orDataRow[i]["VATPErcentage"])==1)
+								else if(Convert.ToDouble(orDataRow[i]["VATPErcentage"])==1)
 								{
 									dVAT_1ValueForVATPercentage_eod=Convert.ToDouble(dVAT_1ValueForVATPercentage_eod)+Math.Round((Fun.setValue(orDataRow[i]["NetSalesAmount"].ToString())*Fun.setValue(orDataRow[i]["PercentageEOD"].ToString()))/100);
 									dVAT_1VatTaxForVATPercentege_eod=Convert.ToDouble(dVAT_1VatTaxForVATPercentege_eod)+Math.Round((Fun.setValue(orDataRow[i]["VatTaxAmount"].ToString())*Fun.setValue(orDataRow[i]["PercentageEOD"].ToString()))/100);
@@ -199,7 +197,7 @@ namespace AuditNew
 							}
 							else if(orDataRow[i]["subEntryTYpe"].ToString()=="RETURN")
 							{
-								if(Convert.ToString(orDataRow[i]["VATPErcentage"]).ToUpper()!="DISCOUNT" && Convert.ToInt16(orDataRow[i]["VATPErcentage"]) ==4)
+								if(Convert.ToString(orDataRow[i]["VATPErcentage"]).ToUpper()!="DISCOUNT" && Convert.ToDouble(orDataRow[i]["VATPErcentage"]) ==4)
 								{
 									// Exempt returns mirror exempt sales with the signs reversed.
 									// The _eod share and the remaining share are each rounded
@@ -209,7 +207,7 @@ namespace AuditNew
 									dVAT_4ValueForVATPercentage=Convert.ToDouble(dVAT_4ValueForVATPercentage)-Math.Round(Fun.setValue(orDataRow[i]["NetSalesAmount"].ToString())-Math.Round((Fun.setValue(orDataRow[i]["NetSalesAmount"].ToString())*Fun.setValue(orDTCMaster.Rows[0]["PercentageEOD"].ToString()))/100));
 									dVAT_4VatTaxForVATPercentege=Convert.ToDouble(dVAT_4VatTaxForVATPercentege)-Math.Round(Fun.setValue(orDataRow[i]["VatTaxAmount"].ToString())-Math.Round((Fun.setValue(orDataRow[i]["VatTaxAmount"].ToString())*Fun.setValue(orDTCMaster.Rows[0]["PercentageEOD"].ToString()))/100));
 								}
-								else if(Convert.ToString(orDataRow[i]["VATPErcentage"]).ToUpper()!="DISCOUNT" && Convert.ToInt16(orDataRow[i]["VATPErcentage"])==1)
+								else if(Convert.ToString(orDataRow[i]["VATPErcentage"]).ToUpper()!="DISCOUNT" && Convert.ToDouble(orDataRow[i]["VATPErcentage"])==1)
 								{
 									dVAT_1ValueForVATPercentage_eod=Convert.ToDouble(dVAT_1ValueForVATPercentage_eod)-Math.Round((Fun.setValue(orDataRow[i]["NetSalesAmount"].ToString())*Fun.setValue(orDataRow[i]["PercentageEOD"].ToString()))/100);
 									dVAT_1VatTaxForVATPercentege_eod=Convert.ToDouble(dVAT_1VatTaxForVATPercentege_eod)-Math.Round((Fun.setValue(orDataRow[i]["VatTaxAmount"].ToString())*Fun.setValue(orDataRow[i]["PercentageEOD"].ToString()))/100);
