@@ -973,6 +973,22 @@ public class Audit09Tests : IDisposable
     }
 
     /// <summary>
+    /// A plain 12.5% sale of a Schedule IV dealer, its rate stored as text, is saved on the
+    /// 12.5% line of the other sales.
+    /// </summary>
+    [Fact]
+    public void SaleAtTwelveAndAHalfPercentIsSavedOnItsRateLine()
+    {
+        Dealer("234");
+        TestSupport.Exec("update Customer set EODType = 'Exemption'");
+        Row("CDetail", "CMasterID", 1, "EntryType", "SALESTAXABLE", "SubEntryType", "BASIC", "VATPErcentage", "12.5", "NetSalesAmount", 10000, "VatTaxAmount", 1250, "Exempted", false);
+        AddAudit();
+
+        DataRow other = Single("select * from AuditDetails09 where auditid=" + frmPart1.Audit13newid + " and Section='OTHER' and Rate=12.5");
+        Assert.Equal(new[] { 10000m, 1250m }, new[] { Num(other, "Taxable"), Num(other, "Tax") });
+    }
+
+    /// <summary>
     /// A sales return whose rate column holds the discount marker is left out of the C_7 detail
     /// rows; the 12.5% sales are still listed.
     /// </summary>

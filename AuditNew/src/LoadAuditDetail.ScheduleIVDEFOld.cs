@@ -73,7 +73,7 @@ namespace AuditNew
                 // Exempted.
                 if (!Convert.ToBoolean(rsSchIV[i]["Exempted"]))
                 {
-                    if (Convert.ToInt16(rsSchIV[i]["VATPercentage"]) == 1)
+                    if (Convert.ToDouble(rsSchIV[i]["VATPercentage"]) == 1)
                     {
                         // Only the exact text "RETURN" counts as a return and is subtracted. Any
                         // other subtype, including a different letter case, is added as a sale.
@@ -90,7 +90,7 @@ namespace AuditNew
                             RATEDZEROTAMTOVERALLRATED = RATEDZEROTAMTOVERALLRATED - Fun.setValue(rsSchIV[i]["VATTaxAmount"].ToString());
                         }
                     }
-                    else if (Convert.ToInt16(rsSchIV[i]["VATPercentage"]) == 4)
+                    else if (Convert.ToDouble(rsSchIV[i]["VATPercentage"]) == 4)
                     {
                         if (rsSchIV[i]["SUbENtryType"].ToString() != "RETURN")
                         {
@@ -171,10 +171,10 @@ namespace AuditNew
                 }
                 else
                 {
-                    // For exempted lines, the rate tests follow the same rounding rules as above,
+                    // For exempted lines, the rate tests are the same as above,
                     // but the branches come in a different order: 1, 4, 12.5, 5, 8, 20, 25. Each
                     // rate is still tested exactly once, so the order does not change the result.
-                    if (Convert.ToInt16(rsSchIV[i]["VATPercentage"]) == 1)
+                    if (Convert.ToDouble(rsSchIV[i]["VATPercentage"]) == 1)
                     {
                         if (rsSchIV[i]["SUbENtryType"].ToString() != "RETURN")
                         {
@@ -205,7 +205,7 @@ namespace AuditNew
 
                         }
                     }
-                    else if (Convert.ToInt16(rsSchIV[i]["VATPercentage"]) == 4)
+                    else if (Convert.ToDouble(rsSchIV[i]["VATPercentage"]) == 4)
                     {
                         if (rsSchIV[i]["SUbENtryType"].ToString() != "RETURN")
                         {
