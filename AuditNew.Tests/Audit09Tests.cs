@@ -989,6 +989,22 @@ public class Audit09Tests : IDisposable
     }
 
     /// <summary>
+    /// A Schedule IV dealer's 12.5% purchase and its return, the rate stored as text, are saved
+    /// net on the 12.5% line of section IV 7.
+    /// </summary>
+    [Fact]
+    public void ScheduleIVPurchaseAtTwelveAndAHalfPercentIsSavedNetOfItsReturn()
+    {
+        Dealer("234");
+        Row("CDetail", "CMasterID", 1, "EntryType", "PURCHASERD", "SubEntryType", "BASIC", "VATPErcentage", "12.5", "NetPurchaseAmount", 8000, "Setoff", 1000);
+        Row("CDetail", "CMasterID", 1, "EntryType", "PURCHASERD", "SubEntryType", "RETURN", "VATPErcentage", "12.5", "NetPurchaseAmount", 2000, "Setoff", 250);
+        AddAudit();
+
+        DataRow line = Single("select * from AuditDetails09 where auditid=" + frmPart1.Audit13newid + " and Section='SecionIV7' and Rate=12.5");
+        Assert.Equal(new[] { 6000m, 750m }, new[] { Num(line, "Taxable"), Num(line, "Tax") });
+    }
+
+    /// <summary>
     /// A sales return whose rate column holds the discount marker is left out of the C_7 detail
     /// rows; the 12.5% sales are still listed.
     /// </summary>

@@ -64,26 +64,24 @@ namespace AuditNew
                     // the caller zeroes it first.
                     NetExemptedPPEC = NetExemptedPPEC + Fun.setValue(rsPurchase7[i]["NetExemptedPPEC"].ToString());
 
-                    // Rows whose ShortCode is PUS5 or OE, or whose rate converts to a short of 0,
+                    // Rows whose ShortCode is PUS5 or OE, or whose rate is 0,
                     // stay out of the rate buckets. Their exempted amount was already added above.
                     if (rsPurchase7[i]["ShortCode"].ToString() != "PUS5"
-                        && !(rsPurchase7[i]["ShortCode"].ToString() == "OE" || Convert.ToInt16(rsPurchase7[i]["VATPErcentage"]) == 0))
+                        && !(rsPurchase7[i]["ShortCode"].ToString() == "OE" || Convert.ToDouble(rsPurchase7[i]["VATPErcentage"]) == 0))
                     {
-                        // Convert.ToInt16 rounds to the nearest even integer. 12.5 becomes 12 and
-                        // 1.5 becomes 2, so neither matches an integer branch before its own exact
-                        // double test. A rate such as 4.4 rounds to 4 and is counted in the 4
-                        // percent bucket.
-                        if (Convert.ToInt16(rsPurchase7[i]["VATPErcentage"]) == 4) // 4 percent
+                        // VATPErcentage is text, so the rates ahead of 12.5 and 1.5 are read as
+                        // doubles: a 12.5 or 1.5 line passes them and reaches its own test.
+                        if (Convert.ToDouble(rsPurchase7[i]["VATPErcentage"]) == 4) // 4 percent
                         {
                             rs4Taxable = rs4Taxable + Fun.setValue(rsPurchase7[i]["NetPurchaseAmount"].ToString());
                             rs4Tax = rs4Tax + Fun.setValue(rsPurchase7[i]["Setoff"].ToString());
                         }
-                        else if (Convert.ToInt16(rsPurchase7[i]["VATPErcentage"]) == 5) // 5 percenet
+                        else if (Convert.ToDouble(rsPurchase7[i]["VATPErcentage"]) == 5) // 5 percenet
                         {
                             rs5Taxable = rs5Taxable + Fun.setValue(rsPurchase7[i]["NetPurchaseAmount"].ToString());
                             rs5Tax = rs5Tax + Fun.setValue(rsPurchase7[i]["Setoff"].ToString());
                         }
-                        else if (Convert.ToInt16(rsPurchase7[i]["VATPErcentage"]) == 1) // 1 percenet
+                        else if (Convert.ToDouble(rsPurchase7[i]["VATPErcentage"]) == 1) // 1 percenet
                         {
                             r1Taxable = r1Taxable + Fun.setValue(rsPurchase7[i]["NetPurchaseAmount"].ToString());
                             r1Tax = r1Tax + Fun.setValue(rsPurchase7[i]["Setoff"].ToString());
@@ -93,12 +91,12 @@ namespace AuditNew
                             rs12_5Taxable = rs12_5Taxable + Fun.setValue(rsPurchase7[i]["NetPurchaseAmount"].ToString());
                             rs12_5Tax = rs12_5Tax + Fun.setValue(rsPurchase7[i]["Setoff"].ToString());
                         }
-                        else if (Convert.ToInt16(rsPurchase7[i]["VATPErcentage"]) == 8) // 8 percenet
+                        else if (Convert.ToDouble(rsPurchase7[i]["VATPErcentage"]) == 8) // 8 percenet
                         {
                             rs8Taxable = rs8Taxable + Fun.setValue(rsPurchase7[i]["NetPurchaseAmount"].ToString());
                             rs8Tax = rs8Tax + Fun.setValue(rsPurchase7[i]["Setoff"].ToString());
                         }
-                        else if (Convert.ToInt16(rsPurchase7[i]["VATPErcentage"]) == 20) // 20 percenet
+                        else if (Convert.ToDouble(rsPurchase7[i]["VATPErcentage"]) == 20) // 20 percenet
                         {
                             rs20Taxable = rs20Taxable + Fun.setValue(rsPurchase7[i]["NetPurchaseAmount"].ToString());
                             rs20Tax = rs20Tax + Fun.setValue(rsPurchase7[i]["Setoff"].ToString());
@@ -130,19 +128,19 @@ namespace AuditNew
                     // These filters must stay the same as the BASIC branch, or a return would be
                     // subtracted from a bucket its purchase never added to.
                     if (rsPurchase7[i]["ShortCode"].ToString() != "PUS5"
-                        && !(rsPurchase7[i]["ShortCode"].ToString() == "OE" || Convert.ToInt16(rsPurchase7[i]["VATPErcentage"]) == 0))
+                        && !(rsPurchase7[i]["ShortCode"].ToString() == "OE" || Convert.ToDouble(rsPurchase7[i]["VATPErcentage"]) == 0))
                     {
-                        if (Convert.ToInt16(rsPurchase7[i]["VATPErcentage"]) == 4) // 4 percent
+                        if (Convert.ToDouble(rsPurchase7[i]["VATPErcentage"]) == 4) // 4 percent
                         {
                             rs4Taxable = rs4Taxable - Fun.setValue(rsPurchase7[i]["NetPurchaseAmount"].ToString());
                             rs4Tax = rs4Tax - Fun.setValue(rsPurchase7[i]["Setoff"].ToString());
                         }
-                        else if (Convert.ToInt16(rsPurchase7[i]["VATPErcentage"]) == 5) // 5 percenet
+                        else if (Convert.ToDouble(rsPurchase7[i]["VATPErcentage"]) == 5) // 5 percenet
                         {
                             rs5Taxable = rs5Taxable - Fun.setValue(rsPurchase7[i]["NetPurchaseAmount"].ToString());
                             rs5Tax = rs5Tax - Fun.setValue(rsPurchase7[i]["Setoff"].ToString());
                         }
-                        else if (Convert.ToInt16(rsPurchase7[i]["VATPErcentage"]) == 1) // 1 percenet
+                        else if (Convert.ToDouble(rsPurchase7[i]["VATPErcentage"]) == 1) // 1 percenet
                         {
                             r1Taxable = r1Taxable - Fun.setValue(rsPurchase7[i]["NetPurchaseAmount"].ToString());
                             r1Tax = r1Tax - Fun.setValue(rsPurchase7[i]["Setoff"].ToString());
@@ -152,12 +150,12 @@ namespace AuditNew
                             rs12_5Taxable = rs12_5Taxable - Fun.setValue(rsPurchase7[i]["NetPurchaseAmount"].ToString());
                             rs12_5Tax = rs12_5Tax - Fun.setValue(rsPurchase7[i]["Setoff"].ToString());
                         }
-                        else if (Convert.ToInt16(rsPurchase7[i]["VATPErcentage"]) == 8) // 8 percenet
+                        else if (Convert.ToDouble(rsPurchase7[i]["VATPErcentage"]) == 8) // 8 percenet
                         {
                             rs8Taxable = rs8Taxable - Fun.setValue(rsPurchase7[i]["NetPurchaseAmount"].ToString());
                             rs8Tax = rs8Tax - Fun.setValue(rsPurchase7[i]["Setoff"].ToString());
                         }
-                        else if (Convert.ToInt16(rsPurchase7[i]["VATPErcentage"]) == 20) // 20 percenet
+                        else if (Convert.ToDouble(rsPurchase7[i]["VATPErcentage"]) == 20) // 20 percenet
                         {
                             rs20Taxable = rs20Taxable - Fun.setValue(rsPurchase7[i]["NetPurchaseAmount"].ToString());
                             rs20Tax = rs20Tax - Fun.setValue(rsPurchase7[i]["Setoff"].ToString());
