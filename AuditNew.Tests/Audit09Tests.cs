@@ -1022,6 +1022,22 @@ public class Audit09Tests : IDisposable
     }
 
     /// <summary>
+    /// A 12.5% purchase and its return, the rate stored as text, are saved net on the 12.5%
+    /// line of the C_9_A detail rows.
+    /// </summary>
+    [Fact]
+    public void PurchaseReturnAtTwelveAndAHalfPercentIsTakenOffTheC9ALine()
+    {
+        Dealer();
+        Row("CDetail", "CMasterID", 1, "EntryType", "PURCHASERD", "SubEntryType", "BASIC", "VATPErcentage", "12.5", "NetPurchaseAmount", 8000, "Setoff", 1000);
+        Row("CDetail", "CMasterID", 1, "EntryType", "PURCHASERD", "SubEntryType", "RETURN", "VATPErcentage", "12.5", "NetPurchaseAmount", 2000, "Setoff", 250);
+        AddAudit();
+
+        DataRow c9a = Single("select * from AuditDetails09 where auditid=" + frmPart1.Audit13newid + " and Section='C_9_A' and Rate=12.5");
+        Assert.Equal(new[] { 6000m, 750m }, new[] { Num(c9a, "Taxable"), Num(c9a, "Tax") });
+    }
+
+    /// <summary>
     /// A Schedule IV dealer's section 8(1) sales: a plain line counts whole, an exempted line
     /// after it gives up its PercentageEOD share (25% of 8000).
     /// </summary>

@@ -240,10 +240,10 @@ namespace AuditNew
                             }
                             else
                             {
-                                // The return path converts VATPErcentage with Convert.ToInt16,
+                                // The return path converts VATPErcentage with Convert.ToDouble,
                                 // which throws if the column is DBNull. The BASIC path uses
                                 // Fun.setValue on the text instead.
-                                if (recA[h2]["ShortCode"].ToString() == "OE" || Convert.ToInt16(recA[h2]["VATPErcentage"]) == 0)
+                                if (recA[h2]["ShortCode"].ToString() == "OE" || Convert.ToDouble(recA[h2]["VATPErcentage"]) == 0)
                                 {
                                 }
                                 else
@@ -272,13 +272,13 @@ namespace AuditNew
                                         VAT12_5S = Convert.ToDouble(VAT12_5S) - Fun.setValue(recA[h2]["Setoff"].ToString());
                                         Taxsum = Taxsum - (Fun.setValue(recA[h2]["VatTaxAmount"].ToString()) - Fun.setValue(recA[h2]["setoff"].ToString()));
                                     }
-                                    else if (Convert.ToInt16(recA[h2]["VATPErcentage"]) == 8)
+                                    else if (Convert.ToDouble(recA[h2]["VATPErcentage"]) == 8)
                                     {
                                         VAT8 = Convert.ToDouble(VAT8) - Fun.setValue(recA[h2]["NetPurchaseAmount"].ToString());
                                         VAT8S = Convert.ToDouble(VAT8S) - Fun.setValue(recA[h2]["Setoff"].ToString());
                                         Taxsum = Taxsum - (Fun.setValue(recA[h2]["VatTaxAmount"].ToString()) - Fun.setValue(recA[h2]["setoff"].ToString()));
                                     }
-                                    else if (Convert.ToInt16(recA[h2]["VATPErcentage"]) == 20)
+                                    else if (Convert.ToDouble(recA[h2]["VATPErcentage"]) == 20)
                                     {
                                         VAT20 = Convert.ToDouble(VAT20) - Fun.setValue(recA[h2]["NetPurchaseAmount"].ToString());
                                         VAT20S = Convert.ToDouble(VAT20S) - Fun.setValue(recA[h2]["Setoff"].ToString());
