@@ -466,6 +466,29 @@ public class Audit09Tests : IDisposable
         Assert.Equal(310m, Num(s, "sch3_9cc_a"));
     }
 
+    /// <summary>
+    /// A Schedule III dealer's 12.5% sales, purchases, their returns and a retailer's 12.5%
+    /// composition sale, the rates stored as text, are saved: the sales net on the 12.5% SI233
+    /// line and the purchases net on the 12.5% S3_7 line.
+    /// </summary>
+    [Fact]
+    public void ScheduleIIILinesAtTwelveAndAHalfPercentAreSavedNetOfTheirReturns()
+    {
+        Dealer("233");
+        TestSupport.Exec("update CMaster set Half = 1 where CMasterID = 2");
+        Row("CDetail", "CMasterID", 1, "EntryType", "SALESTAXABLE", "SubEntryType", "BASIC", "VATPErcentage", "12.5", "NetSalesAmount", 10000, "VatTaxAmount", 1250);
+        Row("CDetail", "CMasterID", 1, "EntryType", "SALESTAXABLE", "SubEntryType", "RETURN", "VATPErcentage", "12.5", "NetSalesAmount", 2000, "VatTaxAmount", 250);
+        Row("CDetail", "CMasterID", 1, "EntryType", "PURCHASERD", "SubEntryType", "BASIC", "VATPErcentage", "12.5", "NetPurchaseAmount", 8000, "Setoff", 1000);
+        Row("CDetail", "CMasterID", 1, "EntryType", "PURCHASERD", "SubEntryType", "RETURN", "VATPErcentage", "12.5", "NetPurchaseAmount", 2000, "Setoff", 250);
+        Row("CDetail", "CMasterID", 2, "EntryType", "SALESCOMPOSITION", "SubEntryType", "BASIC", "CompType", "Retailer", "VATPErcentage", "12.5", "NetSalesAmount", 5000);
+        AddAudit();
+
+        DataRow sales = Single("select * from AuditDetails09 where auditid=" + frmPart1.Audit13newid + " and Section='SI233' and Rate=12.5");
+        Assert.Equal(new[] { 8000m, 1000m }, new[] { Num(sales, "Taxable"), Num(sales, "Tax") });
+        DataRow purchases = Single("select * from AuditDetails09 where auditid=" + frmPart1.Audit13newid + " and Section='S3_7' and Rate=12.5");
+        Assert.Equal(new[] { 6000m, 750m }, new[] { Num(purchases, "Taxable"), Num(purchases, "Tax") });
+    }
+
     /// <summary>Right-click "Add new row" after the generated lines, left blank, then OK and Save.</summary>
     [Theory]
     [InlineData("233", "cmd_33_Click", "SI233")]

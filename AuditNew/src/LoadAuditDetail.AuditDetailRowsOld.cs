@@ -569,37 +569,37 @@ namespace AuditNew
                             }
                             else
                             {
-                                if (recA[h2]["ShortCode"].ToString() == "OE" || Convert.ToInt16(recA[h2]["VATPErcentage"]) == 0)
+                                if (recA[h2]["ShortCode"].ToString() == "OE" || Convert.ToDouble(recA[h2]["VATPErcentage"]) == 0)
                                 {
                                 }
                                 else
                                 {
-                                    if (Convert.ToInt16(recA[h2]["VATPErcentage"]) == 4)
+                                    if (Convert.ToDouble(recA[h2]["VATPErcentage"]) == 4)
                                     {
                                         VAT4 = VAT4 + Fun.setValue(recA[h2]["NetPurchaseAmount"].ToString());
                                         VAT4S = VAT4S + Fun.setValue(recA[h2]["Setoff"].ToString());
                                     }
-                                    else if (Convert.ToInt16(recA[h2]["VATPErcentage"]) == 5)
+                                    else if (Convert.ToDouble(recA[h2]["VATPErcentage"]) == 5)
                                     {
                                         VAT5 = VAT5 + Fun.setValue(recA[h2]["NetPurchaseAmount"].ToString());
                                         VAT5S = VAT5S + Fun.setValue(recA[h2]["Setoff"].ToString());
                                     }
-                                    else if (Convert.ToInt16(recA[h2]["VATPErcentage"]) == 8)
+                                    else if (Convert.ToDouble(recA[h2]["VATPErcentage"]) == 8)
                                     {
                                         VAT8 = VAT8 + Fun.setValue(recA[h2]["NetPurchaseAmount"].ToString());
                                         VAT8S = VAT8S + Fun.setValue(recA[h2]["Setoff"].ToString());
                                     }
-                                    else if (Convert.ToInt16(recA[h2]["VATPErcentage"]) == 20)
+                                    else if (Convert.ToDouble(recA[h2]["VATPErcentage"]) == 20)
                                     {
                                         VAT20 = VAT20 + Fun.setValue(recA[h2]["NetPurchaseAmount"].ToString());
                                         VAT20S = VAT20S + Fun.setValue(recA[h2]["Setoff"].ToString());
                                     }
-                                    else if (Convert.ToInt16(recA[h2]["VATPErcentage"]) == 25)
+                                    else if (Convert.ToDouble(recA[h2]["VATPErcentage"]) == 25)
                                     {
                                         VAT25 = VAT25 + Fun.setValue(recA[h2]["NetPurchaseAmount"].ToString());
                                         VAT25S = VAT25S + Fun.setValue(recA[h2]["Setoff"].ToString());
                                     }
-                                    else if (Convert.ToInt16(recA[h2]["VATPErcentage"]) == 1)
+                                    else if (Convert.ToDouble(recA[h2]["VATPErcentage"]) == 1)
                                     {
                                         VAT1 = VAT1 + Fun.setValue(recA[h2]["NetPurchaseAmount"].ToString());
                                         VAT1S = VAT1S + Fun.setValue(recA[h2]["Setoff"].ToString());
@@ -624,37 +624,37 @@ namespace AuditNew
                             }
                             else
                             {
-                                if (recA[h2]["ShortCode"].ToString() == "OE" || Convert.ToInt16(recA[h2]["VATPErcentage"]) == 0)
+                                if (recA[h2]["ShortCode"].ToString() == "OE" || Convert.ToDouble(recA[h2]["VATPErcentage"]) == 0)
                                 {
                                 }
                                 else
                                 {
-                                    if (Convert.ToInt16(recA[h2]["VATPErcentage"]) == 4)
+                                    if (Convert.ToDouble(recA[h2]["VATPErcentage"]) == 4)
                                     {
                                         VAT4 = VAT4 - Fun.setValue(recA[h2]["NetPurchaseAmount"].ToString());
                                         VAT4S = VAT4S - Fun.setValue(recA[h2]["Setoff"].ToString());
                                     }
-                                    else if (Convert.ToInt16(recA[h2]["VATPErcentage"]) == 5)
+                                    else if (Convert.ToDouble(recA[h2]["VATPErcentage"]) == 5)
                                     {
                                         VAT5 = VAT5 - Fun.setValue(recA[h2]["NetPurchaseAmount"].ToString());
                                         VAT5S = VAT5S - Fun.setValue(recA[h2]["Setoff"].ToString());
                                     }
-                                    else if (Convert.ToInt16(recA[h2]["VATPErcentage"]) == 8)
+                                    else if (Convert.ToDouble(recA[h2]["VATPErcentage"]) == 8)
                                     {
                                         VAT8 = VAT8 - Fun.setValue(recA[h2]["NetPurchaseAmount"].ToString());
                                         VAT8S = VAT8S - Fun.setValue(recA[h2]["Setoff"].ToString());
                                     }
-                                    else if (Convert.ToInt16(recA[h2]["VATPErcentage"]) == 20)
+                                    else if (Convert.ToDouble(recA[h2]["VATPErcentage"]) == 20)
                                     {
                                         VAT20 = VAT20 - Fun.setValue(recA[h2]["NetPurchaseAmount"].ToString());
                                         VAT20S = VAT20S - Fun.setValue(recA[h2]["Setoff"].ToString());
                                     }
-                                    else if (Convert.ToInt16(recA[h2]["VATPErcentage"]) == 25)
+                                    else if (Convert.ToDouble(recA[h2]["VATPErcentage"]) == 25)
                                     {
                                         VAT25 = VAT25 - Fun.setValue(recA[h2]["NetPurchaseAmount"].ToString());
                                         VAT25S = VAT25S - Fun.setValue(recA[h2]["Setoff"].ToString());
                                     }
-                                    else if (Convert.ToInt16(recA[h2]["VATPErcentage"]) == 1)
+                                    else if (Convert.ToDouble(recA[h2]["VATPErcentage"]) == 1)
                                     {
                                         VAT1 = VAT1 - Fun.setValue(recA[h2]["NetPurchaseAmount"].ToString());
                                         VAT1S = VAT1S - Fun.setValue(recA[h2]["Setoff"].ToString());

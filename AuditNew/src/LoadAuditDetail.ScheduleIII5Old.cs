@@ -162,7 +162,7 @@ namespace AuditNew
                         txtRate0Per_355 = txtRate0Per_355 - SalesAmount;
                         txtRate0Per_356 = txtRate0Per_356 - SalesTax;
                     }
-                    else if (System.Convert.ToInt16(dr[ii]["VATPErcentage"]) == 1)
+                    else if (System.Convert.ToDouble(dr[ii]["VATPErcentage"]) == 1)
                     {
                         Sales4PerPlus1_1 = Sales4PerPlus1_1 - SalesAmount;
                         VAT1PerPlus01_359 = VAT1PerPlus01_359 - SalesTax;
@@ -174,43 +174,43 @@ namespace AuditNew
                         VAT2p55Per_3622 = VAT2p55Per_3622 - SalesTax;
                         VAT1PerPlus01_364 = VAT1PerPlus01_364 - SalesTaxSF;
                     }
-                    else if (System.Convert.ToInt16(dr[ii]["VATPErcentage"]) == 2)
+                    else if (System.Convert.ToDouble(dr[ii]["VATPErcentage"]) == 2)
                     {
 
                         VAT5P5Per_472 = VAT5P5Per_472 - SalesAmount;
                         VAT5P5Per_473 = VAT5P5Per_473 - SalesTax;
                         VAT5P5Per_474 = VAT5P5Per_474 - SalesTax;
                     }
-                    else if (System.Convert.ToInt16(dr[ii]["VATPErcentage"]) == 3)
+                    else if (System.Convert.ToDouble(dr[ii]["VATPErcentage"]) == 3)
                     {
                         VAT2P5Per_471 = VAT2P5Per_471 - SalesAmount;
                         VAT2P5Per_462 = VAT2P5Per_462 - SalesTax;
 
                     }
-                    else if (System.Convert.ToInt16(dr[ii]["VATPErcentage"]) == 4)
+                    else if (System.Convert.ToDouble(dr[ii]["VATPErcentage"]) == 4)
                     {
                         VAT5P5Per_478 = VAT5P5Per_478 - SalesAmount;
                         VAT5P5Per_479 = VAT5P5Per_479 - SalesTax;
                         VAT5P5Per_480 = VAT5P5Per_480 - SalesTaxSF;
                     }
-                    else if (System.Convert.ToInt16(dr[ii]["VATPErcentage"]) == 5)
+                    else if (System.Convert.ToDouble(dr[ii]["VATPErcentage"]) == 5)
                     {
                         VAT8per_369 = VAT8per_369 - SalesAmount;
                         VAT4PerPlus01_370 = VAT4PerPlus01_370 - SalesTax;
                         VAT1PerPlus01_371 = VAT1PerPlus01_371 - SalesTaxSF;
                     }
-                    else if (System.Convert.ToInt16(dr[ii]["VATPErcentage"]) == 6)
+                    else if (System.Convert.ToDouble(dr[ii]["VATPErcentage"]) == 6)
                     {
                         VAT5P5Per_482 = VAT5P5Per_482 - SalesAmount;
                         VAT5P5Per_483 = VAT5P5Per_483 - SalesTax;
                     }
-                    else if (System.Convert.ToInt16(dr[ii]["VATPErcentage"]) == 8)
+                    else if (System.Convert.ToDouble(dr[ii]["VATPErcentage"]) == 8)
                     {
                         txtRate8Per_358 = txtRate8Per_358 - SalesAmount;
                         VAT4PerPlus01_360 = VAT4PerPlus01_360 - SalesTax;
                         VAT4PerPlus01_361 = VAT4PerPlus01_361 - SalesTaxSF;
                     }
-                    else if (System.Convert.ToInt16(dr[ii]["VATPErcentage"]) == 10)
+                    else if (System.Convert.ToDouble(dr[ii]["VATPErcentage"]) == 10)
                     {
                         VAT12P5Per_464 = VAT12P5Per_464 - SalesAmount;
                         VAT12P5Per_474 = VAT12P5Per_474 - SalesTax;
@@ -320,11 +320,11 @@ namespace AuditNew
                             {
                                 RetailerDeduction1 = RetailerDeduction1 + Fun.setValue(dr[i]["NetSalesAmount"].ToString());
                             }
-                            else if (System.Convert.ToInt16(dr[i]["VatPercentage"]) == 0)
+                            else if (System.Convert.ToDouble(dr[i]["VatPercentage"]) == 0)
                             {
                                 RetailerGross = RetailerGross + Fun.setValue(dr[i]["NetSalesAmount"].ToString());
                             }
-                            else if (System.Convert.ToInt16(dr[i]["VatPercentage"]) == 4)
+                            else if (System.Convert.ToDouble(dr[i]["VatPercentage"]) == 4)
                             {
                                 txtMedi12_5 = txtMedi12_5 + Fun.setValue(dr[i]["NetSalesAmount"].ToString());
                             }
@@ -344,11 +344,11 @@ namespace AuditNew
                             {
                                 RetailerDeduction1 = RetailerDeduction1 - Fun.setValue(dr[i]["NetSalesAmount"].ToString());
                             }
-                            else if (System.Convert.ToInt16(dr[i]["VatPercentage"]) == 0)
+                            else if (System.Convert.ToDouble(dr[i]["VatPercentage"]) == 0)
                             {
                                 RetailerGross = RetailerGross - Fun.setValue(dr[i]["NetSalesAmount"].ToString());
                             }
-                            else if (System.Convert.ToInt16(dr[i]["VatPercentage"]) == 4)
+                            else if (System.Convert.ToDouble(dr[i]["VatPercentage"]) == 4)
                             {
                                 txtMedi12_5 = txtMedi12_5 - Fun.setValue(dr[i]["NetSalesAmount"].ToString());
                             }
@@ -430,11 +430,11 @@ namespace AuditNew
                             {
                                 RetailerDeduction2 = RetailerDeduction2 + Fun.setValue(dr[i]["NetSalesAmount"].ToString());
                             }
-                            else if (System.Convert.ToInt16(dr[i]["VatPercentage"]) == 0)
+                            else if (System.Convert.ToDouble(dr[i]["VatPercentage"]) == 0)
                             {
                                 RetailerGross = RetailerGross + Fun.setValue(dr[i]["NetSalesAmount"].ToString());
                             }
-                            else if (System.Convert.ToInt16(dr[i]["VatPercentage"]) == 4)
+                            else if (System.Convert.ToDouble(dr[i]["VatPercentage"]) == 4)
                             {
                                 txtMedi12_5 = txtMedi12_5 + Fun.setValue(dr[i]["NetSalesAmount"].ToString());
                             }
@@ -452,11 +452,11 @@ namespace AuditNew
                             {
                                 RetailerDeduction2 = RetailerDeduction2 - Fun.setValue(dr[i]["NetSalesAmount"].ToString());
                             }
-                            else if (System.Convert.ToInt16(dr[i]["VatPercentage"]) == 0)
+                            else if (System.Convert.ToDouble(dr[i]["VatPercentage"]) == 0)
                             {
                                 RetailerGross = RetailerGross - Fun.setValue(dr[i]["NetSalesAmount"].ToString());
                             }
-                            else if (System.Convert.ToInt16(dr[i]["VatPercentage"]) == 4)
+                            else if (System.Convert.ToDouble(dr[i]["VatPercentage"]) == 4)
                             {
                                 txtMedi12_5 = txtMedi12_5 - Fun.setValue(dr[i]["NetSalesAmount"].ToString());
                             }

@@ -83,15 +83,15 @@ namespace AuditNew
 					 // cmaster.
 					 if (drow[i]["CompType"].ToString()!="Retailer")
 					 {
-						// Convert.ToInt16 rounds half to even before comparing. A stored 12.5
-						// becomes 12 and matches none of these integer rates, so it only reaches
-						// the exact 12.5 test at the end. A null or DBNull rate throws here.
-						if(Convert .ToInt16 (drow[i]["VatPercentage"])==4)
+						// The rate text is read as a double, so a stored 12.5 matches none of
+						// these whole rates and reaches the 12.5 test at the end. A null or
+						// DBNull rate throws here.
+						if(Convert .ToDouble (drow[i]["VatPercentage"])==4)
 						{
 							SalesWCBalance4= SalesWCBalance4 + NetAmount;
 							SalesWCTax4= SalesWCTax4+ Fun.setValue(drow[i]["VATTaxAmount"].ToString());
 						}
-						else if(Convert .ToInt16 (drow[i]["VatPercentage"])==5)
+						else if(Convert .ToDouble (drow[i]["VatPercentage"])==5)
 						{
 							// The 5% rate accumulates into the bucket named
 							// SalesWCBalance1_Balance2_Balance5. The bucket names do not give the
@@ -100,22 +100,22 @@ namespace AuditNew
 							SalesWCBalance1_Balance2_Balance5= SalesWCBalance1_Balance2_Balance5 + NetAmount;
 							SalesWCTax1_Tax2_Tax5=SalesWCTax1_Tax2_Tax5+Fun.setValue(drow[i]["VATTaxAmount"].ToString());
 						}
-						else if(Convert .ToInt16 (drow[i]["VatPercentage"])==6)
+						else if(Convert .ToDouble (drow[i]["VatPercentage"])==6)
 						{
 							SalesWCBalance03= SalesWCBalance03 + NetAmount;
 							SalesWCTax03=SalesWCTax03 + Fun.setValue(drow[i]["VATTaxAmount"].ToString());
 						}
-						else if(Convert .ToInt16 (drow[i]["VatPercentage"])==8)
+						else if(Convert .ToDouble (drow[i]["VatPercentage"])==8)
 						{
 							SalesWCBalance1_5= SalesWCBalance1_5 + NetAmount;
 							SalesWCTax1_5=SalesWCTax1_5 + Fun.setValue(drow[i]["VATTaxAmount"].ToString());
 						}
-						else if(Convert .ToInt16 (drow[i]["VatPercentage"])==10)
+						else if(Convert .ToDouble (drow[i]["VatPercentage"])==10)
 						{
 							SalesWCBalance1= SalesWCBalance1 + NetAmount;
 							SalesWCTax1=SalesWCTax1 + Fun.setValue(drow[i]["VATTaxAmount"].ToString());
 						}
-                        else if (Convert.ToInt16(drow[i]["VatPercentage"]) == 25)
+                        else if (Convert.ToDouble(drow[i]["VatPercentage"]) == 25)
 						{
 							SalesWCBalance3_5= SalesWCBalance3_5 + NetAmount;
 							SalesWCTax3_5=SalesWCTax3_5 + Fun.setValue(drow[i]["VATTaxAmount"].ToString());
@@ -145,32 +145,32 @@ namespace AuditNew
                         NetAmount = Fun.setValue(drow[i]["NetSaLesAmount"].ToString());
 					if (drow[i]["CompType"].ToString()!="Retailer")
 					{
-						if(Convert .ToInt16 (drow[i]["VatPercentage"])==4)
+						if(Convert .ToDouble (drow[i]["VatPercentage"])==4)
 						{
                             SalesWCBalance4 = SalesWCBalance4 - NetAmount;
 							SalesWCTax4= SalesWCTax4- Fun.setValue(drow[i]["VATTaxAmount"].ToString());
 						}
-						else if(Convert .ToInt16 (drow[i]["VatPercentage"])==5)
+						else if(Convert .ToDouble (drow[i]["VatPercentage"])==5)
 						{
 							SalesWCBalance1_Balance2_Balance5= SalesWCBalance1_Balance2_Balance5 - NetAmount;
 							SalesWCTax1_Tax2_Tax5=SalesWCTax1_Tax2_Tax5- Fun.setValue(drow[i]["VATTaxAmount"].ToString());
 						}
-						else if(Convert .ToInt16 (drow[i]["VatPercentage"])==6)
+						else if(Convert .ToDouble (drow[i]["VatPercentage"])==6)
 						{
 							SalesWCBalance03= SalesWCBalance03 - NetAmount;
 							SalesWCTax03=SalesWCTax03- Fun.setValue(drow[i]["VATTaxAmount"].ToString());
 						}
-						else if(Convert .ToInt16 (drow[i]["VatPercentage"])==8)
+						else if(Convert .ToDouble (drow[i]["VatPercentage"])==8)
 						{
 							SalesWCBalance1_5= SalesWCBalance1_5- NetAmount;
 							SalesWCTax1_5=SalesWCTax1_5- Fun.setValue(drow[i]["VATTaxAmount"].ToString());
 						}
-						else if(Convert .ToInt16 (drow[i]["VatPercentage"])==10)
+						else if(Convert .ToDouble (drow[i]["VatPercentage"])==10)
 						{
 							SalesWCBalance1= SalesWCBalance1 - NetAmount;
 							SalesWCTax1=SalesWCTax1 - Fun.setValue(drow[i]["VATTaxAmount"].ToString());
 						}										
-                        else if (Convert.ToInt16(drow[i]["VatPercentage"]) == 25)
+                        else if (Convert.ToDouble(drow[i]["VatPercentage"]) == 25)
 						{
 							SalesWCBalance3_5= SalesWCBalance3_5 - NetAmount;
 							SalesWCTax3_5=SalesWCTax3_5 - Fun.setValue(drow[i]["VATTaxAmount"].ToString());
@@ -254,11 +254,9 @@ namespace AuditNew
              drow = rstmpSchIII.Select("entrytype='SALESMEDICINE1ST' or entrytype='SALESTAXABLE' or entrytype='SALESMS' or entrytype='SALESEC'");
              for (i = 0; i < drow.Length; i++)
              {
-                 // The branch order matters. Convert.ToInt16(1.5) is 2 and Convert.ToInt16(12.5)
-                 // is 12, so 1.5 misses the ==1 test and is caught by the exact 1.5 test before
-                 // the ==2 test. A fractional rate such as 2.5 would round to 2 and fall into slab
-                 // 2.
-                 if (Convert.ToInt16(drow[i]["VATPercentage"]) == 1)
+                 // The rate text is read as a double, so 1.5 misses the ==1 test and is caught by
+                 // the exact 1.5 test, and 12.5 passes the whole rates to its own test.
+                 if (Convert.ToDouble(drow[i]["VATPercentage"]) == 1)
                  {
                      if (drow[i]["SUbENtryType"].ToString() != "RETURN")
                      {
@@ -284,7 +282,7 @@ namespace AuditNew
                          SalesTaxSlab2 -= Fun.setValue(drow[i]["VATTaxAmount"].ToString());
                      }
                  }
-                 else if (Convert.ToInt16(drow[i]["VATPercentage"]) == 2)
+                 else if (Convert.ToDouble(drow[i]["VATPercentage"]) == 2)
                  {
                      if (drow[i]["SUbENtryType"].ToString() != "RETURN")
                      {
@@ -297,7 +295,7 @@ namespace AuditNew
                          SalesTaxSlab3 -= Fun.setValue(drow[i]["VATTaxAmount"].ToString());
                      }
                  }
-                 else if (Convert.ToInt16(drow[i]["VATPercentage"]) == 3)
+                 else if (Convert.ToDouble(drow[i]["VATPercentage"]) == 3)
                  {
                      if (drow[i]["SUbENtryType"].ToString() != "RETURN")
                      {
@@ -310,7 +308,7 @@ namespace AuditNew
                          SalesTaxSlab4 -= Fun.setValue(drow[i]["VATTaxAmount"].ToString());
                      }
                  }
-                 else if (Convert.ToInt16(drow[i]["VATPercentage"]) == 4)
+                 else if (Convert.ToDouble(drow[i]["VATPercentage"]) == 4)
                  {
                      if (drow[i]["SUbENtryType"].ToString() != "RETURN")
                      {
@@ -323,7 +321,7 @@ namespace AuditNew
                          SalesWCTax4 = SalesWCTax4 - Fun.setValue(drow[i]["VATTaxAmount"].ToString());
                      }
                  }
-                 else if (Convert.ToInt16(drow[i]["VATPercentage"]) == 5)
+                 else if (Convert.ToDouble(drow[i]["VATPercentage"]) == 5)
                  {
                      if (drow[i]["SUbENtryType"].ToString() != "RETURN")
                      {
@@ -336,7 +334,7 @@ namespace AuditNew
                          SalesWCTax1_Tax2_Tax5 = SalesWCTax1_Tax2_Tax5 - Fun.setValue(drow[i]["VATTaxAmount"].ToString());
                      }
                  }
-                 else if (Convert.ToInt16(drow[i]["VATPercentage"]) == 6)
+                 else if (Convert.ToDouble(drow[i]["VATPercentage"]) == 6)
                  {
                      if (drow[i]["SUbENtryType"].ToString() != "RETURN")
                      {
@@ -349,7 +347,7 @@ namespace AuditNew
                          SalesWCTax03 = SalesWCTax03 - Fun.setValue(drow[i]["VATTaxAmount"].ToString());
                      }
                  }
-                 else if (Convert.ToInt16(drow[i]["VATPercentage"]) == 8)
+                 else if (Convert.ToDouble(drow[i]["VATPercentage"]) == 8)
                  {
                      if (drow[i]["SUbENtryType"].ToString() != "RETURN")
                      {
@@ -362,7 +360,7 @@ namespace AuditNew
                          SalesWCTax1_5 = SalesWCTax1_5 - Fun.setValue(drow[i]["VATTaxAmount"].ToString());
                      }
                  }
-                 else if (Convert.ToInt16(drow[i]["VATPercentage"]) == 10)
+                 else if (Convert.ToDouble(drow[i]["VATPercentage"]) == 10)
                  {
                      if (drow[i]["SUbENtryType"].ToString() != "RETURN")
                      {
@@ -375,7 +373,7 @@ namespace AuditNew
                          SalesWCTax1 = SalesWCTax1 - Fun.setValue(drow[i]["VATTaxAmount"].ToString());
                      }
                  }
-                 else if (Convert.ToInt16(drow[i]["VATPercentage"]) == 25)
+                 else if (Convert.ToDouble(drow[i]["VATPercentage"]) == 25)
                  {
                      if (drow[i]["SUbENtryType"].ToString() != "RETURN")
                      {
@@ -508,7 +506,7 @@ namespace AuditNew
                      {
                          PurchaseRDURDTF_III = PurchaseRDURDTF_III + Fun.setValue(drow[i]["NetPurchaseAmount"].ToString());
                      }
-                     else if (Convert .ToInt16 (drow[i]["VatPercentage"])==0)
+                     else if (Convert .ToDouble (drow[i]["VatPercentage"])==0)
 						{
                             PurchaseNotLiableforSetoff_III = PurchaseNotLiableforSetoff_III + Fun.setValue(drow[i]["GrossPurchaseAmount"].ToString()) - Fun.setValue(drow[i]["ExemptedPPEC"].ToString());
 						}
