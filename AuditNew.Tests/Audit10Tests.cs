@@ -530,6 +530,26 @@ public class Audit10Tests : IDisposable
     }
 
     /// <summary>
+    /// A Schedule III dealer's 12.5% sales, a sales return and a purchase, the rates stored as
+    /// text, are saved: the sales net on the 12.5% SI233 line.
+    /// </summary>
+    [Fact]
+    public void ScheduleIII_LinesAtTwelveAndAHalfPercentAreSavedNetOfTheirReturns()
+    {
+        Dealer("233");
+        foreach (object[] line in new[] { new object[] { "SALESTAXABLE", "BASIC", 10000, 1250 }, new object[] { "SALESTAXABLE", "RETURN", 2000, 250 }, new object[] { "PURCHASERD", "BASIC", 0, 0 } })
+            TestSupport.Exec("insert into CDetail (CMasterID, EntryType, SubEntryType, VATPErcentage, NetSalesAmount, VatTaxAmount, NetPurchaseAmount, Setoff) values (1, @e, @s, '12.5', @a, @t, 8000, 1000)",
+                "@e", line[0], "@s", line[1], "@a", line[2], "@t", line[3]);
+        Zero("CDetail", "CMasterID = 1");
+        TestSupport.Exec("update CMaster set RetailerTaxPercentage = 0");
+        Mdi();
+        long id = AddAudit();
+
+        DataRow line12 = TestSupport.Query("select * from AuditDetails09new where auditid = " + id + " and section = 'SI233' and rate = 12.5").Rows.Cast<DataRow>().Single();
+        Assert.Equal(new[] { 8000m, 1000m }, new[] { "taxable1", "tax1" }.Select(c => Convert.ToDecimal(line12[c])));
+    }
+
+    /// <summary>
     /// Schedule VI's grids: a line is added after one with audited figures only and a line left
     /// blank is not saved; a grid opened while another is open writes only its own figures;
     /// Cancel puts back the figures its running totals changed.

@@ -292,12 +292,12 @@ namespace AuditNew
                     if (theRows[i]["subEntryTYpe"].ToString() == "BASIC")
                     {
 
-                        if (Convert.ToInt16(theRows[i]["VATPErcentage"]) == 0)
+                        if (Convert.ToDouble(theRows[i]["VATPErcentage"]) == 0)
                         {
                             TaxDebitSG0 = TaxDebitSG0 + NetSalesAmount;
                             TaxDebitWC0 = TaxDebitWC0 + NetPurchasevat;
                         }
-                        else if (Convert.ToInt16(theRows[i]["VATPErcentage"]) == 1)
+                        else if (Convert.ToDouble(theRows[i]["VATPErcentage"]) == 1)
                         {
                             TaxDebitSG1 = TaxDebitSG1 + NetSalesAmount;
                             TaxDebitWC1 = TaxDebitWC1 + NetPurchasevat;
@@ -309,48 +309,48 @@ namespace AuditNew
                             TaxDebitWC1_5 = TaxDebitWC1_5 + NetPurchasevat;
                             TaxDebitTX1_5 = TaxDebitTX1_5 + NetPurchaseTax;
                         }
-                        else if (Convert.ToInt16(theRows[i]["VATPErcentage"]) == 2)
+                        else if (Convert.ToDouble(theRows[i]["VATPErcentage"]) == 2)
                         {
                             TaxDebitSG2 = TaxDebitSG2 + NetSalesAmount;
                             TaxDebitWC2 = TaxDebitWC2 + NetPurchasevat;
                             TaxDebitTX2 = TaxDebitTX2 + NetPurchasevat;
                         }
-                        else if (Convert.ToInt16(theRows[i]["VATPErcentage"]) == 3)
+                        else if (Convert.ToDouble(theRows[i]["VATPErcentage"]) == 3)
                         {
                             TaxDebitSG3 = TaxDebitSG3 + NetSalesAmount;
                             TaxDebitWC3 = TaxDebitWC3 + NetPurchasevat;
                         }
-                        else if (Convert.ToInt16(theRows[i]["VATPErcentage"]) == 4)
+                        else if (Convert.ToDouble(theRows[i]["VATPErcentage"]) == 4)
                         {
                             TaxDebitSG4 = TaxDebitSG4 + NetSalesAmount;
                             TaxDebitWC4 = TaxDebitWC4 + NetPurchasevat;
                             TaxDebitTX4 = TaxDebitTX4 + NetPurchaseTax;
                         }
-                        else if (Convert.ToInt16(theRows[i]["VATPErcentage"]) == 5)
+                        else if (Convert.ToDouble(theRows[i]["VATPErcentage"]) == 5)
                         {
                             TaxDebitSG5 = TaxDebitSG5 + NetSalesAmount;
                             TaxDebitWC5 = TaxDebitWC5 + NetPurchasevat;
                             TaxDebitTX5 = TaxDebitTX5 + NetPurchaseTax;
                         }
-                        else if (Convert.ToInt16(theRows[i]["VATPErcentage"]) == 5.5)
+                        else if (Convert.ToDouble(theRows[i]["VATPErcentage"]) == 5.5)
                         {
                             TaxDebitSG5_5 = TaxDebitSG5_5 + NetSalesAmount;
                             TaxDebitWC5_5 = TaxDebitWC5_5 + NetPurchasevat;
                             TaxDebitTX5_5 = TaxDebitTX5_5 + NetPurchaseTax;
                         }
-                        else if (Convert.ToInt16(theRows[i]["VATPErcentage"]) == 6)
+                        else if (Convert.ToDouble(theRows[i]["VATPErcentage"]) == 6)
                         {
                             TaxDebitSG6 = TaxDebitSG6 + NetSalesAmount;
                             TaxDebitWC6 = TaxDebitWC6 + NetPurchasevat;
                             TaxDebitTX6 = TaxDebitTX6 + NetPurchaseTax;
                         }
-                        else if (Convert.ToInt16(theRows[i]["VATPErcentage"]) == 8)
+                        else if (Convert.ToDouble(theRows[i]["VATPErcentage"]) == 8)
                         {
                             TaxDebitSG8 = TaxDebitSG8 + NetSalesAmount;
                             TaxDebitWC8 = TaxDebitWC8 + NetPurchasevat;
                             TaxDebitTX8 = TaxDebitTX8 + NetPurchaseTax;
                         }
-                        else if (Convert.ToInt16(theRows[i]["VATPErcentage"]) == 10)
+                        else if (Convert.ToDouble(theRows[i]["VATPErcentage"]) == 10)
                         {
                             TaxDebitSG10 = TaxDebitSG10 + NetSalesAmount;
                             TaxDebitWC10 = TaxDebitWC10 + NetPurchasevat;
@@ -390,12 +390,12 @@ namespace AuditNew
 
                         // Rate matching here mirrors the BASIC branch, so any change to one rate
                         // list must be made in both.
-                        if (Convert.ToInt16(theRows[i]["VATPErcentage"]) == 0)
+                        if (Convert.ToDouble(theRows[i]["VATPErcentage"]) == 0)
                         {
                             TaxDebitSG0 = TaxDebitSG0 - NetSalesAmount;
                             TaxDebitWC0 = TaxDebitWC0 - NetPurchasevat;
                         }
-                        else if (Convert.ToInt16(theRows[i]["VATPErcentage"]) == 1)
+                        else if (Convert.ToDouble(theRows[i]["VATPErcentage"]) == 1)
                         {
                             TaxDebitSG1 = TaxDebitSG1 - NetSalesAmount;
                             TaxDebitWC1 = TaxDebitWC1 - NetPurchasevat;
@@ -407,48 +407,48 @@ namespace AuditNew
                             TaxDebitWC1_5 = TaxDebitWC1_5 - NetPurchasevat;
                             TaxDebitTX1_5 = TaxDebitTX1_5 - NetPurchaseTax;
                         }
-                        else if (Convert.ToInt16(theRows[i]["VATPErcentage"]) == 2)
+                        else if (Convert.ToDouble(theRows[i]["VATPErcentage"]) == 2)
                         {
                             TaxDebitSG2 = TaxDebitSG2 - NetSalesAmount;
                             TaxDebitWC2 = TaxDebitWC2 - NetPurchasevat;
                             TaxDebitTX2 = TaxDebitTX2 - NetPurchasevat;
                         }
-                        else if (Convert.ToInt16(theRows[i]["VATPErcentage"]) == 3)
+                        else if (Convert.ToDouble(theRows[i]["VATPErcentage"]) == 3)
                         {
                             TaxDebitSG3 = TaxDebitSG3 - NetSalesAmount;
                             TaxDebitWC3 = TaxDebitWC3 - NetPurchasevat;
                         }
-                        else if (Convert.ToInt16(theRows[i]["VATPErcentage"]) == 4)
+                        else if (Convert.ToDouble(theRows[i]["VATPErcentage"]) == 4)
                         {
                             TaxDebitSG4 = TaxDebitSG4 - NetSalesAmount;
                             TaxDebitWC4 = TaxDebitWC4 - NetPurchasevat;
                             TaxDebitTX4 = TaxDebitTX4 - NetPurchaseTax;
                         }
-                        else if (Convert.ToInt16(theRows[i]["VATPErcentage"]) == 5)
+                        else if (Convert.ToDouble(theRows[i]["VATPErcentage"]) == 5)
                         {
                             TaxDebitSG5 = TaxDebitSG5 - NetSalesAmount;
                             TaxDebitWC5 = TaxDebitWC5 - NetPurchasevat;
                             TaxDebitTX5 = TaxDebitTX5 - NetPurchaseTax;
                         }
-                        else if (Convert.ToInt16(theRows[i]["VATPErcentage"]) == 5.5)
+                        else if (Convert.ToDouble(theRows[i]["VATPErcentage"]) == 5.5)
                         {
                             TaxDebitSG5_5 = TaxDebitSG5_5 - NetSalesAmount;
                             TaxDebitWC5_5 = TaxDebitWC5_5 - NetPurchasevat;
                             TaxDebitTX5_5 = TaxDebitTX5_5 - NetPurchaseTax;
                         }
-                        else if (Convert.ToInt16(theRows[i]["VATPErcentage"]) == 6)
+                        else if (Convert.ToDouble(theRows[i]["VATPErcentage"]) == 6)
                         {
                             TaxDebitSG6 = TaxDebitSG6 - NetSalesAmount;
                             TaxDebitWC6 = TaxDebitWC6 - NetPurchasevat;
                             TaxDebitTX6 = TaxDebitTX6 - NetPurchaseTax;
                         }
-                        else if (Convert.ToInt16(theRows[i]["VATPErcentage"]) == 8)
+                        else if (Convert.ToDouble(theRows[i]["VATPErcentage"]) == 8)
                         {
                             TaxDebitSG8 = TaxDebitSG8 - NetSalesAmount;
                             TaxDebitWC8 = TaxDebitWC8 - NetPurchasevat;
                             TaxDebitTX8 = TaxDebitTX8 - NetPurchaseTax;
                         }
-                        else if (Convert.ToInt16(theRows[i]["VATPErcentage"]) == 10)
+                        else if (Convert.ToDouble(theRows[i]["VATPErcentage"]) == 10)
                         {
                             TaxDebitSG10 = TaxDebitSG10 - NetSalesAmount;
                             TaxDebitWC10 = TaxDebitWC10 - NetPurchasevat;
@@ -544,12 +544,12 @@ namespace AuditNew
                     if (theRows[i]["subEntryTYpe"].ToString() == "BASIC")
                     {
 
-                        if (Convert.ToInt16(theRows[i]["VATPErcentage"]) == 0)
+                        if (Convert.ToDouble(theRows[i]["VATPErcentage"]) == 0)
                         {
                             TaxDebitSG0Return = TaxDebitSG0Return + NetSalesAmountReturn;
                             TaxDebitWC0Return = TaxDebitWC0Return + NetPurchasevatReturn;
                         }
-                        else if (Convert.ToInt16(theRows[i]["VATPErcentage"]) == 1)
+                        else if (Convert.ToDouble(theRows[i]["VATPErcentage"]) == 1)
                         {
                             TaxDebitSG1Return = TaxDebitSG1Return + NetSalesAmountReturn;
                             TaxDebitWC1Return = TaxDebitWC1Return + NetPurchasevatReturn;
@@ -561,48 +561,48 @@ namespace AuditNew
                             TaxDebitWC1_5Return = TaxDebitWC1_5Return + NetPurchasevatReturn;
                             TaxDebitTX1_5Return = TaxDebitTX1_5Return + NetPurchasevatReturnTax;
                         }
-                        else if (Convert.ToInt16(theRows[i]["VATPErcentage"]) == 2)
+                        else if (Convert.ToDouble(theRows[i]["VATPErcentage"]) == 2)
                         {
                             TaxDebitSG2Return = TaxDebitSG2Return + NetSalesAmountReturn;
                             TaxDebitWC2Return = TaxDebitWC2Return + NetPurchasevatReturn;
                             TaxDebitTX2Return = TaxDebitTX2Return + NetPurchasevatReturn;
                         }
-                        else if (Convert.ToInt16(theRows[i]["VATPErcentage"]) == 3)
+                        else if (Convert.ToDouble(theRows[i]["VATPErcentage"]) == 3)
                         {
                             TaxDebitSG3Return = TaxDebitSG3Return + NetSalesAmountReturn;
                             TaxDebitWC3Return = TaxDebitWC3Return + NetPurchasevatReturn;
                         }
-                        else if (Convert.ToInt16(theRows[i]["VATPErcentage"]) == 4)
+                        else if (Convert.ToDouble(theRows[i]["VATPErcentage"]) == 4)
                         {
                             TaxDebitSG4Return = TaxDebitSG4Return + NetSalesAmountReturn;
                             TaxDebitWC4Return = TaxDebitWC4Return + NetPurchasevatReturn;
                             TaxDebitTX4Return = TaxDebitTX4Return + NetPurchasevatReturnTax;
                         }
-                        else if (Convert.ToInt16(theRows[i]["VATPErcentage"]) == 5)
+                        else if (Convert.ToDouble(theRows[i]["VATPErcentage"]) == 5)
                         {
                             TaxDebitSG5Return = TaxDebitSG5Return + NetSalesAmountReturn;
                             TaxDebitWC5Return = TaxDebitWC5Return + NetPurchasevatReturn;
                             TaxDebitTX5Return = TaxDebitTX5Return + NetPurchasevatReturnTax;
                         }
-                        else if (Convert.ToInt16(theRows[i]["VATPErcentage"]) == 5.5)
+                        else if (Convert.ToDouble(theRows[i]["VATPErcentage"]) == 5.5)
                         {
                             TaxDebitSG5_5Return = TaxDebitSG5_5Return + NetSalesAmountReturn;
                             TaxDebitWC5_5Return = TaxDebitWC5_5Return + NetPurchasevatReturn;
                             TaxDebitTX5_5Return = TaxDebitTX5_5Return + NetPurchasevatReturnTax;
                         }
-                        else if (Convert.ToInt16(theRows[i]["VATPErcentage"]) == 6)
+                        else if (Convert.ToDouble(theRows[i]["VATPErcentage"]) == 6)
                         {
                             TaxDebitSG6Return = TaxDebitSG6Return + NetSalesAmountReturn;
                             TaxDebitWC6Return = TaxDebitWC6Return + NetPurchasevatReturn;
                             TaxDebitTX6Return = TaxDebitTX6Return + NetPurchasevatReturnTax;
                         }
-                        else if (Convert.ToInt16(theRows[i]["VATPErcentage"]) == 8)
+                        else if (Convert.ToDouble(theRows[i]["VATPErcentage"]) == 8)
                         {
                             TaxDebitSG8Return = TaxDebitSG8Return + NetSalesAmountReturn;
                             TaxDebitWC8Return = TaxDebitWC8Return + NetPurchasevatReturn;
                             TaxDebitTX8Return = TaxDebitTX8Return + NetPurchasevatReturnTax;
                         }
-                        else if (Convert.ToInt16(theRows[i]["VATPErcentage"]) == 10)
+                        else if (Convert.ToDouble(theRows[i]["VATPErcentage"]) == 10)
                         {
                             TaxDebitSG10Return = TaxDebitSG10Return + NetSalesAmountReturn;
                             TaxDebitWC10Return = TaxDebitWC10Return + NetPurchasevatReturn;
@@ -640,12 +640,12 @@ namespace AuditNew
                     else if (theRows[i]["subEntryTYpe"].ToString() == "RETURN")
                     {
 
-                        if (Convert.ToInt16(theRows[i]["VATPErcentage"]) == 0)
+                        if (Convert.ToDouble(theRows[i]["VATPErcentage"]) == 0)
                         {
                             TaxDebitSG0Return = TaxDebitSG0Return - NetSalesAmountReturn;
                             TaxDebitWC0Return = TaxDebitWC0Return - NetPurchasevatReturn;
                         }
-                        else if (Convert.ToInt16(theRows[i]["VATPErcentage"]) == 1)
+                        else if (Convert.ToDouble(theRows[i]["VATPErcentage"]) == 1)
                         {
                             TaxDebitSG1Return = TaxDebitSG1Return - NetSalesAmountReturn;
                             TaxDebitWC1Return = TaxDebitWC1Return - NetPurchasevatReturn;
@@ -657,48 +657,48 @@ namespace AuditNew
                             TaxDebitWC1_5Return = TaxDebitWC1_5Return - NetPurchasevatReturn;
                             TaxDebitTX1_5Return = TaxDebitTX1_5Return - NetPurchasevatReturnTax;
                         }
-                        else if (Convert.ToInt16(theRows[i]["VATPErcentage"]) == 2)
+                        else if (Convert.ToDouble(theRows[i]["VATPErcentage"]) == 2)
                         {
                             TaxDebitSG2Return = TaxDebitSG2Return - NetSalesAmountReturn;
                             TaxDebitWC2Return = TaxDebitWC2Return - NetPurchasevatReturn;
                             TaxDebitTX2Return = TaxDebitTX2Return - NetPurchasevatReturn;
                         }
-                        else if (Convert.ToInt16(theRows[i]["VATPErcentage"]) == 3)
+                        else if (Convert.ToDouble(theRows[i]["VATPErcentage"]) == 3)
                         {
                             TaxDebitSG3Return = TaxDebitSG3Return - NetSalesAmountReturn;
                             TaxDebitWC3Return = TaxDebitWC3Return - NetPurchasevatReturn;
                         }
-                        else if (Convert.ToInt16(theRows[i]["VATPErcentage"]) == 4)
+                        else if (Convert.ToDouble(theRows[i]["VATPErcentage"]) == 4)
                         {
                             TaxDebitSG4Return = TaxDebitSG4Return - NetSalesAmountReturn;
                             TaxDebitWC4Return = TaxDebitWC4Return - NetPurchasevatReturn;
                             TaxDebitTX4Return = TaxDebitTX4Return - NetPurchasevatReturnTax;
                         }
-                        else if (Convert.ToInt16(theRows[i]["VATPErcentage"]) == 5)
+                        else if (Convert.ToDouble(theRows[i]["VATPErcentage"]) == 5)
                         {
                             TaxDebitSG5Return = TaxDebitSG5Return - NetSalesAmountReturn;
                             TaxDebitWC5Return = TaxDebitWC5Return - NetPurchasevatReturn;
                             TaxDebitTX5Return = TaxDebitTX5Return - NetPurchasevatReturnTax;
                         }
-                        else if (Convert.ToInt16(theRows[i]["VATPErcentage"]) == 5.5)
+                        else if (Convert.ToDouble(theRows[i]["VATPErcentage"]) == 5.5)
                         {
                             TaxDebitSG5_5Return = TaxDebitSG5_5Return - NetSalesAmountReturn;
                             TaxDebitWC5_5Return = TaxDebitWC5_5Return - NetPurchasevatReturn;
                             TaxDebitTX5_5Return = TaxDebitTX5_5Return - NetPurchasevatReturnTax;
                         }
-                        else if (Convert.ToInt16(theRows[i]["VATPErcentage"]) == 6)
+                        else if (Convert.ToDouble(theRows[i]["VATPErcentage"]) == 6)
                         {
                             TaxDebitSG6Return = TaxDebitSG6Return - NetSalesAmountReturn;
                             TaxDebitWC6Return = TaxDebitWC6Return - NetPurchasevatReturn;
                             TaxDebitTX6Return = TaxDebitTX6Return - NetPurchasevatReturnTax;
                         }
-                        else if (Convert.ToInt16(theRows[i]["VATPErcentage"]) == 8)
+                        else if (Convert.ToDouble(theRows[i]["VATPErcentage"]) == 8)
                         {
                             TaxDebitSG8Return = TaxDebitSG8Return - NetSalesAmountReturn;
                             TaxDebitWC8Return = TaxDebitWC8Return - NetPurchasevatReturn;
                             TaxDebitTX8Return = TaxDebitTX8Return - NetPurchasevatReturnTax;
                         }
-                        else if (Convert.ToInt16(theRows[i]["VATPErcentage"]) == 10)
+                        else if (Convert.ToDouble(theRows[i]["VATPErcentage"]) == 10)
                         {
                             TaxDebitSG10Return = TaxDebitSG10Return - NetSalesAmountReturn;
                             TaxDebitWC10Return = TaxDebitWC10Return - NetPurchasevatReturn;
@@ -966,13 +966,13 @@ namespace AuditNew
 
 
                                 }
-                                else if (Convert.ToInt16(theRows[i]["VatPercentage"]) == 0) {
+                                else if (Convert.ToDouble(theRows[i]["VatPercentage"]) == 0) {
 
                                     TaxDebitSGRETAILER0 = TaxDebitSGRETAILER0 + Fun.setValue(theRows[i]["NetSalesAmount"].ToString());
 
 
                                 }
-                                else if (Convert.ToInt16(theRows[i]["VatPercentage"]) == 4)
+                                else if (Convert.ToDouble(theRows[i]["VatPercentage"]) == 4)
                                 {
 
                                     TaxDebitSGRETAILER4 = TaxDebitSGRETAILER4 + Fun.setValue(theRows[i]["NetSalesAmount"].ToString());
@@ -1001,14 +1001,14 @@ namespace AuditNew
 
 
                                 }
-                                else if (Convert.ToInt16(theRows[i]["VatPercentage"]) == 0)
+                                else if (Convert.ToDouble(theRows[i]["VatPercentage"]) == 0)
                                 {
 
                                     TaxDebitSGRETAILER0 = TaxDebitSGRETAILER0 - Fun.setValue(theRows[i]["NetSalesAmount"].ToString());
 
 
                                 }
-                                else if (Convert.ToInt16(theRows[i]["VatPercentage"]) == 4)
+                                else if (Convert.ToDouble(theRows[i]["VatPercentage"]) == 4)
                                 {
 
                                     TaxDebitSGRETAILER4 = TaxDebitSGRETAILER4 - Fun.setValue(theRows[i]["NetSalesAmount"].ToString());
@@ -1146,13 +1146,13 @@ namespace AuditNew
 
 
                                 }
-                                else if (Convert.ToInt16(theRows[i]["VatPercentage"]) == 0) {
+                                else if (Convert.ToDouble(theRows[i]["VatPercentage"]) == 0) {
 
                                     TaxDebitSGRETAILER0 = TaxDebitSGRETAILER0 + Fun.setValue(theRows[i]["NetSalesAmount"].ToString());
 
 
                                 }
-                                else if (Convert.ToInt16(theRows[i]["VatPercentage"]) == 4)
+                                else if (Convert.ToDouble(theRows[i]["VatPercentage"]) == 4)
                                 {
 
                                     TaxDebitSGRETAILER4 = TaxDebitSGRETAILER4 + Fun.setValue(theRows[i]["NetSalesAmount"].ToString());
@@ -1181,14 +1181,14 @@ namespace AuditNew
 
 
                                 }
-                                else if (Convert.ToInt16(theRows[i]["VatPercentage"]) == 0)
+                                else if (Convert.ToDouble(theRows[i]["VatPercentage"]) == 0)
                                 {
 
                                     TaxDebitSGRETAILER0 = TaxDebitSGRETAILER0 - Fun.setValue(theRows[i]["NetSalesAmount"].ToString());
 
 
                                 }
-                                else if (Convert.ToInt16(theRows[i]["VatPercentage"]) == 4)
+                                else if (Convert.ToDouble(theRows[i]["VatPercentage"]) == 4)
                                 {
 
                                     TaxDebitSGRETAILER4 = TaxDebitSGRETAILER4 - Fun.setValue(theRows[i]["NetSalesAmount"].ToString());

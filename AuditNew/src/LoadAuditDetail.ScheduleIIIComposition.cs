@@ -120,31 +120,31 @@ namespace AuditNew
                                 // A rate that matches none of the branches is silently dropped
                                 // from the buckets, although it still counts in the per-type gross
                                 // above.
-                                if (Convert.ToInt16(Rows[i]["VatPercentage"]) == 4)
+                                if (Convert.ToDouble(Rows[i]["VatPercentage"]) == 4)
                                 {
                                     Taxable4 += SalesAmount; Tax4 += Fun.setValue(Rows[i]["VATTaxAmount"].ToString());
                                 }
-                                else if (Convert.ToInt16(Rows[i]["VatPercentage"]) == 5)
+                                else if (Convert.ToDouble(Rows[i]["VatPercentage"]) == 5)
                                 {
                                     Taxable5 += SalesAmount; Tax5 += Fun.setValue(Rows[i]["VATTaxAmount"].ToString());
                                 }
-                                else if (Convert.ToInt16(Rows[i]["VatPercentage"]) == 5.5)
+                                else if (Convert.ToDouble(Rows[i]["VatPercentage"]) == 5.5)
                                 {
                                     Taxable55 += SalesAmount; Tax55 += Fun.setValue(Rows[i]["VATTaxAmount"].ToString());
                                 }
-                                else if (Convert.ToInt16(Rows[i]["VatPercentage"]) == 6)
+                                else if (Convert.ToDouble(Rows[i]["VatPercentage"]) == 6)
                                 {
                                     Taxable6 += SalesAmount; Tax6 += Fun.setValue(Rows[i]["VATTaxAmount"].ToString());
                                 }
-                                else if (Convert.ToInt16(Rows[i]["VatPercentage"]) == 8)
+                                else if (Convert.ToDouble(Rows[i]["VatPercentage"]) == 8)
                                 {
                                     Taxable8 += SalesAmount; Tax8 += Fun.setValue(Rows[i]["VATTaxAmount"].ToString());
                                 }
-                                else if (Convert.ToInt16(Rows[i]["VatPercentage"]) == 10)
+                                else if (Convert.ToDouble(Rows[i]["VatPercentage"]) == 10)
                                 {
                                     Taxable10 += SalesAmount; Tax10 += Fun.setValue(Rows[i]["VATTaxAmount"].ToString());
                                 }
-                                else if (Convert.ToInt16(Rows[i]["VatPercentage"]) == 25)
+                                else if (Convert.ToDouble(Rows[i]["VatPercentage"]) == 25)
                                 {
                                     Taxable25 += SalesAmount; Tax25 += Fun.setValue(Rows[i]["VATTaxAmount"].ToString());
                                 }
@@ -199,31 +199,31 @@ namespace AuditNew
 
                             if (Rows[i]["CompType"].ToString() != "Retailer")
                             {
-                                if (Convert.ToInt16(Rows[i]["VatPercentage"]) == 4)
+                                if (Convert.ToDouble(Rows[i]["VatPercentage"]) == 4)
                                 {
                                     Taxable4 -= SalesAmount; Tax4 -= Fun.setValue(Rows[i]["VATTaxAmount"].ToString());
                                 }
-                                else if (Convert.ToInt16(Rows[i]["VatPercentage"]) == 5)
+                                else if (Convert.ToDouble(Rows[i]["VatPercentage"]) == 5)
                                 {
                                     Taxable5 -= SalesAmount; Tax5 -= Fun.setValue(Rows[i]["VATTaxAmount"].ToString());
                                 }
-                                else if (Convert.ToInt16(Rows[i]["VatPercentage"]) == 5.5)
+                                else if (Convert.ToDouble(Rows[i]["VatPercentage"]) == 5.5)
                                 {
                                     Taxable55 -= SalesAmount; Tax55 -= Fun.setValue(Rows[i]["VATTaxAmount"].ToString());
                                 }
-                                else if (Convert.ToInt16(Rows[i]["VatPercentage"]) == 6)
+                                else if (Convert.ToDouble(Rows[i]["VatPercentage"]) == 6)
                                 {
                                     Taxable6 -= SalesAmount; Tax6 -= Fun.setValue(Rows[i]["VATTaxAmount"].ToString());
                                 }
-                                else if (Convert.ToInt16(Rows[i]["VatPercentage"]) == 8)
+                                else if (Convert.ToDouble(Rows[i]["VatPercentage"]) == 8)
                                 {
                                     Taxable8 -= SalesAmount; Tax8 -= Fun.setValue(Rows[i]["VATTaxAmount"].ToString());
                                 }
-                                else if (Convert.ToInt16(Rows[i]["VatPercentage"]) == 10)
+                                else if (Convert.ToDouble(Rows[i]["VatPercentage"]) == 10)
                                 {
                                     Taxable10 -= SalesAmount; Tax10 -= Fun.setValue(Rows[i]["VATTaxAmount"].ToString());
                                 }
-                                else if (Convert.ToInt16(Rows[i]["VatPercentage"]) == 25)
+                                else if (Convert.ToDouble(Rows[i]["VatPercentage"]) == 25)
                                 {
                                     Taxable25 -= SalesAmount; Tax25 -= Fun.setValue(Rows[i]["VATTaxAmount"].ToString());
                                 }
@@ -285,31 +285,31 @@ namespace AuditNew
 
                             if (Rows[i]["CompType"].ToString() != "Retailer")
                             {
-                                if (Convert.ToInt16(Rows[i]["VatPercentage"]) == 4)
+                                if (Convert.ToDouble(Rows[i]["VatPercentage"]) == 4)
                                 {
                                     Taxable4R += SalesAmountR; Tax4R += Fun.setValue(Rows[i]["VATTaxAmount"].ToString());
                                 }
-                                else if (Convert.ToInt16(Rows[i]["VatPercentage"]) == 5)
+                                else if (Convert.ToDouble(Rows[i]["VatPercentage"]) == 5)
                                 {
                                     Taxable5R += SalesAmountR; Tax5R += Fun.setValue(Rows[i]["VATTaxAmount"].ToString());
                                 }
-                                else if (Convert.ToInt16(Rows[i]["VatPercentage"]) == 5.5)
+                                else if (Convert.ToDouble(Rows[i]["VatPercentage"]) == 5.5)
                                 {
                                     Taxable55R += SalesAmountR; Tax55R += Fun.setValue(Rows[i]["VATTaxAmount"].ToString());
                                 }
-                                else if (Convert.ToInt16(Rows[i]["VatPercentage"]) == 6)
+                                else if (Convert.ToDouble(Rows[i]["VatPercentage"]) == 6)
                                 {
                                     Taxable6R += SalesAmountR; Tax6R += Fun.setValue(Rows[i]["VATTaxAmount"].ToString());
                                 }
-                                else if (Convert.ToInt16(Rows[i]["VatPercentage"]) == 8)
+                                else if (Convert.ToDouble(Rows[i]["VatPercentage"]) == 8)
                                 {
                                     Taxable8R += SalesAmountR; Tax8R += Fun.setValue(Rows[i]["VATTaxAmount"].ToString());
                                 }
-                                else if (Convert.ToInt16(Rows[i]["VatPercentage"]) == 10)
+                                else if (Convert.ToDouble(Rows[i]["VatPercentage"]) == 10)
                                 {
                                     Taxable10R += SalesAmountR; Tax10R += Fun.setValue(Rows[i]["VATTaxAmount"].ToString());
                                 }
-                                else if (Convert.ToInt16(Rows[i]["VatPercentage"]) == 25)
+                                else if (Convert.ToDouble(Rows[i]["VatPercentage"]) == 25)
                                 {
                                     Taxable25R += SalesAmountR; Tax25R += Fun.setValue(Rows[i]["VATTaxAmount"].ToString());
                                 }
@@ -362,31 +362,31 @@ namespace AuditNew
 
                             if (Rows[i]["CompType"].ToString() != "Retailer")
                             {
-                                if (Convert.ToInt16(Rows[i]["VatPercentage"]) == 4)
+                                if (Convert.ToDouble(Rows[i]["VatPercentage"]) == 4)
                                 {
                                     Taxable4R -= SalesAmountR; Tax4R -= Fun.setValue(Rows[i]["VATTaxAmount"].ToString());
                                 }
-                                else if (Convert.ToInt16(Rows[i]["VatPercentage"]) == 5)
+                                else if (Convert.ToDouble(Rows[i]["VatPercentage"]) == 5)
                                 {
                                     Taxable5R -= SalesAmountR; Tax5R -= Fun.setValue(Rows[i]["VATTaxAmount"].ToString());
                                 }
-                                else if (Convert.ToInt16(Rows[i]["VatPercentage"]) == 5.5)
+                                else if (Convert.ToDouble(Rows[i]["VatPercentage"]) == 5.5)
                                 {
                                     Taxable55R -= SalesAmountR; Tax55R -= Fun.setValue(Rows[i]["VATTaxAmount"].ToString());
                                 }
-                                else if (Convert.ToInt16(Rows[i]["VatPercentage"]) == 6)
+                                else if (Convert.ToDouble(Rows[i]["VatPercentage"]) == 6)
                                 {
                                     Taxable6R -= SalesAmountR; Tax6R -= Fun.setValue(Rows[i]["VATTaxAmount"].ToString());
                                 }
-                                else if (Convert.ToInt16(Rows[i]["VatPercentage"]) == 8)
+                                else if (Convert.ToDouble(Rows[i]["VatPercentage"]) == 8)
                                 {
                                     Taxable8R -= SalesAmountR; Tax8R -= Fun.setValue(Rows[i]["VATTaxAmount"].ToString());
                                 }
-                                else if (Convert.ToInt16(Rows[i]["VatPercentage"]) == 10)
+                                else if (Convert.ToDouble(Rows[i]["VatPercentage"]) == 10)
                                 {
                                     Taxable10R -= SalesAmountR; Tax10R -= Fun.setValue(Rows[i]["VATTaxAmount"].ToString());
                                 }
-                                else if (Convert.ToInt16(Rows[i]["VatPercentage"]) == 25)
+                                else if (Convert.ToDouble(Rows[i]["VatPercentage"]) == 25)
                                 {
                                     Taxable25R -= SalesAmountR; Tax25R -= Fun.setValue(Rows[i]["VATTaxAmount"].ToString());
                                 }
@@ -519,9 +519,9 @@ namespace AuditNew
                     Rows = dt.Select("(entrytype='SALESMEDICINE1ST' or entrytype='SALESTAXABLE' or entrytype='SALESMS' or entrytype='SALESEC') and CMasterID=" + Convert.ToInt32(frmPart1New.rsAnnualCombined.Rows[0]["CMasterID"]));
                     for (i = 0; i < Rows.Length; i++)
                     {
-                        // Whole rates compare through Int16 and fractional rates through double. A
-                        // rate outside the listed values is not counted anywhere.
-                        if (Convert.ToInt16(Rows[i]["VATPercentage"]) == 1)
+                        // Rates up to 13.5 compare as doubles, so 12.5 and 1.5 reach their own tests;
+                        // 15 and 20 through Int16. A rate outside the listed values is not counted.
+                        if (Convert.ToDouble(Rows[i]["VATPercentage"]) == 1)
                         {
                             if (Rows[i]["SUbENtryType"].ToString() != "RETURN")
                             { Taxable1 += Fun.setValue(Rows[i]["NetSalesAMount"].ToString()); Tax1 += Fun.setValue(Rows[i]["VATTaxAmount"].ToString()); }
@@ -537,63 +537,63 @@ namespace AuditNew
                             { Taxable15 -= Fun.setValue(Rows[i]["NetSalesAMount"].ToString()); Tax15 -= Fun.setValue(Rows[i]["VATTaxAmount"].ToString()); }
                         }
 
-                        else if (Convert.ToInt16(Rows[i]["VATPercentage"]) == 2)
+                        else if (Convert.ToDouble(Rows[i]["VATPercentage"]) == 2)
                         {
                             if (Rows[i]["SUbENtryType"].ToString() != "RETURN")
                             { Taxable2 += Fun.setValue(Rows[i]["NetSalesAMount"].ToString()); Tax2 += Fun.setValue(Rows[i]["VATTaxAmount"].ToString()); }
                             else
                             { Taxable2 -= Fun.setValue(Rows[i]["NetSalesAMount"].ToString()); Tax2 -= Fun.setValue(Rows[i]["VATTaxAmount"].ToString()); }
                         }
-                        else if (Convert.ToInt16(Rows[i]["VATPercentage"]) == 3)
+                        else if (Convert.ToDouble(Rows[i]["VATPercentage"]) == 3)
                         {
                             if (Rows[i]["SUbENtryType"].ToString() != "RETURN")
                             { Taxable3 += Fun.setValue(Rows[i]["NetSalesAMount"].ToString()); Tax3 += Fun.setValue(Rows[i]["VATTaxAmount"].ToString()); }
                             else
                             { Taxable3 -= Fun.setValue(Rows[i]["NetSalesAMount"].ToString()); Tax3 -= Fun.setValue(Rows[i]["VATTaxAmount"].ToString()); }
                         }
-                        else if (Convert.ToInt16(Rows[i]["VATPercentage"]) == 4)
+                        else if (Convert.ToDouble(Rows[i]["VATPercentage"]) == 4)
                         {
                             if (Rows[i]["SUbENtryType"].ToString() != "RETURN")
                             { Taxable4 += Fun.setValue(Rows[i]["NetSalesAMount"].ToString()); Tax4 += Fun.setValue(Rows[i]["VATTaxAmount"].ToString()); }
                             else
                             { Taxable4 -= Fun.setValue(Rows[i]["NetSalesAMount"].ToString()); Tax4 -= Fun.setValue(Rows[i]["VATTaxAmount"].ToString()); }
                         }
-                        else if (Convert.ToInt16(Rows[i]["VATPercentage"]) == 5)
+                        else if (Convert.ToDouble(Rows[i]["VATPercentage"]) == 5)
                         {
                             if (Rows[i]["SUbENtryType"].ToString() != "RETURN")
                             { Taxable5 += Fun.setValue(Rows[i]["NetSalesAMount"].ToString()); Tax5 += Fun.setValue(Rows[i]["VATTaxAmount"].ToString()); }
                             else
                             { Taxable5 -= Fun.setValue(Rows[i]["NetSalesAMount"].ToString()); Tax5 -= Fun.setValue(Rows[i]["VATTaxAmount"].ToString()); }
                         }
-                        else if (Convert.ToInt16(Rows[i]["VATPercentage"]) == 5.5)
+                        else if (Convert.ToDouble(Rows[i]["VATPercentage"]) == 5.5)
                         {
                             if (Rows[i]["SUbENtryType"].ToString() != "RETURN")
                             { Taxable55 += Fun.setValue(Rows[i]["NetSalesAMount"].ToString()); Tax55 += Fun.setValue(Rows[i]["VATTaxAmount"].ToString()); }
                             else
                             { Taxable55 -= Fun.setValue(Rows[i]["NetSalesAMount"].ToString()); Tax55 -= Fun.setValue(Rows[i]["VATTaxAmount"].ToString()); }
                         }
-                        else if (Convert.ToInt16(Rows[i]["VATPercentage"]) == 6)
+                        else if (Convert.ToDouble(Rows[i]["VATPercentage"]) == 6)
                         {
                             if (Rows[i]["SUbENtryType"].ToString() != "RETURN")
                             { Taxable6 += Fun.setValue(Rows[i]["NetSalesAMount"].ToString()); Tax6 += Fun.setValue(Rows[i]["VATTaxAmount"].ToString()); }
                             else
                             { Taxable6 -= Fun.setValue(Rows[i]["NetSalesAMount"].ToString()); Tax6 -= Fun.setValue(Rows[i]["VATTaxAmount"].ToString()); }
                         }
-                        else if (Convert.ToInt16(Rows[i]["VATPercentage"]) == 8)
+                        else if (Convert.ToDouble(Rows[i]["VATPercentage"]) == 8)
                         {
                             if (Rows[i]["SUbENtryType"].ToString() != "RETURN")
                             { Taxable8 += Fun.setValue(Rows[i]["NetSalesAMount"].ToString()); Tax8 += Fun.setValue(Rows[i]["VATTaxAmount"].ToString()); }
                             else
                             { Taxable8 -= Fun.setValue(Rows[i]["NetSalesAMount"].ToString()); Tax8 -= Fun.setValue(Rows[i]["VATTaxAmount"].ToString()); }
                         }
-                        else if (Convert.ToInt16(Rows[i]["VATPercentage"]) == 10)
+                        else if (Convert.ToDouble(Rows[i]["VATPercentage"]) == 10)
                         {
                             if (Rows[i]["SUbENtryType"].ToString() != "RETURN")
                             { Taxable10 += Fun.setValue(Rows[i]["NetSalesAMount"].ToString()); Tax10 += Fun.setValue(Rows[i]["VATTaxAmount"].ToString()); }
                             else
                             { Taxable10 -= Fun.setValue(Rows[i]["NetSalesAMount"].ToString()); Tax10 -= Fun.setValue(Rows[i]["VATTaxAmount"].ToString()); }
                         }
-                        else if (Convert.ToInt16(Rows[i]["VATPercentage"]) == 25)
+                        else if (Convert.ToDouble(Rows[i]["VATPercentage"]) == 25)
                         {
                             if (Rows[i]["SUbENtryType"].ToString() != "RETURN")
                             { Taxable25 += Fun.setValue(Rows[i]["NetSalesAMount"].ToString()); Tax25 += Fun.setValue(Rows[i]["VATTaxAmount"].ToString()); }
@@ -633,7 +633,7 @@ namespace AuditNew
                     Rows = dt.Select("(entrytype='SALESMEDICINE1ST' or entrytype='SALESTAXABLE' or entrytype='SALESMS' or entrytype='SALESEC') and CMasterID=" + Convert.ToInt32(frmPart1New.rsAnnualCombinedReturn.Rows[0]["CMasterID"]));
                     for (i = 0; i < Rows.Length; i++)
                     {
-                        if (Convert.ToInt16(Rows[i]["VATPercentage"]) == 1)
+                        if (Convert.ToDouble(Rows[i]["VATPercentage"]) == 1)
                         {
                             if (Rows[i]["SUbENtryType"].ToString() != "RETURN")
                             { Taxable1R += Fun.setValue(Rows[i]["NetSalesAMount"].ToString()); Tax1R += Fun.setValue(Rows[i]["VATTaxAmount"].ToString()); }
@@ -649,35 +649,35 @@ namespace AuditNew
                             { Taxable15R -= Fun.setValue(Rows[i]["NetSalesAMount"].ToString()); Tax15R -= Fun.setValue(Rows[i]["VATTaxAmount"].ToString()); }
                         }
 
-                        else if (Convert.ToInt16(Rows[i]["VATPercentage"]) == 2)
+                        else if (Convert.ToDouble(Rows[i]["VATPercentage"]) == 2)
                         {
                             if (Rows[i]["SUbENtryType"].ToString() != "RETURN")
                             { Taxable2R += Fun.setValue(Rows[i]["NetSalesAMount"].ToString()); Tax2R += Fun.setValue(Rows[i]["VATTaxAmount"].ToString()); }
                             else
                             { Taxable2R -= Fun.setValue(Rows[i]["NetSalesAMount"].ToString()); Tax2R -= Fun.setValue(Rows[i]["VATTaxAmount"].ToString()); }
                         }
-                        else if (Convert.ToInt16(Rows[i]["VATPercentage"]) == 3)
+                        else if (Convert.ToDouble(Rows[i]["VATPercentage"]) == 3)
                         {
                             if (Rows[i]["SUbENtryType"].ToString() != "RETURN")
                             { Taxable3R += Fun.setValue(Rows[i]["NetSalesAMount"].ToString()); Tax3R += Fun.setValue(Rows[i]["VATTaxAmount"].ToString()); }
                             else
                             { Taxable3R -= Fun.setValue(Rows[i]["NetSalesAMount"].ToString()); Tax3R -= Fun.setValue(Rows[i]["VATTaxAmount"].ToString()); }
                         }
-                        else if (Convert.ToInt16(Rows[i]["VATPercentage"]) == 4)
+                        else if (Convert.ToDouble(Rows[i]["VATPercentage"]) == 4)
                         {
                             if (Rows[i]["SUbENtryType"].ToString() != "RETURN")
                             { Taxable4R += Fun.setValue(Rows[i]["NetSalesAMount"].ToString()); Tax4R += Fun.setValue(Rows[i]["VATTaxAmount"].ToString()); }
                             else
                             { Taxable4R -= Fun.setValue(Rows[i]["NetSalesAMount"].ToString()); Tax4R -= Fun.setValue(Rows[i]["VATTaxAmount"].ToString()); }
                         }
-                        else if (Convert.ToInt16(Rows[i]["VATPercentage"]) == 5)
+                        else if (Convert.ToDouble(Rows[i]["VATPercentage"]) == 5)
                         {
                             if (Rows[i]["SUbENtryType"].ToString() != "RETURN")
                             { Taxable5R += Fun.setValue(Rows[i]["NetSalesAMount"].ToString()); Tax5R += Fun.setValue(Rows[i]["VATTaxAmount"].ToString()); }
                             else
                             { Taxable5R -= Fun.setValue(Rows[i]["NetSalesAMount"].ToString()); Tax5R -= Fun.setValue(Rows[i]["VATTaxAmount"].ToString()); }
                         }
-                        else if (Convert.ToInt16(Rows[i]["VATPercentage"]) == 5.5)
+                        else if (Convert.ToDouble(Rows[i]["VATPercentage"]) == 5.5)
                         {
                             if (Rows[i]["SUbENtryType"].ToString() != "RETURN")
                             { Taxable55R += Fun.setValue(Rows[i]["NetSalesAMount"].ToString()); Tax55R += Fun.setValue(Rows[i]["VATTaxAmount"].ToString()); }
@@ -685,28 +685,28 @@ namespace AuditNew
                             { Taxable5R -= Fun.setValue(Rows[i]["NetSalesAMount"].ToString()); Tax5R -= Fun.setValue(Rows[i]["VATTaxAmount"].ToString()); }
                         }
 
-                        else if (Convert.ToInt16(Rows[i]["VATPercentage"]) == 6)
+                        else if (Convert.ToDouble(Rows[i]["VATPercentage"]) == 6)
                         {
                             if (Rows[i]["SUbENtryType"].ToString() != "RETURN")
                             { Taxable6R += Fun.setValue(Rows[i]["NetSalesAMount"].ToString()); Tax6R += Fun.setValue(Rows[i]["VATTaxAmount"].ToString()); }
                             else
                             { Taxable6R -= Fun.setValue(Rows[i]["NetSalesAMount"].ToString()); Tax6R -= Fun.setValue(Rows[i]["VATTaxAmount"].ToString()); }
                         }
-                        else if (Convert.ToInt16(Rows[i]["VATPercentage"]) == 8)
+                        else if (Convert.ToDouble(Rows[i]["VATPercentage"]) == 8)
                         {
                             if (Rows[i]["SUbENtryType"].ToString() != "RETURN")
                             { Taxable8R += Fun.setValue(Rows[i]["NetSalesAMount"].ToString()); Tax8R += Fun.setValue(Rows[i]["VATTaxAmount"].ToString()); }
                             else
                             { Taxable8R -= Fun.setValue(Rows[i]["NetSalesAMount"].ToString()); Tax8R -= Fun.setValue(Rows[i]["VATTaxAmount"].ToString()); }
                         }
-                        else if (Convert.ToInt16(Rows[i]["VATPercentage"]) == 10)
+                        else if (Convert.ToDouble(Rows[i]["VATPercentage"]) == 10)
                         {
                             if (Rows[i]["SUbENtryType"].ToString() != "RETURN")
                             { Taxable10R += Fun.setValue(Rows[i]["NetSalesAMount"].ToString()); Tax10R += Fun.setValue(Rows[i]["VATTaxAmount"].ToString()); }
                             else
                             { Taxable10R -= Fun.setValue(Rows[i]["NetSalesAMount"].ToString()); Tax10R -= Fun.setValue(Rows[i]["VATTaxAmount"].ToString()); }
                         }
-                        else if (Convert.ToInt16(Rows[i]["VATPercentage"]) == 25)
+                        else if (Convert.ToDouble(Rows[i]["VATPercentage"]) == 25)
                         {
                             if (Rows[i]["SUbENtryType"].ToString() != "RETURN")
                             { Taxable25R += Fun.setValue(Rows[i]["NetSalesAMount"].ToString()); Tax25R += Fun.setValue(Rows[i]["VATTaxAmount"].ToString()); }
@@ -1086,7 +1086,7 @@ namespace AuditNew
                             PurchaseRDURDTF_III += Fun.setValue(Rows[i]["NetPurchaseAmount"].ToString());
                         }
 
-                        else if (Convert.ToInt16(Rows[i]["VatPercentage"]) == 0)
+                        else if (Convert.ToDouble(Rows[i]["VatPercentage"]) == 0)
                         {
                             PurchaseNotLiableforSetoff_III = PurchaseNotLiableforSetoff_III + Fun.setValue(Rows[i]["GrossPurchaseAmount"].ToString()) - Fun.setValue(Rows[i]["ExemptedPPEC"].ToString());
                         }
@@ -1104,7 +1104,7 @@ namespace AuditNew
                             PurchaseRDURDTF_IIIReturn += Fun.setValue(Rows[i]["NetPurchaseAmount"].ToString());
                         }
 
-                        else if (Convert.ToInt16(Rows[i]["VatPercentage"]) == 0)
+                        else if (Convert.ToDouble(Rows[i]["VatPercentage"]) == 0)
                         {
                             PurchaseNotLiableforSetoff_IIIReturn = PurchaseNotLiableforSetoff_IIIReturn + Fun.setValue(Rows[i]["GrossPurchaseAmount"].ToString()) - Fun.setValue(Rows[i]["ExemptedPPEC"].ToString());
                         }
