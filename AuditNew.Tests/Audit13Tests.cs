@@ -269,6 +269,24 @@ public class Audit13Tests : IDisposable
     }
 
     /// <summary>
+    /// A Schedule III dealer whose first-half return holds a retailer's composition sale at
+    /// 12.5%, the rate stored as text, and its return: the audit is saved with no error shown.
+    /// </summary>
+    [Fact]
+    public void ScheduleIIIRetailerSalesAtTwelveAndAHalfPercentAreSavedWithoutAnError()
+    {
+        Dealer(challanType: "233");
+        TestSupport.Exec("update CMaster set RetailerTaxPercentage = 0");
+        TestSupport.Exec("update CMaster set Half = 1, Consider = 1 where CMasterID = 3");
+        Row("CDetail", "CMasterID", 3, "EntryType", "SALESCOMPOSITION", "SubEntryType", "BASIC", "CompType", "Retailer", "VATPErcentage", "12.5", "NetSalesAmount", 5000);
+        Row("CDetail", "CMasterID", 3, "EntryType", "SALESCOMPOSITION", "SubEntryType", "RETURN", "CompType", "Retailer", "VATPErcentage", "12.5", "NetSalesAmount", 1000);
+        AddAudit();
+
+        NoErrorShown();
+        Assert.Single(Rows("part1new13", AuditId()).Rows);
+    }
+
+    /// <summary>
     /// An exempted 25% sale of a Schedule IV dealer with a PercentageEOD share, in the books and
     /// in the return as filed: 25% has no exempted line, so each side's whole sale and tax stay on
     /// the 25% line of the other sales.

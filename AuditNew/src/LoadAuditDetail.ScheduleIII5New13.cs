@@ -791,11 +791,11 @@ namespace AuditNew
                                 {
                                     retailerExcluded1 = retailerExcluded1 + Fun.setValue(dr[i]["NetSalesAmount"].ToString());
                                 }
-                                else if (System.Convert.ToInt16(dr[i]["VatPercentage"]) == 0)
+                                else if (System.Convert.ToDouble(dr[i]["VatPercentage"]) == 0)
                                 {
                                     retailerAmount0 = retailerAmount0 + Fun.setValue(dr[i]["NetSalesAmount"].ToString());
                                 }
-                                else if (System.Convert.ToInt16(dr[i]["VatPercentage"]) == 4)
+                                else if (System.Convert.ToDouble(dr[i]["VatPercentage"]) == 4)
                                 {
                                     retailerAmount4 = retailerAmount4 + Fun.setValue(dr[i]["NetSalesAmount"].ToString());
                                 }
@@ -813,11 +813,11 @@ namespace AuditNew
                                 {
                                     retailerExcluded1 = retailerExcluded1 - Fun.setValue(dr[i]["NetSalesAmount"].ToString());
                                 }
-                                else if (System.Convert.ToInt16(dr[i]["VatPercentage"]) == 0)
+                                else if (System.Convert.ToDouble(dr[i]["VatPercentage"]) == 0)
                                 {
                                     retailerAmount0 = retailerAmount0 - Fun.setValue(dr[i]["NetSalesAmount"].ToString());
                                 }
-                                else if (System.Convert.ToInt16(dr[i]["VatPercentage"]) == 4)
+                                else if (System.Convert.ToDouble(dr[i]["VatPercentage"]) == 4)
                                 {
                                     retailerAmount4 = retailerAmount4 - Fun.setValue(dr[i]["NetSalesAmount"].ToString());
                                 }
@@ -912,11 +912,11 @@ namespace AuditNew
                                 {
                                     retailerExcluded2 = retailerExcluded2 + Fun.setValue(dr[i]["NetSalesAmount"].ToString());
                                 }
-                                else if (System.Convert.ToInt16(dr[i]["VatPercentage"]) == 0)
+                                else if (System.Convert.ToDouble(dr[i]["VatPercentage"]) == 0)
                                 {
                                     retailerAmount0 = retailerAmount0 + Fun.setValue(dr[i]["NetSalesAmount"].ToString());
                                 }
-                                else if (System.Convert.ToInt16(dr[i]["VatPercentage"]) == 4)
+                                else if (System.Convert.ToDouble(dr[i]["VatPercentage"]) == 4)
                                 {
                                     retailerAmount4 = retailerAmount4 + Fun.setValue(dr[i]["NetSalesAmount"].ToString());
                                 }
@@ -934,11 +934,11 @@ namespace AuditNew
                                 {
                                     retailerExcluded2 = retailerExcluded2 - Fun.setValue(dr[i]["NetSalesAmount"].ToString());
                                 }
-                                else if (System.Convert.ToInt16(dr[i]["VatPercentage"]) == 0)
+                                else if (System.Convert.ToDouble(dr[i]["VatPercentage"]) == 0)
                                 {
                                     retailerAmount0 = retailerAmount0 - Fun.setValue(dr[i]["NetSalesAmount"].ToString());
                                 }
-                                else if (System.Convert.ToInt16(dr[i]["VatPercentage"]) == 4)
+                                else if (System.Convert.ToDouble(dr[i]["VatPercentage"]) == 4)
                                 {
                                     retailerAmount4 = retailerAmount4 - Fun.setValue(dr[i]["NetSalesAmount"].ToString());
                                 }
