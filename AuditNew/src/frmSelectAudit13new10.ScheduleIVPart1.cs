@@ -112,9 +112,9 @@ namespace AuditNew
                             if (foundRows[i]["subEntryTYpe"].ToString() == "BASIC")
                             {
                                 // The 12.5 test has to come before the Convert.ToInt16 tests.
-                                // Convert.ToInt16 rounds half to even, so 12.5 becomes 12 and
-                                // could never be matched as a whole number. In the same way, a
-                                // rate such as 4.4 rounds to 4 and is counted in the 4% bucket.
+                                // The rate is text, and Convert.ToInt16 throws on "12.5" rather
+                                // than rounding it. In the same way, a rate such as 4.4 throws
+                                // here and is counted in no bucket.
                                 if (Convert.ToDouble(foundRows[i]["VATPErcentage"]) == 12.5)
                                 {
                                     // Non-exempted basic rows add their full amounts to the bucket
