@@ -393,13 +393,9 @@ public class Audit10Tests : IDisposable
         Assert.DoesNotContain(TestSupport.Messages, m => m.StartsWith("Description"));
     }
 
-    [Fact]
-    public void ScheduleI_GridTakesARowAfterAFilledOneAndSavesNoBlankLine()
+    /// <summary>Schedule I in Edit: its first grid opened with one typed line, 5% on 1000 taxable, 1200 audited.</summary>
+    static DataGridView TypeRateLine(frmSch1New sch)
     {
-        Dealer();
-        Mdi();
-        long id = AddAudit();
-        frmSch1New sch = Open(new frmSch1New());
         sch.EditRecord();
         Click(sch, "_cmd_0_Click");
         DataGridView grid = Get<DataGridView>(sch, "Datagrid");
@@ -412,6 +408,17 @@ public class Audit10Tests : IDisposable
             grid.CurrentCell.Value = cell[1];
             Call(sch, "Datagrid_CellValidated", grid, new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, 0));
         }
+        return grid;
+    }
+
+    [Fact]
+    public void ScheduleI_GridTakesARowAfterAFilledOneAndSavesNoBlankLine()
+    {
+        Dealer();
+        Mdi();
+        long id = AddAudit();
+        frmSch1New sch = Open(new frmSch1New());
+        DataGridView grid = TypeRateLine(sch);
         Click(sch, "addNewRowToolStripMenuItem_Click");     // left blank
         Assert.Equal(2, grid.Rows.Count);
         Click(sch, "btnOk_Click_1");
@@ -430,17 +437,7 @@ public class Audit10Tests : IDisposable
         AddAudit();
         frmSch1New sch = Open(new frmSch1New());
         TestSupport.Exec("create trigger refuse before insert on AuditDetails09new begin select raise(abort, 'line refused'); end");
-        sch.EditRecord();
-        Click(sch, "_cmd_0_Click");
-        DataGridView grid = Get<DataGridView>(sch, "Datagrid");
-        grid.Rows.Clear();
-        grid.Rows.Add();
-        foreach (string[] cell in new[] { new[] { "RATE", "5" }, new[] { "TAXABLE", "1000" }, new[] { "TAXABLE1", "1200" } })
-        {
-            grid.CurrentCell = grid.Rows[0].Cells[cell[0]];
-            grid.CurrentCell.Value = cell[1];
-            Call(sch, "Datagrid_CellValidated", grid, new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, 0));
-        }
+        TypeRateLine(sch);
         Click(sch, "btnOk_Click_1");
         TestSupport.Messages.Clear();
         sch.SaveRecord();
