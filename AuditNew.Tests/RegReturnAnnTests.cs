@@ -621,6 +621,23 @@ public class RegReturnAnnTests : IDisposable
         });
     }
 
+    /// <summary>Invalid TIN marks each line whose TIN fails with code 1 once, however many lines fail.</summary>
+    [Fact]
+    public void EachInvalidTinIsMarkedOnce()
+    {
+        frmRegReturnAnn form = Open();
+        AddReturn(form);
+        InAnnexure(form, "btnSalesAnn", () =>
+        {
+            EnterLine(form, "12345", "1000", "50");
+            EnterLine(form, "67890", "500", "25");
+            Get<CheckBox>(form, "chkTIN").Checked = true;
+            DataGridView grid = Get<DataGridView>(form, "Dgv");
+            Assert.Equal("1", grid[5, 0].Value);
+            Assert.Equal("1", grid[5, 1].Value);
+        });
+    }
+
     [Fact]
     public void TheBlankTemplateIsCopiedForTheDealer()
     {

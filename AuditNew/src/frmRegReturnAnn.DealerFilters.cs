@@ -225,10 +225,11 @@ namespace AuditNew
                                             bln = valid.ValidateTINNo(Dgv.Rows[i].Cells["TINCUSTOMER"].Value.ToString());
                                             if (bln == false)
                                             {
-                                                // Code 1 is appended without a duplicate check, so
-                                                // each invalid row adds another "1" to the shared
-                                                // msg.
-                                                msg = msg + "1";
+                                                // Code 1 leads the codes this row already holds,
+                                                // once, whatever other rows hold.
+                                                msg = Convert.ToString(Dgv.Rows[i].Cells[5].Value);
+                                                if (!(msg.Contains("1")))
+                                                    msg = "1" + msg;
                                                 Dgv.Rows[i].Cells[5].Value = msg;  
                                             }
                                         }
