@@ -638,6 +638,25 @@ public class RegReturnAnnTests : IDisposable
         });
     }
 
+    /// <summary>A line on the suspicious list gets code 2 alone, not the code 1 of another line's invalid TIN.</summary>
+    [Fact]
+    public void ASuspiciousLineGetsOnlyItsOwnCodes()
+    {
+        frmRegReturnAnn form = Open();
+        AddReturn(form);
+        HSSFWorkbook list = Book((4, 2, "27170000097V"));
+        InAnnexure(form, "btnSalesAnn", () =>
+        {
+            EnterLine(form, "12345", "1000", "50");
+            EnterLine(form, "27170000097V", "500", "25");
+            Get<CheckBox>(form, "chkTIN").Checked = true;
+            WithWordForm("Hawala_List.xls", list, () => Get<CheckBox>(form, "chkSuspicious").Checked = true);
+            DataGridView grid = Get<DataGridView>(form, "Dgv");
+            Assert.Equal("1", grid[5, 0].Value);
+            Assert.Equal(",2", grid[5, 1].Value);
+        });
+    }
+
     [Fact]
     public void TheBlankTemplateIsCopiedForTheDealer()
     {

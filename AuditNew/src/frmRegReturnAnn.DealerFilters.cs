@@ -298,17 +298,14 @@ namespace AuditNew
                                 {
                                     VALIDTIN.Visible = true;
                                     
-                                    // msg is a single form-level string shared by every row. The
-                                    // Contains test keeps code 2 from being appended twice, and
-                                    // every matched row gets the whole accumulated string. For
-                                    // example, after a failed TIN check ("1") and a suspicious
-                                    // match, msg is "1,2".
+                                    // Code 2 is added once to the codes this row already
+                                    // holds. For example, a row whose TIN failed ("1") and that
+                                    // is on the list gets "1,2".
+                                    msg = Convert.ToString(Dgv.Rows[j].Cells[5].Value);
                                     if (!(msg.Contains("2")))
                                     {
                                         msg = msg + ",2";
                                     }
-                                    // The flag cell is overwritten with the full msg, not only
-                                    // this list's code.
                                     Dgv.Rows[j].Cells[5].Value = msg;
                                 }
                             }
@@ -377,8 +374,9 @@ namespace AuditNew
                                 {
                                     VALIDTIN.Visible = true;
                                     
-                                    // Code 3 marks a non-filer match. The same no-duplicate rule
-                                    // applies to the shared msg.
+                                    // Code 3 marks a non-filer match, added once to this row's
+                                    // own codes.
+                                    msg = Convert.ToString(Dgv.Rows[j].Cells[5].Value);
                                     if (!(msg.Contains("3")))
                                     {
                                         msg = msg + ",3";
@@ -451,8 +449,9 @@ namespace AuditNew
                                 if (Convert.ToString(Dgv.Rows[j].Cells[0].Value) != "" && (Convert.ToString(Dgv.Rows[j].Cells[0].Value) == (st[a]).ToString()))
                                 {
                                     VALIDTIN.Visible = true;
-                                    // Code 4 marks a short-filer match and is appended to the
-                                    // shared msg once.
+                                    // Code 4 marks a short-filer match and is appended to this
+                                    // row's own codes once.
+                                    msg = Convert.ToString(Dgv.Rows[j].Cells[5].Value);
                                     if (!(msg.Contains("4")))
                                     {
                                         msg = msg + ",4";
@@ -524,7 +523,8 @@ namespace AuditNew
                                 {
                                     VALIDTIN.Visible = true;
                                     // Code 5 marks a cancelled-registration match and is appended
-                                    // to the shared msg once.
+                                    // to this row's own codes once.
+                                    msg = Convert.ToString(Dgv.Rows[j].Cells[5].Value);
                                     if (!(msg.Contains("5")))
                                     {
                                         msg = msg + ",5";
