@@ -657,6 +657,30 @@ public class RegReturnAnnTests : IDisposable
         });
     }
 
+    /// <summary>
+    /// A suspicious first line, with the cursor on the second: the Suspicious Dealers box and the
+    /// Check Dealers button keep the flag column shown and report no "No suspicious dealer.".
+    /// </summary>
+    [Fact]
+    public void ASuspiciousLineOtherThanTheCurrentOneIsShown()
+    {
+        frmRegReturnAnn form = Open();
+        AddReturn(form);
+        HSSFWorkbook list = Book((4, 2, "27000000023V"));
+        InAnnexure(form, "btnSalesAnn", () =>
+        {
+            EnterLine(form, "27000000023V", "1000", "50");
+            EnterLine(form, "27000000012V", "500", "25");
+            DataGridView grid = Get<DataGridView>(form, "Dgv");
+            WithWordForm("Hawala_List.xls", list, () => Get<CheckBox>(form, "chkSuspicious").Checked = true);
+            Assert.True(grid.Columns[5].Visible);
+            WithWordForm("Hawala_List.xls", list, () => Get<Button>(form, "btnChkDealer").PerformClick());
+            Assert.Equal("Suspicious", grid[5, 0].Value);
+            Assert.True(grid.Columns[5].Visible);
+            Assert.DoesNotContain(TestSupport.Messages, m => m.StartsWith("No suspicious dealer"));
+        });
+    }
+
     [Fact]
     public void TheBlankTemplateIsCopiedForTheDealer()
     {

@@ -13,8 +13,7 @@ namespace AuditNew
             try
             {
                 VALIDTIN.Visible = false;
-                // The current row's flag is cleared first, so the check at the end reflects only
-                // this run.
+                // The current row's flag is cleared first, so it shows only this run's result.
                 Dgv.Rows[Dgv.CurrentRow.Index].Cells[5].Value = null;
                 if (Dgv.Rows.Count > 0 && Convert.ToString(Dgv.Rows[0].Cells[0].Value) != "")
                 {
@@ -58,6 +57,7 @@ namespace AuditNew
                         ((Microsoft.Office.Interop.Excel._Workbook)ac.Workbooks[1]).Close(true, missing, missing);
                     ac.Quit();
 
+                    bool found = false;
                     for (int j = 0; Dgv.RowCount > j; j++)
                     {
                         for (int a = 0; st.Length > a; a++)
@@ -68,13 +68,13 @@ namespace AuditNew
                             if (Convert.ToString(Dgv.Rows[j].Cells[0].Value) != "" && (Convert.ToString(Dgv.Rows[j].Cells[0].Value) == (st[a]).ToString()))
                             {
                                 VALIDTIN.Visible = true;
+                                found = true;
                                 Dgv.Rows[j].Cells[5].Value = "Suspicious";
                             }
                         }
                     }
-                    // Only the current row's flag cell decides the message. Other rows may have
-                    // been flagged even when "No suspicious dealer." is shown.
-                    if (Dgv.Rows[Dgv.CurrentRow.Index].Cells[5].Value == null)
+                    // The message is shown, and the column hidden, only when no row matched.
+                    if (!found)
                     {
                         VALIDTIN.Visible = false;
                         MessageBox.Show("No suspicious dealer.", "RenbeVan's Computation Audit");
@@ -288,6 +288,7 @@ namespace AuditNew
                             ((Microsoft.Office.Interop.Excel._Workbook)ac.Workbooks[1]).Close(true, missing, missing);
                         ac.Quit();
 
+                        bool found = false;
                         for (int j = 0; Dgv.RowCount > j; j++)
                         {
                             // Each grid row is compared against every sheet entry, so the work
@@ -297,6 +298,7 @@ namespace AuditNew
                                 if (Convert.ToString(Dgv.Rows[j].Cells[0].Value) != "" && (Convert.ToString(Dgv.Rows[j].Cells[0].Value) == (st[a]).ToString()))
                                 {
                                     VALIDTIN.Visible = true;
+                                    found = true;
                                     
                                     // Code 2 is added once to the codes this row already
                                     // holds. For example, a row whose TIN failed ("1") and that
@@ -310,9 +312,9 @@ namespace AuditNew
                                 }
                             }
                         }
-                        // As in the other checks, only the current row is tested for the "not
-                        // found" message.
-                        if (Dgv.Rows[Dgv.CurrentRow.Index].Cells[5].Value == null)
+                        // The "not found" message, and hiding the column, need no row matched here
+                        // and no code from another check on the current row.
+                        if (!found && Dgv.Rows[Dgv.CurrentRow.Index].Cells[5].Value == null)
                         {
                             VALIDTIN.Visible = false;
                             MessageBox.Show("No suspicious dealer.", "RenbeVan's Computation Audit");
@@ -366,6 +368,7 @@ namespace AuditNew
                             ((Microsoft.Office.Interop.Excel._Workbook)ac.Workbooks[1]).Close(true, missing, missing);
                         ac.Quit();
 
+                        bool found = false;
                         for (int j = 0; Dgv.RowCount > j; j++)
                         {
                             for (int a = 0; st.Length > a; a++)
@@ -373,6 +376,7 @@ namespace AuditNew
                                 if (Convert.ToString(Dgv.Rows[j].Cells[0].Value) != "" && (Convert.ToString(Dgv.Rows[j].Cells[0].Value) == (st[a]).ToString()))
                                 {
                                     VALIDTIN.Visible = true;
+                                    found = true;
                                     
                                     // Code 3 marks a non-filer match, added once to this row's
                                     // own codes.
@@ -385,7 +389,7 @@ namespace AuditNew
                                 }
                             }
                         }
-                        if (Dgv.Rows[Dgv.CurrentRow.Index].Cells[5].Value == null)
+                        if (!found && Dgv.Rows[Dgv.CurrentRow.Index].Cells[5].Value == null)
                         {
                             VALIDTIN.Visible = false;
                             MessageBox.Show("Non Filer dealer not found.", "RenbeVan's MVat Audit");
@@ -442,6 +446,7 @@ namespace AuditNew
                             ((Microsoft.Office.Interop.Excel._Workbook)ac.Workbooks[1]).Close(true, missing, missing);
                         ac.Quit();
 
+                        bool found = false;
                         for (int j = 0; Dgv.RowCount > j; j++)
                         {
                             for (int a = 0; st.Length > a; a++)
@@ -449,6 +454,7 @@ namespace AuditNew
                                 if (Convert.ToString(Dgv.Rows[j].Cells[0].Value) != "" && (Convert.ToString(Dgv.Rows[j].Cells[0].Value) == (st[a]).ToString()))
                                 {
                                     VALIDTIN.Visible = true;
+                                    found = true;
                                     // Code 4 marks a short-filer match and is appended to this
                                     // row's own codes once.
                                     msg = Convert.ToString(Dgv.Rows[j].Cells[5].Value);
@@ -460,7 +466,7 @@ namespace AuditNew
                                 }
                             }
                         }
-                        if (Dgv.Rows[Dgv.CurrentRow.Index].Cells[5].Value == null)
+                        if (!found && Dgv.Rows[Dgv.CurrentRow.Index].Cells[5].Value == null)
                         {
                             VALIDTIN.Visible = false;
                             MessageBox.Show("Short Filer Dealer Not Found.", "RenbeVan's Computation Audit");
@@ -515,6 +521,7 @@ namespace AuditNew
                             ((Microsoft.Office.Interop.Excel._Workbook)ac.Workbooks[1]).Close(true, missing, missing);
                         ac.Quit();
 
+                        bool found = false;
                         for (int j = 0; Dgv.RowCount > j; j++)
                         {
                             for (int a = 0; st.Length > a; a++)
@@ -522,6 +529,7 @@ namespace AuditNew
                                 if (Convert.ToString(Dgv.Rows[j].Cells[0].Value) != "" && (Convert.ToString(Dgv.Rows[j].Cells[0].Value) == (st[a]).ToString()))
                                 {
                                     VALIDTIN.Visible = true;
+                                    found = true;
                                     // Code 5 marks a cancelled-registration match and is appended
                                     // to this row's own codes once.
                                     msg = Convert.ToString(Dgv.Rows[j].Cells[5].Value);
@@ -533,7 +541,7 @@ namespace AuditNew
                                 }
                             }
                         }
-                        if (Dgv.Rows[Dgv.CurrentRow.Index].Cells[5].Value == null)
+                        if (!found && Dgv.Rows[Dgv.CurrentRow.Index].Cells[5].Value == null)
                         {
                             VALIDTIN.Visible = false;
                             MessageBox.Show("No RC Cancelled Dealer Found.", "RenbeVan's Computation Audit");
@@ -715,6 +723,7 @@ namespace AuditNew
                             ((Microsoft.Office.Interop.Excel._Workbook)ac.Workbooks[1]).Close(true, missing, missing);
                         ac.Quit();
 
+                        bool found = false;
                         for (int j = 0; Dgv.RowCount > j; j++)
                         {
                             for (int a = 0; st.Length > a; a++)
@@ -722,13 +731,14 @@ namespace AuditNew
                                 if (Convert.ToString(Dgv.Rows[j].Cells[0].Value) != "" && (Convert.ToString(Dgv.Rows[j].Cells[0].Value) == (st[a]).ToString()))
                                 {
                                     VALIDTIN.Visible = true;
+                                    found = true;
                                     // This writes the fixed text "Suspicious" instead of the coded
                                     // msg, replacing any earlier codes in the cell.
                                     Dgv.Rows[j].Cells[5].Value = "Suspicious";
                                 }
                             }
                         }
-                        if (Dgv.Rows[Dgv.CurrentRow.Index].Cells[5].Value == null)
+                        if (!found)
                         {
                             VALIDTIN.Visible = false;
                             MessageBox.Show("No suspicious dealer.", "RenbeVan's MVat Audit");

@@ -74,6 +74,7 @@ namespace AuditNew
 
                         ExcelApp.Quit();
 
+                        bool found = false;
                         for (int j = 0; Dgv.RowCount > j; j++)
                         {
                             for (int n = 0; st.Length > n; n++)
@@ -84,7 +85,8 @@ namespace AuditNew
                                 if (Convert.ToString(this.Dgv.Rows[j].Cells[0].Value) != "" &&
                                     Convert.ToString(this.Dgv.Rows[j].Cells[0].Value) == this.st[n].ToString())
                                 {
-                                    VALIDTIN.Visible = true;
+                                    VALIDTIN.Visible = true;                                
+                                    found = true;
                                     // A row matched in more than one list keeps the value written
                                     // by the last check that ran, because column 5 is overwritten
                                     // each time.
@@ -94,10 +96,9 @@ namespace AuditNew
                             }
                         }
 
-                        // Only the current row decides the "not found" message and whether
-                        // VALIDTIN is hidden, even when other rows were marked. If the grid has no
-                        // current row, CurrentRow is null and the exception goes to the catch.
-                        if (Dgv.Rows[Dgv.CurrentRow.Index].Cells[5].Value == null)
+                        // The "not found" message is shown, and VALIDTIN hidden, only when no row
+                        // matched this list, whatever column 5 holds from an earlier check.
+                        if (!found)
                         {
                             VALIDTIN.Visible = false;
                             MessageBox.Show("Non Filer dealer not found.", "RenbeVan's MVat Audit");                          
@@ -166,6 +167,7 @@ namespace AuditNew
 
                         ExcelApp.Quit();
 
+                        bool found = false;
                         for (int j = 0; Dgv.RowCount > j; j++)
                         {
                             for (int n = 0; st.Length > n; n++)
@@ -173,7 +175,8 @@ namespace AuditNew
                                 if (Convert.ToString(this.Dgv.Rows[j].Cells[0].Value) != "" &&
                                     Convert.ToString(this.Dgv.Rows[j].Cells[0].Value) == this.st[n].ToString())
                                 {                                   
-                                    VALIDTIN.Visible = true;                                
+                                    VALIDTIN.Visible = true;                                  
+                                    found = true;
                                     // Short filers get the same "Suspicious" mark as non-filers,
                                     // so column 5 does not show which of the two lists matched.
                                     Dgv.Rows[j].Cells[5].Value = "Suspicious"; 
@@ -182,7 +185,7 @@ namespace AuditNew
                             }
                         }
 
-                        if (Dgv.Rows[Dgv.CurrentRow.Index].Cells[5].Value == null)
+                        if (!found)
                         {                            
                             VALIDTIN.Visible = false;
                             MessageBox.Show("Short Filer Dealer Not Found.", "RenbeVan's MVat Audit");                         
@@ -245,6 +248,7 @@ namespace AuditNew
 
                         ExcelApp.Quit();
 
+                        bool found = false;
                         for (int j = 0; Dgv.RowCount > j; j++)
                         {
                             for (int n = 0; st.Length > n; n++)
@@ -252,7 +256,8 @@ namespace AuditNew
                                 if (Convert.ToString(this.Dgv.Rows[j].Cells[0].Value) != "" &&
                                     Convert.ToString(this.Dgv.Rows[j].Cells[0].Value) == this.st[n].ToString())
                                 {                                   
-                                    VALIDTIN.Visible = true;                                  
+                                    VALIDTIN.Visible = true;
+                                    found = true;
                                     // "RC Cancelled" replaces any earlier mark in column 5 for
                                     // this row.
                                     Dgv.Rows[j].Cells[5].Value = "RC Cancelled";                                    
@@ -260,7 +265,7 @@ namespace AuditNew
                             }
                         }
 
-                        if (Dgv.Rows[Dgv.CurrentRow.Index].Cells[5].Value == null)
+                        if (!found)
                         {                            
                             VALIDTIN.Visible = false;
                             MessageBox.Show("No RC Cancelled Dealer Found.", "RenbeVan's Computation Audit");                          
