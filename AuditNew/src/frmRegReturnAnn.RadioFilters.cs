@@ -85,7 +85,7 @@ namespace AuditNew
                                 if (Convert.ToString(this.Dgv.Rows[j].Cells[0].Value) != "" &&
                                     Convert.ToString(this.Dgv.Rows[j].Cells[0].Value) == this.st[n].ToString())
                                 {
-                                    VALIDTIN.Visible = true;                                
+                                    VALIDTIN.Visible = true;
                                     found = true;
                                     // A row matched in more than one list keeps the value written
                                     // by the last check that ran, because column 5 is overwritten
@@ -175,7 +175,7 @@ namespace AuditNew
                                 if (Convert.ToString(this.Dgv.Rows[j].Cells[0].Value) != "" &&
                                     Convert.ToString(this.Dgv.Rows[j].Cells[0].Value) == this.st[n].ToString())
                                 {                                   
-                                    VALIDTIN.Visible = true;                                  
+                                    VALIDTIN.Visible = true;
                                     found = true;
                                     // Short filers get the same "Suspicious" mark as non-filers,
                                     // so column 5 does not show which of the two lists matched.
