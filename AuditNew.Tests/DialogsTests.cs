@@ -193,6 +193,42 @@ public class DialogsTests
         }
     }
 
+    /// <summary>
+    /// After Last in a search of three rows, an advanced search of one row starts again at its
+    /// first row: Previous has nothing before it, First shows that row.
+    /// </summary>
+    [Fact]
+    public void AnAdvancedSearchAfterLastStartsAtItsFirstRow()
+    {
+        TestSupport.FreshDatabase();
+        SaveAudits();
+        AuditForm part1 = OpenForm(new AuditForm());
+        try
+        {
+            part1.FindRecord();
+            frmFind find = Child<frmFind>();
+            ListBox operators = (ListBox)Field(find, "lstOpr");
+            operators.SelectedItem = ">=";
+            find.txtFind.Text = "1";
+            ((Button)Field(find, "btnFind")).PerformClick();
+            find.btntool_Last.PerformClick();
+
+            ((CheckBox)Field(find, "chkAdv")).Checked = true;
+            operators.SelectedItem = "=";
+            ((Button)Field(find, "btnAdd")).PerformClick();
+            ((Button)Field(find, "btnFind")).PerformClick();
+            find.btntool_Prev.PerformClick();
+            find.btntool_First.PerformClick();
+
+            Assert.Equal(new[] { 1, 3, 1 }, part1.Displayed);
+            Assert.Equal("1 / 1", ((Label)Field(find, "lbliRecord")).Text);
+        }
+        finally
+        {
+            mdi.Dispose();
+        }
+    }
+
     [Fact]
     public void FindWithNoMatchSaysSoAndDisplaysNothing()
     {

@@ -136,8 +136,9 @@ namespace AuditNew
                 // ToTable copies the filtered rows. Navigation works on this snapshot until
                 // Dt_temp is assigned again.
                 Dt_temp = RptView.ToTable();
-                // Unlike the single-condition path, i is left as it was and no record is shown
-                // yet. Only the toolbar is enabled here.
+                // As in the single-condition path, i starts again at the first row, but no record
+                // is shown yet. Only the toolbar is enabled here.
+                i = 0;
                 lbliRecord.Text = Convert.ToString(i) + " / " + Convert.ToString(Dt_temp.Rows.Count);
                 toolStrip.Enabled = true;
             }
