@@ -309,6 +309,23 @@ public class ReportsTests : IDisposable
         Assert.Empty(TestSupport.Messages);
     }
 
+    /// <summary>Part 1's items 2 and 3 answered No show their No mark in the 2010-12 layout.</summary>
+    [Fact]
+    public void Form704In2010_12LayoutMarksANoAnswerToItems2And3()
+    {
+        TestSupport.FreshDatabase();
+        files = new ShippedFiles();
+        TestSupport.Exec("insert into Audit13new (auditid, Name, CustomerCode, YearID, tinvat, tincst, ChallanType) values (1, 'Shree Traders', 101, 6, @tin, '', '231')", "@tin", Tin);
+        TestSupport.Exec("insert into part1new13 (auditid, part1_2a_2, part1_2a_3) values (1, 'No', 'No')");
+        TestSupport.Exec("insert into part2new (auditid, Constitution) values (1, 'H.U.F')");
+
+        frmReportShow viewer = ShowForm<frmReportShow>(new frmShowFormAudit { AuditFormFlag = "1.2.1" }, "6");
+
+        ReportDocument rpt = (ReportDocument)viewer.crystalReportViewer1.ReportSource;
+        Assert.False(rpt.ReportDefinition.ReportObjects["Img2No"].ObjectFormat.EnableSuppress);
+        Assert.False(rpt.ReportDefinition.ReportObjects["Img3No"].ObjectFormat.EnableSuppress);
+    }
+
     /// <summary>A saved audit in the oldest layout ("1.2.0"): Audit13new with part1, part2 and schedules I-VI; Part 2's working capital given or left empty.</summary>
     [Theory]
     [InlineData(2, "Two Lac  Rupees ")]

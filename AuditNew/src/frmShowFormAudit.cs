@@ -366,19 +366,19 @@ namespace AuditNew
                 #region COMMENT CODE FOR PART 1 ARROW2 , ARROW3 AND  Schedules
                 CrystalDecisions.CrystalReports.Engine.ReportObject Img2Yes = (CrystalDecisions.CrystalReports.Engine.ReportObject)rpt.ReportDefinition.ReportObjects["Img2Yes"];
                 CrystalDecisions.CrystalReports.Engine.ReportObject Img2No = (CrystalDecisions.CrystalReports.Engine.ReportObject)rpt.ReportDefinition.ReportObjects["Img2No"];
-                // Only one image of each pair is ever changed, so the other keeps whatever
-                // suppression the report file gives it.
+                // The image of the answer given is shown; the other keeps whatever suppression
+                // the report file gives it.
                 if (RptDatl.Rows[0]["part1_2a_2"].ToString() == "Yes")
                     Img2Yes.ObjectFormat.EnableSuppress = false;
-                else
-                    Img2No.ObjectFormat.EnableSuppress = true;
+                else if (RptDatl.Rows[0]["part1_2a_2"].ToString() == "No")
+                    Img2No.ObjectFormat.EnableSuppress = false;
 
                 CrystalDecisions.CrystalReports.Engine.ReportObject Img3Yes = (CrystalDecisions.CrystalReports.Engine.ReportObject)rpt.ReportDefinition.ReportObjects["Img3Yes"];
                 CrystalDecisions.CrystalReports.Engine.ReportObject Img3No = (CrystalDecisions.CrystalReports.Engine.ReportObject)rpt.ReportDefinition.ReportObjects["Img3No"];
                 if (RptDatl.Rows[0]["part1_2a_3"].ToString() == "Yes")
                     Img3Yes.ObjectFormat.EnableSuppress = false;
-                else
-                    Img3No.ObjectFormat.EnableSuppress = true;
+                else if (RptDatl.Rows[0]["part1_2a_3"].ToString() == "No")
+                    Img3No.ObjectFormat.EnableSuppress = false;
                 #endregion
 
 
