@@ -220,13 +220,12 @@ namespace AuditNew
                 RptAdpt.Fill(RptDs, "auditfromto");
                 RptDatl = RptDs.Tables["auditfromto"];
 
-                // The loop runs Count-1 times and always reads row 0, so with N rows the first
-                // period is appended N-1 times; with one row nothing is appended.
-                for (int i = 0; i < RptDs.Tables["auditfromto"].Rows.Count - 1; i++)
+                // Each extra period whose two dates are set is appended once, in date order.
+                for (int i = 0; i < RptDs.Tables["auditfromto"].Rows.Count; i++)
                 {
-                    if (Convert.ToString(RptDs.Tables["auditfromto"].Rows[0]["FromDate"]) != "" && Convert.ToString(RptDs.Tables["auditfromto"].Rows[0]["ToDate"]) != "")
+                    if (Convert.ToString(RptDs.Tables["auditfromto"].Rows[i]["FromDate"]) != "" && Convert.ToString(RptDs.Tables["auditfromto"].Rows[i]["ToDate"]) != "")
                     {
-                        txtFromTo1 = txtFromTo1 + "from" + Convert.ToString(RptDs.Tables["auditfromto"].Rows[0]["Fromdate"]) + "to" + Convert.ToString(RptDs.Tables["auditfromto"].Rows[0]["ToDate"]);
+                        txtFromTo1 = txtFromTo1 + "from" + Convert.ToString(RptDs.Tables["auditfromto"].Rows[i]["Fromdate"]) + "to" + Convert.ToString(RptDs.Tables["auditfromto"].Rows[i]["ToDate"]);
                     }
                 }
             }
