@@ -203,9 +203,7 @@ namespace AuditNew
             {
                 txtFromTo1 = txtFromTo1 + Convert.ToString(recMaster.Tables["audit710"].Rows[0]["RevisedFrom1"]) + "to" + Convert.ToString(recMaster.Tables["audit710"].Rows[0]["RevisedTo1"]);
             }
-            // This third pair is gated on RevisedTo1, not RevisedTo2, so it depends on the second
-            // pair's end date.
-            if (recMaster.Tables["audit710"].Rows[0]["RevisedFrom2"].ToString() != "" && recMaster.Tables["audit710"].Rows[0]["RevisedTo1"].ToString() != "")
+            if (recMaster.Tables["audit710"].Rows[0]["RevisedFrom2"].ToString() != "" && recMaster.Tables["audit710"].Rows[0]["RevisedTo2"].ToString() != "")
             {
                 txtFromTo1 = txtFromTo1 + Convert.ToString(recMaster.Tables["audit710"].Rows[0]["RevisedFrom2"]) + "to" + Convert.ToString(recMaster.Tables["audit710"].Rows[0]["RevisedTo2"]);
             }
