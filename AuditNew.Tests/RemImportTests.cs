@@ -497,6 +497,30 @@ public class RemImportTests : IDisposable
     }
 
     /// <summary>
+    /// A second Form 233 workbook with a word in box 13c (S123) is reported, and its purchases
+    /// read before that cell do not stay in the audit.
+    /// </summary>
+    [Fact]
+    public void AForm233ReturnThatFailsPartWayAddsNothing()
+    {
+        Dealer(10, "Ganesh Builders", "233", "LYLBelow12");
+        frmimportFromRem3 form = HandOver(10, "Ganesh Builders", "233", "Six-monthly");
+        string second = Vat233Half(1);
+        HSSFWorkbook book;
+        using (FileStream f = File.OpenRead(second))
+            book = new HSSFWorkbook(f);
+        book.GetSheetAt(1).GetRow(122).GetCell(18).SetCellValue("nine thousand");
+        using (FileStream f = File.Create(second))
+            book.Write(f);
+        Run(form, Browse(form, 0, Vat233Half(0)), Browse(form, 1, second), Ok(form));
+
+        Assert.Equal(2, TestSupport.Messages.Count);
+        long id = Convert.ToInt64(TestSupport.Query("select auditid from Audit13new where customercode = 10").Rows[0][0]);
+        DataRow purchases = TestSupport.Query("select * from AnnESection1new13 where auditid = " + id).Rows.Cast<DataRow>().Single();
+        Assert.Equal(40000.0, Convert.ToDouble(purchases["netamount"]));
+    }
+
+    /// <summary>
     /// Two six-monthly Form 233 workbooks, each with a tax payment (G156, O156) and no date in row 181.
     /// </summary>
     [Fact]

@@ -28,6 +28,11 @@ namespace AuditNew
             string b = "";
             int c;
             string rate;
+            // The totals, rate lines and annexure counts as they were before this file, put back
+            // in the catch below when the file fails part-way.
+            object[] keptRow = VAT233.Rows.Count == 0 ? null : VAT233.Rows[0].ItemArray;
+            string[][] keptRates = { (string[])TaxRate1.Clone(), (string[])Net1.Clone(), (string[])TaxAmt1.Clone(), (string[])TaxRate2.Clone(), (string[])Net2.Clone(), (string[])TaxAmt2.Clone(), (string[])rate1.Clone(), (string[])Tax1.Clone(), (string[])Amt1.Clone() };
+            int keptPayments = AnnePaymentCurr, keptRAO = AnneRAOCurr;
 
             try
             {
@@ -934,10 +939,13 @@ namespace AuditNew
             catch (Exception ex)
             {
                 // Errors are reported and swallowed, so the caller moves on to its next file.
-                // Whatever was added before the failure stays. On a later file the sums were
-                // written straight into Rows[0] and keep the partial amounts, and so do the rate
-                // arrays and the payment and refund lists. On the first file the new row was never
-                // added to VAT233, so its partial sums are dropped.
+                // Nothing of the failed file stays: the sums written straight into Rows[0], the
+                // rate arrays and the payment and refund counts are put back as they were. On the
+                // first file the new row was never added to VAT233.
+                if (keptRow != null)
+                    VAT233.Rows[0].ItemArray = keptRow;
+                TaxRate1 = keptRates[0]; Net1 = keptRates[1]; TaxAmt1 = keptRates[2]; TaxRate2 = keptRates[3]; Net2 = keptRates[4]; TaxAmt2 = keptRates[5]; rate1 = keptRates[6]; Tax1 = keptRates[7]; Amt1 = keptRates[8];
+                AnnePaymentCurr = keptPayments; AnneRAOCurr = keptRAO;
                 Fun.RaiseError(ex, "addToVAT233", "frmimportFromRem3.cs");
             }
             finally
