@@ -87,8 +87,10 @@ namespace AuditNew
 									break;
 								}
 							} else {
-								// if the sumarry sheet does not have VAT rate value, then write the VAT rate first
-								shSummay.Cells[k, 1] = rate + "%";
+								// if the sumarry sheet does not have VAT rate value, then write the VAT rate first,
+								// after an apostrophe so that Excel keeps it as the text matched above instead of
+								// storing it as a percentage number
+								shSummay.Cells[k, 1] = "'" + rate + "%";
 								// write amount value
 								shSummay.Cells[k, col] = shrim.get_Range(amount, mv).Value2;
 								// write VAT value
@@ -145,7 +147,7 @@ namespace AuditNew
 								}
 							} else {
 								// if the sumarry sheet does not have VAT rate value, then write the VAT rate first
-								shSummay.Cells[k, 1] = rate + "%";
+								shSummay.Cells[k, 1] = "'" + rate + "%";
 								// write amount value
 								shSummay.Cells[k, col] = shrim.get_Range(amount, mv).Value2;
 								// write VAT value
