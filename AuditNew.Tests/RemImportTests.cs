@@ -498,7 +498,7 @@ public class RemImportTests : IDisposable
 
     /// <summary>
     /// A second Form 233 workbook with a word in box 13c (S123) is reported, and its purchases
-    /// read before that cell do not stay in the audit.
+    /// read before that cell do not stay in the audit, in the 2012-13 import and in the older one.
     /// </summary>
     [Fact]
     public void AForm233ReturnThatFailsPartWayAddsNothing()
@@ -513,11 +513,99 @@ public class RemImportTests : IDisposable
         using (FileStream f = File.Create(second))
             book.Write(f);
         Run(form, Browse(form, 0, Vat233Half(0)), Browse(form, 1, second), Ok(form));
+        Dealer(11, "Om Agencies", "233", "LYLBelow12");
+        frmimportFromRem2 older = OlderHandOver(11, "Om Agencies", "233");
+        Run(older, Browse(older, 0, Vat233Half(0)), Browse(older, 1, second), Ok(older));
 
-        Assert.Equal(2, TestSupport.Messages.Count);
-        long id = Convert.ToInt64(TestSupport.Query("select auditid from Audit13new where customercode = 10").Rows[0][0]);
-        DataRow purchases = TestSupport.Query("select * from AnnESection1new13 where auditid = " + id).Rows.Cast<DataRow>().Single();
-        Assert.Equal(40000.0, Convert.ToDouble(purchases["netamount"]));
+        Assert.Equal(4, TestSupport.Messages.Count);
+        foreach (string table in new[] { "AnnESection1new13 where auditid = (select auditid from Audit13new where customercode = 10)", "AnnESection1new where auditid = (select auditid from Audit13new where customercode = 11)" })
+            Assert.Equal(40000.0, Convert.ToDouble(TestSupport.Query("select netamount from " + table).Rows.Cast<DataRow>().Single()[0]));
+    }
+
+    /// <summary>
+    /// The two halves of a six-monthly return built by half, the second with a word in cell bad.
+    /// </summary>
+    string[] SecondFailsAt(string name, string bad, Func<int, Dictionary<string, string>> half)
+    {
+        Dictionary<string, string> second = half(1);
+        second[bad] = "nil";
+        return new[] { RemFile(Path.Combine(dir, name + "-0-Rem.xls"), half(0)), RemFile(Path.Combine(dir, name + "-1-Rem.xls"), second) };
+    }
+
+    /// <summary>
+    /// Imports the VAT (and CST) halves for dealer 7 with the 2012-13 import and for dealer 9 with
+    /// the older one, and gives each dealer's turnover (Part 1, box i).
+    /// </summary>
+    double[] ImportInBoth(string challan, string[] vat, string[] cst = null)
+    {
+        Dealer(7, "Shree Traders", challan, "LYLBelow12");
+        Dealer(9, "Om Agencies", challan, "LYLBelow12");
+        foreach (Form form in new Form[] { HandOver(7, "Shree Traders", challan, "Six-monthly"), OlderHandOver(9, "Om Agencies", challan) })
+        {
+            List<Action<Action<string>>> steps = new List<Action<Action<string>>> { Browse(form, 0, vat[0]), Browse(form, 1, vat[1]) };
+            if (cst != null)
+                steps.AddRange(new[] { Browse(form, 12, cst[0]), Browse(form, 13, cst[1]) });
+            steps.Add(Ok(form));
+            Run(form, steps.ToArray());
+        }
+        return new[] { 7, 9 }.Select(c => Convert.ToDouble(TestSupport.Query("select part1_tb2_i_r from part1new13 where auditid = (select auditid from Audit13new where customercode = " + c + ")").Rows[0][0])).ToArray();
+    }
+
+    /// <summary>
+    /// A second Form 231, 232 or 234 workbook with a word in a box read late (V102, V102, V181) is
+    /// reported, and its turnover read before that box does not stay in the audit, in the 2012-13
+    /// import and in the older one.
+    /// </summary>
+    [Fact]
+    public void AForm231ReturnThatFailsPartWayAddsNothing()
+    {
+        Assert.Equal(new[] { 300000.0, 300000.0 }, ImportInBoth("231", SecondFailsAt("231-bad", "V102", Half)));
+        Assert.Equal(4, TestSupport.Messages.Count);
+    }
+
+    [Fact]
+    public void AForm232ReturnThatFailsPartWayAddsNothing()
+    {
+        Assert.Equal(new[] { 300000.0, 300000.0 }, ImportInBoth("232", SecondFailsAt("232-bad", "V102", h =>
+        {
+            Dictionary<string, string> c = Half(h);   // Form 232 dates its period from O19, Q19 and S19
+            c["O19"] = c["N19"]; c["Q19"] = c["P19"]; c["S19"] = c["R19"]; c["V26"] = "300000";
+            return c;
+        })));
+        Assert.Equal(4, TestSupport.Messages.Count);
+    }
+
+    [Fact]
+    public void AForm234ReturnThatFailsPartWayAddsNothing()
+    {
+        Assert.Equal(new[] { 300000.0, 300000.0 }, ImportInBoth("234", SecondFailsAt("234-bad", "V181", h =>
+        {
+            Dictionary<string, string> c = Half(h);   // Form 234 keeps its period on row 21
+            c["O21"] = c["N19"]; c["Q21"] = c["P19"]; c["S21"] = c["R19"]; c["X21"] = c["X19"]; c["Z21"] = c["Z19"]; c["AB21"] = c["AB19"]; c["V32"] = "300000";
+            return c;
+        })));
+        Assert.Equal(4, TestSupport.Messages.Count);
+    }
+
+    /// <summary>
+    /// A second CST workbook with a word in box 12D (O108), the last box read, is reported, and
+    /// its turnover (V21) does not stay in Schedule VI, in the 2012-13 import and in the older one.
+    /// </summary>
+    [Fact]
+    public void ACstReturnThatFailsPartWayAddsNothing()
+    {
+        string[] cst = SecondFailsAt("cst-bad", "O108", h => new Dictionary<string, string>
+        {
+            ["I4"] = Tin, ["T4"] = "C", ["P10"] = "Original",
+            ["N17"] = "01", ["P17"] = h == 0 ? "04" : "10", ["R17"] = "12",
+            ["X17"] = h == 0 ? "30" : "31", ["Z17"] = h == 0 ? "09" : "03", ["AB17"] = h == 0 ? "12" : "13",
+            ["V21"] = "70000",
+        });
+        ImportInBoth("231", new[] { RemFile(Path.Combine(dir, "231-h1-Rem.xls"), Half(0)), RemFile(Path.Combine(dir, "231-h2-Rem.xls"), Half(1)) }, cst);
+
+        Assert.Equal(4, TestSupport.Messages.Count);
+        foreach (string table in new[] { "scheduleVInew13 where auditid = (select auditid from Audit13new where customercode = 7)", "scheduleVInew where auditid = (select auditid from Audit13new where customercode = 9)" })
+            Assert.Equal(70000.0, Convert.ToDouble(TestSupport.Query("select sch6_1a_r from " + table).Rows[0][0]));
     }
 
     /// <summary>

@@ -22,6 +22,11 @@ namespace AuditNew
             // Created before the branch so the finally block can always quit it, even for a text
             // export.
             Microsoft.Office.Interop.Excel.Application excelApp2 = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            // The totals, rate slots and annexure counts as they were before this file, put back
+            // in the catch below when the file fails part-way.
+            object[] keptRow = CST.Rows.Count == 0 ? null : CST.Rows[0].ItemArray;
+            string[][] keptRates = { (string[])CST4ARate.Clone(), (string[])CST4ASales.Clone(), (string[])CST4ATax.Clone(), (string[])CST4BRate.Clone(), (string[])CST4BSales.Clone(), (string[])CST4BTax.Clone(), (string[])CST4CRate.Clone(), (string[])CST4CSales.Clone(), (string[])CST4CTax.Clone() };
+            int keptPayments = AnnePaymentCurrCST, keptRAO = AnneRAOCurrCST;
             try
             {
                 int g;
@@ -676,9 +681,13 @@ namespace AuditNew
             }
             catch (Exception ex)
             {
-                // Whatever was changed before the failure stays: row fields, rate slots, payment
-                // and adjustment entries, and their counters. When CST was empty, the new row is
-                // never attached.
+                // Nothing of the failed file stays: row fields, rate slots and the payment and
+                // adjustment counters are put back as they were. When CST was empty, the new row
+                // is never attached.
+                if (keptRow != null)
+                    CST.Rows[0].ItemArray = keptRow;
+                CST4ARate = keptRates[0]; CST4ASales = keptRates[1]; CST4ATax = keptRates[2]; CST4BRate = keptRates[3]; CST4BSales = keptRates[4]; CST4BTax = keptRates[5]; CST4CRate = keptRates[6]; CST4CSales = keptRates[7]; CST4CTax = keptRates[8];
+                AnnePaymentCurrCST = keptPayments; AnneRAOCurrCST = keptRAO;
                 Fun.RaiseError(ex, "addToCST", "frmImportFromRem2.cs");
             }
             finally

@@ -34,6 +34,11 @@ namespace AuditNew
             Excel.Workbook xlWorkBook = default(Excel.Workbook);
             Excel.Worksheet xlWorkSheet = default(Excel.Worksheet);
             Excel.Range Excelrange = default(Excel.Range);
+            // The totals, rate lines and annexure counts as they were before this file, put back
+            // in the catch below when the file fails part-way.
+            object[] keptRow = VAT232.Rows.Count == 0 ? null : VAT232.Rows[0].ItemArray;
+            string[][] keptRates = { (string[])TaxRate1.Clone(), (string[])Net1.Clone(), (string[])TaxAmt1.Clone(), (string[])TaxRate2.Clone(), (string[])Net2.Clone(), (string[])TaxAmt2.Clone() };
+            int keptPayments = AnnePaymentCurr, keptRAO = AnneRAOCurr;
 
             try {
                 // The first imported file builds a detached new row. Later files add onto the
@@ -256,8 +261,8 @@ namespace AuditNew
                     }
 
                     // A row created by this call is attached only at this point. If an exception
-                    // is thrown earlier, the new row is dropped, but the box additions already
-                    // made to an existing row stay.
+                    // is thrown earlier, the new row is dropped, and the catch puts back the box
+                    // additions already made to an existing row.
                     if (VAT232.Rows.Count == 0) {
                         VAT232.Rows.Add(newRow);
                     }
@@ -738,8 +743,12 @@ namespace AuditNew
                 }
             }
             catch (Exception __exception__) {
-                // The error is reported and not rethrown. Totals, rate slots and annex rows
-                // written before the failure are not rolled back.
+                // The error is reported and not rethrown. Totals, rate slots and annex counts
+                // written before the failure are put back as they were.
+                if (keptRow != null)
+                    VAT232.Rows[0].ItemArray = keptRow;
+                TaxRate1 = keptRates[0]; Net1 = keptRates[1]; TaxAmt1 = keptRates[2]; TaxRate2 = keptRates[3]; Net2 = keptRates[4]; TaxAmt2 = keptRates[5];
+                AnnePaymentCurr = keptPayments; AnneRAOCurr = keptRAO;
                 Fun.RaiseError(__exception__, "addToVAT232", "frmImportFromRem2.cs");
             }
             finally {

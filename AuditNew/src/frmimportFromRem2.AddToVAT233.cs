@@ -32,6 +32,11 @@ namespace AuditNew
             // The Excel instance is created before the try so that the finally block can close and
             // quit it on every path. This includes the text path, where no workbook is opened.
             var excelAppa = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            // The totals, rate lines and annexure counts as they were before this file, put back
+            // in the catch below when the file fails part-way.
+            object[] keptRow = VAT233.Rows.Count == 0 ? null : VAT233.Rows[0].ItemArray;
+            string[][] keptRates = { (string[])TaxRate1.Clone(), (string[])Net1.Clone(), (string[])TaxAmt1.Clone(), (string[])TaxRate2.Clone(), (string[])Net2.Clone(), (string[])TaxAmt2.Clone(), (string[])rate1.Clone(), (string[])Tax1.Clone(), (string[])Amt1.Clone() };
+            int keptPayments = AnnePaymentCurr, keptRAO = AnneRAOCurr;
 
             try
             {
@@ -898,9 +903,13 @@ namespace AuditNew
 
             catch (Exception ex)
             {
-                // Errors go to Fun.RaiseError with the method and file names. Whatever was added
-                // before the failure stays in r, the rate arrays and the annex arrays. If r was
-                // already row 0, those partial sums remain in VAT233.
+                // Errors go to Fun.RaiseError with the method and file names. Nothing of the
+                // failed file stays: row 0, the rate arrays and the annex counts are put back as
+                // they were. A detached r from NewRow is simply dropped.
+                if (keptRow != null)
+                    VAT233.Rows[0].ItemArray = keptRow;
+                TaxRate1 = keptRates[0]; Net1 = keptRates[1]; TaxAmt1 = keptRates[2]; TaxRate2 = keptRates[3]; Net2 = keptRates[4]; TaxAmt2 = keptRates[5]; rate1 = keptRates[6]; Tax1 = keptRates[7]; Amt1 = keptRates[8];
+                AnnePaymentCurr = keptPayments; AnneRAOCurr = keptRAO;
                 Fun.RaiseError(ex, "addToVAT233", "frmImportFromRem2.cs");
             }
             finally

@@ -24,6 +24,12 @@ namespace AuditNew
             // close and quit it. If Excel cannot be started, the exception is not caught in this
             // method.
             excel.Application xlApp = new excel.Application();
+            // The totals, rate lines and annexure counts as they were before this file, put back
+            // in the catch below when the file fails part-way.
+            object[] keptRow = VAT234.Rows.Count == 0 ? null : VAT234.Rows[0].ItemArray;
+            string[][] keptRates = { (string[])TaxRate1.Clone(), (string[])Net1.Clone(), (string[])TaxAmt1.Clone(), (string[])TaxRate2.Clone(), (string[])Net2.Clone(), (string[])TaxAmt2.Clone(), (string[])TaxRate3.Clone(), (string[])Net3.Clone(), (string[])TaxAmt3.Clone(),
+                (string[])TaxRate4.Clone(), (string[])Net4.Clone(), (string[])TaxAmt4.Clone(), (string[])TaxRate5.Clone(), (string[])Net5.Clone(), (string[])TaxAmt5.Clone() };
+            int keptPayments = AnnePaymentCurr, keptRAO = AnneRAOCurr;
 
             try
             {
@@ -32,8 +38,8 @@ namespace AuditNew
                 object misValue = System.Reflection.Missing.Value;
                 DataRow CurRow;
                 // When a row already exists, every addition below writes straight into the table.
-                // If a cell fails later in this file, the figures already added stay in the row.
-                // On the first file, the new row is dropped instead.
+                // If a cell fails later in this file, the catch puts the row back as it was. On
+                // the first file, the new row is dropped instead.
                 if (VAT234.Rows.Count == 0)
                     CurRow = VAT234.NewRow();
                 else
@@ -523,8 +529,13 @@ namespace AuditNew
             catch (Exception ex)
             {
                 // The error is reported and not rethrown, so the caller sees no exception. Any
-                // arrays, counters and existing row fields already updated for this file keep
-                // those changes.
+                // arrays, counters and existing row fields already updated for this file are put
+                // back as they were.
+                if (keptRow != null)
+                    VAT234.Rows[0].ItemArray = keptRow;
+                TaxRate1 = keptRates[0]; Net1 = keptRates[1]; TaxAmt1 = keptRates[2]; TaxRate2 = keptRates[3]; Net2 = keptRates[4]; TaxAmt2 = keptRates[5]; TaxRate3 = keptRates[6]; Net3 = keptRates[7]; TaxAmt3 = keptRates[8];
+                TaxRate4 = keptRates[9]; Net4 = keptRates[10]; TaxAmt4 = keptRates[11]; TaxRate5 = keptRates[12]; Net5 = keptRates[13]; TaxAmt5 = keptRates[14];
+                AnnePaymentCurr = keptPayments; AnneRAOCurr = keptRAO;
                 Fun.RaiseError(ex, "addToVAT234", "frmimportFromRem2.cs");
             }
 

@@ -16,12 +16,18 @@ namespace AuditNew
         /// Adds one return file's figures to the single running row of VAT231 and appends its rate
         /// groups, payments and refund orders to the shared arrays and counters. Totals build up
         /// across calls, so passing the same file twice counts it twice. When VAT231 already holds
-        /// its row, that row is edited in place, so an exception part-way through leaves whatever
-        /// sums were already added. Errors are reported through Fun.RaiseError and not rethrown.
+        /// its row, that row is edited in place; an exception part-way through puts back the row,
+        /// the rate slots and the counters as they were before this file. Errors are reported
+        /// through Fun.RaiseError and not rethrown.
         /// </summary>
         private void addToVAT231(string filename)
         {
             Microsoft.Office.Interop.Excel.Application xlApp = new Microsoft.Office.Interop.Excel.Application();
+            // The totals, rate slots and annexure counts as they were before this file, put back
+            // in the catch below when the file fails part-way.
+            object[] keptRow = VAT231.Rows.Count == 0 ? null : VAT231.Rows[0].ItemArray;
+            string[][] keptRates = { (string[])rate1.Clone(), (string[])Tax1.Clone(), (string[])Amt1.Clone(), (string[])TaxRate8_231.Clone(), (string[])Net8_231.Clone(), (string[])TaxAmt8_231.Clone() };
+            int keptPayments = AnnePaymentCurr, keptRAO = AnneRAOCurr;
             try
             {
                 DataRow newrow;
@@ -703,6 +709,10 @@ namespace AuditNew
             }
             catch (Exception e)
             {
+                if (keptRow != null)
+                    VAT231.Rows[0].ItemArray = keptRow;
+                rate1 = keptRates[0]; Tax1 = keptRates[1]; Amt1 = keptRates[2]; TaxRate8_231 = keptRates[3]; Net8_231 = keptRates[4]; TaxAmt8_231 = keptRates[5];
+                AnnePaymentCurr = keptPayments; AnneRAOCurr = keptRAO;
                 Fun.RaiseError(e, "addToVAT231", "frmImportFromRem2.cs");
             }
             finally

@@ -23,6 +23,11 @@ namespace AuditNew
 			// An Excel instance starts on every call, even for text files; the finally block quits
 			// it either way.
 			ApplicationClass opXL = new ApplicationClass();
+			// The totals, rate slots and annexure counts as they were before this file, put back
+			// in the catch below when the file fails part-way.
+			object[] keptRow = CST.Rows.Count == 0 ? null : CST.Rows[0].ItemArray;
+			string[][] keptRates = { (string[])CST4ARate.Clone(), (string[])CST4ASales.Clone(), (string[])CST4ATax.Clone(), (string[])CST4BRate.Clone(), (string[])CST4BSales.Clone(), (string[])CST4BTax.Clone(), (string[])CST4CRate.Clone(), (string[])CST4CSales.Clone(), (string[])CST4CTax.Clone() };
+			int keptPayments = AnnePaymentCurrCST, keptRAO = AnneRAOCurrCST;
 			try
 			{
 				int j;
@@ -38,7 +43,7 @@ namespace AuditNew
 				else
 				{
 					// This row already belongs to CST, so every assignment below changes the live
-					// table row at once; an exception part way through leaves it partly updated.
+					// table row at once; an exception part way through is undone in the catch.
 					drNew = CST.Rows[0];
 				}
 				// Only a name ending in lowercase ".xls" is opened in Excel; ".xlsx", ".XLS" and
@@ -749,7 +754,11 @@ namespace AuditNew
 			catch(Exception ex)
 			{
 				// The exception goes to Fun.RaiseError and is not rethrown. Totals, slots and
-				// cursors changed before the failure stay changed.
+				// cursors changed before the failure are put back as they were.
+				if(keptRow!=null)
+					CST.Rows[0].ItemArray=keptRow;
+				CST4ARate=keptRates[0]; CST4ASales=keptRates[1]; CST4ATax=keptRates[2]; CST4BRate=keptRates[3]; CST4BSales=keptRates[4]; CST4BTax=keptRates[5]; CST4CRate=keptRates[6]; CST4CSales=keptRates[7]; CST4CTax=keptRates[8];
+				AnnePaymentCurrCST=keptPayments; AnneRAOCurrCST=keptRAO;
 				Fun.RaiseError(ex, "addToCST", "frmimportFromRem3.cs");
 			}
 			finally

@@ -19,6 +19,11 @@ namespace AuditNew
 			// Excel is started before the try, for text files too, so the finally block can always
 			// close a workbook and quit.
 			Microsoft.Office.Interop.Excel.ApplicationClass oXL = new Microsoft.Office.Interop.Excel.ApplicationClass();
+			// The totals, rate lines and annexure counts as they were before this file, put back
+			// in the catch below when the file fails part-way.
+			object[] keptRow = VAT232.Rows.Count == 0 ? null : VAT232.Rows[0].ItemArray;
+			string[][] keptRates = { (string[])TaxRate1.Clone(), (string[])Net1.Clone(), (string[])TaxAmt1.Clone(), (string[])TaxRate2.Clone(), (string[])Net2.Clone(), (string[])TaxAmt2.Clone() };
+			int keptPayments = AnnePaymentCurr, keptRAO = AnneRAOCurr;
 
 			try {
 				// VAT232 holds at most one row. The first file builds a new row, and later files
@@ -673,10 +678,13 @@ for (int i = 121; i <= 125; i++) {
 					addVAT232summarysheetText(filename, coloumno);
 				}
 			} catch (Exception ex) {
-				// Errors are reported and not rethrown. For a second or later file, newRow is the
-				// live row 0, so fields added before the failure stay in the table. Rate-array
-				// slots and detail entries written before the failure also stay. For a first file,
-				// the half-filled row is never added.
+				// Errors are reported and not rethrown. Nothing of the failed file stays: the sums
+				// written straight into row 0, the rate arrays and the payment and refund counts
+				// are put back as they were. For a first file, the half-filled row is never added.
+				if (keptRow != null)
+					VAT232.Rows[0].ItemArray = keptRow;
+				TaxRate1 = keptRates[0]; Net1 = keptRates[1]; TaxAmt1 = keptRates[2]; TaxRate2 = keptRates[3]; Net2 = keptRates[4]; TaxAmt2 = keptRates[5];
+				AnnePaymentCurr = keptPayments; AnneRAOCurr = keptRAO;
 				Fun.RaiseError(ex, "addToVAT232", "frmimportFromRem3.cs");
 			} finally {
 				// Only the first open workbook is closed, and it is not saved. Quit then ends the

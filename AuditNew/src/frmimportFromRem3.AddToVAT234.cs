@@ -25,6 +25,12 @@ namespace AuditNew
         {
             //ExcelApi
             ApplicationClass Excel = new ApplicationClass();
+            // The totals, rate lines and annexure counts as they were before this file, put back
+            // in the catch below when the file fails part-way.
+            object[] keptRow = VAT234.Rows.Count == 0 ? null : VAT234.Rows[0].ItemArray;
+            string[][] keptRates = { (string[])TaxRate1.Clone(), (string[])Net1.Clone(), (string[])TaxAmt1.Clone(), (string[])TaxRate2.Clone(), (string[])Net2.Clone(), (string[])TaxAmt2.Clone(), (string[])TaxRate3.Clone(), (string[])Net3.Clone(), (string[])TaxAmt3.Clone(),
+                (string[])TaxRate4.Clone(), (string[])Net4.Clone(), (string[])TaxAmt4.Clone(), (string[])TaxRate5.Clone(), (string[])Net5.Clone(), (string[])TaxAmt5.Clone() };
+            int keptPayments = AnnePaymentCurr, keptRAO = AnneRAOCurr;
             // Any exception, such as text in a cell read as a number, stops this file at that
             // point and goes to Fun.RaiseError. The finally block still closes the workbook and
             // quits Excel.
@@ -33,8 +39,8 @@ namespace AuditNew
                 string celll, cell, cell4,Taxvalue;   
                 DataRow VATRow;
                 // VAT234 is kept at one row. The first file starts a new, unattached row. Later
-                // files update the existing row in place, so columns already summed keep their new
-                // values even if a later read in this file throws.
+                // files update the existing row in place; if a later read in this file throws, the
+                // catch puts back the values kept above.
                 if (VAT234.Rows.Count == 0)
                 {
                     VATRow = VAT234.NewRow();
@@ -545,6 +551,13 @@ namespace AuditNew
             }
             catch (Exception ex1)
             {
+                // Nothing of the failed file stays: the row, the rate arrays and the payment and
+                // refund counts are put back as they were.
+                if (keptRow != null)
+                    VAT234.Rows[0].ItemArray = keptRow;
+                TaxRate1 = keptRates[0]; Net1 = keptRates[1]; TaxAmt1 = keptRates[2]; TaxRate2 = keptRates[3]; Net2 = keptRates[4]; TaxAmt2 = keptRates[5]; TaxRate3 = keptRates[6]; Net3 = keptRates[7]; TaxAmt3 = keptRates[8];
+                TaxRate4 = keptRates[9]; Net4 = keptRates[10]; TaxAmt4 = keptRates[11]; TaxRate5 = keptRates[12]; Net5 = keptRates[13]; TaxAmt5 = keptRates[14];
+                AnnePaymentCurr = keptPayments; AnneRAOCurr = keptRAO;
                 Fun.RaiseError(ex1, "addToVAT234", "frmimportFromRem3.cs");
             }
             finally

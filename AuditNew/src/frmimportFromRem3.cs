@@ -26,7 +26,11 @@ namespace AuditNew
             // Excel is started on every call, text files included, and the finally block shuts it
             // down.
             Excel.ApplicationClass excel = new Excel.ApplicationClass();
-
+            // The totals, rate slots and annexure counts as they were before this file, put back
+            // in the catch below when the file fails part-way.
+            object[] keptRow = VAT231.Rows.Count == 0 ? null : VAT231.Rows[0].ItemArray;
+            string[][] keptRates = { (string[])rate1.Clone(), (string[])Tax1.Clone(), (string[])Amt1.Clone(), (string[])TaxRate8_231.Clone(), (string[])Net8_231.Clone(), (string[])TaxAmt8_231.Clone() };
+            int keptPayments = AnnePaymentCurr, keptRAO = AnneRAOCurr;
 
             try
             {
@@ -277,8 +281,8 @@ namespace AuditNew
 
                     // A row from NewRow stays detached until it is added here, so if a read throws
                     // earlier, a first file leaves nothing in the table. On later files the sums
-                    // are written straight into Rows[0] and stay there even when a later read
-                    // fails, as do any rate, payment and adjustment entries already made.
+                    // are written straight into Rows[0]; when a later read fails, the catch puts
+                    // them back, with the rate slots and the payment and adjustment counts.
                     if (VAT231.Rows.Count == 0)
                     {
                         VAT231.Rows.Add(datarow);
@@ -752,7 +756,12 @@ namespace AuditNew
             catch (Exception ex)
             {
                 // Errors from any step end up here, including a missing file, an unparsable number
-                // and a grid overflow. The method does not rethrow.
+                // and a grid overflow. The method does not rethrow. Nothing of the failed file
+                // stays: the row, the rate slots and the payment and refund counts are put back.
+                if (keptRow != null)
+                    VAT231.Rows[0].ItemArray = keptRow;
+                rate1 = keptRates[0]; Tax1 = keptRates[1]; Amt1 = keptRates[2]; TaxRate8_231 = keptRates[3]; Net8_231 = keptRates[4]; TaxAmt8_231 = keptRates[5];
+                AnnePaymentCurr = keptPayments; AnneRAOCurr = keptRAO;
                 Fun.RaiseError(ex, "addToVAT231", "frmimportFromRem3.cs");
             }
 
