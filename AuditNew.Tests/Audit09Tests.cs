@@ -553,6 +553,21 @@ public class Audit09Tests : IDisposable
     }
 
     [Fact]
+    public void DeleteFromScheduleIRemovesAnAuditWhoseIdIsAbove32767()
+    {
+        Dealer();
+        TestSupport.Exec("insert into Audit13new (auditid) values (40000)");
+        AddAudit().Close();
+        long id = frmPart1.Audit13newid;
+        frmSch1 f = Open<frmSch1>();
+        Assert.Equal(id.ToString(), f.auditid.Text);
+        TestSupport.Answer = DialogResult.Yes;
+        f.DeleteRecord();
+        foreach (string table in new[] { "Audit13new", "part1", "scheduleI" })
+            Assert.Empty(TestSupport.Query("select * from " + table + " where auditid=" + id).Rows);
+    }
+
+    [Fact]
     public void DeleteFromScheduleVIRemovesTheWholeAudit()
     {
         Dealer();

@@ -60,13 +60,13 @@ public class Sch13Tests : IDisposable
     /// What Part 1 does when it shows audit 1: the audit's detail lines are loaded and the
     /// schedule entries of its challan types are enabled. Then the entry is clicked.
     /// </summary>
-    T Open<T>(string entry, string challantype, string mixchallantype) where T : Form
+    T Open<T>(string entry, string challantype, string mixchallantype, long id = 1) where T : Form
     {
-        frmPart1New13.Audit13newid = 1;
+        frmPart1New13.Audit13newid = id;
         new LoadAuditDetail().LoadAuditDetail1new13(false, true, challantype);
         mdi = new MDIMain();
         mdi.Show();
-        mdi.setPartIIIOpnew13(challantype, mixchallantype, 1);
+        mdi.setPartIIIOpnew13(challantype, mixchallantype, id);
         ToolStripItem item = Entry(entry);
         Assert.True(item.Enabled);
         item.PerformClick();
@@ -165,6 +165,21 @@ public class Sch13Tests : IDisposable
 
         Assert.Contains(TestSupport.Messages, m => m.Contains("line refused"));
         Assert.DoesNotContain("Record saved successfully.", TestSupport.Messages);
+    }
+
+    /// <summary>An audit whose id is above 32767 is deleted from Schedule I with its rows.</summary>
+    [Fact]
+    public void ScheduleIDeletesAnAuditWhoseIdIsAbove32767()
+    {
+        SavedAudit("231", "");
+        foreach (string table in new[] { "Audit13new", "part1new13", "scheduleInew13", "scheduleIInew13", "scheduleIIInew13", "scheduleIVnew13", "scheduleVInew13" })
+            TestSupport.Exec("update " + table + " set auditid = 40000");
+        frmSch1New13 f = Open<frmSch1New13>("Schedule I", "231", "", 40000);
+        Assert.Equal("40000", f.auditid.Text);
+        f.DeleteRecord();
+        Assert.Empty(TestSupport.Query("select * from Audit13new").Rows);
+        Assert.Empty(TestSupport.Query("select * from scheduleInew13").Rows);
+        Assert.Equal(0, frmPart1New13.Audit13newid);
     }
 
     [Fact]

@@ -622,41 +622,41 @@ namespace AuditNew
                     // Linked schedule, part and annexure rows are removed first and the Audit13new
                     // master row last, so no child row is left pointing to a deleted master while
                     // this runs.
-                    Fun.Delete("part1new13", "auditid", Convert.ToInt16(auditid.Text));
-                    Fun.Delete("part2new13", "auditid", Convert.ToInt16(auditid.Text));
-                    Fun.Delete("scheduleInew13", "auditid", Convert.ToInt16(auditid.Text));
-                    Fun.Delete("scheduleIInew13", "auditid", Convert.ToInt16(auditid.Text));
-                    Fun.Delete("scheduleIIInew13", "auditid", Convert.ToInt16(auditid.Text));
-                    Fun.Delete("scheduleIVnew13", "auditid", Convert.ToInt16(auditid.Text));
-                    Fun.Delete("scheduleVInew13", "auditid", Convert.ToInt16(auditid.Text));
-                    Fun.Delete("AuditDetails13new", "auditid", Convert.ToInt16(auditid.Text));
-                    Fun.Delete("AdditionalPlaces13new", "auditid", Convert.ToInt16(auditid.Text));
-                    Fun.Delete("AuditBank13new", "auditid", Convert.ToInt16(auditid.Text));                    
-                    Fun.Delete("OtherPlaces13new", "auditid", Convert.ToInt16(auditid.Text));
+                    Fun.Delete("part1new13", "auditid", Convert.ToInt64(auditid.Text));
+                    Fun.Delete("part2new13", "auditid", Convert.ToInt64(auditid.Text));
+                    Fun.Delete("scheduleInew13", "auditid", Convert.ToInt64(auditid.Text));
+                    Fun.Delete("scheduleIInew13", "auditid", Convert.ToInt64(auditid.Text));
+                    Fun.Delete("scheduleIIInew13", "auditid", Convert.ToInt64(auditid.Text));
+                    Fun.Delete("scheduleIVnew13", "auditid", Convert.ToInt64(auditid.Text));
+                    Fun.Delete("scheduleVInew13", "auditid", Convert.ToInt64(auditid.Text));
+                    Fun.Delete("AuditDetails13new", "auditid", Convert.ToInt64(auditid.Text));
+                    Fun.Delete("AdditionalPlaces13new", "auditid", Convert.ToInt64(auditid.Text));
+                    Fun.Delete("AuditBank13new", "auditid", Convert.ToInt64(auditid.Text));                    
+                    Fun.Delete("OtherPlaces13new", "auditid", Convert.ToInt64(auditid.Text));
                     // The annexure tables name the key column "Auditid" rather than "auditid".
-                    Fun.Delete("AnnexurePaymentnew13", "Auditid", Convert.ToInt16(auditid.Text));
-                    Fun.Delete("AnnexureRAOnew13", "Auditid", Convert.ToInt16(auditid.Text));
-                    Fun.Delete("AnnexureTDSnew13", "Auditid", Convert.ToInt16(auditid.Text));
-                    Fun.Delete("AnnexureDnew13", "Auditid", Convert.ToInt16(auditid.Text));
-                    Fun.Delete("AnnESection1new13", "Auditid", Convert.ToInt16(auditid.Text));
-                    Fun.Delete("AnnESection2new13", "Auditid", Convert.ToInt16(auditid.Text));
-                    Fun.Delete("AnnESection3new13", "Auditid", Convert.ToInt16(auditid.Text));
-                    Fun.Delete("AnnESection4new13", "Auditid", Convert.ToInt16(auditid.Text));
-                    Fun.Delete("AnnESection5new13", "Auditid", Convert.ToInt16(auditid.Text));
-                    Fun.Delete("AnnESection6new13", "Auditid", Convert.ToInt16(auditid.Text));
-                    Fun.Delete("AnnESection7new13", "Auditid", Convert.ToInt16(auditid.Text));
-                    Fun.Delete("AnnexureFnew13", "Auditid", Convert.ToInt16(auditid.Text));
-                    Fun.Delete("AnnexureGnew13", "Auditid", Convert.ToInt16(auditid.Text));
-                    Fun.Delete("AnnexureHnew13", "Auditid", Convert.ToInt16(auditid.Text));
-                    Fun.Delete("AnnexureInew13", "Auditid", Convert.ToInt16(auditid.Text));
-                    Fun.Delete("annJDetailsnew13", "Auditid", Convert.ToInt16(auditid.Text));
-                    Fun.Delete("annjsection1new13", "Auditid", Convert.ToInt16(auditid.Text));
-                    Fun.Delete("annjsection2new13", "Auditid", Convert.ToInt16(auditid.Text));
-                    Fun.Delete("annjsection5new13", "Auditid", Convert.ToInt16(auditid.Text));
-                    Fun.Delete("annjsection6new13", "Auditid", Convert.ToInt16(auditid.Text));
-                    Fun.Delete("AnnexureKnew13", "Auditid", Convert.ToInt16(auditid.Text));
-                    Fun.Delete("AnnexureSubmnew13", "Auditid", Convert.ToInt16(auditid.Text));
-                    Fun.Delete("Audit13new", "auditid", Convert.ToInt16(auditid.Text));
+                    Fun.Delete("AnnexurePaymentnew13", "Auditid", Convert.ToInt64(auditid.Text));
+                    Fun.Delete("AnnexureRAOnew13", "Auditid", Convert.ToInt64(auditid.Text));
+                    Fun.Delete("AnnexureTDSnew13", "Auditid", Convert.ToInt64(auditid.Text));
+                    Fun.Delete("AnnexureDnew13", "Auditid", Convert.ToInt64(auditid.Text));
+                    Fun.Delete("AnnESection1new13", "Auditid", Convert.ToInt64(auditid.Text));
+                    Fun.Delete("AnnESection2new13", "Auditid", Convert.ToInt64(auditid.Text));
+                    Fun.Delete("AnnESection3new13", "Auditid", Convert.ToInt64(auditid.Text));
+                    Fun.Delete("AnnESection4new13", "Auditid", Convert.ToInt64(auditid.Text));
+                    Fun.Delete("AnnESection5new13", "Auditid", Convert.ToInt64(auditid.Text));
+                    Fun.Delete("AnnESection6new13", "Auditid", Convert.ToInt64(auditid.Text));
+                    Fun.Delete("AnnESection7new13", "Auditid", Convert.ToInt64(auditid.Text));
+                    Fun.Delete("AnnexureFnew13", "Auditid", Convert.ToInt64(auditid.Text));
+                    Fun.Delete("AnnexureGnew13", "Auditid", Convert.ToInt64(auditid.Text));
+                    Fun.Delete("AnnexureHnew13", "Auditid", Convert.ToInt64(auditid.Text));
+                    Fun.Delete("AnnexureInew13", "Auditid", Convert.ToInt64(auditid.Text));
+                    Fun.Delete("annJDetailsnew13", "Auditid", Convert.ToInt64(auditid.Text));
+                    Fun.Delete("annjsection1new13", "Auditid", Convert.ToInt64(auditid.Text));
+                    Fun.Delete("annjsection2new13", "Auditid", Convert.ToInt64(auditid.Text));
+                    Fun.Delete("annjsection5new13", "Auditid", Convert.ToInt64(auditid.Text));
+                    Fun.Delete("annjsection6new13", "Auditid", Convert.ToInt64(auditid.Text));
+                    Fun.Delete("AnnexureKnew13", "Auditid", Convert.ToInt64(auditid.Text));
+                    Fun.Delete("AnnexureSubmnew13", "Auditid", Convert.ToInt64(auditid.Text));
+                    Fun.Delete("Audit13new", "auditid", Convert.ToInt64(auditid.Text));
                     // After a delete, the static id is reset to 0 and the menu flag to empty, so
                     // the next load of this form shows the plain "Audit Report" caption instead of
                     // the deleted record.
