@@ -503,6 +503,22 @@ public class Annex13Tests : IDisposable
     }
 
     [Fact]
+    public void AnnexureJ2ConsolidatedTwiceKeepsOneSetOfRowsAndTotals()
+    {
+        Audit();
+        TestSupport.Exec("insert into RegReturnAnn (ID, CustomerCode, YearID, FillingType, ReturnType) values (5, 101, 9, 'Annual', '1')");
+        TestSupport.Exec("insert into RegReturnJ2 (ID, tinvat, NetAmount, vatamount) values (5, '27701234567V', 1000, 125), (5, '27437654321V', 2000, 250)");
+        TestSupport.Exec("insert into RegReturnJDetails (RegReturnAnnID, RegReturnJFlag, LocalNetAmount, LocalVatAmount, GrossNetAmount) values (5, 'J2', 400, 40, 4)");
+        frmAnnexureNew13 f = Open();
+        Click(f, "_cmd_18_Click");                                  // Annexure J2
+        Click(f, "btnconsolidation_Click");
+        Click(f, "btnconsolidation_Click");
+        DataGridView j = Get<DataGridView>(f, "Dgv2");
+        Assert.Equal(new[] { "27701234567V", "27437654321V" }, j.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["tinvat"].Value)));
+        Assert.Equal(new[] { "3404", "415" }, new[] { Text(f, "txtAmount3"), Text(f, "txtAmount5") });
+    }
+
+    [Fact]
     public void AnnexureIConfirmedWithATrailingBlankRowKeepsItsRowsAndSavesNoBlankOne()
     {
         Audit();

@@ -305,12 +305,11 @@ namespace AuditNew
                 da1.Fill(ds1, "regreturnann");
                 if (ds1.Tables[0].Rows.Count > 0)
                 {
-
+                    // The grid is emptied first, so the rows prepared replace what it held and
+                    // row a is the row just added.
+                    Dgv2.Rows.Clear();
                     for (int a = 0 ; a < ds1.Tables[0].Rows.Count; a++)
                     {
-                        // Rows are added and then filled at index a, which assumes the grid starts
-                        // empty. Existing rows would be overwritten by index while new rows are
-                        // added at the end.
                         Dgv2.Rows.Add();
                         Dgv2.Rows[a].Cells["SerialNo"].Value = (a + 1);
                         Dgv2.Rows[a].Cells["tinvat"].Value = ds1.Tables[0].Rows[a]["tinvat"].ToString();
@@ -321,12 +320,14 @@ namespace AuditNew
                         // empty value throws and stops the load at that row.
                         Dgv2.Rows[a].Cells["GrossTotal"].Value = Convert.ToInt32(ds1.Tables[0].Rows[a]["netamount"]) + Convert.ToInt32(ds1.Tables[0].Rows[a]["vatamount"]);
                         // The totals add onto whatever the text boxes already hold, so they must
-                        // start as number text such as "0" or a saved decimal total. Running this
-                        // twice doubles the totals.
+                        // start as number text such as "0" or a saved decimal total.
                         txtAmount3.Text = (Convert.ToDouble(txtAmount3.Text) + Convert.ToDouble(Dgv2.Rows[a].Cells[2].Value)).ToString();
                         txtAmount5.Text = (Convert.ToDouble(txtAmount5.Text) + Convert.ToDouble(Dgv2.Rows[a].Cells[3].Value)).ToString();
                         txtAmount8.Text = (Convert.ToDouble(txtAmount8.Text) + Convert.ToDouble(Dgv2.Rows[a].Cells[4].Value)).ToString();
                     }
+                    // The totals are then worked out afresh from the new rows and the amounts
+                    // below the grid, so what they held before is not counted again.
+                    columnTotal();
                 }
 
                 if (m_EntryType == "J1")
