@@ -442,6 +442,24 @@ public class Annex13Tests : IDisposable
     }
 
     [Fact]
+    public void DuplicateTinsOnBothSidesOfABlankRowAreFoundAndMerged()
+    {
+        Audit();
+        frmAnnexureNew13 f = Open();
+        Click(f, "_cmd_19_Click");
+        JRow(f, 0, "27701234567V", "100", "10");
+        JRow(f, 1, "27701234567V", "200", "20");
+        Click(f, "addNewRowToolStripMenuItem_Click");               // left blank
+        JRow(f, 3, "27437654321V", "400", "40");
+        JRow(f, 4, "27437654321V", "500", "50");
+        Click(f, "btnmergeduptin_Click");
+        Click(f, "btnmergeduptin1_Click");
+        DataGridView j = Get<DataGridView>(f, "Dgv2");
+        Assert.Equal(new[] { "27701234567V:300", ":", "27437654321V:900" },
+            j.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["tinvat"].Value + ":" + r.Cells["netamount"].Value));
+    }
+
+    [Fact]
     public void AnnexureJ1TotalsTakeInTheSalesWithoutTinAndAreSaved()
     {
         Audit();

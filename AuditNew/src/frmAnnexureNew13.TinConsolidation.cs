@@ -29,9 +29,8 @@ namespace AuditNew
                     for (Int32 i = j + 1; i <= Dgv2.Rows.Count - 1; i++)
                     {
                         // Compares column 1 as text, so IDs differing only in spacing or case are
-                        // not treated as duplicates. A null cell in column 1 throws and ends the
-                        // scan at that row.
-                        if (Dgv2.Rows[j].Cells[1].Value.ToString() == Dgv2.Rows[i].Cells[1].Value.ToString())
+                        // not treated as duplicates. A row whose column 1 is empty is no duplicate.
+                        if (Convert.ToString(Dgv2.Rows[j].Cells[1].Value) != "" && Convert.ToString(Dgv2.Rows[j].Cells[1].Value) == Convert.ToString(Dgv2.Rows[i].Cells[1].Value))
                         {
                             // The mark goes on the earlier row j and names the later row's serial
                             // (index + 1). If several later rows match, the last one found wins.
@@ -505,7 +504,7 @@ namespace AuditNew
                     {
                         for (Int32 i = j + 1; i <= Dgv2.Rows.Count - 1; i++)
                         {
-                            if (Dgv2.Rows[j].Cells[1].Value.ToString() == Dgv2.Rows[i].Cells[1].Value.ToString())
+                            if (Convert.ToString(Dgv2.Rows[j].Cells[1].Value) != "" && Convert.ToString(Dgv2.Rows[j].Cells[1].Value) == Convert.ToString(Dgv2.Rows[i].Cells[1].Value))
                             {
                                 // Row j keeps its place. The amounts from row i are added into it
                                 // and row i is removed, so the grid keeps the earlier row's
