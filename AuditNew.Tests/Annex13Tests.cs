@@ -537,6 +537,20 @@ public class Annex13Tests : IDisposable
     }
 
     [Fact]
+    public void AnnexureJ2LoadsItsPreparedAnnexureAfterAConsolidationFoundNothing()
+    {
+        Audit();
+        TestSupport.Exec("insert into AnnexureJnew13P (auditid, frmType, TINNo, NetAmount, vatamount) values (1, 'J2', '27701234567V', 1000, 125)");
+        frmAnnexureNew13 f = Open();
+        Click(f, "_cmd_18_Click");                                  // Annexure J2
+        Click(f, "btnconsolidation_Click");                         // no regular return: the grid is emptied
+        TestSupport.Messages.Clear();
+        Click(f, "btnLoadAnnexure_Click");
+        Assert.Equal(new string[0], TestSupport.Messages.ToArray());
+        Assert.Equal("27701234567V", Get<DataGridView>(f, "Dgv2").Rows[0].Cells["tinvat"].Value);
+    }
+
+    [Fact]
     public void AnnexureIConfirmedWithATrailingBlankRowKeepsItsRowsAndSavesNoBlankOne()
     {
         Audit();

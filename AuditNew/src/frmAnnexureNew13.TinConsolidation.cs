@@ -404,7 +404,7 @@ namespace AuditNew
             {
                 // The overwrite prompt appears only when the current row has a serial, an ID or an
                 // amount. An empty grid loads without asking.
-                if (Dgv2.Rows[Dgv2.CurrentCell.RowIndex].Cells[0].Value != null || Dgv2.Rows[Dgv2.CurrentCell.RowIndex].Cells[1].Value != null || Dgv2.Rows[Dgv2.CurrentCell.RowIndex].Cells[2].Value != null)
+                if (Dgv2.CurrentCell != null && (Dgv2.Rows[Dgv2.CurrentCell.RowIndex].Cells[0].Value != null || Dgv2.Rows[Dgv2.CurrentCell.RowIndex].Cells[1].Value != null || Dgv2.Rows[Dgv2.CurrentCell.RowIndex].Cells[2].Value != null))
                 {
                     if (MessageBox.Show("If you import this data, It will overwrite Annexure "+ frmType, "M-VAT Computation", MessageBoxButtons.OKCancel, MessageBoxIcon.Information) == DialogResult.OK)
                     {
