@@ -346,6 +346,27 @@ public class EreturnAnnxTests : IDisposable
     }
 
     [Fact]
+    public void TinCheckGoesOnPastAnAnnexureCRowWithoutItsEmployer()
+    {
+        Master();
+        frmEreturnAnnx f = Open();
+        Header(f, "1");
+        Click(f, "btnAnnC_Click");
+        DataGridView c = Get<DataGridView>(f, "Dgv1");
+        string[] tins = { "27170000097V", "1234" };
+        for (int r = 0; r < tins.Length; r++)
+        {
+            if (r > 0)
+                Click(f, "addNewRowToolStripMenuItem_Click");
+            c.Rows[r].Cells["TINNo"].Value = tins[r];      // no employer chosen
+            c.Rows[r].Cells["CertificateDate"].Value = "01/03/2014";
+            c.Rows[r].Cells["TDSAmount"].Value = "700";
+        }
+        Click(f, "btnCheckTin_Click");
+        Assert.Equal(new[] { "Valid Tin", "Invalid Tin" }, c.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[6].Value)));
+    }
+
+    [Fact]
     public void DuplicateTinsAreMergedIntoTheFirstRow()
     {
         Master();

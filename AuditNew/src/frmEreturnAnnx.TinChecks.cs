@@ -71,9 +71,9 @@ namespace AuditNew
                                 if (Dgv1[2, i].Value != null)
                                 {
                                     // The null test covers column 2, but the REMAIN test reads
-                                    // column 0. Column 0 therefore needs a value in any row that
-                                    // has data.
-                                    if (Dgv1[0, i].Value.ToString().StartsWith("REMAIN", true, System.Globalization.CultureInfo.CurrentCulture) == false)
+                                    // column 0, which a row without its employer leaves empty;
+                                    // such a row is checked too.
+                                    if (Convert.ToString(Dgv1[0, i].Value).StartsWith("REMAIN", true, System.Globalization.CultureInfo.CurrentCulture) == false)
                                     {
                                         isValid = validate.ValidateTINNo(Dgv1[2, i].Value.ToString());
                                         if (!(Dgv1.Columns.Count == 7))
@@ -102,7 +102,7 @@ namespace AuditNew
                             {
                                 if (Dgv1[1, i].Value != null)
                                 {
-                                    if (Dgv1[0, i].Value.ToString().StartsWith("REMAIN", true, System.Globalization.CultureInfo.CurrentCulture) == false)
+                                    if (Convert.ToString(Dgv1[0, i].Value).StartsWith("REMAIN", true, System.Globalization.CultureInfo.CurrentCulture) == false)
                                     {
                                         isValid = validate.ValidateTINNo(Dgv1[1, i].Value.ToString());
                                         if (!(Dgv1.Columns.Count == 9))
@@ -131,7 +131,7 @@ namespace AuditNew
                             {
                                 if (Dgv1[1, i].Value != null)
                                 {
-                                    if (Dgv1[0, i].Value.ToString().StartsWith("REMAIN", true, System.Globalization.CultureInfo.CurrentCulture) == false)
+                                    if (Convert.ToString(Dgv1[0, i].Value).StartsWith("REMAIN", true, System.Globalization.CultureInfo.CurrentCulture) == false)
                                     {
                                         isValid = validate.ValidateTINNo(Dgv1[1, i].Value.ToString());
                                         if (!(Dgv1.Columns.Count == 12))
