@@ -772,6 +772,34 @@ public class Audit10Tests : IDisposable
     }
 
     [Fact]
+    public void AnnexureD_ABlankAmountIsSavedAsZeroAndOneThatIsNoNumberIsRefusedKeepingTheSavedRow()
+    {
+        Dealer();
+        Mdi();
+        long id = AddAudit();
+        TestSupport.Exec("insert into Contractor (ContractorName, CustomerCode, VATRCNo) values ('Metro Builders', 101, '27333333333V')");
+        frmAnnexureNew ann = Annexure("_cmd_5_Click");
+        DataGridView grid = Get<DataGridView>(ann, "Dgv1");
+        string[] cells = { "Metro Builders", "27333333333V", "100000", "2000", "2000", "", "2000" };   // no interest, as an empty sheet cell imports
+        for (int c = 0; c < cells.Length; c++)
+            grid.Rows[0].Cells[c].Value = cells[c];
+        Click(ann, "btnOk_Click");
+        ann.SaveRecord();
+        DataRow saved = TestSupport.Query("select * from AnnexureDnew where auditid = " + id).Rows.Cast<DataRow>().Single();
+        Assert.Equal(0m, Convert.ToDecimal(saved["InterestPayable"]));
+
+        ann.EditRecord();
+        Click(ann, "_cmd_5_Click");
+        grid.Rows[0].Cells["TaxDeducted"].Value = "Nil";
+        Click(ann, "btnOk_Click");
+        Assert.Contains(TestSupport.Messages, m => m.StartsWith("Following Fields are required"));
+        Click(ann, "btnCancel_Click");
+        ann.SaveRecord();
+        saved = TestSupport.Query("select * from AnnexureDnew where auditid = " + id).Rows.Cast<DataRow>().Single();
+        Assert.Equal(2000m, Convert.ToDecimal(saved["TaxDeducted"]));
+    }
+
+    [Fact]
     public void AnnexureK_FilledCopyIsImportedWithoutItsHeaderRows()
     {
         Dealer();

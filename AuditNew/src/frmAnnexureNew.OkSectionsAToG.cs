@@ -357,11 +357,18 @@ namespace AuditNew
                         {
                             statement = statement + "Dealer Name ";
                         }
+                        // An amount that is not a number is reported here, before the stored
+                        // rows are cleared below, so a refused OK keeps them.
+                        foreach (string amount in new[] { "TDSMadeAmt", "TaxToBeDeducted", "TaxDeducted", "InterestPayable", "AmountPaid" })
+                        {
+                            if (Convert.ToString(Dgv1.Rows[i].Cells[amount].Value).Length > 0 && !decimal.TryParse(Convert.ToString(Dgv1.Rows[i].Cells[amount].Value), out decimal number))
+                                statement = statement + amount + " ";
+                        }
                     }
                
                     // The message is shown inside the loop, so it reports the first row missing a
-                    // dealer name. Statement is not reset, but the method returns as soon as it
-                    // holds text.
+                    // dealer name or holding an amount that is not a number. Statement is not
+                    // reset, but the method returns as soon as it holds text.
                     if (statement.Length > 0)
                     {
                         MessageBox.Show("Following Fields are required \n" + statement + " on row no " + i);
@@ -381,14 +388,12 @@ namespace AuditNew
                         // The TIN comes from GetTINNo using the contractor name and the typed TIN,
                         // not directly from the cell.
                         oRow["TINNo"] = GetTINNo(Convert.ToString(Dgv1.Rows[outer].Cells["ContractorName"].Value), Convert.ToString(Dgv1.Rows[outer].Cells["TINNo"].Value));
-                        // Empty amount cells convert to 0 only when their value is null. Other
-                        // values that are not numbers throw and go to RaiseError after the table
-                        // has been cleared.
-                        oRow["TDSMadeAmt"] = Convert.ToDecimal(Dgv1.Rows[outer].Cells["TDSMadeAmt"].Value);
-                        oRow["TaxToBeDeducted"] = Convert.ToDecimal(Dgv1.Rows[outer].Cells["TaxToBeDeducted"].Value);
-                        oRow["TaxDeducted"] = Convert.ToDecimal(Dgv1.Rows[outer].Cells["TaxDeducted"].Value);
-                        oRow["InterestPayable"] = Convert.ToDecimal(Dgv1.Rows[outer].Cells["InterestPayable"].Value);
-                        oRow["AmountPaid"] = Convert.ToDecimal(Dgv1.Rows[outer].Cells["AmountPaid"].Value);
+                        // Empty amount cells (null, DBNull or empty text) are stored as 0.
+                        oRow["TDSMadeAmt"] = Convert.ToString(Dgv1.Rows[outer].Cells["TDSMadeAmt"].Value).Length == 0 ? 0 : Convert.ToDecimal(Dgv1.Rows[outer].Cells["TDSMadeAmt"].Value);
+                        oRow["TaxToBeDeducted"] = Convert.ToString(Dgv1.Rows[outer].Cells["TaxToBeDeducted"].Value).Length == 0 ? 0 : Convert.ToDecimal(Dgv1.Rows[outer].Cells["TaxToBeDeducted"].Value);
+                        oRow["TaxDeducted"] = Convert.ToString(Dgv1.Rows[outer].Cells["TaxDeducted"].Value).Length == 0 ? 0 : Convert.ToDecimal(Dgv1.Rows[outer].Cells["TaxDeducted"].Value);
+                        oRow["InterestPayable"] = Convert.ToString(Dgv1.Rows[outer].Cells["InterestPayable"].Value).Length == 0 ? 0 : Convert.ToDecimal(Dgv1.Rows[outer].Cells["InterestPayable"].Value);
+                        oRow["AmountPaid"] = Convert.ToString(Dgv1.Rows[outer].Cells["AmountPaid"].Value).Length == 0 ? 0 : Convert.ToDecimal(Dgv1.Rows[outer].Cells["AmountPaid"].Value);
                         oRow["AuditID"] = frmPart1New.Audit13newid;
                         rsAnnD.Rows.Add(oRow);
                     }
