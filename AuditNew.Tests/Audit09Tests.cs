@@ -738,6 +738,41 @@ public class Audit09Tests : IDisposable
     }
 
     [Fact]
+    public void AnnexureJ1ImportedAgainTotalsOnlyTheRowsOfTheLastImport()
+    {
+        Dealer();
+        AddAudit().Close();
+        frmAnnexure f = Open<frmAnnexure>();
+        f.EditRecord();
+        Click(f, "_cmd_19_Click");                                   // Annexure J1
+        string dir = Path.Combine(Path.GetTempPath(), "annj-" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(dir);
+        string file = Path.Combine(dir, "GANESH STORES-Annexure-J1.xls");
+        HSSFWorkbook book = new HSSFWorkbook();
+        IRow row = book.CreateSheet("J1").CreateRow(12);                 // sheet row 13: TIN, net, VAT, gross
+        row.CreateCell(2).SetCellValue("27333333333V");
+        row.CreateCell(3).SetCellValue(1000);
+        row.CreateCell(4).SetCellValue(125);
+        row.CreateCell(5).SetCellValue(1125);
+        using (FileStream s = File.Create(file))
+            book.Write(s);
+        try
+        {
+            for (int n = 0; n < 2; n++)
+            {
+                PickFileWhenAsked(file);
+                Click(f, "button5_Click");
+            }
+            Assert.Single(Get<DataGridView>(f, "Dgv2").Rows);
+            Assert.Equal(new[] { "1000", "125", "1125" }, new[] { "txtAmount3", "txtAmount5", "txtAmount8" }.Select(b => Get<Control>(f, b).Text));
+        }
+        finally
+        {
+            Directory.Delete(dir, true);
+        }
+    }
+
+    [Fact]
     public void AnnexureCGridIsShownAndItsOkGivesTheToolbarBack()
     {
         Dealer();

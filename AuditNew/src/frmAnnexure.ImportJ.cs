@@ -139,6 +139,10 @@ namespace AuditNew
             {
                 if (open.FileName != "")
                 {
+                    // The caller cleared the grid, so the totals of its rows start again from 0.
+                    txtAmount3.Text = "0";
+                    txtAmount5.Text = "0";
+                    txtAmount8.Text = "0";
                     if (i_ButtonSelection == "J-J1")
                     {
                         
@@ -192,11 +196,10 @@ namespace AuditNew
                                         Dgv2.Rows[y].Cells[2].Value = Convert.ToString(((Excel.Range)ws.Cells[i, 5]).Value2);
                                         Dgv2.Rows[y].Cells[3].Value = Convert.ToString(((Excel.Range)ws.Cells[i, 6]).Value2);
 
-                                        // The totals add onto whatever txtAmount3, txtAmount5 and
-                                        // txtAmount8 already hold, because nothing here resets
-                                        // them. Amounts are read back from the grid cell just
-                                        // written, so the grid text and the totals agree. Example:
-                                        // if txtAmount3 shows 100 and the row has 250 in cell 1,
+                                        // The totals, set to 0 above, add up the rows taken.
+                                        // Amounts are read back from the grid cell just written,
+                                        // so the grid text and the totals agree. Example: if
+                                        // txtAmount3 shows 100 and the row has 250 in cell 1,
                                         // txtAmount3 becomes 350.
                                         txtAmount3.Text = Convert.ToString(Fun.Val(txtAmount3.Text) + Fun.Val(Convert.ToString(Dgv2.Rows[y].Cells[1].Value)));
                                         txtAmount5.Text = Convert.ToString(Fun.Val(txtAmount5.Text) + Fun.Val(Convert.ToString(Dgv2.Rows[y].Cells[2].Value)));
@@ -226,7 +229,7 @@ namespace AuditNew
                         getDelearName("Annexure-J2", frmPart1.Audit13newid);
 
                         // Same rules as the J1 branch: name match, data from row 13, summary lines
-                        // skipped, and totals added onto the current text.
+                        // skipped, and totals added up from 0.
                         if (Convert.ToString(open.SafeFileName) == filename)
                         {
                             Excel.ApplicationClass excelapp = new Excel.ApplicationClass();
@@ -277,7 +280,7 @@ namespace AuditNew
                         getDelearName("Annexure-J3", frmPart1.Audit13newid);
 
                         // Same rules as the J1 branch: name match, data from row 13, summary lines
-                        // skipped, and totals added onto the current text.
+                        // skipped, and totals added up from 0.
                         if (Convert.ToString(open.SafeFileName) == filename)
                         {
                             Excel.ApplicationClass excelapp = new Excel.ApplicationClass();
@@ -328,7 +331,7 @@ namespace AuditNew
                         getDelearName("Annexure-J4", frmPart1.Audit13newid);
 
                         // Same rules as the J1 branch: name match, data from row 13, summary lines
-                        // skipped, and totals added onto the current text.
+                        // skipped, and totals added up from 0.
                         if (Convert.ToString(open.SafeFileName) == filename)
                         {
                             Excel.ApplicationClass excelapp = new Excel.ApplicationClass();

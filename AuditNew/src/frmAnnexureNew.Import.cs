@@ -757,6 +757,8 @@ namespace AuditNew
 
                     if (i_ButtonSelection == "J-J5")
                     {
+                        // The caller cleared the grid, so its total starts again from 0, as in J6.
+                        txtAmount8.Text = "0";
                         getDelearName("Annexure-J5-New", frmPart1New.Audit13newid);
                         excelWorkbook = XcelApp.Workbooks.Open(FName, mv, mv, mv, mv, mv, mv, mv, mv, mv, mv, mv, mv, mv, mv);
                         excelWorksheet = (Microsoft.Office.Interop.Excel.Worksheet)excelWorkbook.ActiveSheet;
@@ -809,8 +811,8 @@ namespace AuditNew
 
                     if (i_ButtonSelection == "J-J6")
                     {
-                        // J6 is the only branch that zeroes its totals first, so a repeated J6
-                        // import starts from 0 for txtAmount8.
+                        // J6 zeroes its totals first, so a repeated J6 import starts from 0 for
+                        // txtAmount8.
                         txtAmount2.Text = "0";
                         txtAmount8.Text = "0";
                         getDelearName("Annexure-J6-New", frmPart1New.Audit13newid);
