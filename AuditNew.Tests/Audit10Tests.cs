@@ -799,6 +799,46 @@ public class Audit10Tests : IDisposable
         Assert.Equal(2000m, Convert.ToDecimal(saved["TaxDeducted"]));
     }
 
+    [Theory]
+    [InlineData("_cmd_10_Click", "AnnESection1new", "TaxAmount", new[] { "5", "10", "", "" })]       // net and tax typed, then erased
+    [InlineData("_cmd_11_Click", "AnnESection2new", "TaxAmount", new[] { "54(a)", null, "1000", "" })]
+    [InlineData("_cmd_12_Click", "AnnESection3new", "TaxAmount", new[] { "5", "1000", "" })]
+    [InlineData("_cmd_13_Click", "AnnESection4new", "Reduction", new[] { "53(1)", null, "1000", "50", null, "" })]
+    [InlineData("_cmd_14_Click", "AnnESection5new", "TaxAmount", new[] { "5", "1000", "" })]
+    public void AnnexureE_AnAmountErasedInTheGridIsSavedAsZeroKeepingTheSectionsRows(string more, string table, string blank, string[] cells)
+    {
+        Dealer();
+        Mdi();
+        long id = AddAudit();
+        int rows = TestSupport.Query("select * from " + table + " where auditid = " + id).Rows.Count;
+        frmAnnexureNew ann = Annexure(more);
+        DataGridView grid = Get<DataGridView>(ann, "Dgv1");
+        for (int c = 0; c < cells.Length; c++)
+            grid.Rows[0].Cells[c].Value = cells[c];
+        Click(ann, "btnOk_Click");
+        ann.SaveRecord();
+        DataTable saved = TestSupport.Query("select " + blank + " from " + table + " where auditid = " + id);
+        Assert.Equal(rows, saved.Rows.Count);
+        Assert.All(saved.Rows.Cast<DataRow>(), r => Assert.Equal(0m, Convert.ToDecimal(r[0])));
+    }
+
+    [Fact]
+    public void AnnexureE6_ASetOffThatIsNoNumberIsRefusedKeepingTheSavedRows()
+    {
+        Dealer();
+        Mdi();
+        long id = AddAudit();
+        int rows = TestSupport.Query("select * from AnnESection6new where auditid = " + id).Rows.Count;
+        Assert.True(rows > 0);
+        frmAnnexureNew ann = Annexure("_cmd_15_Click");
+        Get<DataGridView>(ann, "Dgv1").Rows[0].Cells["SetoffDealer"].Value = "Nil";
+        Click(ann, "btnOk_Click");
+        Assert.Contains(TestSupport.Messages, m => m.StartsWith("Following Fields are required"));
+        Click(ann, "btnCancel_Click");
+        ann.SaveRecord();
+        Assert.Equal(rows, TestSupport.Query("select * from AnnESection6new where auditid = " + id).Rows.Count);
+    }
+
     [Fact]
     public void AnnexureK_FilledCopyIsImportedWithoutItsHeaderRows()
     {

@@ -462,8 +462,9 @@ namespace AuditNew
                         // Quantity is stored only for section 1. The other sections' tables have
                         // no such column.
                         oRow["Quantity"] = Convert.ToDecimal(Dgv1.Rows[ordere].Cells["Quantity"].Value);
-                        oRow["NetAmount"] = Convert.ToDecimal(Dgv1.Rows[ordere].Cells["NetAmount"].Value);
-                        oRow["TaxAmount"] = Convert.ToDecimal(Dgv1.Rows[ordere].Cells["TaxAmount"].Value);
+                        // A net or tax amount erased in the grid (empty text) is stored as 0.
+                        oRow["NetAmount"] = Convert.ToString(Dgv1.Rows[ordere].Cells["NetAmount"].Value).Length == 0 ? 0 : Convert.ToDecimal(Dgv1.Rows[ordere].Cells["NetAmount"].Value);
+                        oRow["TaxAmount"] = Convert.ToString(Dgv1.Rows[ordere].Cells["TaxAmount"].Value).Length == 0 ? 0 : Convert.ToDecimal(Dgv1.Rows[ordere].Cells["TaxAmount"].Value);
                         oRow["TotalPaid"] = Convert.ToDecimal(Dgv1.Rows[ordere].Cells["TotalPaid"].Value);
                         oRow["GrossAmount"] = Convert.ToDecimal(Dgv1.Rows[ordere].Cells["GrossAmount"].Value);
                         oRow["AuditID"] = frmPart1New.Audit13newid;
@@ -520,7 +521,8 @@ namespace AuditNew
                         oRow["Setoff"] = Convert.ToString(Dgv1.Rows[ordere].Cells["Setoff"].Value);
                         oRow["Particulars"] = Convert.ToString(Dgv1.Rows[ordere].Cells["Particulars"].Value);
                         oRow["NetAmount"] = Convert.ToDecimal(Dgv1.Rows[ordere].Cells["NetAmount"].Value);
-                        oRow["TaxAmount"] = Convert.ToDecimal(Dgv1.Rows[ordere].Cells["TaxAmount"].Value);
+                        // A tax amount erased in the grid (empty text) is stored as 0.
+                        oRow["TaxAmount"] = Convert.ToString(Dgv1.Rows[ordere].Cells["TaxAmount"].Value).Length == 0 ? 0 : Convert.ToDecimal(Dgv1.Rows[ordere].Cells["TaxAmount"].Value);
                         oRow["GrossAmount"] = Convert.ToDecimal(Dgv1.Rows[ordere].Cells["GrossAmount"].Value);
                         oRow["AuditID"] = frmPart1New.Audit13newid;
                         rsAnnSection2.Rows.Add(oRow);
@@ -573,7 +575,8 @@ namespace AuditNew
                         oRow = rsAnnSection3.NewRow();
                         oRow["Taxrate"] = Convert.ToString(Dgv1.Rows[ordere].Cells["Taxrate"].Value);
                         oRow["NetAmount"] = Convert.ToDecimal(Dgv1.Rows[ordere].Cells["NetAmount"].Value);
-                        oRow["TaxAmount"] = Convert.ToDecimal(Dgv1.Rows[ordere].Cells["TaxAmount"].Value);
+                        // A tax amount erased in the grid (empty text) is stored as 0.
+                        oRow["TaxAmount"] = Convert.ToString(Dgv1.Rows[ordere].Cells["TaxAmount"].Value).Length == 0 ? 0 : Convert.ToDecimal(Dgv1.Rows[ordere].Cells["TaxAmount"].Value);
                         oRow["GrossAmount"] = Convert.ToDecimal(Dgv1.Rows[ordere].Cells["GrossAmount"].Value);
                         oRow["AuditID"] = frmPart1New.Audit13newid;
                         rsAnnSection3.Rows.Add(oRow);
@@ -635,7 +638,8 @@ namespace AuditNew
                         oRow["NetAmount"] = Convert.ToDecimal(Dgv1.Rows[ordere].Cells["NetAmount"].Value);
                         oRow["TaxAmount"] = Convert.ToDecimal(Dgv1.Rows[ordere].Cells["TaxAmount"].Value);
                         oRow["Total"] = Convert.ToDecimal(Dgv1.Rows[ordere].Cells["Total"].Value);
-                        oRow["Reduction"] = Convert.ToDecimal(Dgv1.Rows[ordere].Cells["Reduction"].Value);
+                        // A reduction erased in the grid (empty text) is stored as 0.
+                        oRow["Reduction"] = Convert.ToString(Dgv1.Rows[ordere].Cells["Reduction"].Value).Length == 0 ? 0 : Convert.ToDecimal(Dgv1.Rows[ordere].Cells["Reduction"].Value);
                         oRow["TaxAmtforSetOff"] = Convert.ToDecimal(Dgv1.Rows[ordere].Cells["TaxAmtforSetOff"].Value);
                         oRow["AuditID"] = frmPart1New.Audit13newid;
                         rsAnnSection4.Rows.Add(oRow);
@@ -688,7 +692,8 @@ namespace AuditNew
                         oRow = rsAnnSection5.NewRow();
                         oRow["Taxrate"] = Convert.ToString(Dgv1.Rows[ordere].Cells["Taxrate"].Value);
                         oRow["NetAmount"] = Convert.ToDecimal(Dgv1.Rows[ordere].Cells["NetAmount"].Value);
-                        oRow["TaxAmount"] = Convert.ToDecimal(Dgv1.Rows[ordere].Cells["TaxAmount"].Value);
+                        // A tax amount erased in the grid (empty text) is stored as 0.
+                        oRow["TaxAmount"] = Convert.ToString(Dgv1.Rows[ordere].Cells["TaxAmount"].Value).Length == 0 ? 0 : Convert.ToDecimal(Dgv1.Rows[ordere].Cells["TaxAmount"].Value);
                         oRow["GrossAmount"] = Convert.ToDecimal(Dgv1.Rows[ordere].Cells["GrossAmount"].Value);
                         oRow["AuditID"] = frmPart1New.Audit13newid;
                         rsAnnSection5.Rows.Add(oRow);
@@ -724,6 +729,12 @@ namespace AuditNew
                         // auditor's amount and the difference may be empty if their cells are
                         // null, which converts to 0.
                         if (Convert.ToString(Dgv1.Rows[i].Cells[1].Value).Length == 0)
+                        {
+                            statement = statement + "Amt. of Set-off claimed by the dealer in Return \n";
+                        }
+                        // A set-off that is not a number is reported here, before the stored rows
+                        // are cleared below, so a refused OK keeps them.
+                        if (Convert.ToString(Dgv1.Rows[i].Cells[1].Value).Length > 0 && !decimal.TryParse(Convert.ToString(Dgv1.Rows[i].Cells[1].Value), out decimal number))
                         {
                             statement = statement + "Amt. of Set-off claimed by the dealer in Return \n";
                         }
