@@ -636,6 +636,40 @@ public class Annex13Tests : IDisposable
         }
     }
 
+    [Theory]
+    [InlineData("_cmd_19_Click", "txtAmount3", "1000")]            // J1: net total
+    [InlineData("_cmd_18_Click", "txtAmount3", "1000")]            // J2: net total
+    [InlineData("_cmd_23_Click", "txtAmount8", "1125")]            // J5: total of column F
+    public void AnnexureJImportedAgainTotalsOnlyTheRowsOfTheLastImport(string annexure, string box, string total)
+    {
+        Audit();
+        frmAnnexureNew13 f = Open();
+        Click(f, annexure);
+        string path = Path.Combine(Path.GetTempPath(), "Annex13Tests-J-" + Guid.NewGuid().ToString("N") + ".xls");
+        HSSFWorkbook book = new HSSFWorkbook();
+        IRow row = book.CreateSheet("J").CreateRow(10);             // row 11: TIN in C, amounts in D to G
+        row.CreateCell(2).SetCellValue("27701234567V");
+        double[] amounts = { 1000, 125, 1125, 1125 };
+        for (int c = 0; c < amounts.Length; c++)
+            row.CreateCell(3 + c).SetCellValue(amounts[c]);
+        try
+        {
+            using (FileStream s = File.Create(path))
+                book.Write(s);
+            for (int n = 0; n < 2; n++)
+            {
+                PickFileWhenAsked(path);
+                Click(f, "button5_Click");                          // Import
+            }
+            Assert.Single(Get<DataGridView>(f, "Dgv2").Rows);
+            Assert.Equal(total, Text(f, box));
+        }
+        finally
+        {
+            File.Delete(path);
+        }
+    }
+
     [Fact]
     public void AnnexureFEnteredInItsFormIsSavedWithTheAnnexures()
     {

@@ -47,6 +47,11 @@ namespace AuditNew
                     
                     if (i_ButtonSelection == "J-J1")
                     {
+                        // The caller cleared the grid, so the totals of its rows start again
+                        // from 0, as in J6.
+                        txtAmount3.Text = "0";
+                        txtAmount5.Text = "0";
+                        txtAmount8.Text = "0";
                         getDelearName("Annexure-J1-New13", frmPart1New13.Audit13newid);
                         excelWorkbook = XcelApp.Workbooks.Open(FName, mv, mv, mv, mv, mv, mv, mv, mv, mv, mv, mv, mv, mv, mv);
                         excelWorksheet = (Microsoft.Office.Interop.Excel.Worksheet)excelWorkbook.ActiveSheet;
@@ -76,10 +81,9 @@ namespace AuditNew
                                     Dgv2.Rows[k].Cells[2].Value = Math.Round(Convert.ToDouble(Fun.Val(Convert.ToString(((Range)excelWorksheet.Cells[i, 4]).Value2))));
                                     Dgv2.Rows[k].Cells[3].Value = Math.Round(Convert.ToDouble(Fun.Val(Convert.ToString(((Range)excelWorksheet.Cells[i, 5]).Value2))));
                                     Dgv2.Rows[k].Cells[4].Value = Math.Round(Convert.ToDouble(Fun.Val(Convert.ToString(((Range)excelWorksheet.Cells[i, 6]).Value2))));
-                                    // The running totals are added to whatever the text boxes
-                                    // already hold and are never cleared in this branch. A second
-                                    // import therefore adds onto the first. The totals are built
-                                    // from the rounded grid values, not from the raw cells.
+                                    // The running totals, set to 0 above, add up the rows taken.
+                                    // They are built from the rounded grid values, not from the
+                                    // raw cells.
                                     txtAmount3.Text = Convert.ToString(Fun.Val(txtAmount3.Text) + Fun.Val(Convert.ToString(Dgv2.Rows[k].Cells[2].Value)));
                                     txtAmount5.Text = Convert.ToString(Fun.Val(txtAmount5.Text) + Fun.Val(Convert.ToString(Dgv2.Rows[k].Cells[3].Value)));
                                     txtAmount8.Text = Convert.ToString(Fun.Val(txtAmount8.Text) + Fun.Val(Convert.ToString(Dgv2.Rows[k].Cells[4].Value)));
@@ -126,6 +130,11 @@ namespace AuditNew
 
                     if (i_ButtonSelection == "J-J2")
                     {
+                        // The caller cleared the grid, so the totals of its rows start again
+                        // from 0, as in J6.
+                        txtAmount3.Text = "0";
+                        txtAmount5.Text = "0";
+                        txtAmount8.Text = "0";
                         getDelearName("Annexure-J2-New13", frmPart1New13.Audit13newid);
                         excelWorkbook = XcelApp.Workbooks.Open(FName, mv, mv, mv, mv, mv, mv, mv, mv, mv, mv, mv, mv, mv, mv);
                         excelWorksheet = (Microsoft.Office.Interop.Excel.Worksheet)excelWorkbook.ActiveSheet;
@@ -186,6 +195,8 @@ namespace AuditNew
 
                     if (i_ButtonSelection == "J-J5")
                     {
+                        // The caller cleared the grid, so its total starts again from 0, as in J6.
+                        txtAmount8.Text = "0";
                         getDelearName("Annexure-J5-New13", frmPart1New13.Audit13newid);
                         excelWorkbook = XcelApp.Workbooks.Open(FName, mv, mv, mv, mv, mv, mv, mv, mv, mv, mv, mv, mv, mv, mv);
                         excelWorksheet = (Microsoft.Office.Interop.Excel.Worksheet)excelWorkbook.ActiveSheet;
@@ -238,8 +249,8 @@ namespace AuditNew
 
                     if (i_ButtonSelection == "J-J6")
                     {
-                        // J6 is the only branch that zeroes its totals first, so a repeated J6
-                        // import starts from 0 for txtAmount8.
+                        // J6 zeroes its totals first, so a repeated J6 import starts from 0 for
+                        // txtAmount8.
                         txtAmount2.Text = "0";
                         txtAmount8.Text = "0";
                         getDelearName("Annexure-J6-New13", frmPart1New13.Audit13newid);
