@@ -637,8 +637,8 @@ public class Annex13Tests : IDisposable
     }
 
     [Theory]
-    [InlineData("_cmd_19_Click", "txtAmount3", "1000")]            // J1: net total
-    [InlineData("_cmd_18_Click", "txtAmount3", "1000")]            // J2: net total
+    [InlineData("_cmd_19_Click", "txtAmount3", "1040")]            // J1: net total, rows and D5011
+    [InlineData("_cmd_18_Click", "txtAmount3", "1040")]            // J2: net total, rows and D5011
     [InlineData("_cmd_23_Click", "txtAmount8", "1125")]            // J5: total of column F
     public void AnnexureJImportedAgainTotalsOnlyTheRowsOfTheLastImport(string annexure, string box, string total)
     {
@@ -652,6 +652,7 @@ public class Annex13Tests : IDisposable
         double[] amounts = { 1000, 125, 1125, 1125 };
         for (int c = 0; c < amounts.Length; c++)
             row.CreateCell(3 + c).SetCellValue(amounts[c]);
+        book.GetSheet("J").CreateRow(5010).CreateCell(3).SetCellValue(40);   // D5011: the J1/J2 box amount
         try
         {
             using (FileStream s = File.Create(path))

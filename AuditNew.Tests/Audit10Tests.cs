@@ -839,6 +839,41 @@ public class Audit10Tests : IDisposable
         Assert.Equal(rows, TestSupport.Query("select * from AnnESection6new where auditid = " + id).Rows.Count);
     }
 
+    [Theory]
+    [InlineData("_cmd_19_Click", "txtAmount3", "1040")]            // J1: net total, rows and D5011
+    [InlineData("_cmd_23_Click", "txtAmount8", "1125")]            // J5: total of column F
+    public void AnnexureJ_ImportedAgainTotalsOnlyTheRowsOfTheLastImport(string more, string box, string total)
+    {
+        Dealer();
+        Mdi();
+        AddAudit();
+        frmAnnexureNew ann = Annexure(more);
+        string path = Path.Combine(Path.GetTempPath(), "Audit10Tests-J-" + Guid.NewGuid().ToString("N") + ".xls");
+        HSSFWorkbook book = new HSSFWorkbook();
+        IRow row = book.CreateSheet("J").CreateRow(10);             // row 11: TIN in C, amounts in D to G
+        row.CreateCell(2).SetCellValue("27701234567V");
+        double[] amounts = { 1000, 125, 1125, 1125 };
+        for (int c = 0; c < amounts.Length; c++)
+            row.CreateCell(3 + c).SetCellValue(amounts[c]);
+        book.GetSheet("J").CreateRow(5010).CreateCell(3).SetCellValue(40);   // D5011: the J1 box amount
+        try
+        {
+            using (FileStream s = File.Create(path))
+                book.Write(s);
+            for (int n = 0; n < 2; n++)
+            {
+                PickFileWhenAsked(path);
+                Click(ann, "button5_Click");                        // Import
+            }
+            Assert.Single(Get<DataGridView>(ann, "Dgv2").Rows);
+            Assert.Equal(total, Get<Control>(ann, box).Text);
+        }
+        finally
+        {
+            File.Delete(path);
+        }
+    }
+
     [Fact]
     public void AnnexureK_FilledCopyIsImportedWithoutItsHeaderRows()
     {

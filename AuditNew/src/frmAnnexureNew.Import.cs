@@ -647,10 +647,10 @@ namespace AuditNew
                                     Dgv2.Rows[k].Cells[2].Value = Math.Round(Convert.ToDouble(Fun.Val(Convert.ToString(((Range)excelWorksheet.Cells[i, 4]).Value2))));
                                     Dgv2.Rows[k].Cells[3].Value = Math.Round(Convert.ToDouble(Fun.Val(Convert.ToString(((Range)excelWorksheet.Cells[i, 5]).Value2))));
                                     Dgv2.Rows[k].Cells[4].Value = Math.Round(Convert.ToDouble(Fun.Val(Convert.ToString(((Range)excelWorksheet.Cells[i, 6]).Value2))));
-                                    // The running totals are added to whatever the text boxes
-                                    // already hold and are never cleared in this branch. A second
-                                    // import therefore adds onto the first. The totals are built
-                                    // from the rounded grid values, not from the raw cells.
+                                    // The running totals add onto what the text boxes hold;
+                                    // columnTotal below works them out afresh once the rows are
+                                    // read. They are built from the rounded grid values, not from
+                                    // the raw cells.
                                     txtAmount3.Text = Convert.ToString(Fun.Val(txtAmount3.Text) + Fun.Val(Convert.ToString(Dgv2.Rows[k].Cells[2].Value)));
                                     txtAmount5.Text = Convert.ToString(Fun.Val(txtAmount5.Text) + Fun.Val(Convert.ToString(Dgv2.Rows[k].Cells[3].Value)));
                                     txtAmount8.Text = Convert.ToString(Fun.Val(txtAmount8.Text) + Fun.Val(Convert.ToString(Dgv2.Rows[k].Cells[4].Value)));
@@ -693,6 +693,9 @@ namespace AuditNew
                         txtAmount1.Text = Convert.ToString(((Range)excelWorksheet.Cells[5011, 4]).Value2);
                         txtAmount4.Text = Convert.ToString(((Range)excelWorksheet.Cells[5011, 5]).Value2);
                         txtAmount2.Text = Convert.ToString(((Range)excelWorksheet.Cells[5012, 4]).Value2);
+                        // The totals are worked out afresh from the rows and boxes just read, also
+                        // when the boxes' text is unchanged and raises no TextChanged.
+                        columnTotal();
                     }
 
                     if (i_ButtonSelection == "J-J2")
@@ -753,6 +756,9 @@ namespace AuditNew
                         txtAmount1.Text = Convert.ToString(((Range)excelWorksheet.Cells[5011, 4]).Value2);
                         txtAmount4.Text = Convert.ToString(((Range)excelWorksheet.Cells[5011, 5]).Value2);
                         txtAmount2.Text = Convert.ToString(((Range)excelWorksheet.Cells[5012, 4]).Value2);
+                        // The totals are worked out afresh from the rows and boxes just read, also
+                        // when the boxes' text is unchanged and raises no TextChanged.
+                        columnTotal();
                     }
 
                     if (i_ButtonSelection == "J-J5")

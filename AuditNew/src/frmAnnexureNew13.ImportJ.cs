@@ -47,11 +47,6 @@ namespace AuditNew
                     
                     if (i_ButtonSelection == "J-J1")
                     {
-                        // The caller cleared the grid, so the totals of its rows start again
-                        // from 0, as in J6.
-                        txtAmount3.Text = "0";
-                        txtAmount5.Text = "0";
-                        txtAmount8.Text = "0";
                         getDelearName("Annexure-J1-New13", frmPart1New13.Audit13newid);
                         excelWorkbook = XcelApp.Workbooks.Open(FName, mv, mv, mv, mv, mv, mv, mv, mv, mv, mv, mv, mv, mv, mv);
                         excelWorksheet = (Microsoft.Office.Interop.Excel.Worksheet)excelWorkbook.ActiveSheet;
@@ -81,9 +76,10 @@ namespace AuditNew
                                     Dgv2.Rows[k].Cells[2].Value = Math.Round(Convert.ToDouble(Fun.Val(Convert.ToString(((Range)excelWorksheet.Cells[i, 4]).Value2))));
                                     Dgv2.Rows[k].Cells[3].Value = Math.Round(Convert.ToDouble(Fun.Val(Convert.ToString(((Range)excelWorksheet.Cells[i, 5]).Value2))));
                                     Dgv2.Rows[k].Cells[4].Value = Math.Round(Convert.ToDouble(Fun.Val(Convert.ToString(((Range)excelWorksheet.Cells[i, 6]).Value2))));
-                                    // The running totals, set to 0 above, add up the rows taken.
-                                    // They are built from the rounded grid values, not from the
-                                    // raw cells.
+                                    // The running totals add onto what the text boxes hold;
+                                    // columnTotal below works them out afresh once the rows are
+                                    // read. They are built from the rounded grid values, not from
+                                    // the raw cells.
                                     txtAmount3.Text = Convert.ToString(Fun.Val(txtAmount3.Text) + Fun.Val(Convert.ToString(Dgv2.Rows[k].Cells[2].Value)));
                                     txtAmount5.Text = Convert.ToString(Fun.Val(txtAmount5.Text) + Fun.Val(Convert.ToString(Dgv2.Rows[k].Cells[3].Value)));
                                     txtAmount8.Text = Convert.ToString(Fun.Val(txtAmount8.Text) + Fun.Val(Convert.ToString(Dgv2.Rows[k].Cells[4].Value)));
@@ -126,15 +122,13 @@ namespace AuditNew
                         txtAmount1.Text = Convert.ToString(((Range)excelWorksheet.Cells[5011, 4]).Value2);
                         txtAmount4.Text = Convert.ToString(((Range)excelWorksheet.Cells[5011, 5]).Value2);
                         txtAmount2.Text = Convert.ToString(((Range)excelWorksheet.Cells[5012, 4]).Value2);
+                        // The totals are worked out afresh from the rows and boxes just read, also
+                        // when the boxes' text is unchanged and raises no TextChanged.
+                        columnTotal();
                     }
 
                     if (i_ButtonSelection == "J-J2")
                     {
-                        // The caller cleared the grid, so the totals of its rows start again
-                        // from 0, as in J6.
-                        txtAmount3.Text = "0";
-                        txtAmount5.Text = "0";
-                        txtAmount8.Text = "0";
                         getDelearName("Annexure-J2-New13", frmPart1New13.Audit13newid);
                         excelWorkbook = XcelApp.Workbooks.Open(FName, mv, mv, mv, mv, mv, mv, mv, mv, mv, mv, mv, mv, mv, mv);
                         excelWorksheet = (Microsoft.Office.Interop.Excel.Worksheet)excelWorkbook.ActiveSheet;
@@ -191,6 +185,9 @@ namespace AuditNew
                         txtAmount1.Text = Convert.ToString(((Range)excelWorksheet.Cells[5011, 4]).Value2);
                         txtAmount4.Text = Convert.ToString(((Range)excelWorksheet.Cells[5011, 5]).Value2);
                         txtAmount2.Text = Convert.ToString(((Range)excelWorksheet.Cells[5012, 4]).Value2);
+                        // The totals are worked out afresh from the rows and boxes just read, also
+                        // when the boxes' text is unchanged and raises no TextChanged.
+                        columnTotal();
                     }
 
                     if (i_ButtonSelection == "J-J5")
