@@ -612,6 +612,24 @@ public class Audit10Tests : IDisposable
         Assert.Equal(301500m, Convert.ToDecimal(TestSupport.Query("select sch6_1a_a from scheduleVInew where auditid = " + id).Rows[0][0]));
     }
 
+    /// <summary>
+    /// A reported figure typed from its leading minus: each keystroke works out the row's
+    /// difference and the row (vii) totals, the lone "-" counting as 0.
+    /// </summary>
+    [Fact]
+    public void Part1_FigureTypedFromALeadingMinusKeepsTheDifferencesWorkedOut()
+    {
+        Dealer();
+        Mdi();
+        frmPart1New part1 = Open(new frmPart1New());
+        Get<TextBox>(part1, "part1_tb2_vi_a_a").Text = "1000";
+        foreach (string typed in new[] { "-", "-2", "-20", "-200" })
+            Get<TextBox>(part1, "part1_tb2_vi_a_r").Text = typed;
+
+        Assert.Equal("1200", Get<TextBox>(part1, "part1_tb2_vi_a_diff").Text);
+        Assert.Equal(new[] { "-200", "1000" }, new[] { "part1_tb2_vii_r", "part1_tb2_vii_a" }.Select(b => Get<TextBox>(part1, b).Text));
+    }
+
     [Fact]
     public void Part1_BrowseShowsTheChosenAudit()
     {

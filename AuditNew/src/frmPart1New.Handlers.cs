@@ -15,110 +15,110 @@ namespace AuditNew
         private void part1_tb2_vi_c_r_TextChanged(object sender, System.EventArgs e)
         {
             if (part1_tb2_vi_c_a.Text != "" && part1_tb2_vi_c_r.Text != "")
-                part1_tb2_vi_c_diff.Text = (Convert.ToDouble(part1_tb2_vi_c_a.Text) - Convert.ToDouble(part1_tb2_vi_c_r.Text)).ToString();
+                part1_tb2_vi_c_diff.Text = (Fun.Val(part1_tb2_vi_c_a.Text) - Fun.Val(part1_tb2_vi_c_r.Text)).ToString();
             // Setting this text raises part1_tb2_vii_r_TextChanged right away. That handler works
             // out the vii difference from part1_tb2_vii_a as it stands at that moment, before the
             // next statement recomputes part1_tb2_vii_a.
-            part1_tb2_vii_r.Text = (Fun.setValue(part1_tb2_vi_a_r.Text) +
-                Fun.setValue(part1_tb2_vi_b_r.Text) +
-                Fun.setValue(part1_tb2_vi_c_r.Text) +
-                Fun.setValue(part1_tb2_vi_d1_r.Text) +
-                Fun.setValue(part1_tb2_vi_d2_r.Text) +
-                Fun.setValue(part1_tb2_vi_d3_r.Text) +
-                Fun.setValue(part1_tb2_vi_d4_r.Text)).ToString();
+            part1_tb2_vii_r.Text = (Fun.Val(part1_tb2_vi_a_r.Text) +
+                Fun.Val(part1_tb2_vi_b_r.Text) +
+                Fun.Val(part1_tb2_vi_c_r.Text) +
+                Fun.Val(part1_tb2_vi_d1_r.Text) +
+                Fun.Val(part1_tb2_vi_d2_r.Text) +
+                Fun.Val(part1_tb2_vi_d3_r.Text) +
+                Fun.Val(part1_tb2_vi_d4_r.Text)).ToString();
             // The audited total uses the same seven rows as the reported total above. Any row
             // added to one sum has to be added to the other, and to all five handlers that repeat
             // this block.
-            part1_tb2_vii_a.Text = (Fun.setValue(part1_tb2_vi_a_a.Text) +
-                Fun.setValue(part1_tb2_vi_b_a.Text) +
-                Fun.setValue(part1_tb2_vi_c_a.Text) +
-                Fun.setValue(part1_tb2_vi_d1_a.Text) +
-                Fun.setValue(part1_tb2_vi_d2_a.Text) +
-                Fun.setValue(part1_tb2_vi_d3_a.Text) +
-                Fun.setValue(part1_tb2_vi_d4_a.Text)).ToString();
+            part1_tb2_vii_a.Text = (Fun.Val(part1_tb2_vi_a_a.Text) +
+                Fun.Val(part1_tb2_vi_b_a.Text) +
+                Fun.Val(part1_tb2_vi_c_a.Text) +
+                Fun.Val(part1_tb2_vi_d1_a.Text) +
+                Fun.Val(part1_tb2_vi_d2_a.Text) +
+                Fun.Val(part1_tb2_vi_d3_a.Text) +
+                Fun.Val(part1_tb2_vi_d4_a.Text)).ToString();
 
         }
 
         private void part1_tb2_vi_d1_r_TextChanged(object sender, System.EventArgs e)
         {
             if (part1_tb2_vi_d1_a.Text != "" && part1_tb2_vi_d1_r.Text != "")
-                part1_tb2_vi_d1_diff.Text = (Convert.ToDouble(part1_tb2_vi_d1_a.Text) - Convert.ToDouble(part1_tb2_vi_d1_r.Text)).ToString();
-            part1_tb2_vii_r.Text = (Fun.setValue(part1_tb2_vi_a_r.Text) +
-                Fun.setValue(part1_tb2_vi_b_r.Text) +
-                Fun.setValue(part1_tb2_vi_c_r.Text) +
-                Fun.setValue(part1_tb2_vi_d1_r.Text) +
-                Fun.setValue(part1_tb2_vi_d2_r.Text) +
-                Fun.setValue(part1_tb2_vi_d3_r.Text) +
-                Fun.setValue(part1_tb2_vi_d4_r.Text)).ToString();
-            part1_tb2_vii_a.Text = (Fun.setValue(part1_tb2_vi_a_a.Text) +
-                Fun.setValue(part1_tb2_vi_b_a.Text) +
-                Fun.setValue(part1_tb2_vi_c_a.Text) +
-                Fun.setValue(part1_tb2_vi_d1_a.Text) +
-                Fun.setValue(part1_tb2_vi_d2_a.Text) +
-                Fun.setValue(part1_tb2_vi_d3_a.Text) +
-                Fun.setValue(part1_tb2_vi_d4_a.Text)).ToString();
+                part1_tb2_vi_d1_diff.Text = (Fun.Val(part1_tb2_vi_d1_a.Text) - Fun.Val(part1_tb2_vi_d1_r.Text)).ToString();
+            part1_tb2_vii_r.Text = (Fun.Val(part1_tb2_vi_a_r.Text) +
+                Fun.Val(part1_tb2_vi_b_r.Text) +
+                Fun.Val(part1_tb2_vi_c_r.Text) +
+                Fun.Val(part1_tb2_vi_d1_r.Text) +
+                Fun.Val(part1_tb2_vi_d2_r.Text) +
+                Fun.Val(part1_tb2_vi_d3_r.Text) +
+                Fun.Val(part1_tb2_vi_d4_r.Text)).ToString();
+            part1_tb2_vii_a.Text = (Fun.Val(part1_tb2_vi_a_a.Text) +
+                Fun.Val(part1_tb2_vi_b_a.Text) +
+                Fun.Val(part1_tb2_vi_c_a.Text) +
+                Fun.Val(part1_tb2_vi_d1_a.Text) +
+                Fun.Val(part1_tb2_vi_d2_a.Text) +
+                Fun.Val(part1_tb2_vi_d3_a.Text) +
+                Fun.Val(part1_tb2_vi_d4_a.Text)).ToString();
         }
 
         private void part1_tb2_vi_d2_r_TextChanged(object sender, System.EventArgs e)
         {
             if (part1_tb2_vi_d2_a.Text != "" && part1_tb2_vi_d2_r.Text != "")
-                part1_tb2_vi_d2_diff.Text = (Convert.ToDouble(part1_tb2_vi_d2_a.Text) - Convert.ToDouble(part1_tb2_vi_d2_r.Text)).ToString();
-            part1_tb2_vii_r.Text = (Fun.setValue(part1_tb2_vi_a_r.Text) +
-                Fun.setValue(part1_tb2_vi_b_r.Text) +
-                Fun.setValue(part1_tb2_vi_c_r.Text) +
-                Fun.setValue(part1_tb2_vi_d1_r.Text) +
-                Fun.setValue(part1_tb2_vi_d2_r.Text) +
-                Fun.setValue(part1_tb2_vi_d3_r.Text) +
-                Fun.setValue(part1_tb2_vi_d4_r.Text)).ToString();
-            part1_tb2_vii_a.Text = (Fun.setValue(part1_tb2_vi_a_a.Text) +
-                Fun.setValue(part1_tb2_vi_b_a.Text) +
-                Fun.setValue(part1_tb2_vi_c_a.Text) +
-                Fun.setValue(part1_tb2_vi_d1_a.Text) +
-                Fun.setValue(part1_tb2_vi_d2_a.Text) +
-                Fun.setValue(part1_tb2_vi_d3_a.Text) +
-                Fun.setValue(part1_tb2_vi_d4_a.Text)).ToString();
+                part1_tb2_vi_d2_diff.Text = (Fun.Val(part1_tb2_vi_d2_a.Text) - Fun.Val(part1_tb2_vi_d2_r.Text)).ToString();
+            part1_tb2_vii_r.Text = (Fun.Val(part1_tb2_vi_a_r.Text) +
+                Fun.Val(part1_tb2_vi_b_r.Text) +
+                Fun.Val(part1_tb2_vi_c_r.Text) +
+                Fun.Val(part1_tb2_vi_d1_r.Text) +
+                Fun.Val(part1_tb2_vi_d2_r.Text) +
+                Fun.Val(part1_tb2_vi_d3_r.Text) +
+                Fun.Val(part1_tb2_vi_d4_r.Text)).ToString();
+            part1_tb2_vii_a.Text = (Fun.Val(part1_tb2_vi_a_a.Text) +
+                Fun.Val(part1_tb2_vi_b_a.Text) +
+                Fun.Val(part1_tb2_vi_c_a.Text) +
+                Fun.Val(part1_tb2_vi_d1_a.Text) +
+                Fun.Val(part1_tb2_vi_d2_a.Text) +
+                Fun.Val(part1_tb2_vi_d3_a.Text) +
+                Fun.Val(part1_tb2_vi_d4_a.Text)).ToString();
 
         }
 
         private void part1_tb2_vi_d3_r_TextChanged(object sender, System.EventArgs e)
         {
             if (part1_tb2_vi_d3_a.Text != "" && part1_tb2_vi_d3_r.Text != "")
-                part1_tb2_vi_d3_diff.Text = (Convert.ToDouble(part1_tb2_vi_d3_a.Text) - Convert.ToDouble(part1_tb2_vi_d3_r.Text)).ToString();
-            part1_tb2_vii_r.Text = (Fun.setValue(part1_tb2_vi_a_r.Text) +
-                Fun.setValue(part1_tb2_vi_b_r.Text) +
-                Fun.setValue(part1_tb2_vi_c_r.Text) +
-                Fun.setValue(part1_tb2_vi_d1_r.Text) +
-                Fun.setValue(part1_tb2_vi_d2_r.Text) +
-                Fun.setValue(part1_tb2_vi_d3_r.Text) +
-                Fun.setValue(part1_tb2_vi_d4_r.Text)).ToString();
-            part1_tb2_vii_a.Text = (Fun.setValue(part1_tb2_vi_a_a.Text) +
-                Fun.setValue(part1_tb2_vi_b_a.Text) +
-                Fun.setValue(part1_tb2_vi_c_a.Text) +
-                Fun.setValue(part1_tb2_vi_d1_a.Text) +
-                Fun.setValue(part1_tb2_vi_d2_a.Text) +
-                Fun.setValue(part1_tb2_vi_d3_a.Text) +
-                Fun.setValue(part1_tb2_vi_d4_a.Text)).ToString();
+                part1_tb2_vi_d3_diff.Text = (Fun.Val(part1_tb2_vi_d3_a.Text) - Fun.Val(part1_tb2_vi_d3_r.Text)).ToString();
+            part1_tb2_vii_r.Text = (Fun.Val(part1_tb2_vi_a_r.Text) +
+                Fun.Val(part1_tb2_vi_b_r.Text) +
+                Fun.Val(part1_tb2_vi_c_r.Text) +
+                Fun.Val(part1_tb2_vi_d1_r.Text) +
+                Fun.Val(part1_tb2_vi_d2_r.Text) +
+                Fun.Val(part1_tb2_vi_d3_r.Text) +
+                Fun.Val(part1_tb2_vi_d4_r.Text)).ToString();
+            part1_tb2_vii_a.Text = (Fun.Val(part1_tb2_vi_a_a.Text) +
+                Fun.Val(part1_tb2_vi_b_a.Text) +
+                Fun.Val(part1_tb2_vi_c_a.Text) +
+                Fun.Val(part1_tb2_vi_d1_a.Text) +
+                Fun.Val(part1_tb2_vi_d2_a.Text) +
+                Fun.Val(part1_tb2_vi_d3_a.Text) +
+                Fun.Val(part1_tb2_vi_d4_a.Text)).ToString();
 
         }
 
         private void part1_tb2_vi_d4_r_TextChanged(object sender, System.EventArgs e)
         {
             if (part1_tb2_vi_d4_a.Text != "" && part1_tb2_vi_d4_r.Text != "")
-                part1_tb2_vi_d4_diff.Text = (Convert.ToDouble(part1_tb2_vi_d4_a.Text) - Convert.ToDouble(part1_tb2_vi_d4_r.Text)).ToString();
-            part1_tb2_vii_r.Text = (Fun.setValue(part1_tb2_vi_a_r.Text) +
-                Fun.setValue(part1_tb2_vi_b_r.Text) +
-                Fun.setValue(part1_tb2_vi_c_r.Text) +
-                Fun.setValue(part1_tb2_vi_d1_r.Text) +
-                Fun.setValue(part1_tb2_vi_d2_r.Text) +
-                Fun.setValue(part1_tb2_vi_d3_r.Text) +
-                Fun.setValue(part1_tb2_vi_d4_r.Text)).ToString();
-            part1_tb2_vii_a.Text = (Fun.setValue(part1_tb2_vi_a_a.Text) +
-                Fun.setValue(part1_tb2_vi_b_a.Text) +
-                Fun.setValue(part1_tb2_vi_c_a.Text) +
-                Fun.setValue(part1_tb2_vi_d1_a.Text) +
-                Fun.setValue(part1_tb2_vi_d2_a.Text) +
-                Fun.setValue(part1_tb2_vi_d3_a.Text) +
-                Fun.setValue(part1_tb2_vi_d4_a.Text)).ToString();
+                part1_tb2_vi_d4_diff.Text = (Fun.Val(part1_tb2_vi_d4_a.Text) - Fun.Val(part1_tb2_vi_d4_r.Text)).ToString();
+            part1_tb2_vii_r.Text = (Fun.Val(part1_tb2_vi_a_r.Text) +
+                Fun.Val(part1_tb2_vi_b_r.Text) +
+                Fun.Val(part1_tb2_vi_c_r.Text) +
+                Fun.Val(part1_tb2_vi_d1_r.Text) +
+                Fun.Val(part1_tb2_vi_d2_r.Text) +
+                Fun.Val(part1_tb2_vi_d3_r.Text) +
+                Fun.Val(part1_tb2_vi_d4_r.Text)).ToString();
+            part1_tb2_vii_a.Text = (Fun.Val(part1_tb2_vi_a_a.Text) +
+                Fun.Val(part1_tb2_vi_b_a.Text) +
+                Fun.Val(part1_tb2_vi_c_a.Text) +
+                Fun.Val(part1_tb2_vi_d1_a.Text) +
+                Fun.Val(part1_tb2_vi_d2_a.Text) +
+                Fun.Val(part1_tb2_vi_d3_a.Text) +
+                Fun.Val(part1_tb2_vi_d4_a.Text)).ToString();
 
         }
 
@@ -129,7 +129,7 @@ namespace AuditNew
         private void part1_tb2_vii_r_TextChanged(object sender, System.EventArgs e)
         {
             if (part1_tb2_vii_a.Text != "" && part1_tb2_vii_r.Text != "")
-                part1_tb2_vii_diff.Text = (Convert.ToDouble(part1_tb2_vii_a.Text) - Convert.ToDouble(part1_tb2_vii_r.Text)).ToString();
+                part1_tb2_vii_diff.Text = (Fun.Val(part1_tb2_vii_a.Text) - Fun.Val(part1_tb2_vii_r.Text)).ToString();
 
         }
 
@@ -140,210 +140,210 @@ namespace AuditNew
         private void part1_tb2_viii_1_r_TextChanged(object sender, System.EventArgs e)
         {
             if (part1_tb2_viii_1_a.Text != "" && part1_tb2_viii_1_r.Text != "")
-                part1_tb2_viii_1_diff.Text = (Convert.ToDouble(part1_tb2_viii_1_a.Text) - Convert.ToDouble(part1_tb2_viii_1_r.Text)).ToString();
+                part1_tb2_viii_1_diff.Text = (Fun.Val(part1_tb2_viii_1_a.Text) - Fun.Val(part1_tb2_viii_1_r.Text)).ToString();
 
         }
 
         private void part1_tb2_viii_2_r_TextChanged(object sender, System.EventArgs e)
         {
             if (part1_tb2_viii_2_a.Text != "" && part1_tb2_viii_2_r.Text != "")
-                part1_tb2_viii_2_diff.Text = (Convert.ToDouble(part1_tb2_viii_2_a.Text) - Convert.ToDouble(part1_tb2_viii_2_r.Text)).ToString();
+                part1_tb2_viii_2_diff.Text = (Fun.Val(part1_tb2_viii_2_a.Text) - Fun.Val(part1_tb2_viii_2_r.Text)).ToString();
 
         }
 
         private void part1_tb2_viii_3_r_TextChanged(object sender, System.EventArgs e)
         {
             if (part1_tb2_viii_3_a.Text != "" && part1_tb2_viii_3_r.Text != "")
-                part1_tb2_viii_3_diff.Text = (Convert.ToDouble(part1_tb2_viii_3_a.Text) - Convert.ToDouble(part1_tb2_viii_3_r.Text)).ToString();
+                part1_tb2_viii_3_diff.Text = (Fun.Val(part1_tb2_viii_3_a.Text) - Fun.Val(part1_tb2_viii_3_r.Text)).ToString();
 
         }
 
         private void part1_tb2_viii_4_r_TextChanged(object sender, System.EventArgs e)
         {
             if (part1_tb2_viii_4_a.Text != "" && part1_tb2_viii_4_r.Text != "")
-                part1_tb2_viii_4_diff.Text = (Convert.ToDouble(part1_tb2_viii_4_a.Text) - Convert.ToDouble(part1_tb2_viii_4_r.Text)).ToString();
+                part1_tb2_viii_4_diff.Text = (Fun.Val(part1_tb2_viii_4_a.Text) - Fun.Val(part1_tb2_viii_4_r.Text)).ToString();
 
         }
 
         private void part1_tb2_ix_r_TextChanged(object sender, System.EventArgs e)
         {
             if (part1_tb2_ix_a.Text != "" && part1_tb2_ix_r.Text != "")
-                part1_tb2_ix_diff.Text = (Convert.ToDouble(part1_tb2_ix_a.Text) - Convert.ToDouble(part1_tb2_ix_r.Text)).ToString();
+                part1_tb2_ix_diff.Text = (Fun.Val(part1_tb2_ix_a.Text) - Fun.Val(part1_tb2_ix_r.Text)).ToString();
 
         }
 
         private void part1_tb2_x_r_TextChanged(object sender, System.EventArgs e)
         {
             if (part1_tb2_x_a.Text != "" && part1_tb2_x_r.Text != "")
-                part1_tb2_x_diff.Text = (Convert.ToDouble(part1_tb2_x_a.Text) - Convert.ToDouble(part1_tb2_x_r.Text)).ToString();
+                part1_tb2_x_diff.Text = (Fun.Val(part1_tb2_x_a.Text) - Fun.Val(part1_tb2_x_r.Text)).ToString();
 
         }
 
         private void part1_tb2_xi_r_TextChanged(object sender, System.EventArgs e)
         {
             if (part1_tb2_xi_a.Text != "" && part1_tb2_xi_r.Text != "")
-                part1_tb2_xi_diff.Text = (Convert.ToDouble(part1_tb2_xi_a.Text) - Convert.ToDouble(part1_tb2_xi_r.Text)).ToString();
+                part1_tb2_xi_diff.Text = (Fun.Val(part1_tb2_xi_a.Text) - Fun.Val(part1_tb2_xi_r.Text)).ToString();
         }
 
         private void part1_tb2_xv_r_TextChanged(object sender, System.EventArgs e)
         {
             if (part1_tb2_xv_a.Text != "" && part1_tb2_xv_r.Text != "")
-                part1_tb2_xv_diff.Text = (Convert.ToDouble(part1_tb2_xv_a.Text) - Convert.ToDouble(part1_tb2_xv_r.Text)).ToString();
+                part1_tb2_xv_diff.Text = (Fun.Val(part1_tb2_xv_a.Text) - Fun.Val(part1_tb2_xv_r.Text)).ToString();
 
         }
 
         private void part1_tb2_xii_r_TextChanged(object sender, System.EventArgs e)
         {
             if (part1_tb2_xii_a.Text != "" && part1_tb2_xii_r.Text != "")
-                part1_tb2_xii_diff.Text = (Convert.ToDouble(part1_tb2_xii_a.Text) - Convert.ToDouble(part1_tb2_xii_r.Text)).ToString();
+                part1_tb2_xii_diff.Text = (Fun.Val(part1_tb2_xii_a.Text) - Fun.Val(part1_tb2_xii_r.Text)).ToString();
         }
 
         private void part1_tb2_xii_b_r_TextChanged(object sender, System.EventArgs e)
         {
             if (part1_tb2_xii_b_a.Text != "" && part1_tb2_xii_b_r.Text != "")
-                part1_tb2_xii_b_diff.Text = (Convert.ToDouble(part1_tb2_xii_b_a.Text) - Convert.ToDouble(part1_tb2_xii_b_r.Text)).ToString();
+                part1_tb2_xii_b_diff.Text = (Fun.Val(part1_tb2_xii_b_a.Text) - Fun.Val(part1_tb2_xii_b_r.Text)).ToString();
         }
 
         private void part1_tb2_xii_i_r_TextChanged(object sender, System.EventArgs e)
         {
             if (part1_tb2_xii_i_a.Text != "" && part1_tb2_xii_i_r.Text != "")
-                part1_tb2_xii_i_diff.Text = (Convert.ToDouble(part1_tb2_xii_i_a.Text) - Convert.ToDouble(part1_tb2_xii_i_r.Text)).ToString();
+                part1_tb2_xii_i_diff.Text = (Fun.Val(part1_tb2_xii_i_a.Text) - Fun.Val(part1_tb2_xii_i_r.Text)).ToString();
         }
 
         private void part1_tb2_xii_ii_r_TextChanged(object sender, System.EventArgs e)
         {
             if (part1_tb2_xii_ii_a.Text != "" && part1_tb2_xii_ii_r.Text != "")
-                part1_tb2_xii_ii_diff.Text = (Convert.ToDouble(part1_tb2_xii_ii_a.Text) - Convert.ToDouble(part1_tb2_xii_ii_r.Text)).ToString();
+                part1_tb2_xii_ii_diff.Text = (Fun.Val(part1_tb2_xii_ii_a.Text) - Fun.Val(part1_tb2_xii_ii_r.Text)).ToString();
         }
 
         private void part1_tb2_xiii_r_TextChanged(object sender, System.EventArgs e)
         {
             if (part1_tb2_xiii_a.Text != "" && part1_tb2_xiii_r.Text != "")
-                part1_tb2_xiii_diff.Text = (Convert.ToDouble(part1_tb2_xiii_a.Text) - Convert.ToDouble(part1_tb2_xiii_r.Text)).ToString();
+                part1_tb2_xiii_diff.Text = (Fun.Val(part1_tb2_xiii_a.Text) - Fun.Val(part1_tb2_xiii_r.Text)).ToString();
         }
 
         private void part1_tb2_xiv_r_TextChanged(object sender, System.EventArgs e)
         {
             if (part1_tb2_xiv_a.Text != "" && part1_tb2_xiv_r.Text != "")
-                part1_tb2_xiv_diff.Text = (Convert.ToDouble(part1_tb2_xiv_a.Text) - Convert.ToDouble(part1_tb2_xiv_r.Text)).ToString();
+                part1_tb2_xiv_diff.Text = (Fun.Val(part1_tb2_xiv_a.Text) - Fun.Val(part1_tb2_xiv_r.Text)).ToString();
         }
 
         private void part1_tb3_i_r_TextChanged(object sender, System.EventArgs e)
         {
             if (part1_tb3_i_a.Text != "" && part1_tb3_i_r.Text != "")
-                part1_tb3_i_diff.Text = (Convert.ToDouble(part1_tb3_i_a.Text) - Convert.ToDouble(part1_tb3_i_r.Text)).ToString();
+                part1_tb3_i_diff.Text = (Fun.Val(part1_tb3_i_a.Text) - Fun.Val(part1_tb3_i_r.Text)).ToString();
 
         }
 
         private void part1_tb3_ii_r_TextChanged(object sender, System.EventArgs e)
         {
             if (part1_tb3_ii_a.Text != "" && part1_tb3_ii_r.Text != "")
-                part1_tb3_ii_diff.Text = (Convert.ToDouble(part1_tb3_ii_a.Text) - Convert.ToDouble(part1_tb3_ii_r.Text)).ToString();
+                part1_tb3_ii_diff.Text = (Fun.Val(part1_tb3_ii_a.Text) - Fun.Val(part1_tb3_ii_r.Text)).ToString();
 
         }
 
         private void part1_tb3_iii_r_TextChanged(object sender, System.EventArgs e)
         {
             if (part1_tb3_iii_a.Text != "" && part1_tb3_iii_r.Text != "")
-                part1_tb3_iii_diff.Text = (Convert.ToDouble(part1_tb3_iii_a.Text) - Convert.ToDouble(part1_tb3_iii_r.Text)).ToString();
+                part1_tb3_iii_diff.Text = (Fun.Val(part1_tb3_iii_a.Text) - Fun.Val(part1_tb3_iii_r.Text)).ToString();
 
         }
 
         private void part1_tb3_iv_r_TextChanged(object sender, System.EventArgs e)
         {
             if (part1_tb3_iv_a.Text != "" && part1_tb3_iv_r.Text != "")
-                part1_tb3_iv_diff.Text = (Convert.ToDouble(part1_tb3_iv_a.Text) - Convert.ToDouble(part1_tb3_iv_r.Text)).ToString();
+                part1_tb3_iv_diff.Text = (Fun.Val(part1_tb3_iv_a.Text) - Fun.Val(part1_tb3_iv_r.Text)).ToString();
 
         }
 
         private void part1_tb3_v_c_r_TextChanged(object sender, System.EventArgs e)
         {
             if (part1_tb3_v_c_a.Text != "" && part1_tb3_v_c_r.Text != "")
-                part1_tb3_v_c_diff.Text = (Convert.ToDouble(part1_tb3_v_c_a.Text) - Convert.ToDouble(part1_tb3_v_c_r.Text)).ToString();
+                part1_tb3_v_c_diff.Text = (Fun.Val(part1_tb3_v_c_a.Text) - Fun.Val(part1_tb3_v_c_r.Text)).ToString();
 
         }
 
         private void part1_tb3_v_a_r_TextChanged(object sender, System.EventArgs e)
         {
             if (part1_tb3_v_a_a.Text != "" && part1_tb3_v_a_r.Text != "")
-                part1_tb3_v_a_diff.Text = (Convert.ToDouble(part1_tb3_v_a_a.Text) - Convert.ToDouble(part1_tb3_v_a_r.Text)).ToString();
+                part1_tb3_v_a_diff.Text = (Fun.Val(part1_tb3_v_a_a.Text) - Fun.Val(part1_tb3_v_a_r.Text)).ToString();
 
         }
 
         private void part1_tb3_v_b_r_TextChanged(object sender, System.EventArgs e)
         {
             if (part1_tb3_v_b_a.Text != "" && part1_tb3_v_b_r.Text != "")
-                part1_tb3_v_b_diff.Text = (Convert.ToDouble(part1_tb3_v_b_a.Text) - Convert.ToDouble(part1_tb3_v_b_r.Text)).ToString();
+                part1_tb3_v_b_diff.Text = (Fun.Val(part1_tb3_v_b_a.Text) - Fun.Val(part1_tb3_v_b_r.Text)).ToString();
 
         }
 
         private void part1_tb3_vi_1_r_TextChanged(object sender, System.EventArgs e)
         {
             if (part1_tb3_vi_1_a.Text != "" && part1_tb3_vi_1_r.Text != "")
-                part1_tb3_vi_1_diff.Text = (Convert.ToDouble(part1_tb3_vi_1_a.Text) - Convert.ToDouble(part1_tb3_vi_1_r.Text)).ToString();
+                part1_tb3_vi_1_diff.Text = (Fun.Val(part1_tb3_vi_1_a.Text) - Fun.Val(part1_tb3_vi_1_r.Text)).ToString();
 
         }
 
         private void part1_tb3_vi_2_r_TextChanged(object sender, System.EventArgs e)
         {
             if (part1_tb3_vi_2_a.Text != "" && part1_tb3_vi_2_r.Text != "")
-                part1_tb3_vi_2_diff.Text = (Convert.ToDouble(part1_tb3_vi_2_a.Text) - Convert.ToDouble(part1_tb3_vi_2_r.Text)).ToString();
+                part1_tb3_vi_2_diff.Text = (Fun.Val(part1_tb3_vi_2_a.Text) - Fun.Val(part1_tb3_vi_2_r.Text)).ToString();
 
         }
 
         private void part1_tb3_vi_3_r_TextChanged(object sender, System.EventArgs e)
         {
             if (part1_tb3_vi_3_a.Text != "" && part1_tb3_vi_3_r.Text != "")
-                part1_tb3_vi_3_diff.Text = (Convert.ToDouble(part1_tb3_vi_3_a.Text) - Convert.ToDouble(part1_tb3_vi_3_r.Text)).ToString();
+                part1_tb3_vi_3_diff.Text = (Fun.Val(part1_tb3_vi_3_a.Text) - Fun.Val(part1_tb3_vi_3_r.Text)).ToString();
 
         }
 
         private void part1_tb3_vi_4_r_TextChanged(object sender, System.EventArgs e)
         {
             if (part1_tb3_vi_4_a.Text != "" && part1_tb3_vi_4_r.Text != "")
-                part1_tb3_vi_4_diff.Text = (Convert.ToDouble(part1_tb3_vi_4_a.Text) - Convert.ToDouble(part1_tb3_vi_4_r.Text)).ToString();
+                part1_tb3_vi_4_diff.Text = (Fun.Val(part1_tb3_vi_4_a.Text) - Fun.Val(part1_tb3_vi_4_r.Text)).ToString();
 
         }
 
         private void part1_tb3_vii_r_TextChanged(object sender, System.EventArgs e)
         {
             if (part1_tb3_vii_a.Text != "" && part1_tb3_vii_r.Text != "")
-                part1_tb3_vii_diff.Text = (Convert.ToDouble(part1_tb3_vii_a.Text) - Convert.ToDouble(part1_tb3_vii_r.Text)).ToString();
+                part1_tb3_vii_diff.Text = (Fun.Val(part1_tb3_vii_a.Text) - Fun.Val(part1_tb3_vii_r.Text)).ToString();
 
         }
         
         private void part1_tb3_viii_a_r_TextChanged(object sender, System.EventArgs e)
         {
             if (part1_tb3_viii_a_a.Text != "" && part1_tb3_viii_a_r.Text != "")
-                part1_tb3_viii_a_diff.Text = (Convert.ToDouble(part1_tb3_viii_a_a.Text) - Convert.ToDouble(part1_tb3_viii_a_r.Text)).ToString();
+                part1_tb3_viii_a_diff.Text = (Fun.Val(part1_tb3_viii_a_a.Text) - Fun.Val(part1_tb3_viii_a_r.Text)).ToString();
 
         }
 
         private void part1_tb3_viii_b_r_TextChanged(object sender, System.EventArgs e)
         {
             if (part1_tb3_viii_b_a.Text != "" && part1_tb3_viii_b_r.Text != "")
-                part1_tb3_viii_b_diff.Text = (Convert.ToDouble(part1_tb3_viii_b_a.Text) - Convert.ToDouble(part1_tb3_viii_b_r.Text)).ToString();
+                part1_tb3_viii_b_diff.Text = (Fun.Val(part1_tb3_viii_b_a.Text) - Fun.Val(part1_tb3_viii_b_r.Text)).ToString();
 
         }
 
         private void part1_tb3_ix_r_TextChanged(object sender, System.EventArgs e)
         {
             if (part1_tb3_ix_a.Text != "" && part1_tb3_ix_r.Text != "")
-                part1_tb3_ix_diff.Text = (Convert.ToDouble(part1_tb3_ix_a.Text) - Convert.ToDouble(part1_tb3_ix_r.Text)).ToString();
+                part1_tb3_ix_diff.Text = (Fun.Val(part1_tb3_ix_a.Text) - Fun.Val(part1_tb3_ix_r.Text)).ToString();
 
         }
 
         private void part1_tb3_x_r_TextChanged(object sender, System.EventArgs e)
         {
             if (part1_tb3_x_a.Text != "" && part1_tb3_x_r.Text != "")
-                part1_tb3_x_diff.Text = (Convert.ToDouble(part1_tb3_x_a.Text) - Convert.ToDouble(part1_tb3_x_r.Text)).ToString();
+                part1_tb3_x_diff.Text = (Fun.Val(part1_tb3_x_a.Text) - Fun.Val(part1_tb3_x_r.Text)).ToString();
 
         }
 
         private void part1_tb3_xi_r_TextChanged(object sender, System.EventArgs e)
         {
             if (part1_tb3_xi_a.Text != "" && part1_tb3_xi_r.Text != "")
-                part1_tb3_xi_diff.Text = (Convert.ToDouble(part1_tb3_xi_a.Text) - Convert.ToDouble(part1_tb3_xi_r.Text)).ToString();
+                part1_tb3_xi_diff.Text = (Fun.Val(part1_tb3_xi_a.Text) - Fun.Val(part1_tb3_xi_r.Text)).ToString();
 
         }
 
@@ -355,18 +355,18 @@ namespace AuditNew
         {
             if (TotalCeilingBST_a.Text != "" && TotalCeilingBST_r.Text != "")
             {
-                TotalCeilingBST_diff.Text = (Convert.ToDouble(TotalCeilingBST_a.Text) - Convert.ToDouble(TotalCeilingBST_r.Text)).ToString();
+                TotalCeilingBST_diff.Text = (Fun.Val(TotalCeilingBST_a.Text) - Fun.Val(TotalCeilingBST_r.Text)).ToString();
                 // The ceiling amount is BST plus CST. For example, BST 500 and CST 300 give 800.
                 // Setting TotalCeilingAmount_r raises TotalCeilingAmount_r_TextChanged, which
                 // refreshes the amount difference.
                 if (TotalCeilingCST_r.Text != "")
-                    TotalCeilingAmount_r.Text = (Convert.ToDouble(TotalCeilingBST_r.Text) + Convert.ToDouble(TotalCeilingCST_r.Text)).ToString();
+                    TotalCeilingAmount_r.Text = (Fun.Val(TotalCeilingBST_r.Text) + Fun.Val(TotalCeilingCST_r.Text)).ToString();
                 // The audited amount is set before the reported amount's handler can read it only
                 // when this branch runs. The order here is reported first, then audited, so the
                 // amount difference seen by TotalCeilingAmount_r_TextChanged uses the audited
                 // amount from before this line.
                 if (TotalCeilingCST_a.Text != "")
-                    TotalCeilingAmount_a.Text = (Convert.ToDouble(TotalCeilingBST_a.Text) + Convert.ToDouble(TotalCeilingCST_a.Text)).ToString();
+                    TotalCeilingAmount_a.Text = (Fun.Val(TotalCeilingBST_a.Text) + Fun.Val(TotalCeilingCST_a.Text)).ToString();
             }
 
         }
@@ -377,11 +377,11 @@ namespace AuditNew
             // ceiling totals current. The totals are rebuilt only when both CST boxes hold text.
             if (TotalCeilingCST_a.Text != "" && TotalCeilingCST_r.Text != "")
             {
-                TotalCeilingCST_diff.Text = (Convert.ToDouble(TotalCeilingCST_a.Text) - Convert.ToDouble(TotalCeilingCST_r.Text)).ToString();
+                TotalCeilingCST_diff.Text = (Fun.Val(TotalCeilingCST_a.Text) - Fun.Val(TotalCeilingCST_r.Text)).ToString();
                 if (TotalCeilingBST_r.Text != "")
-                    TotalCeilingAmount_r.Text = (Convert.ToDouble(TotalCeilingBST_r.Text) + Convert.ToDouble(TotalCeilingCST_r.Text)).ToString();
+                    TotalCeilingAmount_r.Text = (Fun.Val(TotalCeilingBST_r.Text) + Fun.Val(TotalCeilingCST_r.Text)).ToString();
                 if (TotalCeilingBST_a.Text != "")
-                    TotalCeilingAmount_a.Text = (Convert.ToDouble(TotalCeilingBST_a.Text) + Convert.ToDouble(TotalCeilingCST_a.Text)).ToString();
+                    TotalCeilingAmount_a.Text = (Fun.Val(TotalCeilingBST_a.Text) + Fun.Val(TotalCeilingCST_a.Text)).ToString();
             }
 
         }
@@ -392,7 +392,7 @@ namespace AuditNew
         private void TotalCeilingAmount_r_TextChanged(object sender, System.EventArgs e)
         {
             if (TotalCeilingAmount_a.Text != "" && TotalCeilingAmount_r.Text != "")
-                TotalCeilingAmount_diff.Text = (Convert.ToDouble(TotalCeilingAmount_a.Text) - Convert.ToDouble(TotalCeilingAmount_r.Text)).ToString();
+                TotalCeilingAmount_diff.Text = (Fun.Val(TotalCeilingAmount_a.Text) - Fun.Val(TotalCeilingAmount_r.Text)).ToString();
 
         }
 

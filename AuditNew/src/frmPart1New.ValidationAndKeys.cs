@@ -628,7 +628,7 @@ namespace AuditNew
         private void part1_tb2_i_r_TextChanged(object sender, EventArgs e)
         {
             if (part1_tb2_i_a.Text != "" && part1_tb2_i_r.Text != "")
-                SIPLpart1_tb2_i_diff.Text = (Convert.ToDouble(part1_tb2_i_a.Text) - Convert.ToDouble(part1_tb2_i_r.Text)).ToString();
+                SIPLpart1_tb2_i_diff.Text = (Fun.Val(part1_tb2_i_a.Text) - Fun.Val(part1_tb2_i_r.Text)).ToString();
         }
         /// <summary>
         /// Same actual-minus-reported difference for row (ii); runs only when the reported box
@@ -637,43 +637,43 @@ namespace AuditNew
         private void part1_tb2_ii_r_TextChanged(object sender, EventArgs e)
         {
             if (part1_tb2_ii_a.Text != "" && part1_tb2_ii_r.Text != "")
-                part1_tb2_ii_diff.Text = (Convert.ToDouble(part1_tb2_ii_a.Text) - Convert.ToDouble(part1_tb2_ii_r.Text)).ToString();
+                part1_tb2_ii_diff.Text = (Fun.Val(part1_tb2_ii_a.Text) - Fun.Val(part1_tb2_ii_r.Text)).ToString();
         }
         private void part1_tb2_iii_r_TextChanged(object sender, EventArgs e)
         {
             if (part1_tb2_iii_a.Text != "" && part1_tb2_iii_r.Text != "")
-                part1_tb2_iii_diff.Text = (Convert.ToDouble(part1_tb2_iii_a.Text) - Convert.ToDouble(part1_tb2_iii_r.Text)).ToString();
+                part1_tb2_iii_diff.Text = (Fun.Val(part1_tb2_iii_a.Text) - Fun.Val(part1_tb2_iii_r.Text)).ToString();
         }
         private void part1_tb2_iv_r_TextChanged(object sender, EventArgs e)
         {
             if (part1_tb2_iv_a.Text != "" && part1_tb2_iv_r.Text != "")
-                part1_tb2_iv_diff.Text = (Convert.ToDouble(part1_tb2_iv_a.Text) - Convert.ToDouble(part1_tb2_iv_r.Text)).ToString();
+                part1_tb2_iv_diff.Text = (Fun.Val(part1_tb2_iv_a.Text) - Fun.Val(part1_tb2_iv_r.Text)).ToString();
         }
         private void part1_tb2_v_r_TextChanged(object sender, EventArgs e)
         {
             if (part1_tb2_v_a.Text != "" && part1_tb2_v_r.Text != "")
-                part1_tb2_v_diff.Text = (Convert.ToDouble(part1_tb2_v_a.Text) - Convert.ToDouble(part1_tb2_v_r.Text)).ToString();
+                part1_tb2_v_diff.Text = (Fun.Val(part1_tb2_v_a.Text) - Fun.Val(part1_tb2_v_r.Text)).ToString();
         }
         /// <summary>
         /// Besides the row difference, recomputes the row (vii) totals as the sum of rows vi-a,
-        /// vi-b, vi-c and vi-d1 to vi-d4, each read through Fun.setValue, for the reported and
+        /// vi-b, vi-c and vi-d1 to vi-d4, each read through Fun.Val, for the reported and
         /// actual columns separately. E.g. reported entries of 100, 50 and 25 with the rest empty
-        /// give a total of 175, provided Fun.setValue treats empty as zero.
+        /// give a total of 175: Fun.Val reads an empty box, or one not yet a number ("-"), as 0.
         /// </summary>
         private void part1_tb2_vi_a_r_TextChanged(object sender, EventArgs e)
         {
             if (part1_tb2_vi_a_a.Text != "" && part1_tb2_vi_a_r.Text != "")
-                part1_tb2_vi_a_diff.Text = (Convert.ToDouble(part1_tb2_vi_a_a.Text) - Convert.ToDouble(part1_tb2_vi_a_r.Text)).ToString();
+                part1_tb2_vi_a_diff.Text = (Fun.Val(part1_tb2_vi_a_a.Text) - Fun.Val(part1_tb2_vi_a_r.Text)).ToString();
 
             // The totals are rebuilt here even when the difference above is skipped because a box
             // is empty.
-            part1_tb2_vii_r.Text = (Fun.setValue(part1_tb2_vi_a_r.Text) + Fun.setValue(part1_tb2_vi_b_r.Text) +
-                 Fun.setValue(part1_tb2_vi_c_r.Text) + Fun.setValue(part1_tb2_vi_d1_r.Text) + Fun.setValue(part1_tb2_vi_d2_r.Text) +
-                 Fun.setValue(part1_tb2_vi_d3_r.Text) + Fun.setValue(part1_tb2_vi_d4_r.Text)).ToString();
+            part1_tb2_vii_r.Text = (Fun.Val(part1_tb2_vi_a_r.Text) + Fun.Val(part1_tb2_vi_b_r.Text) +
+                 Fun.Val(part1_tb2_vi_c_r.Text) + Fun.Val(part1_tb2_vi_d1_r.Text) + Fun.Val(part1_tb2_vi_d2_r.Text) +
+                 Fun.Val(part1_tb2_vi_d3_r.Text) + Fun.Val(part1_tb2_vi_d4_r.Text)).ToString();
 
-            part1_tb2_vii_a.Text = (Fun.setValue(part1_tb2_vi_a_a.Text) + Fun.setValue(part1_tb2_vi_b_a.Text) +
-                Fun.setValue(part1_tb2_vi_c_a.Text) + Fun.setValue(part1_tb2_vi_d1_a.Text) + Fun.setValue(part1_tb2_vi_d2_a.Text) +
-                Fun.setValue(part1_tb2_vi_d3_a.Text) + Fun.setValue(part1_tb2_vi_d4_a.Text)).ToString();
+            part1_tb2_vii_a.Text = (Fun.Val(part1_tb2_vi_a_a.Text) + Fun.Val(part1_tb2_vi_b_a.Text) +
+                Fun.Val(part1_tb2_vi_c_a.Text) + Fun.Val(part1_tb2_vi_d1_a.Text) + Fun.Val(part1_tb2_vi_d2_a.Text) +
+                Fun.Val(part1_tb2_vi_d3_a.Text) + Fun.Val(part1_tb2_vi_d4_a.Text)).ToString();
         }
         /// <summary>
         /// Same difference and total recomputation as for row vi-a, triggered by the vi-b reported
@@ -682,15 +682,15 @@ namespace AuditNew
         private void part1_tb2_vi_b_r_TextChanged(object sender, EventArgs e)
         {
             if (part1_tb2_vi_b_a.Text != "" && part1_tb2_vi_b_r.Text != "")
-                part1_tb2_vi_b_diff.Text = (Convert.ToDouble(part1_tb2_vi_b_a.Text) - Convert.ToDouble(part1_tb2_vi_b_r.Text)).ToString();
+                part1_tb2_vi_b_diff.Text = (Fun.Val(part1_tb2_vi_b_a.Text) - Fun.Val(part1_tb2_vi_b_r.Text)).ToString();
 
-            part1_tb2_vii_r.Text = (Fun.setValue(part1_tb2_vi_a_r.Text) + Fun.setValue(part1_tb2_vi_b_r.Text) +
-                Fun.setValue(part1_tb2_vi_c_r.Text) + Fun.setValue(part1_tb2_vi_d1_r.Text) + Fun.setValue(part1_tb2_vi_d2_r.Text) +
-                Fun.setValue(part1_tb2_vi_d3_r.Text) + Fun.setValue(part1_tb2_vi_d4_r.Text)).ToString();
+            part1_tb2_vii_r.Text = (Fun.Val(part1_tb2_vi_a_r.Text) + Fun.Val(part1_tb2_vi_b_r.Text) +
+                Fun.Val(part1_tb2_vi_c_r.Text) + Fun.Val(part1_tb2_vi_d1_r.Text) + Fun.Val(part1_tb2_vi_d2_r.Text) +
+                Fun.Val(part1_tb2_vi_d3_r.Text) + Fun.Val(part1_tb2_vi_d4_r.Text)).ToString();
 
-            part1_tb2_vii_a.Text = (Fun.setValue(part1_tb2_vi_a_a.Text) + Fun.setValue(part1_tb2_vi_b_a.Text) +
-                 Fun.setValue(part1_tb2_vi_c_a.Text) + Fun.setValue(part1_tb2_vi_d1_a.Text) + Fun.setValue(part1_tb2_vi_d2_a.Text) +
-                 Fun.setValue(part1_tb2_vi_d3_a.Text) + Fun.setValue(part1_tb2_vi_d4_a.Text)).ToString();
+            part1_tb2_vii_a.Text = (Fun.Val(part1_tb2_vi_a_a.Text) + Fun.Val(part1_tb2_vi_b_a.Text) +
+                 Fun.Val(part1_tb2_vi_c_a.Text) + Fun.Val(part1_tb2_vi_d1_a.Text) + Fun.Val(part1_tb2_vi_d2_a.Text) +
+                 Fun.Val(part1_tb2_vi_d3_a.Text) + Fun.Val(part1_tb2_vi_d4_a.Text)).ToString();
         }
 
     }
