@@ -393,8 +393,8 @@ public class Audit10Tests : IDisposable
         Assert.DoesNotContain(TestSupport.Messages, m => m.StartsWith("Description"));
     }
 
-    /// <summary>Schedule I in Edit: its first grid opened with one typed line, 5% on 1000 taxable, 1200 audited.</summary>
-    static DataGridView TypeRateLine(frmSch1New sch)
+    /// <summary>Schedule I in Edit: its first grid opened with one typed line, 5% on 1000 (or the given) taxable, 1200 audited.</summary>
+    static DataGridView TypeRateLine(frmSch1New sch, string taxable = "1000")
     {
         sch.EditRecord();
         Click(sch, "_cmd_0_Click");
@@ -402,7 +402,7 @@ public class Audit10Tests : IDisposable
         grid.Rows.Clear();
         grid.Rows.Add();
         // The visible cells only: the description column is hidden.
-        foreach (string[] cell in new[] { new[] { "RATE", "5" }, new[] { "TAXABLE", "1000" }, new[] { "TAXABLE1", "1200" } })
+        foreach (string[] cell in new[] { new[] { "RATE", "5" }, new[] { "TAXABLE", taxable }, new[] { "TAXABLE1", "1200" } })
         {
             grid.CurrentCell = grid.Rows[0].Cells[cell[0]];
             grid.CurrentCell.Value = cell[1];
@@ -444,6 +444,24 @@ public class Audit10Tests : IDisposable
 
         Assert.Contains(TestSupport.Messages, m => m.Contains("line refused"));
         Assert.DoesNotContain("Record saved successfully.", TestSupport.Messages);
+    }
+
+    /// <summary>
+    /// An amount with paise, which the grid's key filter lets through, is worked out: the line's
+    /// tax and the schedule's totals follow it, in whole rupees.
+    /// </summary>
+    [Fact]
+    public void ScheduleI_GridAmountWithPaiseReachesTheScheduleTotals()
+    {
+        Dealer();
+        Mdi();
+        AddAudit();
+        frmSch1New sch = Open(new frmSch1New());
+        DataGridView grid = TypeRateLine(sch, "1000.60");
+
+        Assert.Equal("50", Convert.ToString(grid.Rows[0].Cells["TAX"].Value));     // 5% of 1000.60, rounded
+        Assert.Equal(new[] { "1001", "50", "60" }, new[] { "sch1_2Taxable", "sch1_2Tax", "sch1_6b_a_a" }.Select(b => Get<TextBox>(sch, b).Text));
+        Assert.Empty(TestSupport.Messages);
     }
 
     [Theory]

@@ -512,25 +512,26 @@ namespace AuditNew
 		/// <summary>
 		/// Sums the four money columns over every grid row and copies the totals into the schedule.
 		/// Sales totals go to the 2 and 6b fields, and purchase totals go to the 5a fields.
-		/// Convert.ToInt64 turns an empty (null) cell into 0. Text that is not an integer, such as
-		/// "12.5", throws, and RaiseError reports it, so the totals stay at their previous values.
+		/// Convert.ToDouble turns an empty (null) cell into 0 and keeps an amount with paise, such
+		/// as "1000.50"; the schedule fields hold whole rupees, so the totals are rounded as they
+		/// are copied. Text that is not a number throws, and RaiseError reports it.
 		/// </summary>
 		private void MakeCaluletion()
 		{
             try
             {
-                long Gross = 0;
-                long Tax = 0;
-                long Gross1 = 0;
-                long Tax1 = 0;
+                double Gross = 0;
+                double Tax = 0;
+                double Gross1 = 0;
+                double Tax1 = 0;
                 if (Flag_Btn0 == 1)
                 {
                     for (int i = 0; i < Datagrid.RowCount; i++)
                     {
-                        Gross = Gross + Convert.ToInt64(Datagrid.Rows[i].Cells["TAXABLE"].Value);
-                        Tax = Tax + Convert.ToInt64(Datagrid.Rows[i].Cells["TAX"].Value);
-                        Gross1 = Gross1 + Convert.ToInt64(Datagrid.Rows[i].Cells["TAXABLE1"].Value);
-                        Tax1 = Tax1 + Convert.ToInt64(Datagrid.Rows[i].Cells["TAX1"].Value);
+                        Gross = Gross + Convert.ToDouble(Datagrid.Rows[i].Cells["TAXABLE"].Value);
+                        Tax = Tax + Convert.ToDouble(Datagrid.Rows[i].Cells["TAX"].Value);
+                        Gross1 = Gross1 + Convert.ToDouble(Datagrid.Rows[i].Cells["TAXABLE1"].Value);
+                        Tax1 = Tax1 + Convert.ToDouble(Datagrid.Rows[i].Cells["TAX1"].Value);
                     }
                     txtAmountTotal.Text = Convert.ToString(Gross);
                     txtInterestTotal.Text = Convert.ToString(Tax);
@@ -539,12 +540,12 @@ namespace AuditNew
                     // The total difference is audited tax minus returned tax, the same sign as
                     // each line's difference.
                     txtTotalAmountTotal.Text = (Fun.setValue(txtInterestTotal1.Text) - Fun.setValue(txtInterestTotal.Text)).ToString();
-                    sch1_6b_a_r.Text = txtInterestTotal.Text;
-                    sch1_6b_a_a.Text = txtInterestTotal1.Text;
-                    sch1_2Taxable.Text = txtAmountTotal.Text;
-                    sch1_2Tax.Text = txtInterestTotal.Text;
-                    sch1_2Taxable1.Text = txtAmountTotal1.Text;
-                    sch1_2Tax1.Text = txtInterestTotal1.Text;
+                    sch1_6b_a_r.Text = Convert.ToString(Math.Round(Tax));
+                    sch1_6b_a_a.Text = Convert.ToString(Math.Round(Tax1));
+                    sch1_2Taxable.Text = Convert.ToString(Math.Round(Gross));
+                    sch1_2Tax.Text = Convert.ToString(Math.Round(Tax));
+                    sch1_2Taxable1.Text = Convert.ToString(Math.Round(Gross1));
+                    sch1_2Tax1.Text = Convert.ToString(Math.Round(Tax1));
                 }
 
                 if (Flag_Btn1 == 1)
@@ -557,10 +558,10 @@ namespace AuditNew
                     Tax1 = 0;
                     for (int i = 0; i < Datagrid.RowCount; i++)
                     {
-                        Gross = Gross + Convert.ToInt64(Datagrid.Rows[i].Cells["TAXABLE"].Value);
-                        Tax = Tax + Convert.ToInt64(Datagrid.Rows[i].Cells["TAX"].Value);
-                        Gross1 = Gross1 + Convert.ToInt64(Datagrid.Rows[i].Cells["TAXABLE1"].Value);
-                        Tax1 = Tax1 + Convert.ToInt64(Datagrid.Rows[i].Cells["TAX1"].Value);
+                        Gross = Gross + Convert.ToDouble(Datagrid.Rows[i].Cells["TAXABLE"].Value);
+                        Tax = Tax + Convert.ToDouble(Datagrid.Rows[i].Cells["TAX"].Value);
+                        Gross1 = Gross1 + Convert.ToDouble(Datagrid.Rows[i].Cells["TAXABLE1"].Value);
+                        Tax1 = Tax1 + Convert.ToDouble(Datagrid.Rows[i].Cells["TAX1"].Value);
                     }
                     txtAmountTotal.Text = Convert.ToString(Gross);
                     txtInterestTotal.Text = Convert.ToString(Tax);
@@ -568,10 +569,10 @@ namespace AuditNew
                     txtInterestTotal1.Text = Convert.ToString(Tax1);
                     txtTotalAmountTotal.Text = (Fun.setValue(txtInterestTotal1.Text) - Fun.setValue(txtInterestTotal.Text)).ToString();
 
-                    sch1_5a_pr.Text = txtAmountTotal.Text;
-                    sch1_5a_tr.Text = txtInterestTotal.Text;
-                    sch1_5a_pa.Text = txtAmountTotal1.Text;
-                    sch1_5a_ta.Text = txtInterestTotal1.Text;
+                    sch1_5a_pr.Text = Convert.ToString(Math.Round(Gross));
+                    sch1_5a_tr.Text = Convert.ToString(Math.Round(Tax));
+                    sch1_5a_pa.Text = Convert.ToString(Math.Round(Gross1));
+                    sch1_5a_ta.Text = Convert.ToString(Math.Round(Tax1));
                 }
             }
             catch (System.Exception excep)
@@ -600,29 +601,29 @@ namespace AuditNew
 			{
                 if (Flag_Btn0 == 1)
                 {
-                    if (Convert.ToInt64(grd.Rows[irow].Cells["TAXABLE"].Value) > 0 && Convert.ToDouble(grd.Rows[irow].Cells["RATE"].Value) > 0)
+                    if (Convert.ToDouble(grd.Rows[irow].Cells["TAXABLE"].Value) > 0 && Convert.ToDouble(grd.Rows[irow].Cells["RATE"].Value) > 0)
                     {
                         // Tax is taxable value times rate percent, rounded by Math.Round. That
                         // rounding sends midpoints to the even integer: 1000 at 12.5 gives 125,
                         // and 1010 at 5 gives 50.5, which rounds to 50. A zero or negative taxable
                         // value or rate leaves the typed tax as it is.
-                        grd.Rows[irow].Cells["TAX"].Value = Math.Round(Convert.ToInt64(grd.Rows[irow].Cells["TAXABLE"].Value) * Convert.ToDouble(grd.Rows[irow].Cells["RATE"].Value) / 100);
+                        grd.Rows[irow].Cells["TAX"].Value = Math.Round(Convert.ToDouble(grd.Rows[irow].Cells["TAXABLE"].Value) * Convert.ToDouble(grd.Rows[irow].Cells["RATE"].Value) / 100);
                     }
-                    if (Convert.ToInt64(grd.Rows[irow].Cells["TAXABLE1"].Value) > 0 && Convert.ToDouble(grd.Rows[irow].Cells["RATE"].Value) > 0)
+                    if (Convert.ToDouble(grd.Rows[irow].Cells["TAXABLE1"].Value) > 0 && Convert.ToDouble(grd.Rows[irow].Cells["RATE"].Value) > 0)
                     {
-                        grd.Rows[irow].Cells["TAX1"].Value = Math.Round(Convert.ToInt64(grd.Rows[irow].Cells["TAXABLE1"].Value) * Convert.ToDouble(grd.Rows[irow].Cells["RATE"].Value) / 100);
+                        grd.Rows[irow].Cells["TAX1"].Value = Math.Round(Convert.ToDouble(grd.Rows[irow].Cells["TAXABLE1"].Value) * Convert.ToDouble(grd.Rows[irow].Cells["RATE"].Value) / 100);
                     }
-                    grd.Rows[irow].Cells["DIFF"].Value = Convert.ToInt64(grd.Rows[irow].Cells["TAX1"].Value) - Convert.ToInt64(grd.Rows[irow].Cells["TAX"].Value);
+                    grd.Rows[irow].Cells["DIFF"].Value = Convert.ToDouble(grd.Rows[irow].Cells["TAX1"].Value) - Convert.ToDouble(grd.Rows[irow].Cells["TAX"].Value);
                     // These indices depend on the column order built in SetDatagrid: 4 is SETOFF,
                     // 8 is SETOFF1 and 10 is GROSS. So GROSS gets audited set-off minus returned
                     // set-off. Reordering or inserting columns there changes what this line reads
                     // and writes.
-                    grd.Rows[irow].Cells[10].Value = Convert.ToInt64(grd.Rows[irow].Cells[8].Value) - Convert.ToInt64(grd.Rows[irow].Cells[4].Value);
+                    grd.Rows[irow].Cells[10].Value = Convert.ToDouble(grd.Rows[irow].Cells[8].Value) - Convert.ToDouble(grd.Rows[irow].Cells[4].Value);
                     MakeCaluletion();
                 }
                 if (Flag_Btn1 == 1)
                 {
-                    grd.Rows[irow].Cells["DIFF"].Value = Convert.ToInt64(grd.Rows[irow].Cells["TAX1"].Value) - Convert.ToInt64(grd.Rows[irow].Cells["TAX"].Value);
+                    grd.Rows[irow].Cells["DIFF"].Value = Convert.ToDouble(grd.Rows[irow].Cells["TAX1"].Value) - Convert.ToDouble(grd.Rows[irow].Cells["TAX"].Value);
                     MakeCaluletion();
                 }
 			}
