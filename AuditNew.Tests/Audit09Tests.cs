@@ -534,6 +534,31 @@ public class Audit09Tests : IDisposable
         Assert.Equal(40m, Num(s, "sch4_9b_g_a"));
     }
 
+    /// <summary>
+    /// The break-ups whose running totals fill a schedule figure (Schedule IV set-off and
+    /// incentive sales, Schedule III sales): Cancel puts the figure back, as the break-up itself
+    /// is left as it was.
+    /// </summary>
+    [Theory]
+    [InlineData("234", "_cmd_50_Click", "sch4_8a_pa")]
+    [InlineData("234", "_cmd_49_Click", "sch4_9b_a_a")]
+    [InlineData("233", "cmd_33_Click", "sch3_9ba_a")]
+    public void BreakUpCancelPutsTheScheduleFigureBack(string challanType, string grid, string field)
+    {
+        Dealer(challanType);
+        AddAudit().Close();
+        Form f = challanType == "233" ? (Form)Open<frmSch3>() : Open<frmSch4>();
+        ((AuditNew.Interfaces.Itest)f).EditRecord();
+        Control figure = f.Controls.Find(field, true)[0];
+        string before = figure.Text;
+        Click(f, grid);
+        EditCell(f, 0, "RATE", "5");
+        EditCell(f, 0, "TAXABLE1", "4000");
+        Assert.NotEqual(before, figure.Text);
+        Click(f, "btnCancel_Click");
+        Assert.Equal(before, figure.Text);
+    }
+
     [Theory]
     [InlineData("232", "scheduleII", "sch2_10b_a")]
     [InlineData("234", "scheduleIV", "sch4_10d_a_pa")]

@@ -4,6 +4,8 @@ namespace AuditNew
 {
 	public partial class frmSch3 : System.Windows.Forms.Form, AuditNew.Interfaces.Itest
 	{
+		private string saved9bar, saved9baa, saved8apr, saved8atr, saved8apa, saved8ata;
+
 		/// <summary>
 		/// Each line of schedule 9 has a return box (_r), an audit box (_a) and a difference box
 		/// (_diff). Both handlers of a pair re-read both boxes, so the difference follows whichever
@@ -671,6 +673,7 @@ namespace AuditNew
 			lblHeding.Text = "Sales Liable to Tax";
 			// The flag must be set before SetDatagrid runs, because that method picks its column
 			// layout from the flags.
+			if (Flag_Btn33 == 0) { saved9bar = sch3_9ba_r.Text; saved9baa = sch3_9ba_a.Text; }
 			Flag_Btn33 = 1;
 			SetDatagrid();
 			// Rows are cleared after the columns are rebuilt, so the loop below starts at row 0
@@ -727,6 +730,7 @@ namespace AuditNew
 			Datagrid.Top = lblHeding.Height+4;
             lblHeding.Text = "Tax Paid on Purchase from registered dealer";
 			// This sets Flag_Btn32 without clearing Flag_Btn33.
+			if (Flag_Btn32 == 0) { saved8apr = sch3_8ap_r.Text; saved8atr = sch3_8at_r.Text; saved8apa = sch3_8ap_a.Text; saved8ata = sch3_8at_a.Text; }
 			Flag_Btn32 = 1;
 			SetDatagrid();
 			Datagrid.Rows.Clear();
@@ -762,13 +766,16 @@ namespace AuditNew
 
 		/// <summary>
 		/// Nothing changes unless the auditor answers Yes. On No, the panel stays open and the
-		/// menus stay disabled.
+		/// menus stay disabled. On Yes, the schedule fields the grid's running totals overwrote
+		/// are put back.
 		/// </summary>
 		private void btnCancel_Click(object sender, System.EventArgs e)
 		{
             if (System.Windows.Forms.MessageBox.Show("Are you sure you want to cancel the changes you have made", "RenbeVan's Mvat Computation", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
 			{
 				Panel.Visible = false;
+				if (Flag_Btn33 == 1) { sch3_9ba_r.Text = saved9bar; sch3_9ba_a.Text = saved9baa; }
+				if (Flag_Btn32 == 1) { sch3_8ap_r.Text = saved8apr; sch3_8at_r.Text = saved8atr; sch3_8ap_a.Text = saved8apa; sch3_8at_a.Text = saved8ata; }
 				// Both flags are reset, so the next button click builds only its own column
 				// layout.
 				Flag_Btn33 = 0;

@@ -7,6 +7,8 @@ namespace AuditNew
 {
     public partial class frmSch4 : Form, Itest
     {
+        private string saved8apr, saved8atr, saved8apa, saved8ata, saved9bar, saved9baa;
+
         /// <summary>
         /// Opens the grid for the purchase break-up held in rsBtn50. Flag_Btn50 tells
         /// MakeCaluletion, makeCAlculation and btnOk_Click which table and which schedule fields
@@ -19,6 +21,7 @@ namespace AuditNew
             lblHeding.Text = "Tax rate wise break-up of Purchases from registered dealers eligible for set-off.";
             // Set the flag before the rows are loaded. Filling cells raises CellValueChanged, and
             // MakeCaluletion only copies totals to sch4_8a_* while Flag_Btn50 is 1.
+            if (Flag_Btn50 == 0) { saved8apr = sch4_8a_pr.Text; saved8atr = sch4_8a_tr.Text; saved8apa = sch4_8a_pa.Text; saved8ata = sch4_8a_ta.Text; }
             Flag_Btn50 = 1;
             SetDatagrid();
             // Clear the rows left over from the previous breakdown so rows from another table do
@@ -436,14 +439,16 @@ namespace AuditNew
 
         /// <summary>
         /// Cancel throws away the grid without touching rsBtn48 to rsBtn53. Reopening a breakdown
-        /// shows its last saved rows again. It also clears every flag and turns the MDI controls
-        /// back on.
+        /// shows its last saved rows again, and the schedule fields the running totals overwrote
+        /// are put back. It also clears every flag and turns the MDI controls back on.
         /// </summary>
         private void btnCancel_Click(object sender, System.EventArgs e)
         {
             if (System.Windows.Forms.MessageBox.Show("Are you sure you want to cancel the changes you have made", "RenbeVan's Mvat Computation", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
             {
                 Panel.Visible = false;
+                if (Flag_Btn50 == 1) { sch4_8a_pr.Text = saved8apr; sch4_8a_tr.Text = saved8atr; sch4_8a_pa.Text = saved8apa; sch4_8a_ta.Text = saved8ata; }
+                if (Flag_Btn49 == 1) { sch4_9b_a_r.Text = saved9bar; sch4_9b_a_a.Text = saved9baa; }
                 Flag_Btn49 = 0;
                 Flag_Btn48 = 0;
                 Flag_Btn50 = 0;

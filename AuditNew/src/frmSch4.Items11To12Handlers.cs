@@ -570,6 +570,7 @@ if (Flag_Btn48 == 1 || Flag_Btn51 == 1 || Flag_Btn53 == 1) {
 			Panel.BringToFront();
 			Datagrid.Top = lblHeding.Height + 4;
 			lblHeding.Text = "Turnover of Sales eligible for incentive (Deferment of Tax)";
+			if (Flag_Btn49 == 0) { saved9bar = sch4_9b_a_r.Text; saved9baa = sch4_9b_a_a.Text; }
 			Flag_Btn49 = 1;
 			SetDatagrid();
 			Datagrid.Rows.Clear();
