@@ -352,6 +352,30 @@ public class Audit09Tests : IDisposable
         Assert.Equal(30m, Num(Single("select * from scheduleVI where auditid=" + id), "sch6_cst81a"));
     }
 
+    /// <summary>
+    /// A generated Schedule VI line whose tax is cleared: leaving the cell works the line out
+    /// with no tax, and OK and Save keep it with a tax of 0.
+    /// </summary>
+    [Fact]
+    public void ScheduleVILineWithItsTaxClearedIsWorkedOutAndSaved()
+    {
+        Dealer();
+        AddAudit().Close();
+        long id = frmPart1.Audit13newid;
+
+        frmSch6 f = Open<frmSch6>();
+        f.EditRecord();
+        f.cmd_1.PerformClick();
+        EditCell(f, 0, "TAX1", "30");
+        EditCell(f, 0, "TAX", "");
+        Assert.Equal(30L, Convert.ToInt64(Get<DataGridView>(f, "Datagrid").Rows[0].Cells["DIFF"].Value));
+        Click(f, "btnOk_Click");
+        f.SaveRecord();
+
+        DataRow line = TestSupport.Query("select * from AuditDetails09 where auditid=" + id + " and Section='CST81' order by ID").Rows[0];
+        Assert.Equal(new[] { 0m, 30m, 30m }, new[] { Num(line, "Tax"), Num(line, "Tax1"), Num(line, "Diff") });
+    }
+
     [Fact]
     public void ScheduleIOfANewAuditIsEditedAndSavedWithItsDetailLines()
     {

@@ -312,14 +312,14 @@ namespace AuditNew
             long tot3 = 0;
             long tot4 = 0;
             if (Flag_Btn1 == 1) {
-                // RowCount includes the blank row added for an empty schedule. A null cell
-                // converts to 0, so that row adds nothing. A stored value with a decimal part is
+                // RowCount includes the blank row added for an empty schedule. A null or empty
+                // cell reads as 0, so that row adds nothing. A stored value with a decimal part is
                 // read as a number and rounded to a whole amount.
                 for (int Counter = 0; Counter < Datagrid.RowCount; Counter++) {
-                    tot1 += Convert.ToInt64(Convert.ToDouble(Datagrid.Rows[Counter].Cells["TAXABLE"].Value));
-                    tot2 += Convert.ToInt64(Convert.ToDouble(Datagrid.Rows[Counter].Cells["TAX"].Value));
-                    tot3 += Convert.ToInt64(Convert.ToDouble(Datagrid.Rows[Counter].Cells["TAXABLE1"].Value));
-                    tot4 += Convert.ToInt64(Convert.ToDouble(Datagrid.Rows[Counter].Cells["TAX1"].Value));
+                    tot1 += Convert.ToInt64(Fun.Val(Convert.ToString(Datagrid.Rows[Counter].Cells["TAXABLE"].Value)));
+                    tot2 += Convert.ToInt64(Fun.Val(Convert.ToString(Datagrid.Rows[Counter].Cells["TAX"].Value)));
+                    tot3 += Convert.ToInt64(Fun.Val(Convert.ToString(Datagrid.Rows[Counter].Cells["TAXABLE1"].Value)));
+                    tot4 += Convert.ToInt64(Fun.Val(Convert.ToString(Datagrid.Rows[Counter].Cells["TAX1"].Value)));
                 }
                 txtAmountTotal.Text = Convert.ToString(tot1);
                 txtInterestTotal.Text = Convert.ToString(tot2);
@@ -340,10 +340,10 @@ namespace AuditNew
                 tot3 = 0;
                 tot4 = 0;
                 for (int Counter = 0; Counter < Datagrid.RowCount; Counter++) {
-                    tot1 += Convert.ToInt64(Convert.ToDouble(Datagrid.Rows[Counter].Cells["TAXABLE"].Value));
-                    tot2 += Convert.ToInt64(Convert.ToDouble(Datagrid.Rows[Counter].Cells["TAX"].Value));
-                    tot3 += Convert.ToInt64(Convert.ToDouble(Datagrid.Rows[Counter].Cells["TAXABLE1"].Value));
-                    tot4 += Convert.ToInt64(Convert.ToDouble(Datagrid.Rows[Counter].Cells["TAX1"].Value));
+                    tot1 += Convert.ToInt64(Fun.Val(Convert.ToString(Datagrid.Rows[Counter].Cells["TAXABLE"].Value)));
+                    tot2 += Convert.ToInt64(Fun.Val(Convert.ToString(Datagrid.Rows[Counter].Cells["TAX"].Value)));
+                    tot3 += Convert.ToInt64(Fun.Val(Convert.ToString(Datagrid.Rows[Counter].Cells["TAXABLE1"].Value)));
+                    tot4 += Convert.ToInt64(Fun.Val(Convert.ToString(Datagrid.Rows[Counter].Cells["TAX1"].Value)));
                 }
                 txtAmountTotal.Text = Convert.ToString(tot1);
                 txtInterestTotal.Text = Convert.ToString(tot2);
@@ -360,10 +360,10 @@ namespace AuditNew
                 tot3 = 0;
                 tot4 = 0;
                 for (int Counter = 0; Counter < Datagrid.RowCount; Counter++) {
-                    tot1 += Convert.ToInt64(Convert.ToDouble(Datagrid.Rows[Counter].Cells["TAXABLE"].Value));
-                    tot2 += Convert.ToInt64(Convert.ToDouble(Datagrid.Rows[Counter].Cells["TAX"].Value));
-                    tot3 += Convert.ToInt64(Convert.ToDouble(Datagrid.Rows[Counter].Cells["TAXABLE1"].Value));
-                    tot4 += Convert.ToInt64(Convert.ToDouble(Datagrid.Rows[Counter].Cells["TAX1"].Value));
+                    tot1 += Convert.ToInt64(Fun.Val(Convert.ToString(Datagrid.Rows[Counter].Cells["TAXABLE"].Value)));
+                    tot2 += Convert.ToInt64(Fun.Val(Convert.ToString(Datagrid.Rows[Counter].Cells["TAX"].Value)));
+                    tot3 += Convert.ToInt64(Fun.Val(Convert.ToString(Datagrid.Rows[Counter].Cells["TAXABLE1"].Value)));
+                    tot4 += Convert.ToInt64(Fun.Val(Convert.ToString(Datagrid.Rows[Counter].Cells["TAX1"].Value)));
                 }
                 txtAmountTotal.Text = Convert.ToString(tot1);
                 txtInterestTotal.Text = Convert.ToString(tot2);
@@ -383,26 +383,26 @@ namespace AuditNew
         private void makeCAlculation(DataGridView grd, int irow)
         {
             if (Flag_Btn1 == 1 | Flag_Btn2 == 1 | Flag_Btn3 == 1) {
-                // Convert.ToInt64 throws on a non-numeric string, and on a decimal string such as
-                // "12.5". Only RATE is read as a double.
-                grd.Rows[irow].Cells["DIFF"].Value = Convert.ToInt64(grd.Rows[irow].Cells["TAX1"].Value) - Convert.ToInt64(grd.Rows[irow].Cells["TAX"].Value);
+                // Fun.Val reads an empty cell, such as a tax the user cleared, as 0, and keeps a
+                // rate such as "12.5".
+                grd.Rows[irow].Cells["DIFF"].Value = Fun.Val(Convert.ToString(grd.Rows[irow].Cells["TAX1"].Value)) - Fun.Val(Convert.ToString(grd.Rows[irow].Cells["TAX"].Value));
 
                 // Tax is recomputed only when both the taxable value and the rate are positive. A
                 // zero or blank value leaves any typed tax in place, so a tax can be entered by
                 // hand for a row with no rate.
-                if (Convert.ToInt64(grd.Rows[irow].Cells["TAXABLE"].Value) > 0 & Convert.ToDouble(grd.Rows[irow].Cells["RATE"].Value) > 0) {
+                if (Fun.Val(Convert.ToString(grd.Rows[irow].Cells["TAXABLE"].Value)) > 0 & Fun.Val(Convert.ToString(grd.Rows[irow].Cells["RATE"].Value)) > 0) {
                     // Rate is a percentage and the result is rounded to a whole amount. Example:
                     // 12345 at 5 gives 617.25, stored as 617. Math.Round uses banker's rounding,
                     // so 12.5 becomes 12, not 13.
-                    grd.Rows[irow].Cells["TAX"].Value = Math.Round(Convert.ToInt64(grd.Rows[irow].Cells["TAXABLE"].Value) * Convert.ToDouble(grd.Rows[irow].Cells["RATE"].Value) / 100);
+                    grd.Rows[irow].Cells["TAX"].Value = Math.Round(Fun.Val(Convert.ToString(grd.Rows[irow].Cells["TAXABLE"].Value)) * Fun.Val(Convert.ToString(grd.Rows[irow].Cells["RATE"].Value)) / 100);
                 }
 
-                if (Convert.ToInt64(grd.Rows[irow].Cells["TAXABLE1"].Value) > 0 & Convert.ToDouble(grd.Rows[irow].Cells["RATE"].Value) > 0) {
-                    grd.Rows[irow].Cells["TAX1"].Value = Math.Round(Convert.ToInt64(grd.Rows[irow].Cells["TAXABLE1"].Value) * Convert.ToDouble(grd.Rows[irow].Cells["RATE"].Value) / 100);
+                if (Fun.Val(Convert.ToString(grd.Rows[irow].Cells["TAXABLE1"].Value)) > 0 & Fun.Val(Convert.ToString(grd.Rows[irow].Cells["RATE"].Value)) > 0) {
+                    grd.Rows[irow].Cells["TAX1"].Value = Math.Round(Fun.Val(Convert.ToString(grd.Rows[irow].Cells["TAXABLE1"].Value)) * Fun.Val(Convert.ToString(grd.Rows[irow].Cells["RATE"].Value)) / 100);
                 }
                 // This must follow the two tax updates, or DIFF would hold the difference from
                 // before this edit.
-                grd.Rows[irow].Cells["DIFF"].Value = Convert.ToInt64(grd.Rows[irow].Cells["TAX1"].Value) - Convert.ToInt64(grd.Rows[irow].Cells["TAX"].Value);
+                grd.Rows[irow].Cells["DIFF"].Value = Fun.Val(Convert.ToString(grd.Rows[irow].Cells["TAX1"].Value)) - Fun.Val(Convert.ToString(grd.Rows[irow].Cells["TAX"].Value));
                 MakeCaluletion();
             }
         }
@@ -451,19 +451,19 @@ namespace AuditNew
                     }
                     if (Cell1 == 1) {
                         rsnewRowBtn1 = rsBtn1.NewRow();
-                        // Convert.ToString turns null cells into empty strings, so the stored
-                        // values are strings and never DBNull.
+                        // An empty amount cell, left blank on a new line or cleared, is stored
+                        // as 0: the amount columns hold numbers.
                         rsnewRowBtn1["description"] = Convert.ToString(Datagrid.Rows[i].Cells["DESCRIPTION"].Value);
-                        rsnewRowBtn1["Rate"] = Convert.ToString(Datagrid.Rows[i].Cells["RATE"].Value);
-                        rsnewRowBtn1["Taxable"] = Convert.ToString(Datagrid.Rows[i].Cells["TAXABLE"].Value);
-                        rsnewRowBtn1["Tax"] = Convert.ToString(Datagrid.Rows[i].Cells["TAX"].Value);
-                        rsnewRowBtn1["SetOff"] = Convert.ToString(Datagrid.Rows[i].Cells["SETOFF"].Value);
-                        rsnewRowBtn1["Taxable1"] = Convert.ToString(Datagrid.Rows[i].Cells["TAXABLE1"].Value);
-                        rsnewRowBtn1["qty"] = Convert.ToString(Datagrid.Rows[i].Cells["QTY"].Value);
-                        rsnewRowBtn1["Tax1"] = Convert.ToString(Datagrid.Rows[i].Cells["TAX1"].Value);
-                        rsnewRowBtn1["SetOff1"] = Convert.ToString(Datagrid.Rows[i].Cells["SETOFF1"].Value);
-                        rsnewRowBtn1["Diff"] = Convert.ToString(Datagrid.Rows[i].Cells["DIFF"].Value);
-                        rsnewRowBtn1["Gross"] = Convert.ToString(Datagrid.Rows[i].Cells["GROSS"].Value);
+                        rsnewRowBtn1["Rate"] = Fun.Val(Convert.ToString(Datagrid.Rows[i].Cells["RATE"].Value));
+                        rsnewRowBtn1["Taxable"] = Fun.Val(Convert.ToString(Datagrid.Rows[i].Cells["TAXABLE"].Value));
+                        rsnewRowBtn1["Tax"] = Fun.Val(Convert.ToString(Datagrid.Rows[i].Cells["TAX"].Value));
+                        rsnewRowBtn1["SetOff"] = Fun.Val(Convert.ToString(Datagrid.Rows[i].Cells["SETOFF"].Value));
+                        rsnewRowBtn1["Taxable1"] = Fun.Val(Convert.ToString(Datagrid.Rows[i].Cells["TAXABLE1"].Value));
+                        rsnewRowBtn1["qty"] = Fun.Val(Convert.ToString(Datagrid.Rows[i].Cells["QTY"].Value));
+                        rsnewRowBtn1["Tax1"] = Fun.Val(Convert.ToString(Datagrid.Rows[i].Cells["TAX1"].Value));
+                        rsnewRowBtn1["SetOff1"] = Fun.Val(Convert.ToString(Datagrid.Rows[i].Cells["SETOFF1"].Value));
+                        rsnewRowBtn1["Diff"] = Fun.Val(Convert.ToString(Datagrid.Rows[i].Cells["DIFF"].Value));
+                        rsnewRowBtn1["Gross"] = Fun.Val(Convert.ToString(Datagrid.Rows[i].Cells["GROSS"].Value));
                         rsBtn1.Rows.Add(rsnewRowBtn1);
                     }
                 }
@@ -481,16 +481,16 @@ namespace AuditNew
                     if (Cell2 == 1) {
                         rsnewRowBtn1 = rsBtn2.NewRow();
                         rsnewRowBtn1["description"] = Convert.ToString(Datagrid.Rows[i].Cells["DESCRIPTION"].Value);
-                        rsnewRowBtn1["Rate"] = Convert.ToString(Datagrid.Rows[i].Cells["RATE"].Value);
-                        rsnewRowBtn1["Taxable"] = Convert.ToString(Datagrid.Rows[i].Cells["TAXABLE"].Value);
-                        rsnewRowBtn1["Tax"] = Convert.ToString(Datagrid.Rows[i].Cells["TAX"].Value);
-                        rsnewRowBtn1["SetOff"] = Convert.ToString(Datagrid.Rows[i].Cells["SETOFF"].Value);
-                        rsnewRowBtn1["Taxable1"] = Convert.ToString(Datagrid.Rows[i].Cells["TAXABLE1"].Value);
-                        rsnewRowBtn1["qty"] = Convert.ToString(Datagrid.Rows[i].Cells["QTY"].Value);
-                        rsnewRowBtn1["Tax1"] = Convert.ToString(Datagrid.Rows[i].Cells["TAX1"].Value);
-                        rsnewRowBtn1["SetOff1"] = Convert.ToString(Datagrid.Rows[i].Cells["SETOFF1"].Value);
-                        rsnewRowBtn1["Diff"] = Convert.ToString(Datagrid.Rows[i].Cells["DIFF"].Value);
-                        rsnewRowBtn1["Gross"] = Convert.ToString(Datagrid.Rows[i].Cells["GROSS"].Value);
+                        rsnewRowBtn1["Rate"] = Fun.Val(Convert.ToString(Datagrid.Rows[i].Cells["RATE"].Value));
+                        rsnewRowBtn1["Taxable"] = Fun.Val(Convert.ToString(Datagrid.Rows[i].Cells["TAXABLE"].Value));
+                        rsnewRowBtn1["Tax"] = Fun.Val(Convert.ToString(Datagrid.Rows[i].Cells["TAX"].Value));
+                        rsnewRowBtn1["SetOff"] = Fun.Val(Convert.ToString(Datagrid.Rows[i].Cells["SETOFF"].Value));
+                        rsnewRowBtn1["Taxable1"] = Fun.Val(Convert.ToString(Datagrid.Rows[i].Cells["TAXABLE1"].Value));
+                        rsnewRowBtn1["qty"] = Fun.Val(Convert.ToString(Datagrid.Rows[i].Cells["QTY"].Value));
+                        rsnewRowBtn1["Tax1"] = Fun.Val(Convert.ToString(Datagrid.Rows[i].Cells["TAX1"].Value));
+                        rsnewRowBtn1["SetOff1"] = Fun.Val(Convert.ToString(Datagrid.Rows[i].Cells["SETOFF1"].Value));
+                        rsnewRowBtn1["Diff"] = Fun.Val(Convert.ToString(Datagrid.Rows[i].Cells["DIFF"].Value));
+                        rsnewRowBtn1["Gross"] = Fun.Val(Convert.ToString(Datagrid.Rows[i].Cells["GROSS"].Value));
                         rsBtn2.Rows.Add(rsnewRowBtn1);
                     }
                 }
@@ -508,16 +508,16 @@ namespace AuditNew
                     if (Cell3 == 1) {
                         rsnewRowBtn1 = rsBtn3.NewRow();
                         rsnewRowBtn1["description"] = Convert.ToString(Datagrid.Rows[i].Cells["DESCRIPTION"].Value);
-                        rsnewRowBtn1["Rate"] = Convert.ToString(Datagrid.Rows[i].Cells["RATE"].Value);
-                        rsnewRowBtn1["Taxable"] = Convert.ToString(Datagrid.Rows[i].Cells["TAXABLE"].Value);
-                        rsnewRowBtn1["Tax"] = Convert.ToString(Datagrid.Rows[i].Cells["TAX"].Value);
-                        rsnewRowBtn1["SetOff"] = Convert.ToString(Datagrid.Rows[i].Cells["SETOFF"].Value);
-                        rsnewRowBtn1["Taxable1"] = Convert.ToString(Datagrid.Rows[i].Cells["TAXABLE1"].Value);
-                        rsnewRowBtn1["qty"] = Convert.ToString(Datagrid.Rows[i].Cells["QTY"].Value);
-                        rsnewRowBtn1["Tax1"] = Convert.ToString(Datagrid.Rows[i].Cells["TAX1"].Value);
-                        rsnewRowBtn1["SetOff1"] = Convert.ToString(Datagrid.Rows[i].Cells["SETOFF1"].Value);
-                        rsnewRowBtn1["Diff"] = Convert.ToString(Datagrid.Rows[i].Cells["DIFF"].Value);
-                        rsnewRowBtn1["Gross"] = Convert.ToString(Datagrid.Rows[i].Cells["GROSS"].Value);
+                        rsnewRowBtn1["Rate"] = Fun.Val(Convert.ToString(Datagrid.Rows[i].Cells["RATE"].Value));
+                        rsnewRowBtn1["Taxable"] = Fun.Val(Convert.ToString(Datagrid.Rows[i].Cells["TAXABLE"].Value));
+                        rsnewRowBtn1["Tax"] = Fun.Val(Convert.ToString(Datagrid.Rows[i].Cells["TAX"].Value));
+                        rsnewRowBtn1["SetOff"] = Fun.Val(Convert.ToString(Datagrid.Rows[i].Cells["SETOFF"].Value));
+                        rsnewRowBtn1["Taxable1"] = Fun.Val(Convert.ToString(Datagrid.Rows[i].Cells["TAXABLE1"].Value));
+                        rsnewRowBtn1["qty"] = Fun.Val(Convert.ToString(Datagrid.Rows[i].Cells["QTY"].Value));
+                        rsnewRowBtn1["Tax1"] = Fun.Val(Convert.ToString(Datagrid.Rows[i].Cells["TAX1"].Value));
+                        rsnewRowBtn1["SetOff1"] = Fun.Val(Convert.ToString(Datagrid.Rows[i].Cells["SETOFF1"].Value));
+                        rsnewRowBtn1["Diff"] = Fun.Val(Convert.ToString(Datagrid.Rows[i].Cells["DIFF"].Value));
+                        rsnewRowBtn1["Gross"] = Fun.Val(Convert.ToString(Datagrid.Rows[i].Cells["GROSS"].Value));
                         rsBtn3.Rows.Add(rsnewRowBtn1);
                     }
                 }
