@@ -490,6 +490,35 @@ public class Audit09Tests : IDisposable
         Assert.Equal(310m, Num(s, "sch3_9cc_a"));
     }
 
+    /// <summary>A key typed into the grid cell being edited; true when the cell refuses it.</summary>
+    static bool Refused(DataGridView grid, char key)
+    {
+        KeyPressEventArgs e = new KeyPressEventArgs(key);
+        typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid.EditingControl, new object[] { e });
+        return e.Handled;
+    }
+
+    /// <summary>The rate cell of the Schedule III, IV and VI grids takes one decimal point, so a fractional rate can be typed.</summary>
+    [Theory]
+    [InlineData("233", "cmd_33_Click")]
+    [InlineData("234", "_cmd_50_Click")]
+    [InlineData("231", "cmd_1_Click")]
+    public void ScheduleGridRateCellTakesOneDecimalPoint(string challanType, string grid)
+    {
+        Dealer(challanType);
+        AddAudit().Close();
+        Form f = challanType == "233" ? Open<frmSch3>() : challanType == "234" ? Open<frmSch4>() : (Form)Open<frmSch6>();
+        ((AuditNew.Interfaces.Itest)f).EditRecord();
+        Click(f, grid);
+        DataGridView cells = Get<DataGridView>(f, "Datagrid");
+        cells.CurrentCell = cells.Rows[0].Cells["RATE"];
+        Assert.True(cells.BeginEdit(true));
+        cells.EditingControl.Text = "12";
+        Assert.False(Refused(cells, '.'));
+        cells.EditingControl.Text = "12.5";
+        Assert.True(Refused(cells, '.'));
+    }
+
     /// <summary>
     /// A Schedule III dealer's 12.5% sales, purchases, their returns and a retailer's 12.5%
     /// composition sale, the rates stored as text, are saved: the sales net on the 12.5% SI233

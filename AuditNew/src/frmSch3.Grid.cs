@@ -113,9 +113,9 @@ namespace AuditNew
         }
         private void tx1_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Only digits and backspace (char 8) are accepted, so the decimal point and minus sign
-            // are rejected as well.
-            if (!(char.IsNumber(e.KeyChar)) && e.KeyChar != (char)8)
+            // Only digits and backspace (char 8) are accepted, plus one decimal point in the rate
+            // column (1). Elsewhere the decimal point and minus sign are rejected.
+            if (!(char.IsNumber(e.KeyChar)) && e.KeyChar != (char)8 && !(e.KeyChar == '.' && Datagrid.CurrentCell.ColumnIndex == 1 && !((TextBox)sender).Text.Contains(".")))
                 e.Handled = true;
         }
         private void Datagrid_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)

@@ -186,13 +186,13 @@ namespace AuditNew
             MakeCaluletion();
         }
         /// <summary>
-        /// Accepts digits and backspace (8) only. Minus signs and decimal points are rejected, so
-        /// typed amounts are non-negative whole numbers, which keeps Convert.ToInt64 from failing
-        /// on them.
+        /// Accepts digits and backspace (8), plus one decimal point in the rate column (1), which
+        /// is read as a double. Elsewhere minus signs and decimal points are rejected, so typed
+        /// amounts are non-negative whole numbers, which keeps Convert.ToInt64 from failing on them.
         /// </summary>
         private void tx1_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
-            if (!char.IsNumber(e.KeyChar) & e.KeyChar != 8)
+            if (!char.IsNumber(e.KeyChar) & e.KeyChar != 8 && !(e.KeyChar == '.' && Datagrid.CurrentCell.ColumnIndex == 1 && !((TextBox)sender).Text.Contains(".")))
                 e.Handled = true;
         }
         /// <summary>

@@ -240,9 +240,9 @@ namespace AuditNew
         //Numeric Validation 
         private void tx1_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
-            // Allows only digits and backspace (char 8). A decimal point is rejected, which keeps
-            // the values parseable by Convert.ToInt64 but also blocks fractional rates.
-            if (!char.IsNumber(e.KeyChar) && e.KeyChar != (char)8)
+            // Allows only digits and backspace (char 8), plus one decimal point in the rate column
+            // (1), so a fractional rate can be typed. Elsewhere a decimal point is rejected.
+            if (!char.IsNumber(e.KeyChar) && e.KeyChar != (char)8 && !(e.KeyChar == '.' && Datagrid.CurrentCell.ColumnIndex == 1 && !((TextBox)sender).Text.Contains(".")))
                 e.Handled = true;
         }
 
