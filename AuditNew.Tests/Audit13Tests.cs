@@ -359,6 +359,22 @@ public class Audit13Tests : IDisposable
         Assert.True(f.part1_annE.Checked);
     }
 
+    /// <summary>
+    /// A reported figure typed from its leading minus: each keystroke works out the row's
+    /// difference, the row (vii) total and the balance (ix) it feeds, the lone "-" counting as 0.
+    /// </summary>
+    [Fact]
+    public void Part1FigureTypedFromALeadingMinusKeepsTheDifferencesWorkedOut()
+    {
+        Dealer();
+        frmPart1New13 f = OpenPart1();
+        f.part1_tb2_vi_a_a.Text = "1000";
+        foreach (string typed in new[] { "-", "-2", "-20", "-200" })
+            f.part1_tb2_vi_a_r.Text = typed;
+
+        Assert.Equal(new[] { "1200", "-200", "200" }, new[] { f.part1_tb2_vi_a_diff, f.part1_tb2_vii_r, f.part1_tb2_ix_r }.Select(b => b.Text));
+    }
+
     /// <summary>Part 2 of audit 40001: shown, and its bank grid saved without the blank row left after the new account.</summary>
     [Fact]
     public void Part2OfAnAuditWithAnIdAbove32767SavesOnlyTheFilledBankRows()

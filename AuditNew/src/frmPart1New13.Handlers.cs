@@ -16,19 +16,19 @@ namespace AuditNew
         private void part1_tb2_xii_r_TextChanged(object sender, System.EventArgs e)
         {
             if (part1_tb2_xii_a.Text != "" && part1_tb2_xii_r.Text != "")
-                part1_tb2_xii_diff.Text = (Convert.ToDouble(part1_tb2_xii_a.Text) - Convert.ToDouble(part1_tb2_xii_r.Text)).ToString();
+                part1_tb2_xii_diff.Text = (Fun.Val(part1_tb2_xii_a.Text) - Fun.Val(part1_tb2_xii_r.Text)).ToString();
         }
 
         private void part1_tb2_xii_b_r_TextChanged(object sender, System.EventArgs e)
         {
             if (part1_tb2_xii_b_a.Text != "" && part1_tb2_xii_b_r.Text != "")
-                part1_tb2_xii_b_diff.Text = (Convert.ToDouble(part1_tb2_xii_b_a.Text) - Convert.ToDouble(part1_tb2_xii_b_r.Text)).ToString();
+                part1_tb2_xii_b_diff.Text = (Fun.Val(part1_tb2_xii_b_a.Text) - Fun.Val(part1_tb2_xii_b_r.Text)).ToString();
         }
 
         private void part1_tb2_xii_i_r_TextChanged(object sender, System.EventArgs e)
         {
             if (part1_tb2_xii_i_a.Text != "" && part1_tb2_xii_i_r.Text != "")
-                part1_tb2_xii_i_diff.Text = (Convert.ToDouble(part1_tb2_xii_i_a.Text) - Convert.ToDouble(part1_tb2_xii_i_r.Text)).ToString();
+                part1_tb2_xii_i_diff.Text = (Fun.Val(part1_tb2_xii_i_a.Text) - Fun.Val(part1_tb2_xii_i_r.Text)).ToString();
         }
 
         private void part1_tb2_xii_ii_r_TextChanged(object sender, System.EventArgs e)
@@ -40,61 +40,61 @@ namespace AuditNew
         private void part1_tb2_xiii_r_TextChanged(object sender, System.EventArgs e)
         {
             if (part1_tb2_xiii_a.Text != "" && part1_tb2_xiii_r.Text != "")
-                part1_tb2_xiii_diff.Text = (Convert.ToDouble(part1_tb2_xiii_a.Text) - Convert.ToDouble(part1_tb2_xiii_r.Text)).ToString();
+                part1_tb2_xiii_diff.Text = (Fun.Val(part1_tb2_xiii_a.Text) - Fun.Val(part1_tb2_xiii_r.Text)).ToString();
         }
 
         private void part1_tb2_xiv_r_TextChanged(object sender, System.EventArgs e)
         {
             if (part1_tb2_xiv_a.Text != "" && part1_tb2_xiv_r.Text != "")
-                part1_tb2_xiv_diff.Text = (Convert.ToDouble(part1_tb2_xiv_a.Text) - Convert.ToDouble(part1_tb2_xiv_r.Text)).ToString();
+                part1_tb2_xiv_diff.Text = (Fun.Val(part1_tb2_xiv_a.Text) - Fun.Val(part1_tb2_xiv_r.Text)).ToString();
         }
 
         private void part1_tb3_i_r_TextChanged(object sender, System.EventArgs e)
         {
             if (part1_tb3_i_a.Text != "" && part1_tb3_i_r.Text != "")
-                part1_tb3_i_diff.Text = (Convert.ToDouble(part1_tb3_i_a.Text) - Convert.ToDouble(part1_tb3_i_r.Text)).ToString();
+                part1_tb3_i_diff.Text = (Fun.Val(part1_tb3_i_a.Text) - Fun.Val(part1_tb3_i_r.Text)).ToString();
 
         }
 
         private void part1_tb3_ii_r_TextChanged(object sender, System.EventArgs e)
         {
             if (part1_tb3_ii_a.Text != "" && part1_tb3_ii_r.Text != "")
-                part1_tb3_ii_diff.Text = (Convert.ToDouble(part1_tb3_ii_a.Text) - Convert.ToDouble(part1_tb3_ii_r.Text)).ToString();
+                part1_tb3_ii_diff.Text = (Fun.Val(part1_tb3_ii_a.Text) - Fun.Val(part1_tb3_ii_r.Text)).ToString();
 
         }
 
         private void part1_tb3_iii_r_TextChanged(object sender, System.EventArgs e)
         {
             if (part1_tb3_iii_a.Text != "" && part1_tb3_iii_r.Text != "")
-                part1_tb3_iii_diff.Text = (Convert.ToDouble(part1_tb3_iii_a.Text) - Convert.ToDouble(part1_tb3_iii_r.Text)).ToString();
+                part1_tb3_iii_diff.Text = (Fun.Val(part1_tb3_iii_a.Text) - Fun.Val(part1_tb3_iii_r.Text)).ToString();
 
         }
 
         private void part1_tb3_iv_r_TextChanged(object sender, System.EventArgs e)
         {
             if (part1_tb3_iv_a.Text != "" && part1_tb3_iv_r.Text != "")
-                part1_tb3_iv_diff.Text = (Convert.ToDouble(part1_tb3_iv_a.Text) - Convert.ToDouble(part1_tb3_iv_r.Text)).ToString();
+                part1_tb3_iv_diff.Text = (Fun.Val(part1_tb3_iv_a.Text) - Fun.Val(part1_tb3_iv_r.Text)).ToString();
 
         }
 
         private void part1_tb3_v_c_r_TextChanged(object sender, System.EventArgs e)
         {
             if (part1_tb3_v_c_a.Text != "" && part1_tb3_v_c_r.Text != "")
-                part1_tb3_v_c_diff.Text = (Convert.ToDouble(part1_tb3_v_c_a.Text) - Convert.ToDouble(part1_tb3_v_c_r.Text)).ToString();
+                part1_tb3_v_c_diff.Text = (Fun.Val(part1_tb3_v_c_a.Text) - Fun.Val(part1_tb3_v_c_r.Text)).ToString();
 
         }
 
         private void part1_tb3_v_a_r_TextChanged(object sender, System.EventArgs e)
         {
             if (part1_tb3_v_a_a.Text != "" && part1_tb3_v_a_r.Text != "")
-                part1_tb3_v_a_diff.Text = (Convert.ToDouble(part1_tb3_v_a_a.Text) - Convert.ToDouble(part1_tb3_v_a_r.Text)).ToString();
+                part1_tb3_v_a_diff.Text = (Fun.Val(part1_tb3_v_a_a.Text) - Fun.Val(part1_tb3_v_a_r.Text)).ToString();
 
         }
 
         private void part1_tb3_v_b_r_TextChanged(object sender, System.EventArgs e)
         {
             if (part1_tb3_v_b_a.Text != "" && part1_tb3_v_b_r.Text != "")
-                part1_tb3_v_b_diff.Text = (Convert.ToDouble(part1_tb3_v_b_a.Text) - Convert.ToDouble(part1_tb3_v_b_r.Text)).ToString();
+                part1_tb3_v_b_diff.Text = (Fun.Val(part1_tb3_v_b_a.Text) - Fun.Val(part1_tb3_v_b_r.Text)).ToString();
 
         }
 
@@ -129,14 +129,14 @@ namespace AuditNew
         private void part1_tb3_vii_r_TextChanged(object sender, System.EventArgs e)
         {
             if (part1_tb3_vii_a.Text != "" && part1_tb3_vii_r.Text != "")
-                part1_tb3_vii_diff.Text = (Convert.ToDouble(part1_tb3_vii_a.Text) - Convert.ToDouble(part1_tb3_vii_r.Text)).ToString();
+                part1_tb3_vii_diff.Text = (Fun.Val(part1_tb3_vii_a.Text) - Fun.Val(part1_tb3_vii_r.Text)).ToString();
 
         }
         
         private void part1_tb3_viii_a_r_TextChanged(object sender, System.EventArgs e)
         {
             if (part1_tb3_viii_a_a.Text != "" && part1_tb3_viii_a_r.Text != "")
-                part1_tb3_viii_a_diff.Text = (Convert.ToDouble(part1_tb3_viii_a_a.Text) - Convert.ToDouble(part1_tb3_viii_a_r.Text)).ToString();
+                part1_tb3_viii_a_diff.Text = (Fun.Val(part1_tb3_viii_a_a.Text) - Fun.Val(part1_tb3_viii_a_r.Text)).ToString();
 
         }
 
@@ -150,21 +150,21 @@ namespace AuditNew
         private void part1_tb3_ix_r_TextChanged(object sender, System.EventArgs e)
         {
             if (part1_tb3_ix_a.Text != "" && part1_tb3_ix_r.Text != "")
-                part1_tb3_ix_diff.Text = (Convert.ToDouble(part1_tb3_ix_a.Text) - Convert.ToDouble(part1_tb3_ix_r.Text)).ToString();
+                part1_tb3_ix_diff.Text = (Fun.Val(part1_tb3_ix_a.Text) - Fun.Val(part1_tb3_ix_r.Text)).ToString();
 
         }
 
         private void part1_tb3_x_r_TextChanged(object sender, System.EventArgs e)
         {
             if (part1_tb3_x_a.Text != "" && part1_tb3_x_r.Text != "")
-                part1_tb3_x_diff.Text = (Convert.ToDouble(part1_tb3_x_a.Text) - Convert.ToDouble(part1_tb3_x_r.Text)).ToString();
+                part1_tb3_x_diff.Text = (Fun.Val(part1_tb3_x_a.Text) - Fun.Val(part1_tb3_x_r.Text)).ToString();
 
         }
 
         private void part1_tb3_xi_r_TextChanged(object sender, System.EventArgs e)
         {
             if (part1_tb3_xi_a.Text != "" && part1_tb3_xi_r.Text != "")
-                part1_tb3_xi_diff.Text = (Convert.ToDouble(part1_tb3_xi_a.Text) - Convert.ToDouble(part1_tb3_xi_r.Text)).ToString();
+                part1_tb3_xi_diff.Text = (Fun.Val(part1_tb3_xi_a.Text) - Fun.Val(part1_tb3_xi_r.Text)).ToString();
 
         }
 
@@ -176,18 +176,18 @@ namespace AuditNew
         {
             if (TotalCeilingBST_a.Text != "" && TotalCeilingBST_r.Text != "")
             {
-                TotalCeilingBST_diff.Text = (Convert.ToDouble(TotalCeilingBST_a.Text) - Convert.ToDouble(TotalCeilingBST_r.Text)).ToString();
+                TotalCeilingBST_diff.Text = (Fun.Val(TotalCeilingBST_a.Text) - Fun.Val(TotalCeilingBST_r.Text)).ToString();
                 // The ceiling amount is BST plus CST. For example, BST 500 and CST 300 give 800.
                 // Setting TotalCeilingAmount_r raises TotalCeilingAmount_r_TextChanged, which
                 // refreshes the amount difference.
                 if (TotalCeilingCST_r.Text != "")
-                    TotalCeilingAmount_r.Text = (Convert.ToDouble(TotalCeilingBST_r.Text) + Convert.ToDouble(TotalCeilingCST_r.Text)).ToString();
+                    TotalCeilingAmount_r.Text = (Fun.Val(TotalCeilingBST_r.Text) + Fun.Val(TotalCeilingCST_r.Text)).ToString();
                 // The audited amount is set before the reported amount's handler can read it only
                 // when this branch runs. The order here is reported first, then audited, so the
                 // amount difference seen by TotalCeilingAmount_r_TextChanged uses the audited
                 // amount from before this line.
                 if (TotalCeilingCST_a.Text != "")
-                    TotalCeilingAmount_a.Text = (Convert.ToDouble(TotalCeilingBST_a.Text) + Convert.ToDouble(TotalCeilingCST_a.Text)).ToString();
+                    TotalCeilingAmount_a.Text = (Fun.Val(TotalCeilingBST_a.Text) + Fun.Val(TotalCeilingCST_a.Text)).ToString();
             }
 
         }
@@ -198,11 +198,11 @@ namespace AuditNew
             // ceiling totals current. The totals are rebuilt only when both CST boxes hold text.
             if (TotalCeilingCST_a.Text != "" && TotalCeilingCST_r.Text != "")
             {
-                TotalCeilingCST_diff.Text = (Convert.ToDouble(TotalCeilingCST_a.Text) - Convert.ToDouble(TotalCeilingCST_r.Text)).ToString();
+                TotalCeilingCST_diff.Text = (Fun.Val(TotalCeilingCST_a.Text) - Fun.Val(TotalCeilingCST_r.Text)).ToString();
                 if (TotalCeilingBST_r.Text != "")
-                    TotalCeilingAmount_r.Text = (Convert.ToDouble(TotalCeilingBST_r.Text) + Convert.ToDouble(TotalCeilingCST_r.Text)).ToString();
+                    TotalCeilingAmount_r.Text = (Fun.Val(TotalCeilingBST_r.Text) + Fun.Val(TotalCeilingCST_r.Text)).ToString();
                 if (TotalCeilingBST_a.Text != "")
-                    TotalCeilingAmount_a.Text = (Convert.ToDouble(TotalCeilingBST_a.Text) + Convert.ToDouble(TotalCeilingCST_a.Text)).ToString();
+                    TotalCeilingAmount_a.Text = (Fun.Val(TotalCeilingBST_a.Text) + Fun.Val(TotalCeilingCST_a.Text)).ToString();
             }
 
         }
@@ -213,7 +213,7 @@ namespace AuditNew
         private void TotalCeilingAmount_r_TextChanged(object sender, System.EventArgs e)
         {
             if (TotalCeilingAmount_a.Text != "" && TotalCeilingAmount_r.Text != "")
-                TotalCeilingAmount_diff.Text = (Convert.ToDouble(TotalCeilingAmount_a.Text) - Convert.ToDouble(TotalCeilingAmount_r.Text)).ToString();
+                TotalCeilingAmount_diff.Text = (Fun.Val(TotalCeilingAmount_a.Text) - Fun.Val(TotalCeilingAmount_r.Text)).ToString();
 
         }
 

@@ -197,67 +197,67 @@ if (!char.IsNumber(e.KeyChar) && (e.KeyChar != '\b')) {
 {
 if (part1_tb2_i_a.Text != "" && part1_tb2_i_r.Text != "") {
 		// The target box here is SIPLpart1_tb2_i_diff, not part1_tb2_i_diff like the other rows.
-		SIPLpart1_tb2_i_diff.Text = (Convert.ToDouble(part1_tb2_i_a.Text) - Convert.ToDouble(part1_tb2_i_r.Text)).ToString();
+		SIPLpart1_tb2_i_diff.Text = (Fun.Val(part1_tb2_i_a.Text) - Fun.Val(part1_tb2_i_r.Text)).ToString();
 	}
 	}
 
 		private void part1_tb2_ii_r_TextChanged(object sender, EventArgs e)
 {
 if (part1_tb2_ii_a.Text != "" && part1_tb2_ii_r.Text != "") {
-		part1_tb2_ii_diff.Text = (Convert.ToDouble(part1_tb2_ii_a.Text) - Convert.ToDouble(part1_tb2_ii_r.Text)).ToString();
+		part1_tb2_ii_diff.Text = (Fun.Val(part1_tb2_ii_a.Text) - Fun.Val(part1_tb2_ii_r.Text)).ToString();
 	}
 	}
 
 		private void part1_tb2_iii_r_TextChanged(object sender, EventArgs e)
 {
 if (part1_tb2_iii_a.Text != "" && part1_tb2_iii_r.Text != "") {
-		part1_tb2_iii_diff.Text = (Convert.ToDouble(part1_tb2_iii_a.Text) - Convert.ToDouble(part1_tb2_iii_r.Text)).ToString();
+		part1_tb2_iii_diff.Text = (Fun.Val(part1_tb2_iii_a.Text) - Fun.Val(part1_tb2_iii_r.Text)).ToString();
 	}
 	}
 
 		private void part1_tb2_iv_r_TextChanged(object sender, EventArgs e)
 {
 if (part1_tb2_iv_a.Text != "" && part1_tb2_iv_r.Text != "") {
-		part1_tb2_iv_diff.Text = (Convert.ToDouble(part1_tb2_iv_a.Text) - Convert.ToDouble(part1_tb2_iv_r.Text)).ToString();
+		part1_tb2_iv_diff.Text = (Fun.Val(part1_tb2_iv_a.Text) - Fun.Val(part1_tb2_iv_r.Text)).ToString();
 	}
 	// ix = iv + v - vii + (viii_1 + viii_2 + viii_3 + viii_4), computed separately for the
 	// reported and audited columns. For example, iv 500 + v 200 - vii 150 + (10+20+30+40) = 650.
 	// The same formula is repeated in the iv, v, vii and viii_1 to viii_4 handlers, so a change
 	// must be made in all of them.
-	part1_tb2_ix_r.Text = (Fun.setValue(part1_tb2_iv_r.Text) + Fun.setValue(part1_tb2_v_r.Text) - Fun.setValue(part1_tb2_vii_r.Text) + (Fun.setValue(part1_tb2_viii_1_r.Text) + Fun.setValue(part1_tb2_viii_2_r.Text) + Fun.setValue(part1_tb2_viii_3_r.Text) + Fun.setValue(part1_tb2_viii_4_r.Text))).ToString();
+	part1_tb2_ix_r.Text = (Fun.Val(part1_tb2_iv_r.Text) + Fun.Val(part1_tb2_v_r.Text) - Fun.Val(part1_tb2_vii_r.Text) + (Fun.Val(part1_tb2_viii_1_r.Text) + Fun.Val(part1_tb2_viii_2_r.Text) + Fun.Val(part1_tb2_viii_3_r.Text) + Fun.Val(part1_tb2_viii_4_r.Text))).ToString();
 	// This is the audited column of the same total, built only from the _a boxes. It is
 	// recalculated even though this handler is for the reported box.
-	part1_tb2_ix_a.Text = (Fun.setValue(part1_tb2_iv_a.Text) + Fun.setValue(part1_tb2_v_a.Text) - Fun.setValue(part1_tb2_vii_a.Text) + (Fun.setValue(part1_tb2_viii_1_a.Text) + Fun.setValue(part1_tb2_viii_2_a.Text) + Fun.setValue(part1_tb2_viii_3_a.Text) + Fun.setValue(part1_tb2_viii_4_a.Text))).ToString();
+	part1_tb2_ix_a.Text = (Fun.Val(part1_tb2_iv_a.Text) + Fun.Val(part1_tb2_v_a.Text) - Fun.Val(part1_tb2_vii_a.Text) + (Fun.Val(part1_tb2_viii_1_a.Text) + Fun.Val(part1_tb2_viii_2_a.Text) + Fun.Val(part1_tb2_viii_3_a.Text) + Fun.Val(part1_tb2_viii_4_a.Text))).ToString();
 	}
 
 		private void part1_tb2_v_r_TextChanged(object sender, EventArgs e)
 {
 if (part1_tb2_v_a.Text != "" && part1_tb2_v_r.Text != "") {
-		part1_tb2_v_diff.Text = (Convert.ToDouble(part1_tb2_v_a.Text) - Convert.ToDouble(part1_tb2_v_r.Text)).ToString();
+		part1_tb2_v_diff.Text = (Fun.Val(part1_tb2_v_a.Text) - Fun.Val(part1_tb2_v_r.Text)).ToString();
 	}
-	part1_tb2_ix_r.Text = (Fun.setValue(part1_tb2_iv_r.Text) + Fun.setValue(part1_tb2_v_r.Text) - Fun.setValue(part1_tb2_vii_r.Text) + (Fun.setValue(part1_tb2_viii_1_r.Text) + Fun.setValue(part1_tb2_viii_2_r.Text) + Fun.setValue(part1_tb2_viii_3_r.Text) + Fun.setValue(part1_tb2_viii_4_r.Text))).ToString();
-	part1_tb2_ix_a.Text = (Fun.setValue(part1_tb2_iv_a.Text) + Fun.setValue(part1_tb2_v_a.Text) - Fun.setValue(part1_tb2_vii_a.Text) + (Fun.setValue(part1_tb2_viii_1_a.Text) + Fun.setValue(part1_tb2_viii_2_a.Text) + Fun.setValue(part1_tb2_viii_3_a.Text) + Fun.setValue(part1_tb2_viii_4_a.Text))).ToString();
+	part1_tb2_ix_r.Text = (Fun.Val(part1_tb2_iv_r.Text) + Fun.Val(part1_tb2_v_r.Text) - Fun.Val(part1_tb2_vii_r.Text) + (Fun.Val(part1_tb2_viii_1_r.Text) + Fun.Val(part1_tb2_viii_2_r.Text) + Fun.Val(part1_tb2_viii_3_r.Text) + Fun.Val(part1_tb2_viii_4_r.Text))).ToString();
+	part1_tb2_ix_a.Text = (Fun.Val(part1_tb2_iv_a.Text) + Fun.Val(part1_tb2_v_a.Text) - Fun.Val(part1_tb2_vii_a.Text) + (Fun.Val(part1_tb2_viii_1_a.Text) + Fun.Val(part1_tb2_viii_2_a.Text) + Fun.Val(part1_tb2_viii_3_a.Text) + Fun.Val(part1_tb2_viii_4_a.Text))).ToString();
 	}
 
 		private void part1_tb2_vi_a_r_TextChanged(object sender, EventArgs e)
 {
 if (part1_tb2_vi_a_a.Text != "" && part1_tb2_vi_a_r.Text != "") {
-		part1_tb2_vi_a_diff.Text = (Convert.ToDouble(part1_tb2_vi_a_a.Text) - Convert.ToDouble(part1_tb2_vi_a_r.Text)).ToString();
+		part1_tb2_vi_a_diff.Text = (Fun.Val(part1_tb2_vi_a_a.Text) - Fun.Val(part1_tb2_vi_a_r.Text)).ToString();
 	}
 	// vii is the sum of the seven vi rows (a, b, c, d1 to d4). For example, 10+20+30+40+15+25+10
 	// gives 150. The same sum is repeated in all seven vi handlers.
-	part1_tb2_vii_r.Text = (Fun.setValue(part1_tb2_vi_a_r.Text) + Fun.setValue(part1_tb2_vi_b_r.Text) + Fun.setValue(part1_tb2_vi_c_r.Text) + Fun.setValue(part1_tb2_vi_d1_r.Text) + Fun.setValue(part1_tb2_vi_d2_r.Text) + Fun.setValue(part1_tb2_vi_d3_r.Text) + Fun.setValue(part1_tb2_vi_d4_r.Text)).ToString();
+	part1_tb2_vii_r.Text = (Fun.Val(part1_tb2_vi_a_r.Text) + Fun.Val(part1_tb2_vi_b_r.Text) + Fun.Val(part1_tb2_vi_c_r.Text) + Fun.Val(part1_tb2_vi_d1_r.Text) + Fun.Val(part1_tb2_vi_d2_r.Text) + Fun.Val(part1_tb2_vi_d3_r.Text) + Fun.Val(part1_tb2_vi_d4_r.Text)).ToString();
 	// This is the audited sum of the vi rows, kept in step with the reported sum above.
-	part1_tb2_vii_a.Text = (Fun.setValue(part1_tb2_vi_a_a.Text) + Fun.setValue(part1_tb2_vi_b_a.Text) + Fun.setValue(part1_tb2_vi_c_a.Text) + Fun.setValue(part1_tb2_vi_d1_a.Text) + Fun.setValue(part1_tb2_vi_d2_a.Text) + Fun.setValue(part1_tb2_vi_d3_a.Text) + Fun.setValue(part1_tb2_vi_d4_a.Text)).ToString();
+	part1_tb2_vii_a.Text = (Fun.Val(part1_tb2_vi_a_a.Text) + Fun.Val(part1_tb2_vi_b_a.Text) + Fun.Val(part1_tb2_vi_c_a.Text) + Fun.Val(part1_tb2_vi_d1_a.Text) + Fun.Val(part1_tb2_vi_d2_a.Text) + Fun.Val(part1_tb2_vi_d3_a.Text) + Fun.Val(part1_tb2_vi_d4_a.Text)).ToString();
 	}
 
 		private void part1_tb2_vi_b_r_TextChanged(object sender, EventArgs e)
 {
 if (part1_tb2_vi_b_a.Text != "" && part1_tb2_vi_b_r.Text != "") {
-		part1_tb2_vi_b_diff.Text = (Convert.ToDouble(part1_tb2_vi_b_a.Text) - Convert.ToDouble(part1_tb2_vi_b_r.Text)).ToString();
+		part1_tb2_vi_b_diff.Text = (Fun.Val(part1_tb2_vi_b_a.Text) - Fun.Val(part1_tb2_vi_b_r.Text)).ToString();
 	}
-	part1_tb2_vii_r.Text = (Fun.setValue(part1_tb2_vi_a_r.Text) + Fun.setValue(part1_tb2_vi_b_r.Text) + Fun.setValue(part1_tb2_vi_c_r.Text) + Fun.setValue(part1_tb2_vi_d1_r.Text) + Fun.setValue(part1_tb2_vi_d2_r.Text) + Fun.setValue(part1_tb2_vi_d3_r.Text) + Fun.setValue(part1_tb2_vi_d4_r.Text)).ToString();
-	part1_tb2_vii_a.Text = (Fun.setValue(part1_tb2_vi_a_a.Text) + Fun.setValue(part1_tb2_vi_b_a.Text) + Fun.setValue(part1_tb2_vi_c_a.Text) + Fun.setValue(part1_tb2_vi_d1_a.Text) + Fun.setValue(part1_tb2_vi_d2_a.Text) + Fun.setValue(part1_tb2_vi_d3_a.Text) + Fun.setValue(part1_tb2_vi_d4_a.Text)).ToString();
+	part1_tb2_vii_r.Text = (Fun.Val(part1_tb2_vi_a_r.Text) + Fun.Val(part1_tb2_vi_b_r.Text) + Fun.Val(part1_tb2_vi_c_r.Text) + Fun.Val(part1_tb2_vi_d1_r.Text) + Fun.Val(part1_tb2_vi_d2_r.Text) + Fun.Val(part1_tb2_vi_d3_r.Text) + Fun.Val(part1_tb2_vi_d4_r.Text)).ToString();
+	part1_tb2_vii_a.Text = (Fun.Val(part1_tb2_vi_a_a.Text) + Fun.Val(part1_tb2_vi_b_a.Text) + Fun.Val(part1_tb2_vi_c_a.Text) + Fun.Val(part1_tb2_vi_d1_a.Text) + Fun.Val(part1_tb2_vi_d2_a.Text) + Fun.Val(part1_tb2_vi_d3_a.Text) + Fun.Val(part1_tb2_vi_d4_a.Text)).ToString();
 	}
 
 		private void part1_tb2_vi_c_r_TextChanged(object sender, EventArgs e)
@@ -265,8 +265,8 @@ if (part1_tb2_vi_b_a.Text != "" && part1_tb2_vi_b_r.Text != "") {
 if (part1_tb2_vi_c_a.Text != "" && part1_tb2_vi_c_r.Text != "") {
 		part1_tb2_vi_c_diff.Text = (Convert.ToDouble(part1_tb2_vi_c_a.Text) - Convert.ToDouble(part1_tb2_vi_c_r.Text)).ToString();
 	}
-	part1_tb2_vii_r.Text = (Fun.setValue(part1_tb2_vi_a_r.Text) + Fun.setValue(part1_tb2_vi_b_r.Text) + Fun.setValue(part1_tb2_vi_c_r.Text) + Fun.setValue(part1_tb2_vi_d1_r.Text) + Fun.setValue(part1_tb2_vi_d2_r.Text) + Fun.setValue(part1_tb2_vi_d3_r.Text) + Fun.setValue(part1_tb2_vi_d4_r.Text)).ToString();
-	part1_tb2_vii_a.Text = (Fun.setValue(part1_tb2_vi_a_a.Text) + Fun.setValue(part1_tb2_vi_b_a.Text) + Fun.setValue(part1_tb2_vi_c_a.Text) + Fun.setValue(part1_tb2_vi_d1_a.Text) + Fun.setValue(part1_tb2_vi_d2_a.Text) + Fun.setValue(part1_tb2_vi_d3_a.Text) + Fun.setValue(part1_tb2_vi_d4_a.Text)).ToString();
+	part1_tb2_vii_r.Text = (Fun.Val(part1_tb2_vi_a_r.Text) + Fun.Val(part1_tb2_vi_b_r.Text) + Fun.Val(part1_tb2_vi_c_r.Text) + Fun.Val(part1_tb2_vi_d1_r.Text) + Fun.Val(part1_tb2_vi_d2_r.Text) + Fun.Val(part1_tb2_vi_d3_r.Text) + Fun.Val(part1_tb2_vi_d4_r.Text)).ToString();
+	part1_tb2_vii_a.Text = (Fun.Val(part1_tb2_vi_a_a.Text) + Fun.Val(part1_tb2_vi_b_a.Text) + Fun.Val(part1_tb2_vi_c_a.Text) + Fun.Val(part1_tb2_vi_d1_a.Text) + Fun.Val(part1_tb2_vi_d2_a.Text) + Fun.Val(part1_tb2_vi_d3_a.Text) + Fun.Val(part1_tb2_vi_d4_a.Text)).ToString();
 	}
 
 		/// <summary>
@@ -278,8 +278,8 @@ if (part1_tb2_vi_c_a.Text != "" && part1_tb2_vi_c_r.Text != "") {
 if (part1_tb2_vi_d1_a.Text != "" && part1_tb2_vi_d1_r.Text != "") {
 		part1_tb2_vi_d1_diff.Text = (Convert.ToDouble(part1_tb2_vi_d1_a.Text) - Convert.ToDouble(part1_tb2_vi_d1_r.Text)).ToString();
 	}
-	part1_tb2_vii_r.Text = (Fun.setValue(part1_tb2_vi_a_r.Text) + Fun.setValue(part1_tb2_vi_b_r.Text) + Fun.setValue(part1_tb2_vi_c_r.Text) + Fun.setValue(part1_tb2_vi_d1_r.Text) + Fun.setValue(part1_tb2_vi_d2_r.Text) + Fun.setValue(part1_tb2_vi_d3_r.Text) + Fun.setValue(part1_tb2_vi_d4_r.Text)).ToString();
-	part1_tb2_vii_a.Text = (Fun.setValue(part1_tb2_vi_a_a.Text) + Fun.setValue(part1_tb2_vi_b_a.Text) + Fun.setValue(part1_tb2_vi_c_a.Text) + Fun.setValue(part1_tb2_vi_d1_a.Text) + Fun.setValue(part1_tb2_vi_d2_a.Text) + Fun.setValue(part1_tb2_vi_d3_a.Text) + Fun.setValue(part1_tb2_vi_d4_a.Text)).ToString();
+	part1_tb2_vii_r.Text = (Fun.Val(part1_tb2_vi_a_r.Text) + Fun.Val(part1_tb2_vi_b_r.Text) + Fun.Val(part1_tb2_vi_c_r.Text) + Fun.Val(part1_tb2_vi_d1_r.Text) + Fun.Val(part1_tb2_vi_d2_r.Text) + Fun.Val(part1_tb2_vi_d3_r.Text) + Fun.Val(part1_tb2_vi_d4_r.Text)).ToString();
+	part1_tb2_vii_a.Text = (Fun.Val(part1_tb2_vi_a_a.Text) + Fun.Val(part1_tb2_vi_b_a.Text) + Fun.Val(part1_tb2_vi_c_a.Text) + Fun.Val(part1_tb2_vi_d1_a.Text) + Fun.Val(part1_tb2_vi_d2_a.Text) + Fun.Val(part1_tb2_vi_d3_a.Text) + Fun.Val(part1_tb2_vi_d4_a.Text)).ToString();
 	}
 
 		private void part1_tb2_vi_d2_r_TextChanged(object sender, EventArgs e)
@@ -287,8 +287,8 @@ if (part1_tb2_vi_d1_a.Text != "" && part1_tb2_vi_d1_r.Text != "") {
 if (part1_tb2_vi_d2_a.Text != "" && part1_tb2_vi_d2_r.Text != "") {
 		part1_tb2_vi_d2_diff.Text = (Convert.ToDouble(part1_tb2_vi_d2_a.Text) - Convert.ToDouble(part1_tb2_vi_d2_r.Text)).ToString();
 	}
-	part1_tb2_vii_r.Text = (Fun.setValue(part1_tb2_vi_a_r.Text) + Fun.setValue(part1_tb2_vi_b_r.Text) + Fun.setValue(part1_tb2_vi_c_r.Text) + Fun.setValue(part1_tb2_vi_d1_r.Text) + Fun.setValue(part1_tb2_vi_d2_r.Text) + Fun.setValue(part1_tb2_vi_d3_r.Text) + Fun.setValue(part1_tb2_vi_d4_r.Text)).ToString();
-	part1_tb2_vii_a.Text = (Fun.setValue(part1_tb2_vi_a_a.Text) + Fun.setValue(part1_tb2_vi_b_a.Text) + Fun.setValue(part1_tb2_vi_c_a.Text) + Fun.setValue(part1_tb2_vi_d1_a.Text) + Fun.setValue(part1_tb2_vi_d2_a.Text) + Fun.setValue(part1_tb2_vi_d3_a.Text) + Fun.setValue(part1_tb2_vi_d4_a.Text)).ToString();
+	part1_tb2_vii_r.Text = (Fun.Val(part1_tb2_vi_a_r.Text) + Fun.Val(part1_tb2_vi_b_r.Text) + Fun.Val(part1_tb2_vi_c_r.Text) + Fun.Val(part1_tb2_vi_d1_r.Text) + Fun.Val(part1_tb2_vi_d2_r.Text) + Fun.Val(part1_tb2_vi_d3_r.Text) + Fun.Val(part1_tb2_vi_d4_r.Text)).ToString();
+	part1_tb2_vii_a.Text = (Fun.Val(part1_tb2_vi_a_a.Text) + Fun.Val(part1_tb2_vi_b_a.Text) + Fun.Val(part1_tb2_vi_c_a.Text) + Fun.Val(part1_tb2_vi_d1_a.Text) + Fun.Val(part1_tb2_vi_d2_a.Text) + Fun.Val(part1_tb2_vi_d3_a.Text) + Fun.Val(part1_tb2_vi_d4_a.Text)).ToString();
 	}
 
 		private void part1_tb2_vi_d3_r_TextChanged(object sender, EventArgs e)
@@ -296,8 +296,8 @@ if (part1_tb2_vi_d2_a.Text != "" && part1_tb2_vi_d2_r.Text != "") {
 if (part1_tb2_vi_d3_a.Text != "" && part1_tb2_vi_d3_r.Text != "") {
 		part1_tb2_vi_d3_diff.Text = (Convert.ToDouble(part1_tb2_vi_d3_a.Text) - Convert.ToDouble(part1_tb2_vi_d3_r.Text)).ToString();
 	}
-	part1_tb2_vii_r.Text = (Fun.setValue(part1_tb2_vi_a_r.Text) + Fun.setValue(part1_tb2_vi_b_r.Text) + Fun.setValue(part1_tb2_vi_c_r.Text) + Fun.setValue(part1_tb2_vi_d1_r.Text) + Fun.setValue(part1_tb2_vi_d2_r.Text) + Fun.setValue(part1_tb2_vi_d3_r.Text) + Fun.setValue(part1_tb2_vi_d4_r.Text)).ToString();
-	part1_tb2_vii_a.Text = (Fun.setValue(part1_tb2_vi_a_a.Text) + Fun.setValue(part1_tb2_vi_b_a.Text) + Fun.setValue(part1_tb2_vi_c_a.Text) + Fun.setValue(part1_tb2_vi_d1_a.Text) + Fun.setValue(part1_tb2_vi_d2_a.Text) + Fun.setValue(part1_tb2_vi_d3_a.Text) + Fun.setValue(part1_tb2_vi_d4_a.Text)).ToString();
+	part1_tb2_vii_r.Text = (Fun.Val(part1_tb2_vi_a_r.Text) + Fun.Val(part1_tb2_vi_b_r.Text) + Fun.Val(part1_tb2_vi_c_r.Text) + Fun.Val(part1_tb2_vi_d1_r.Text) + Fun.Val(part1_tb2_vi_d2_r.Text) + Fun.Val(part1_tb2_vi_d3_r.Text) + Fun.Val(part1_tb2_vi_d4_r.Text)).ToString();
+	part1_tb2_vii_a.Text = (Fun.Val(part1_tb2_vi_a_a.Text) + Fun.Val(part1_tb2_vi_b_a.Text) + Fun.Val(part1_tb2_vi_c_a.Text) + Fun.Val(part1_tb2_vi_d1_a.Text) + Fun.Val(part1_tb2_vi_d2_a.Text) + Fun.Val(part1_tb2_vi_d3_a.Text) + Fun.Val(part1_tb2_vi_d4_a.Text)).ToString();
 	}
 
 		private void part1_tb2_vi_d4_r_TextChanged(object sender, EventArgs e)
@@ -305,8 +305,8 @@ if (part1_tb2_vi_d3_a.Text != "" && part1_tb2_vi_d3_r.Text != "") {
 if (part1_tb2_vi_d4_a.Text != "" && part1_tb2_vi_d4_r.Text != "") {
 		part1_tb2_vi_d4_diff.Text = (Convert.ToDouble(part1_tb2_vi_d4_a.Text) - Convert.ToDouble(part1_tb2_vi_d4_r.Text)).ToString();
 	}
-	part1_tb2_vii_r.Text = (Fun.setValue(part1_tb2_vi_a_r.Text) + Fun.setValue(part1_tb2_vi_b_r.Text) + Fun.setValue(part1_tb2_vi_c_r.Text) + Fun.setValue(part1_tb2_vi_d1_r.Text) + Fun.setValue(part1_tb2_vi_d2_r.Text) + Fun.setValue(part1_tb2_vi_d3_r.Text) + Fun.setValue(part1_tb2_vi_d4_r.Text)).ToString();
-	part1_tb2_vii_a.Text = (Fun.setValue(part1_tb2_vi_a_a.Text) + Fun.setValue(part1_tb2_vi_b_a.Text) + Fun.setValue(part1_tb2_vi_c_a.Text) + Fun.setValue(part1_tb2_vi_d1_a.Text) + Fun.setValue(part1_tb2_vi_d2_a.Text) + Fun.setValue(part1_tb2_vi_d3_a.Text) + Fun.setValue(part1_tb2_vi_d4_a.Text)).ToString();
+	part1_tb2_vii_r.Text = (Fun.Val(part1_tb2_vi_a_r.Text) + Fun.Val(part1_tb2_vi_b_r.Text) + Fun.Val(part1_tb2_vi_c_r.Text) + Fun.Val(part1_tb2_vi_d1_r.Text) + Fun.Val(part1_tb2_vi_d2_r.Text) + Fun.Val(part1_tb2_vi_d3_r.Text) + Fun.Val(part1_tb2_vi_d4_r.Text)).ToString();
+	part1_tb2_vii_a.Text = (Fun.Val(part1_tb2_vi_a_a.Text) + Fun.Val(part1_tb2_vi_b_a.Text) + Fun.Val(part1_tb2_vi_c_a.Text) + Fun.Val(part1_tb2_vi_d1_a.Text) + Fun.Val(part1_tb2_vi_d2_a.Text) + Fun.Val(part1_tb2_vi_d3_a.Text) + Fun.Val(part1_tb2_vi_d4_a.Text)).ToString();
 	}
 
 		/// <summary>
@@ -316,12 +316,12 @@ if (part1_tb2_vi_d4_a.Text != "" && part1_tb2_vi_d4_r.Text != "") {
 		private void part1_tb2_vii_r_TextChanged(object sender, EventArgs e)
 {
 if (part1_tb2_vii_a.Text != "" && part1_tb2_vii_r.Text != "") {
-		part1_tb2_vii_diff.Text = (Convert.ToDouble(part1_tb2_vii_a.Text) - Convert.ToDouble(part1_tb2_vii_r.Text)).ToString();
+		part1_tb2_vii_diff.Text = (Fun.Val(part1_tb2_vii_a.Text) - Fun.Val(part1_tb2_vii_r.Text)).ToString();
 	}
 	// This uses the vii value just written to the box, so the vii sum has to be in place before ix
 	// is read from it.
-	part1_tb2_ix_r.Text = (Fun.setValue(part1_tb2_iv_r.Text) + Fun.setValue(part1_tb2_v_r.Text) - Fun.setValue(part1_tb2_vii_r.Text) + (Fun.setValue(part1_tb2_viii_1_r.Text) + Fun.setValue(part1_tb2_viii_2_r.Text) + Fun.setValue(part1_tb2_viii_3_r.Text) + Fun.setValue(part1_tb2_viii_4_r.Text))).ToString();
-	part1_tb2_ix_a.Text = (Fun.setValue(part1_tb2_iv_a.Text) + Fun.setValue(part1_tb2_v_a.Text) - Fun.setValue(part1_tb2_vii_a.Text) + (Fun.setValue(part1_tb2_viii_1_a.Text) + Fun.setValue(part1_tb2_viii_2_a.Text) + Fun.setValue(part1_tb2_viii_3_a.Text) + Fun.setValue(part1_tb2_viii_4_a.Text))).ToString();
+	part1_tb2_ix_r.Text = (Fun.Val(part1_tb2_iv_r.Text) + Fun.Val(part1_tb2_v_r.Text) - Fun.Val(part1_tb2_vii_r.Text) + (Fun.Val(part1_tb2_viii_1_r.Text) + Fun.Val(part1_tb2_viii_2_r.Text) + Fun.Val(part1_tb2_viii_3_r.Text) + Fun.Val(part1_tb2_viii_4_r.Text))).ToString();
+	part1_tb2_ix_a.Text = (Fun.Val(part1_tb2_iv_a.Text) + Fun.Val(part1_tb2_v_a.Text) - Fun.Val(part1_tb2_vii_a.Text) + (Fun.Val(part1_tb2_viii_1_a.Text) + Fun.Val(part1_tb2_viii_2_a.Text) + Fun.Val(part1_tb2_viii_3_a.Text) + Fun.Val(part1_tb2_viii_4_a.Text))).ToString();
 	}
 
 		private void part1_tb2_viii_1_r_TextChanged(object sender, EventArgs e)
@@ -329,8 +329,8 @@ if (part1_tb2_vii_a.Text != "" && part1_tb2_vii_r.Text != "") {
 if (part1_tb2_viii_1_a.Text != "" && part1_tb2_viii_1_r.Text != "") {
 		part1_tb2_viii_1_diff.Text = (Convert.ToDouble(part1_tb2_viii_1_a.Text) - Convert.ToDouble(part1_tb2_viii_1_r.Text)).ToString();
 	}
-	part1_tb2_ix_r.Text = (Fun.setValue(part1_tb2_iv_r.Text) + Fun.setValue(part1_tb2_v_r.Text) - Fun.setValue(part1_tb2_vii_r.Text) + (Fun.setValue(part1_tb2_viii_1_r.Text) + Fun.setValue(part1_tb2_viii_2_r.Text) + Fun.setValue(part1_tb2_viii_3_r.Text) + Fun.setValue(part1_tb2_viii_4_r.Text))).ToString();
-	part1_tb2_ix_a.Text = (Fun.setValue(part1_tb2_iv_a.Text) + Fun.setValue(part1_tb2_v_a.Text) - Fun.setValue(part1_tb2_vii_a.Text) + (Fun.setValue(part1_tb2_viii_1_a.Text) + Fun.setValue(part1_tb2_viii_2_a.Text) + Fun.setValue(part1_tb2_viii_3_a.Text) + Fun.setValue(part1_tb2_viii_4_a.Text))).ToString();
+	part1_tb2_ix_r.Text = (Fun.Val(part1_tb2_iv_r.Text) + Fun.Val(part1_tb2_v_r.Text) - Fun.Val(part1_tb2_vii_r.Text) + (Fun.Val(part1_tb2_viii_1_r.Text) + Fun.Val(part1_tb2_viii_2_r.Text) + Fun.Val(part1_tb2_viii_3_r.Text) + Fun.Val(part1_tb2_viii_4_r.Text))).ToString();
+	part1_tb2_ix_a.Text = (Fun.Val(part1_tb2_iv_a.Text) + Fun.Val(part1_tb2_v_a.Text) - Fun.Val(part1_tb2_vii_a.Text) + (Fun.Val(part1_tb2_viii_1_a.Text) + Fun.Val(part1_tb2_viii_2_a.Text) + Fun.Val(part1_tb2_viii_3_a.Text) + Fun.Val(part1_tb2_viii_4_a.Text))).ToString();
 	}
 
 		private void part1_tb2_viii_2_r_TextChanged(object sender, EventArgs e)
@@ -338,8 +338,8 @@ if (part1_tb2_viii_1_a.Text != "" && part1_tb2_viii_1_r.Text != "") {
 if (part1_tb2_viii_2_a.Text != "" && part1_tb2_viii_2_r.Text != "") {
 		part1_tb2_viii_2_diff.Text = (Convert.ToDouble(part1_tb2_viii_2_a.Text) - Convert.ToDouble(part1_tb2_viii_2_r.Text)).ToString();
 	}
-	part1_tb2_ix_r.Text = (Fun.setValue(part1_tb2_iv_r.Text) + Fun.setValue(part1_tb2_v_r.Text) - Fun.setValue(part1_tb2_vii_r.Text) + (Fun.setValue(part1_tb2_viii_1_r.Text) + Fun.setValue(part1_tb2_viii_2_r.Text) + Fun.setValue(part1_tb2_viii_3_r.Text) + Fun.setValue(part1_tb2_viii_4_r.Text))).ToString();
-	part1_tb2_ix_a.Text = (Fun.setValue(part1_tb2_iv_a.Text) + Fun.setValue(part1_tb2_v_a.Text) - Fun.setValue(part1_tb2_vii_a.Text) + (Fun.setValue(part1_tb2_viii_1_a.Text) + Fun.setValue(part1_tb2_viii_2_a.Text) + Fun.setValue(part1_tb2_viii_3_a.Text) + Fun.setValue(part1_tb2_viii_4_a.Text))).ToString();
+	part1_tb2_ix_r.Text = (Fun.Val(part1_tb2_iv_r.Text) + Fun.Val(part1_tb2_v_r.Text) - Fun.Val(part1_tb2_vii_r.Text) + (Fun.Val(part1_tb2_viii_1_r.Text) + Fun.Val(part1_tb2_viii_2_r.Text) + Fun.Val(part1_tb2_viii_3_r.Text) + Fun.Val(part1_tb2_viii_4_r.Text))).ToString();
+	part1_tb2_ix_a.Text = (Fun.Val(part1_tb2_iv_a.Text) + Fun.Val(part1_tb2_v_a.Text) - Fun.Val(part1_tb2_vii_a.Text) + (Fun.Val(part1_tb2_viii_1_a.Text) + Fun.Val(part1_tb2_viii_2_a.Text) + Fun.Val(part1_tb2_viii_3_a.Text) + Fun.Val(part1_tb2_viii_4_a.Text))).ToString();
 	}
 
 		private void part1_tb2_viii_3_r_TextChanged(object sender, EventArgs e)
@@ -347,8 +347,8 @@ if (part1_tb2_viii_2_a.Text != "" && part1_tb2_viii_2_r.Text != "") {
 if (part1_tb2_viii_3_a.Text != "" && part1_tb2_viii_3_r.Text != "") {
 		part1_tb2_viii_3_diff.Text = (Convert.ToDouble(part1_tb2_viii_3_a.Text) - Convert.ToDouble(part1_tb2_viii_3_r.Text)).ToString();
 	}
-	part1_tb2_ix_r.Text = (Fun.setValue(part1_tb2_iv_r.Text) + Fun.setValue(part1_tb2_v_r.Text) - Fun.setValue(part1_tb2_vii_r.Text) + (Fun.setValue(part1_tb2_viii_1_r.Text) + Fun.setValue(part1_tb2_viii_2_r.Text) + Fun.setValue(part1_tb2_viii_3_r.Text) + Fun.setValue(part1_tb2_viii_4_r.Text))).ToString();
-	part1_tb2_ix_a.Text = (Fun.setValue(part1_tb2_iv_a.Text) + Fun.setValue(part1_tb2_v_a.Text) - Fun.setValue(part1_tb2_vii_a.Text) + (Fun.setValue(part1_tb2_viii_1_a.Text) + Fun.setValue(part1_tb2_viii_2_a.Text) + Fun.setValue(part1_tb2_viii_3_a.Text) + Fun.setValue(part1_tb2_viii_4_a.Text))).ToString();
+	part1_tb2_ix_r.Text = (Fun.Val(part1_tb2_iv_r.Text) + Fun.Val(part1_tb2_v_r.Text) - Fun.Val(part1_tb2_vii_r.Text) + (Fun.Val(part1_tb2_viii_1_r.Text) + Fun.Val(part1_tb2_viii_2_r.Text) + Fun.Val(part1_tb2_viii_3_r.Text) + Fun.Val(part1_tb2_viii_4_r.Text))).ToString();
+	part1_tb2_ix_a.Text = (Fun.Val(part1_tb2_iv_a.Text) + Fun.Val(part1_tb2_v_a.Text) - Fun.Val(part1_tb2_vii_a.Text) + (Fun.Val(part1_tb2_viii_1_a.Text) + Fun.Val(part1_tb2_viii_2_a.Text) + Fun.Val(part1_tb2_viii_3_a.Text) + Fun.Val(part1_tb2_viii_4_a.Text))).ToString();
 	}
 
 		private void part1_tb2_viii_4_r_TextChanged(object sender, EventArgs e)
@@ -356,21 +356,21 @@ if (part1_tb2_viii_3_a.Text != "" && part1_tb2_viii_3_r.Text != "") {
 if (part1_tb2_viii_4_a.Text != "" && part1_tb2_viii_4_r.Text != "") {
 		part1_tb2_viii_4_diff.Text = (Convert.ToDouble(part1_tb2_viii_4_a.Text) - Convert.ToDouble(part1_tb2_viii_4_r.Text)).ToString();
 	}
-	part1_tb2_ix_r.Text = (Fun.setValue(part1_tb2_iv_r.Text) + Fun.setValue(part1_tb2_v_r.Text) - Fun.setValue(part1_tb2_vii_r.Text) + (Fun.setValue(part1_tb2_viii_1_r.Text) + Fun.setValue(part1_tb2_viii_2_r.Text) + Fun.setValue(part1_tb2_viii_3_r.Text) + Fun.setValue(part1_tb2_viii_4_r.Text))).ToString();
-	part1_tb2_ix_a.Text = (Fun.setValue(part1_tb2_iv_a.Text) + Fun.setValue(part1_tb2_v_a.Text) - Fun.setValue(part1_tb2_vii_a.Text) + (Fun.setValue(part1_tb2_viii_1_a.Text) + Fun.setValue(part1_tb2_viii_2_a.Text) + Fun.setValue(part1_tb2_viii_3_a.Text) + Fun.setValue(part1_tb2_viii_4_a.Text))).ToString();
+	part1_tb2_ix_r.Text = (Fun.Val(part1_tb2_iv_r.Text) + Fun.Val(part1_tb2_v_r.Text) - Fun.Val(part1_tb2_vii_r.Text) + (Fun.Val(part1_tb2_viii_1_r.Text) + Fun.Val(part1_tb2_viii_2_r.Text) + Fun.Val(part1_tb2_viii_3_r.Text) + Fun.Val(part1_tb2_viii_4_r.Text))).ToString();
+	part1_tb2_ix_a.Text = (Fun.Val(part1_tb2_iv_a.Text) + Fun.Val(part1_tb2_v_a.Text) - Fun.Val(part1_tb2_vii_a.Text) + (Fun.Val(part1_tb2_viii_1_a.Text) + Fun.Val(part1_tb2_viii_2_a.Text) + Fun.Val(part1_tb2_viii_3_a.Text) + Fun.Val(part1_tb2_viii_4_a.Text))).ToString();
 	}
 
 		private void part1_tb2_ix_r_TextChanged(object sender, EventArgs e)
 {
 if (part1_tb2_ix_a.Text != "" && part1_tb2_ix_r.Text != "") {
-		part1_tb2_ix_diff.Text = (Convert.ToDouble(part1_tb2_ix_a.Text) - Convert.ToDouble(part1_tb2_ix_r.Text)).ToString();
+		part1_tb2_ix_diff.Text = (Fun.Val(part1_tb2_ix_a.Text) - Fun.Val(part1_tb2_ix_r.Text)).ToString();
 	}
 	// xii_b = ix - (x - xi - xii) - xv. Because of the inner brackets, xi and xii end up added and
 	// x subtracted. For example, ix 650 - (x 300 - xi 50 - xii 20) - xv 30 = 650 - 230 - 30 = 390.
 	// The same formula appears in the ix, x, xi and xv handlers.
-	part1_tb2_xii_b_r.Text = (Fun.setValue(part1_tb2_ix_r.Text) - (Fun.setValue(part1_tb2_x_r.Text) - Fun.setValue(part1_tb2_xi_r.Text) - Fun.setValue(part1_tb2_xii_r.Text)) - Fun.setValue(part1_tb2_xv_r.Text)).ToString();
+	part1_tb2_xii_b_r.Text = (Fun.Val(part1_tb2_ix_r.Text) - (Fun.Val(part1_tb2_x_r.Text) - Fun.Val(part1_tb2_xi_r.Text) - Fun.Val(part1_tb2_xii_r.Text)) - Fun.Val(part1_tb2_xv_r.Text)).ToString();
 	// This is the audited counterpart of xii_b, built from the _a boxes only.
-	part1_tb2_xii_b_a.Text = (Fun.setValue(part1_tb2_ix_a.Text) - (Fun.setValue(part1_tb2_x_a.Text) - Fun.setValue(part1_tb2_xi_a.Text) - Fun.setValue(part1_tb2_xii_a.Text)) - Fun.setValue(part1_tb2_xv_a.Text)).ToString();
+	part1_tb2_xii_b_a.Text = (Fun.Val(part1_tb2_ix_a.Text) - (Fun.Val(part1_tb2_x_a.Text) - Fun.Val(part1_tb2_xi_a.Text) - Fun.Val(part1_tb2_xii_a.Text)) - Fun.Val(part1_tb2_xv_a.Text)).ToString();
 	}
 
 		/// <summary>
@@ -380,19 +380,19 @@ if (part1_tb2_ix_a.Text != "" && part1_tb2_ix_r.Text != "") {
 		private void part1_tb2_x_r_TextChanged(object sender, EventArgs e)
 {
 if (part1_tb2_x_a.Text != "" && part1_tb2_x_r.Text != "") {
-		part1_tb2_x_diff.Text = (Convert.ToDouble(part1_tb2_x_a.Text) - Convert.ToDouble(part1_tb2_x_r.Text)).ToString();
+		part1_tb2_x_diff.Text = (Fun.Val(part1_tb2_x_a.Text) - Fun.Val(part1_tb2_x_r.Text)).ToString();
 	}
-	part1_tb2_xii_b_r.Text = (Fun.setValue(part1_tb2_ix_r.Text) - (Fun.setValue(part1_tb2_x_r.Text) - Fun.setValue(part1_tb2_xi_r.Text) - Fun.setValue(part1_tb2_xii_r.Text)) - Fun.setValue(part1_tb2_xv_r.Text)).ToString();
-	part1_tb2_xii_b_a.Text = (Fun.setValue(part1_tb2_ix_a.Text) - (Fun.setValue(part1_tb2_x_a.Text) - Fun.setValue(part1_tb2_xi_a.Text) - Fun.setValue(part1_tb2_xii_a.Text)) - Fun.setValue(part1_tb2_xv_a.Text)).ToString();
+	part1_tb2_xii_b_r.Text = (Fun.Val(part1_tb2_ix_r.Text) - (Fun.Val(part1_tb2_x_r.Text) - Fun.Val(part1_tb2_xi_r.Text) - Fun.Val(part1_tb2_xii_r.Text)) - Fun.Val(part1_tb2_xv_r.Text)).ToString();
+	part1_tb2_xii_b_a.Text = (Fun.Val(part1_tb2_ix_a.Text) - (Fun.Val(part1_tb2_x_a.Text) - Fun.Val(part1_tb2_xi_a.Text) - Fun.Val(part1_tb2_xii_a.Text)) - Fun.Val(part1_tb2_xv_a.Text)).ToString();
 	}
 
 		private void part1_tb2_xi_r_TextChanged(object sender, EventArgs e)
 {
 if (part1_tb2_xi_a.Text != "" && part1_tb2_xi_r.Text != "") {
-		part1_tb2_xi_diff.Text = (Convert.ToDouble(part1_tb2_xi_a.Text) - Convert.ToDouble(part1_tb2_xi_r.Text)).ToString();
+		part1_tb2_xi_diff.Text = (Fun.Val(part1_tb2_xi_a.Text) - Fun.Val(part1_tb2_xi_r.Text)).ToString();
 	}
-	part1_tb2_xii_b_r.Text = (Fun.setValue(part1_tb2_ix_r.Text) - (Fun.setValue(part1_tb2_x_r.Text) - Fun.setValue(part1_tb2_xi_r.Text) - Fun.setValue(part1_tb2_xii_r.Text)) - Fun.setValue(part1_tb2_xv_r.Text)).ToString();
-	part1_tb2_xii_b_a.Text = (Fun.setValue(part1_tb2_ix_a.Text) - (Fun.setValue(part1_tb2_x_a.Text) - Fun.setValue(part1_tb2_xi_a.Text) - Fun.setValue(part1_tb2_xii_a.Text)) - Fun.setValue(part1_tb2_xv_a.Text)).ToString();
+	part1_tb2_xii_b_r.Text = (Fun.Val(part1_tb2_ix_r.Text) - (Fun.Val(part1_tb2_x_r.Text) - Fun.Val(part1_tb2_xi_r.Text) - Fun.Val(part1_tb2_xii_r.Text)) - Fun.Val(part1_tb2_xv_r.Text)).ToString();
+	part1_tb2_xii_b_a.Text = (Fun.Val(part1_tb2_ix_a.Text) - (Fun.Val(part1_tb2_x_a.Text) - Fun.Val(part1_tb2_xi_a.Text) - Fun.Val(part1_tb2_xii_a.Text)) - Fun.Val(part1_tb2_xv_a.Text)).ToString();
 	}
 
 		/// <summary>
@@ -404,8 +404,8 @@ if (part1_tb2_xi_a.Text != "" && part1_tb2_xi_r.Text != "") {
 if (part1_tb2_xv_a.Text != "" && part1_tb2_xv_r.Text != "") {
 		part1_tb2_xv_diff.Text = (Convert.ToDouble(part1_tb2_xv_a.Text) - Convert.ToDouble(part1_tb2_xv_r.Text)).ToString();
 	}
-	part1_tb2_xii_b_r.Text = (Fun.setValue(part1_tb2_ix_r.Text) - (Fun.setValue(part1_tb2_x_r.Text) - Fun.setValue(part1_tb2_xi_r.Text) - Fun.setValue(part1_tb2_xii_r.Text)) - Fun.setValue(part1_tb2_xv_r.Text)).ToString();
-	part1_tb2_xii_b_a.Text = (Fun.setValue(part1_tb2_ix_a.Text) - (Fun.setValue(part1_tb2_x_a.Text) - Fun.setValue(part1_tb2_xi_a.Text) - Fun.setValue(part1_tb2_xii_a.Text)) - Fun.setValue(part1_tb2_xv_a.Text)).ToString();
+	part1_tb2_xii_b_r.Text = (Fun.Val(part1_tb2_ix_r.Text) - (Fun.Val(part1_tb2_x_r.Text) - Fun.Val(part1_tb2_xi_r.Text) - Fun.Val(part1_tb2_xii_r.Text)) - Fun.Val(part1_tb2_xv_r.Text)).ToString();
+	part1_tb2_xii_b_a.Text = (Fun.Val(part1_tb2_ix_a.Text) - (Fun.Val(part1_tb2_x_a.Text) - Fun.Val(part1_tb2_xi_a.Text) - Fun.Val(part1_tb2_xii_a.Text)) - Fun.Val(part1_tb2_xv_a.Text)).ToString();
 	}
 }
 }
