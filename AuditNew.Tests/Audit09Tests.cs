@@ -376,6 +376,33 @@ public class Audit09Tests : IDisposable
         Assert.Equal(new[] { 0m, 30m, 30m }, new[] { Num(line, "Tax"), Num(line, "Tax1"), Num(line, "Diff") });
     }
 
+    /// <summary>
+    /// The same in the Schedule III and IV grids: a generated line's amount cleared is worked
+    /// out as 0, and OK and Save keep it as 0.
+    /// </summary>
+    [Theory]
+    [InlineData("233", "cmd_33_Click", "SI233", "Tax")]
+    [InlineData("233", "cmd_32_Click", "S3_7", "SetOff")]
+    [InlineData("234", "_cmd_50_Click", "SecionIV7", "SetOff")]
+    public void ScheduleIIIAndIVLineWithAnAmountClearedIsWorkedOutAndSaved(string challanType, string grid, string section, string amount)
+    {
+        Dealer(challanType);
+        AddAudit().Close();
+        long id = frmPart1.Audit13newid;
+
+        Form f = challanType == "233" ? (Form)Open<frmSch3>() : Open<frmSch4>();
+        ((AuditNew.Interfaces.Itest)f).EditRecord();
+        Click(f, grid);
+        EditCell(f, 0, amount.ToUpper() + "1", "30");
+        EditCell(f, 0, amount.ToUpper(), "");
+        Assert.Equal(30L, Convert.ToInt64(Get<DataGridView>(f, "Datagrid").Rows[0].Cells["DIFF"].Value));
+        Click(f, "btnOk_Click");
+        ((AuditNew.Interfaces.Itest)f).SaveRecord();
+
+        DataRow line = TestSupport.Query("select * from AuditDetails09 where auditid=" + id + " and Section='" + section + "' order by ID").Rows[0];
+        Assert.Equal(new[] { 0m, 30m, 30m }, new[] { Num(line, amount), Num(line, amount + "1"), Num(line, "Diff") });
+    }
+
     [Fact]
     public void ScheduleIOfANewAuditIsEditedAndSavedWithItsDetailLines()
     {

@@ -38,17 +38,17 @@ namespace AuditNew
                         row = rsBtn33.NewRow();
 
                         row["description"] = Convert.ToString(Datagrid.Rows[i].Cells["DESCRIPTION"].Value); ;
-                        row["Rate"] = Convert.ToString(Datagrid.Rows[i].Cells["RATE"].Value);
-                        row["Taxable"] = Convert.ToString(Datagrid.Rows[i].Cells["TAXABLE"].Value);
-                        row["Tax"] = Convert.ToString(Datagrid.Rows[i].Cells["TAX"].Value);
-                        row["SetOff"] = Convert.ToString(Datagrid.Rows[i].Cells["SETOFF"].Value);
+                        row["Rate"] = Fun.Val(Convert.ToString(Datagrid.Rows[i].Cells["RATE"].Value));
+                        row["Taxable"] = Fun.Val(Convert.ToString(Datagrid.Rows[i].Cells["TAXABLE"].Value));
+                        row["Tax"] = Fun.Val(Convert.ToString(Datagrid.Rows[i].Cells["TAX"].Value));
+                        row["SetOff"] = Fun.Val(Convert.ToString(Datagrid.Rows[i].Cells["SETOFF"].Value));
 
-                        row["Taxable1"] = Convert.ToString(Datagrid.Rows[i].Cells["TAXABLE1"].Value);
-                        row["qty"] = Convert.ToString(Datagrid.Rows[i].Cells["QTY"].Value);
-                        row["Tax1"] = Convert.ToString(Datagrid.Rows[i].Cells["TAX1"].Value);
-                        row["SetOff1"] = Convert.ToString(Datagrid.Rows[i].Cells["SETOFF1"].Value);
-                        row["Diff"] = Convert.ToString(Datagrid.Rows[i].Cells["DIFF"].Value);
-                        row["Gross"] = Convert.ToString(Datagrid.Rows[i].Cells["GROSS"].Value);
+                        row["Taxable1"] = Fun.Val(Convert.ToString(Datagrid.Rows[i].Cells["TAXABLE1"].Value));
+                        row["qty"] = Fun.Val(Convert.ToString(Datagrid.Rows[i].Cells["QTY"].Value));
+                        row["Tax1"] = Fun.Val(Convert.ToString(Datagrid.Rows[i].Cells["TAX1"].Value));
+                        row["SetOff1"] = Fun.Val(Convert.ToString(Datagrid.Rows[i].Cells["SETOFF1"].Value));
+                        row["Diff"] = Fun.Val(Convert.ToString(Datagrid.Rows[i].Cells["DIFF"].Value));
+                        row["Gross"] = Fun.Val(Convert.ToString(Datagrid.Rows[i].Cells["GROSS"].Value));
                         rsBtn33.Rows.Add(row);
                     }
                 }
@@ -75,17 +75,17 @@ namespace AuditNew
                         row = rsBtn32.NewRow();
 
                         row["description"] = Convert.ToString(Datagrid.Rows[i].Cells["DESCRIPTION"].Value);
-                        row["Rate"] = Convert.ToString(Datagrid.Rows[i].Cells["RATE"].Value);
-                        row["Taxable"] = Convert.ToString(Datagrid.Rows[i].Cells["TAXABLE"].Value);
-                        row["Tax"] = Convert.ToString(Datagrid.Rows[i].Cells["TAX"].Value);
-                        row["SetOff"] = Convert.ToString(Datagrid.Rows[i].Cells["SETOFF"].Value);
+                        row["Rate"] = Fun.Val(Convert.ToString(Datagrid.Rows[i].Cells["RATE"].Value));
+                        row["Taxable"] = Fun.Val(Convert.ToString(Datagrid.Rows[i].Cells["TAXABLE"].Value));
+                        row["Tax"] = Fun.Val(Convert.ToString(Datagrid.Rows[i].Cells["TAX"].Value));
+                        row["SetOff"] = Fun.Val(Convert.ToString(Datagrid.Rows[i].Cells["SETOFF"].Value));
 
-                        row["Taxable1"] = Convert.ToString(Datagrid.Rows[i].Cells["TAXABLE1"].Value);
-                        row["qty"] = Convert.ToString(Datagrid.Rows[i].Cells["QTY"].Value);
-                        row["Tax1"] = Convert.ToString(Datagrid.Rows[i].Cells["TAX1"].Value);
-                        row["SetOff1"] = Convert.ToString(Datagrid.Rows[i].Cells["SETOFF1"].Value);
-                        row["Diff"] = Convert.ToString(Datagrid.Rows[i].Cells["DIFF"].Value);
-                        row["Gross"] = Convert.ToString(Datagrid.Rows[i].Cells["GROSS"].Value);
+                        row["Taxable1"] = Fun.Val(Convert.ToString(Datagrid.Rows[i].Cells["TAXABLE1"].Value));
+                        row["qty"] = Fun.Val(Convert.ToString(Datagrid.Rows[i].Cells["QTY"].Value));
+                        row["Tax1"] = Fun.Val(Convert.ToString(Datagrid.Rows[i].Cells["TAX1"].Value));
+                        row["SetOff1"] = Fun.Val(Convert.ToString(Datagrid.Rows[i].Cells["SETOFF1"].Value));
+                        row["Diff"] = Fun.Val(Convert.ToString(Datagrid.Rows[i].Cells["DIFF"].Value));
+                        row["Gross"] = Fun.Val(Convert.ToString(Datagrid.Rows[i].Cells["GROSS"].Value));
                         rsBtn32.Rows.Add(row);
                     }
                 }
@@ -198,13 +198,12 @@ namespace AuditNew
 
                 for (s = 0; s < Datagrid.RowCount; s++)
                 {
-                    // Convert.ToInt64 turns a null cell into 0, so blank cells add nothing to the
-                    // totals. Any other text in the cell must be a whole number, or
-                    // Convert.ToInt64 throws.
-                    taxableAmt = taxableAmt + Convert.ToInt64(Datagrid.Rows[s].Cells["TAXABLE"].Value);
-                    taxAmount = taxAmount + Convert.ToInt64(Datagrid.Rows[s].Cells["TAX"].Value);
-                    taxableAmt1 = taxableAmt1 + Convert.ToInt64(Datagrid.Rows[s].Cells["TAXABLE1"].Value);
-                    taxAmount1 = taxAmount1 + Convert.ToInt64(Datagrid.Rows[s].Cells["TAX1"].Value);
+                    // Fun.Val reads a null or empty cell, such as an amount the user cleared, as
+                    // 0, so blank cells add nothing to the totals.
+                    taxableAmt = taxableAmt + Convert.ToInt64(Fun.Val(Convert.ToString(Datagrid.Rows[s].Cells["TAXABLE"].Value)));
+                    taxAmount = taxAmount + Convert.ToInt64(Fun.Val(Convert.ToString(Datagrid.Rows[s].Cells["TAX"].Value)));
+                    taxableAmt1 = taxableAmt1 + Convert.ToInt64(Fun.Val(Convert.ToString(Datagrid.Rows[s].Cells["TAXABLE1"].Value)));
+                    taxAmount1 = taxAmount1 + Convert.ToInt64(Fun.Val(Convert.ToString(Datagrid.Rows[s].Cells["TAX1"].Value)));
                 }
                 this.txtAmountTotal.Text = Convert.ToString(taxableAmt);
                 this.txtInterestTotal.Text = Convert.ToString(taxAmount);
@@ -226,10 +225,10 @@ namespace AuditNew
 
                 for (s = 0; s < Datagrid.RowCount; s++)
                 {
-                    taxableAmt = taxableAmt + Convert.ToInt64(Datagrid.Rows[s].Cells["TAXABLE"].Value);
-                    taxAmount = taxAmount + Convert.ToInt64(Datagrid.Rows[s].Cells["TAX"].Value);
-                    taxableAmt1 = taxableAmt1 + Convert.ToInt64(Datagrid.Rows[s].Cells["TAXABLE1"].Value);
-                    taxAmount1 = taxAmount1 + Convert.ToInt64(Datagrid.Rows[s].Cells["TAX1"].Value);
+                    taxableAmt = taxableAmt + Convert.ToInt64(Fun.Val(Convert.ToString(Datagrid.Rows[s].Cells["TAXABLE"].Value)));
+                    taxAmount = taxAmount + Convert.ToInt64(Fun.Val(Convert.ToString(Datagrid.Rows[s].Cells["TAX"].Value)));
+                    taxableAmt1 = taxableAmt1 + Convert.ToInt64(Fun.Val(Convert.ToString(Datagrid.Rows[s].Cells["TAXABLE1"].Value)));
+                    taxAmount1 = taxAmount1 + Convert.ToInt64(Fun.Val(Convert.ToString(Datagrid.Rows[s].Cells["TAX1"].Value)));
                 }
                 this.txtAmountTotal.Text = Convert.ToString(taxableAmt);
                 this.txtInterestTotal.Text = Convert.ToString(taxAmount);
@@ -253,25 +252,25 @@ namespace AuditNew
                 // DIFF is set here from the tax values as they stand and set again below. The
                 // second pass is what makes DIFF reflect any TAX or TAX1 that was just recomputed
                 // from the rate.
-                grd.Rows[irow].Cells["DIFF"].Value = Convert.ToInt64(grd.Rows[irow].Cells["TAX1"].Value) - Convert.ToInt64(grd.Rows[irow].Cells["TAX"].Value);
+                grd.Rows[irow].Cells["DIFF"].Value = Fun.Val(Convert.ToString(grd.Rows[irow].Cells["TAX1"].Value)) - Fun.Val(Convert.ToString(grd.Rows[irow].Cells["TAX"].Value));
 
                
                 
-                    if (Convert.ToInt64(grd.Rows[irow].Cells["TAXABLE"].Value)>0 && Convert.ToDouble(grd.Rows[irow].Cells["RATE"].Value) > 0)
+                    if (Fun.Val(Convert.ToString(grd.Rows[irow].Cells["TAXABLE"].Value))>0 && Fun.Val(Convert.ToString(grd.Rows[irow].Cells["RATE"].Value)) > 0)
                     {
                         // Tax is recomputed only when both the taxable value and the rate are
                         // positive; otherwise the tax typed by the user is kept. Math.Round on a
                         // double rounds halves to even, so taxable 1004 at rate 12.5 gives 125.5,
                         // stored as 126, and taxable 1012 at 12.5 gives 126.5, also stored as 126.
-                        grd.Rows[irow].Cells["TAX"].Value = Math.Round((Convert.ToInt64(grd.Rows[irow].Cells["TAXABLE"].Value) * Convert.ToDouble(grd.Rows[irow].Cells["RATE"].Value) / 100));
+                        grd.Rows[irow].Cells["TAX"].Value = Math.Round((Fun.Val(Convert.ToString(grd.Rows[irow].Cells["TAXABLE"].Value)) * Fun.Val(Convert.ToString(grd.Rows[irow].Cells["RATE"].Value)) / 100));
                     }
-                    if (Convert.ToInt64(grd.Rows[irow].Cells["TAXABLE1"].Value) > 0 && Convert.ToDouble(grd.Rows[irow].Cells["RATE"].Value) > 0)
+                    if (Fun.Val(Convert.ToString(grd.Rows[irow].Cells["TAXABLE1"].Value)) > 0 && Fun.Val(Convert.ToString(grd.Rows[irow].Cells["RATE"].Value)) > 0)
                     {
-                        grd.Rows[irow].Cells["TAX1"].Value = Math.Round((Convert.ToInt64(grd.Rows[irow].Cells["TAXABLE1"].Value) * Convert.ToDouble(grd.Rows[irow].Cells["RATE"].Value) / 100));
+                        grd.Rows[irow].Cells["TAX1"].Value = Math.Round((Fun.Val(Convert.ToString(grd.Rows[irow].Cells["TAXABLE1"].Value)) * Fun.Val(Convert.ToString(grd.Rows[irow].Cells["RATE"].Value)) / 100));
                     }
 
                     // TAX1 minus TAX, taken after the recalculation, e.g. 130 - 126 = 4.
-                    grd.Rows[irow].Cells["DIFF"].Value = Convert.ToInt64(grd.Rows[irow].Cells["TAX1"].Value) - Convert.ToInt64(grd.Rows[irow].Cells["TAX"].Value); 
+                    grd.Rows[irow].Cells["DIFF"].Value = Fun.Val(Convert.ToString(grd.Rows[irow].Cells["TAX1"].Value)) - Fun.Val(Convert.ToString(grd.Rows[irow].Cells["TAX"].Value)); 
                 
                  
 
@@ -281,7 +280,7 @@ namespace AuditNew
             if (Flag_Btn32 == 1)
             {
                 // This schedule compares set-off rather than tax, so DIFF is SETOFF1 minus SETOFF.
-                grd.Rows[irow].Cells["DIFF"].Value = Convert.ToInt64(grd.Rows[irow].Cells["SETOFF1"].Value) -Convert.ToInt64(grd.Rows[irow].Cells["SETOFF"].Value) ;
+                grd.Rows[irow].Cells["DIFF"].Value = Fun.Val(Convert.ToString(grd.Rows[irow].Cells["SETOFF1"].Value)) -Fun.Val(Convert.ToString(grd.Rows[irow].Cells["SETOFF"].Value)) ;
 
                 MakeCaluletion();
             }

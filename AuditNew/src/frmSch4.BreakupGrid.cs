@@ -30,8 +30,7 @@ namespace AuditNew
             if (rsBtn50.Rows.Count > 0)
             {
                 // Each stored column is turned into a string for display. The total and tax
-                // routines later convert these strings back with Convert.ToInt64, so stored values
-                // must be whole numbers or blank.
+                // routines later read these strings back through Fun.Val, a blank reading as 0.
                 for (int j = 0; j < rsBtn50.Rows.Count; j++)
                 {
                     Datagrid.Rows.Add();
@@ -188,7 +187,7 @@ namespace AuditNew
         /// <summary>
         /// Accepts digits and backspace (8), plus one decimal point in the rate column (1), which
         /// is read as a double. Elsewhere minus signs and decimal points are rejected, so typed
-        /// amounts are non-negative whole numbers, which keeps Convert.ToInt64 from failing on them.
+        /// amounts are non-negative whole numbers.
         /// </summary>
         private void tx1_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
@@ -261,9 +260,8 @@ namespace AuditNew
         }
         /// <summary>
         /// Sums TAXABLE, TAX, TAXABLE1 and TAX1 over every grid row into the total boxes. Null
-        /// cells count as 0, and a non-integer string throws FormatException. Example: TAX 100 and
-        /// 50 with TAX1 120 and 60 gives totals of 150 and 180, and txtTotalAmountTotal shows 180 -
-        /// 150 = 30.
+        /// or empty cells count as 0. Example: TAX 100 and 50 with TAX1 120 and 60 gives totals of
+        /// 150 and 180, and txtTotalAmountTotal shows 180 - 150 = 30.
         /// </summary>
         private void MakeCaluletion()
         {
@@ -284,10 +282,10 @@ namespace AuditNew
                 for (AaStartIndex = 0; AaStartIndex < AaEndIndex; AaStartIndex++)
                 {
                     {
-                        TotTxble = TotTxble + System.Convert.ToInt64(Datagrid.Rows[AaStartIndex].Cells["TAXABLE"].Value);
-                        TotTax = TotTax + System.Convert.ToInt64(Datagrid.Rows[AaStartIndex].Cells["TAX"].Value);
-                        TotTxble1 = TotTxble1 + System.Convert.ToInt64(Datagrid.Rows[AaStartIndex].Cells["TAXABLE1"].Value);
-                        TotTax1 = TotTax1 + System.Convert.ToInt64(Datagrid.Rows[AaStartIndex].Cells["TAX1"].Value);
+                        TotTxble = TotTxble + System.Convert.ToInt64(Fun.Val(System.Convert.ToString(Datagrid.Rows[AaStartIndex].Cells["TAXABLE"].Value)));
+                        TotTax = TotTax + System.Convert.ToInt64(Fun.Val(System.Convert.ToString(Datagrid.Rows[AaStartIndex].Cells["TAX"].Value)));
+                        TotTxble1 = TotTxble1 + System.Convert.ToInt64(Fun.Val(System.Convert.ToString(Datagrid.Rows[AaStartIndex].Cells["TAXABLE1"].Value)));
+                        TotTax1 = TotTax1 + System.Convert.ToInt64(Fun.Val(System.Convert.ToString(Datagrid.Rows[AaStartIndex].Cells["TAX1"].Value)));
                     }
                 }
                 txtAmountTotal.Text = System.Convert.ToString(TotTxble);
@@ -308,10 +306,10 @@ namespace AuditNew
                 for (AaStartIndex = 0; AaStartIndex < AaEndIndex; AaStartIndex++)
                 {
                     {
-                        TotTxble = TotTxble + System.Convert.ToInt64(Datagrid.Rows[AaStartIndex].Cells["TAXABLE"].Value);
-                        TotTax = TotTax + System.Convert.ToInt64(Datagrid.Rows[AaStartIndex].Cells["TAX"].Value);
-                        TotTxble1 = TotTxble1 + System.Convert.ToInt64(Datagrid.Rows[AaStartIndex].Cells["TAXABLE1"].Value);
-                        TotTax1 = TotTax1 + System.Convert.ToInt64(Datagrid.Rows[AaStartIndex].Cells["TAX1"].Value);
+                        TotTxble = TotTxble + System.Convert.ToInt64(Fun.Val(System.Convert.ToString(Datagrid.Rows[AaStartIndex].Cells["TAXABLE"].Value)));
+                        TotTax = TotTax + System.Convert.ToInt64(Fun.Val(System.Convert.ToString(Datagrid.Rows[AaStartIndex].Cells["TAX"].Value)));
+                        TotTxble1 = TotTxble1 + System.Convert.ToInt64(Fun.Val(System.Convert.ToString(Datagrid.Rows[AaStartIndex].Cells["TAXABLE1"].Value)));
+                        TotTax1 = TotTax1 + System.Convert.ToInt64(Fun.Val(System.Convert.ToString(Datagrid.Rows[AaStartIndex].Cells["TAX1"].Value)));
                     }
                 }
                 txtAmountTotal.Text = System.Convert.ToString(TotTxble);
@@ -335,10 +333,10 @@ namespace AuditNew
                 for (AaStartIndex = 0; AaStartIndex < AaEndIndex; AaStartIndex++)
                 {
                     {
-                        TotTxble = TotTxble + System.Convert.ToInt64(Datagrid.Rows[AaStartIndex].Cells["TAXABLE"].Value);
-                        TotTax = TotTax + System.Convert.ToInt64(Datagrid.Rows[AaStartIndex].Cells["TAX"].Value);
-                        TotTxble1 = TotTxble1 + System.Convert.ToInt64(Datagrid.Rows[AaStartIndex].Cells["TAXABLE1"].Value);
-                        TotTax1 = TotTax1 + System.Convert.ToInt64(Datagrid.Rows[AaStartIndex].Cells["TAX1"].Value);
+                        TotTxble = TotTxble + System.Convert.ToInt64(Fun.Val(System.Convert.ToString(Datagrid.Rows[AaStartIndex].Cells["TAXABLE"].Value)));
+                        TotTax = TotTax + System.Convert.ToInt64(Fun.Val(System.Convert.ToString(Datagrid.Rows[AaStartIndex].Cells["TAX"].Value)));
+                        TotTxble1 = TotTxble1 + System.Convert.ToInt64(Fun.Val(System.Convert.ToString(Datagrid.Rows[AaStartIndex].Cells["TAXABLE1"].Value)));
+                        TotTax1 = TotTax1 + System.Convert.ToInt64(Fun.Val(System.Convert.ToString(Datagrid.Rows[AaStartIndex].Cells["TAX1"].Value)));
                     }
                 }
                 txtAmountTotal.Text = System.Convert.ToString(TotTxble);
@@ -357,10 +355,10 @@ namespace AuditNew
                 for (AaStartIndex = 0; AaStartIndex < AaEndIndex; AaStartIndex++)
                 {
                     {
-                        TotTxble = TotTxble + System.Convert.ToInt64(Datagrid.Rows[AaStartIndex].Cells["TAXABLE"].Value);
-                        TotTax = TotTax + System.Convert.ToInt64(Datagrid.Rows[AaStartIndex].Cells["TAX"].Value);
-                        TotTxble1 = TotTxble1 + System.Convert.ToInt64(Datagrid.Rows[AaStartIndex].Cells["TAXABLE1"].Value);
-                        TotTax1 = TotTax1 + System.Convert.ToInt64(Datagrid.Rows[AaStartIndex].Cells["TAX1"].Value);
+                        TotTxble = TotTxble + System.Convert.ToInt64(Fun.Val(System.Convert.ToString(Datagrid.Rows[AaStartIndex].Cells["TAXABLE"].Value)));
+                        TotTax = TotTax + System.Convert.ToInt64(Fun.Val(System.Convert.ToString(Datagrid.Rows[AaStartIndex].Cells["TAX"].Value)));
+                        TotTxble1 = TotTxble1 + System.Convert.ToInt64(Fun.Val(System.Convert.ToString(Datagrid.Rows[AaStartIndex].Cells["TAXABLE1"].Value)));
+                        TotTax1 = TotTax1 + System.Convert.ToInt64(Fun.Val(System.Convert.ToString(Datagrid.Rows[AaStartIndex].Cells["TAX1"].Value)));
                     }
                 }
                 txtAmountTotal.Text = System.Convert.ToString(TotTxble);
@@ -379,10 +377,10 @@ namespace AuditNew
                 for (AaStartIndex = 0; AaStartIndex < AaEndIndex; AaStartIndex++)
                 {
                     {
-                        TotTxble = TotTxble + System.Convert.ToInt64(Datagrid.Rows[AaStartIndex].Cells["TAXABLE"].Value);
-                        TotTax = TotTax + System.Convert.ToInt64(Datagrid.Rows[AaStartIndex].Cells["TAX"].Value);
-                        TotTxble1 = TotTxble1 + System.Convert.ToInt64(Datagrid.Rows[AaStartIndex].Cells["TAXABLE1"].Value);
-                        TotTax1 = TotTax1 + System.Convert.ToInt64(Datagrid.Rows[AaStartIndex].Cells["TAX1"].Value);
+                        TotTxble = TotTxble + System.Convert.ToInt64(Fun.Val(System.Convert.ToString(Datagrid.Rows[AaStartIndex].Cells["TAXABLE"].Value)));
+                        TotTax = TotTax + System.Convert.ToInt64(Fun.Val(System.Convert.ToString(Datagrid.Rows[AaStartIndex].Cells["TAX"].Value)));
+                        TotTxble1 = TotTxble1 + System.Convert.ToInt64(Fun.Val(System.Convert.ToString(Datagrid.Rows[AaStartIndex].Cells["TAXABLE1"].Value)));
+                        TotTax1 = TotTax1 + System.Convert.ToInt64(Fun.Val(System.Convert.ToString(Datagrid.Rows[AaStartIndex].Cells["TAX1"].Value)));
                     }
                 }
                 txtAmountTotal.Text = System.Convert.ToString(TotTxble);
@@ -408,23 +406,23 @@ namespace AuditNew
             {
                 // DIFF is set once before the tax cells are rewritten and once after. The second
                 // assignment is the one that lasts, so DIFF reflects the new tax values.
-                grd.Rows[irow].Cells["DIFF"].Value = System.Convert.ToInt64(grd.Rows[irow].Cells["TAX1"].Value) - System.Convert.ToInt64(grd.Rows[irow].Cells["TAX"].Value);
+                grd.Rows[irow].Cells["DIFF"].Value = Fun.Val(System.Convert.ToString(grd.Rows[irow].Cells["TAX1"].Value)) - Fun.Val(System.Convert.ToString(grd.Rows[irow].Cells["TAX"].Value));
                 // Tax is only recomputed when both the taxable amount and the rate are positive.
                 // Otherwise any tax typed by hand is left as it is.
-                if (System.Convert.ToInt64(grd.Rows[irow].Cells["TAXABLE"].Value) > 0 && System.Convert.ToDouble(grd.Rows[irow].Cells["RATE"].Value) > 0)
+                if (Fun.Val(System.Convert.ToString(grd.Rows[irow].Cells["TAXABLE"].Value)) > 0 && Fun.Val(System.Convert.ToString(grd.Rows[irow].Cells["RATE"].Value)) > 0)
                 {
                     // Math.Round uses banker's rounding by default, so halves go to the even
                     // number. For example, 250 × 5 / 100 = 12.5 becomes 12, while 350 × 5 / 100 =
                     // 17.5 becomes 18.
-                    grd.Rows[irow].Cells["TAX"].Value = Math.Round(System.Convert.ToInt64(grd.Rows[irow].Cells["TAXABLE"].Value) * System.Convert.ToDouble(grd.Rows[irow].Cells["RATE"].Value) / 100);
+                    grd.Rows[irow].Cells["TAX"].Value = Math.Round(Fun.Val(System.Convert.ToString(grd.Rows[irow].Cells["TAXABLE"].Value)) * Fun.Val(System.Convert.ToString(grd.Rows[irow].Cells["RATE"].Value)) / 100);
                 }
-                if (System.Convert.ToInt64(grd.Rows[irow].Cells["TAXABLE1"].Value) > 0 && System.Convert.ToDouble(grd.Rows[irow].Cells["RATE"].Value) > 0)
+                if (Fun.Val(System.Convert.ToString(grd.Rows[irow].Cells["TAXABLE1"].Value)) > 0 && Fun.Val(System.Convert.ToString(grd.Rows[irow].Cells["RATE"].Value)) > 0)
                 {
-                    grd.Rows[irow].Cells["TAX1"].Value = Math.Round(System.Convert.ToInt64(grd.Rows[irow].Cells["TAXABLE1"].Value) * System.Convert.ToDouble(grd.Rows[irow].Cells["RATE"].Value) / 100);
+                    grd.Rows[irow].Cells["TAX1"].Value = Math.Round(Fun.Val(System.Convert.ToString(grd.Rows[irow].Cells["TAXABLE1"].Value)) * Fun.Val(System.Convert.ToString(grd.Rows[irow].Cells["RATE"].Value)) / 100);
                 }
                 // DIFF = TAX1 - TAX. Example: TAX1 125 and TAX 100 gives a DIFF of 25. A negative
                 // result is possible.
-                grd.Rows[irow].Cells["DIFF"].Value = System.Convert.ToInt64(grd.Rows[irow].Cells["TAX1"].Value) - System.Convert.ToInt64(grd.Rows[irow].Cells["TAX"].Value);
+                grd.Rows[irow].Cells["DIFF"].Value = Fun.Val(System.Convert.ToString(grd.Rows[irow].Cells["TAX1"].Value)) - Fun.Val(System.Convert.ToString(grd.Rows[irow].Cells["TAX"].Value));
                 MakeCaluletion();
             }
             // For the Flag_Btn50 breakdown, tax is never derived. Only DIFF = SETOFF1 - SETOFF is
@@ -432,7 +430,7 @@ namespace AuditNew
             if (Flag_Btn50 == 1)
             {
                 //ONLY ASSIGN THE VALUE TO THE Diff
-                grd.Rows[irow].Cells["DIFF"].Value = System.Convert.ToInt64(grd.Rows[irow].Cells["SETOFF1"].Value) - System.Convert.ToInt64(grd.Rows[irow].Cells["SETOFF"].Value);
+                grd.Rows[irow].Cells["DIFF"].Value = Fun.Val(System.Convert.ToString(grd.Rows[irow].Cells["SETOFF1"].Value)) - Fun.Val(System.Convert.ToString(grd.Rows[irow].Cells["SETOFF"].Value));
                 MakeCaluletion();
             }
         }
@@ -496,19 +494,19 @@ namespace AuditNew
                     if (AflgData == 1)
                     {
                         RsRow = rsBtn49.NewRow();
-                        // Convert.ToString writes a null cell as an empty string. The table holds
-                        // every value as text, and the open handlers read it back with ToString.
+                        // An empty amount cell, left blank on a new line or cleared, is stored
+                        // as 0: the amount columns hold numbers.
                         RsRow["description"] = System.Convert.ToString(Datagrid.Rows[j].Cells["DESCRIPTION"].Value);
-                        RsRow["Rate"] = System.Convert.ToString(Datagrid.Rows[j].Cells["RATE"].Value);
-                        RsRow["Taxable"] = System.Convert.ToString(Datagrid.Rows[j].Cells["TAXABLE"].Value);
-                        RsRow["Tax"] = System.Convert.ToString(Datagrid.Rows[j].Cells["TAX"].Value);
-                        RsRow["SetOff"] = System.Convert.ToString(Datagrid.Rows[j].Cells["SETOFF"].Value);
-                        RsRow["Taxable1"] = System.Convert.ToString(Datagrid.Rows[j].Cells["TAXABLE1"].Value);
-                        RsRow["qty"] = System.Convert.ToString(Datagrid.Rows[j].Cells["QTY"].Value);
-                        RsRow["Tax1"] = System.Convert.ToString(Datagrid.Rows[j].Cells["TAX1"].Value);
-                        RsRow["SetOff1"] = System.Convert.ToString(Datagrid.Rows[j].Cells["SETOFF1"].Value);
-                        RsRow["Diff"] = System.Convert.ToString(Datagrid.Rows[j].Cells["DIFF"].Value);
-                        RsRow["Gross"] = System.Convert.ToString(Datagrid.Rows[j].Cells["GROSS"].Value);
+                        RsRow["Rate"] = Fun.Val(System.Convert.ToString(Datagrid.Rows[j].Cells["RATE"].Value));
+                        RsRow["Taxable"] = Fun.Val(System.Convert.ToString(Datagrid.Rows[j].Cells["TAXABLE"].Value));
+                        RsRow["Tax"] = Fun.Val(System.Convert.ToString(Datagrid.Rows[j].Cells["TAX"].Value));
+                        RsRow["SetOff"] = Fun.Val(System.Convert.ToString(Datagrid.Rows[j].Cells["SETOFF"].Value));
+                        RsRow["Taxable1"] = Fun.Val(System.Convert.ToString(Datagrid.Rows[j].Cells["TAXABLE1"].Value));
+                        RsRow["qty"] = Fun.Val(System.Convert.ToString(Datagrid.Rows[j].Cells["QTY"].Value));
+                        RsRow["Tax1"] = Fun.Val(System.Convert.ToString(Datagrid.Rows[j].Cells["TAX1"].Value));
+                        RsRow["SetOff1"] = Fun.Val(System.Convert.ToString(Datagrid.Rows[j].Cells["SETOFF1"].Value));
+                        RsRow["Diff"] = Fun.Val(System.Convert.ToString(Datagrid.Rows[j].Cells["DIFF"].Value));
+                        RsRow["Gross"] = Fun.Val(System.Convert.ToString(Datagrid.Rows[j].Cells["GROSS"].Value));
                         rsBtn49.Rows.Add(RsRow);
                     }
 
@@ -533,16 +531,16 @@ namespace AuditNew
                     {
                         RsRow = rsBtn48.NewRow();
                         RsRow["description"] = System.Convert.ToString(Datagrid.Rows[j].Cells["DESCRIPTION"].Value);
-                        RsRow["Rate"] = System.Convert.ToString(Datagrid.Rows[j].Cells["RATE"].Value);
-                        RsRow["Taxable"] = System.Convert.ToString(Datagrid.Rows[j].Cells["TAXABLE"].Value);
-                        RsRow["Tax"] = System.Convert.ToString(Datagrid.Rows[j].Cells["TAX"].Value);
-                        RsRow["SetOff"] = System.Convert.ToString(Datagrid.Rows[j].Cells["SETOFF"].Value);
-                        RsRow["Taxable1"] = System.Convert.ToString(Datagrid.Rows[j].Cells["TAXABLE1"].Value);
-                        RsRow["qty"] = System.Convert.ToString(Datagrid.Rows[j].Cells["QTY"].Value);
-                        RsRow["Tax1"] = System.Convert.ToString(Datagrid.Rows[j].Cells["TAX1"].Value);
-                        RsRow["SetOff1"] = System.Convert.ToString(Datagrid.Rows[j].Cells["SETOFF1"].Value);
-                        RsRow["Diff"] = System.Convert.ToString(Datagrid.Rows[j].Cells["DIFF"].Value);
-                        RsRow["Gross"] = System.Convert.ToString(Datagrid.Rows[j].Cells["GROSS"].Value);
+                        RsRow["Rate"] = Fun.Val(System.Convert.ToString(Datagrid.Rows[j].Cells["RATE"].Value));
+                        RsRow["Taxable"] = Fun.Val(System.Convert.ToString(Datagrid.Rows[j].Cells["TAXABLE"].Value));
+                        RsRow["Tax"] = Fun.Val(System.Convert.ToString(Datagrid.Rows[j].Cells["TAX"].Value));
+                        RsRow["SetOff"] = Fun.Val(System.Convert.ToString(Datagrid.Rows[j].Cells["SETOFF"].Value));
+                        RsRow["Taxable1"] = Fun.Val(System.Convert.ToString(Datagrid.Rows[j].Cells["TAXABLE1"].Value));
+                        RsRow["qty"] = Fun.Val(System.Convert.ToString(Datagrid.Rows[j].Cells["QTY"].Value));
+                        RsRow["Tax1"] = Fun.Val(System.Convert.ToString(Datagrid.Rows[j].Cells["TAX1"].Value));
+                        RsRow["SetOff1"] = Fun.Val(System.Convert.ToString(Datagrid.Rows[j].Cells["SETOFF1"].Value));
+                        RsRow["Diff"] = Fun.Val(System.Convert.ToString(Datagrid.Rows[j].Cells["DIFF"].Value));
+                        RsRow["Gross"] = Fun.Val(System.Convert.ToString(Datagrid.Rows[j].Cells["GROSS"].Value));
                         rsBtn48.Rows.Add(RsRow);
                     }
 
@@ -567,16 +565,16 @@ namespace AuditNew
                     {
                         RsRow = rsBtn50.NewRow();
                         RsRow["description"] = System.Convert.ToString(Datagrid.Rows[j].Cells["DESCRIPTION"].Value);
-                        RsRow["Rate"] = System.Convert.ToString(Datagrid.Rows[j].Cells["RATE"].Value);
-                        RsRow["Taxable"] = System.Convert.ToString(Datagrid.Rows[j].Cells["TAXABLE"].Value);
-                        RsRow["Tax"] = System.Convert.ToString(Datagrid.Rows[j].Cells["TAX"].Value);
-                        RsRow["SetOff"] = System.Convert.ToString(Datagrid.Rows[j].Cells["SETOFF"].Value);
-                        RsRow["Taxable1"] = System.Convert.ToString(Datagrid.Rows[j].Cells["TAXABLE1"].Value);
-                        RsRow["qty"] = System.Convert.ToString(Datagrid.Rows[j].Cells["QTY"].Value);
-                        RsRow["Tax1"] = System.Convert.ToString(Datagrid.Rows[j].Cells["TAX1"].Value);
-                        RsRow["SetOff1"] = System.Convert.ToString(Datagrid.Rows[j].Cells["SETOFF1"].Value);
-                        RsRow["Diff"] = System.Convert.ToString(Datagrid.Rows[j].Cells["DIFF"].Value);
-                        RsRow["Gross"] = System.Convert.ToString(Datagrid.Rows[j].Cells["GROSS"].Value);
+                        RsRow["Rate"] = Fun.Val(System.Convert.ToString(Datagrid.Rows[j].Cells["RATE"].Value));
+                        RsRow["Taxable"] = Fun.Val(System.Convert.ToString(Datagrid.Rows[j].Cells["TAXABLE"].Value));
+                        RsRow["Tax"] = Fun.Val(System.Convert.ToString(Datagrid.Rows[j].Cells["TAX"].Value));
+                        RsRow["SetOff"] = Fun.Val(System.Convert.ToString(Datagrid.Rows[j].Cells["SETOFF"].Value));
+                        RsRow["Taxable1"] = Fun.Val(System.Convert.ToString(Datagrid.Rows[j].Cells["TAXABLE1"].Value));
+                        RsRow["qty"] = Fun.Val(System.Convert.ToString(Datagrid.Rows[j].Cells["QTY"].Value));
+                        RsRow["Tax1"] = Fun.Val(System.Convert.ToString(Datagrid.Rows[j].Cells["TAX1"].Value));
+                        RsRow["SetOff1"] = Fun.Val(System.Convert.ToString(Datagrid.Rows[j].Cells["SETOFF1"].Value));
+                        RsRow["Diff"] = Fun.Val(System.Convert.ToString(Datagrid.Rows[j].Cells["DIFF"].Value));
+                        RsRow["Gross"] = Fun.Val(System.Convert.ToString(Datagrid.Rows[j].Cells["GROSS"].Value));
                         rsBtn50.Rows.Add(RsRow);
                     }
 
@@ -601,16 +599,16 @@ namespace AuditNew
                     {
                         RsRow = rsBtn51.NewRow();
                         RsRow["description"] = System.Convert.ToString(Datagrid.Rows[j].Cells["DESCRIPTION"].Value);
-                        RsRow["Rate"] = System.Convert.ToString(Datagrid.Rows[j].Cells["RATE"].Value);
-                        RsRow["Taxable"] = System.Convert.ToString(Datagrid.Rows[j].Cells["TAXABLE"].Value);
-                        RsRow["Tax"] = System.Convert.ToString(Datagrid.Rows[j].Cells["TAX"].Value);
-                        RsRow["SetOff"] = System.Convert.ToString(Datagrid.Rows[j].Cells["SETOFF"].Value);
-                        RsRow["Taxable1"] = System.Convert.ToString(Datagrid.Rows[j].Cells["TAXABLE1"].Value);
-                        RsRow["qty"] = System.Convert.ToString(Datagrid.Rows[j].Cells["QTY"].Value);
-                        RsRow["Tax1"] = System.Convert.ToString(Datagrid.Rows[j].Cells["TAX1"].Value);
-                        RsRow["SetOff1"] = System.Convert.ToString(Datagrid.Rows[j].Cells["SETOFF1"].Value);
-                        RsRow["Diff"] = System.Convert.ToString(Datagrid.Rows[j].Cells["DIFF"].Value);
-                        RsRow["Gross"] = System.Convert.ToString(Datagrid.Rows[j].Cells["GROSS"].Value);
+                        RsRow["Rate"] = Fun.Val(System.Convert.ToString(Datagrid.Rows[j].Cells["RATE"].Value));
+                        RsRow["Taxable"] = Fun.Val(System.Convert.ToString(Datagrid.Rows[j].Cells["TAXABLE"].Value));
+                        RsRow["Tax"] = Fun.Val(System.Convert.ToString(Datagrid.Rows[j].Cells["TAX"].Value));
+                        RsRow["SetOff"] = Fun.Val(System.Convert.ToString(Datagrid.Rows[j].Cells["SETOFF"].Value));
+                        RsRow["Taxable1"] = Fun.Val(System.Convert.ToString(Datagrid.Rows[j].Cells["TAXABLE1"].Value));
+                        RsRow["qty"] = Fun.Val(System.Convert.ToString(Datagrid.Rows[j].Cells["QTY"].Value));
+                        RsRow["Tax1"] = Fun.Val(System.Convert.ToString(Datagrid.Rows[j].Cells["TAX1"].Value));
+                        RsRow["SetOff1"] = Fun.Val(System.Convert.ToString(Datagrid.Rows[j].Cells["SETOFF1"].Value));
+                        RsRow["Diff"] = Fun.Val(System.Convert.ToString(Datagrid.Rows[j].Cells["DIFF"].Value));
+                        RsRow["Gross"] = Fun.Val(System.Convert.ToString(Datagrid.Rows[j].Cells["GROSS"].Value));
                         rsBtn51.Rows.Add(RsRow);
                     }
 
@@ -635,16 +633,16 @@ namespace AuditNew
                     {
                         RsRow = rsBtn53.NewRow();
                         RsRow["description"] = System.Convert.ToString(Datagrid.Rows[j].Cells["DESCRIPTION"].Value);
-                        RsRow["Rate"] = System.Convert.ToString(Datagrid.Rows[j].Cells["RATE"].Value);
-                        RsRow["Taxable"] = System.Convert.ToString(Datagrid.Rows[j].Cells["TAXABLE"].Value);
-                        RsRow["Tax"] = System.Convert.ToString(Datagrid.Rows[j].Cells["TAX"].Value);
-                        RsRow["SetOff"] = System.Convert.ToString(Datagrid.Rows[j].Cells["SETOFF"].Value);
-                        RsRow["Taxable1"] = System.Convert.ToString(Datagrid.Rows[j].Cells["TAXABLE1"].Value);
-                        RsRow["qty"] = System.Convert.ToString(Datagrid.Rows[j].Cells["QTY"].Value);
-                        RsRow["Tax1"] = System.Convert.ToString(Datagrid.Rows[j].Cells["TAX1"].Value);
-                        RsRow["SetOff1"] = System.Convert.ToString(Datagrid.Rows[j].Cells["SETOFF1"].Value);
-                        RsRow["Diff"] = System.Convert.ToString(Datagrid.Rows[j].Cells["DIFF"].Value);
-                        RsRow["Gross"] = System.Convert.ToString(Datagrid.Rows[j].Cells["GROSS"].Value);
+                        RsRow["Rate"] = Fun.Val(System.Convert.ToString(Datagrid.Rows[j].Cells["RATE"].Value));
+                        RsRow["Taxable"] = Fun.Val(System.Convert.ToString(Datagrid.Rows[j].Cells["TAXABLE"].Value));
+                        RsRow["Tax"] = Fun.Val(System.Convert.ToString(Datagrid.Rows[j].Cells["TAX"].Value));
+                        RsRow["SetOff"] = Fun.Val(System.Convert.ToString(Datagrid.Rows[j].Cells["SETOFF"].Value));
+                        RsRow["Taxable1"] = Fun.Val(System.Convert.ToString(Datagrid.Rows[j].Cells["TAXABLE1"].Value));
+                        RsRow["qty"] = Fun.Val(System.Convert.ToString(Datagrid.Rows[j].Cells["QTY"].Value));
+                        RsRow["Tax1"] = Fun.Val(System.Convert.ToString(Datagrid.Rows[j].Cells["TAX1"].Value));
+                        RsRow["SetOff1"] = Fun.Val(System.Convert.ToString(Datagrid.Rows[j].Cells["SETOFF1"].Value));
+                        RsRow["Diff"] = Fun.Val(System.Convert.ToString(Datagrid.Rows[j].Cells["DIFF"].Value));
+                        RsRow["Gross"] = Fun.Val(System.Convert.ToString(Datagrid.Rows[j].Cells["GROSS"].Value));
                         rsBtn53.Rows.Add(RsRow);
                     }
                 }
