@@ -616,18 +616,21 @@ public class Audit09Tests : IDisposable
 
     /// <summary>
     /// The break-ups whose running totals fill a schedule figure (Schedule IV set-off and
-    /// incentive sales, Schedule III sales): Cancel puts the figure back, as the break-up itself
-    /// is left as it was.
+    /// incentive sales, Schedule III sales, Schedule I sales and purchases, Schedule II
+    /// purchases): Cancel puts the figure back, as the break-up itself is left as it was.
     /// </summary>
     [Theory]
     [InlineData("234", "_cmd_50_Click", "sch4_8a_pa")]
     [InlineData("234", "_cmd_49_Click", "sch4_9b_a_a")]
     [InlineData("233", "cmd_33_Click", "sch3_9ba_a")]
+    [InlineData("231", "_cmd_0_Click", "sch1_2Tax1")]
+    [InlineData("231", "_cmd_1_Click", "sch1_5a_pa")]
+    [InlineData("232", "_cmd_2_Click", "sch2_12a_pa")]
     public void BreakUpCancelPutsTheScheduleFigureBack(string challanType, string grid, string field)
     {
         Dealer(challanType);
         AddAudit().Close();
-        Form f = challanType == "233" ? (Form)Open<frmSch3>() : Open<frmSch4>();
+        Form f = challanType == "231" ? Open<frmSch1>() : challanType == "232" ? Open<frmSch2>() : challanType == "233" ? (Form)Open<frmSch3>() : Open<frmSch4>();
         ((AuditNew.Interfaces.Itest)f).EditRecord();
         Control figure = f.Controls.Find(field, true)[0];
         string before = figure.Text;

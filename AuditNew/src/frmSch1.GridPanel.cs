@@ -11,6 +11,8 @@ namespace AuditNew
 {
     public partial class frmSch1 : Form, Itest
     {
+        private string saved6bar, saved6baa, saved2Taxable, saved2Tax, saved2Taxable1, saved2Tax1, saved5apr, saved5atr, saved5apa, saved5ata;
+
         private void sch1_3o_a_TextChanged(object sender, EventArgs e)
         {
             CheckValidation(sch1_3o_a);
@@ -172,6 +174,7 @@ namespace AuditNew
             Panel.BringToFront();
             Datagrid.Top = lblHeding.Height + 4;
             lblHeding.Text = "Sales Liable to Tax";
+            if (Flag_Btn0 == 0) { saved6bar = sch1_6b_a_r.Text; saved6baa = sch1_6b_a_a.Text; saved2Taxable = sch1_2Taxable.Text; saved2Tax = sch1_2Tax.Text; saved2Taxable1 = sch1_2Taxable1.Text; saved2Tax1 = sch1_2Tax1.Text; }
             Flag_Btn0 = 1;
             SetDatagrid();
 
@@ -424,7 +427,8 @@ namespace AuditNew
 
         /// <summary>
         /// Cancel closes the grid without writing back to rsBtn0 or rsBtn1, so the stored rows stay
-        /// as they were. It clears both flags and enables the parent menus again.
+        /// as they were, and puts back the schedule fields the running totals overwrote. It clears
+        /// both flags and enables the parent menus again.
         /// </summary>
         private void btnCancel_Click(object sender, EventArgs e)
         {
@@ -433,6 +437,8 @@ namespace AuditNew
             if (dlgResult == DialogResult.Yes)
             {
                 Panel.Visible = false;
+                if (Flag_Btn0 == 1) { sch1_6b_a_r.Text = saved6bar; sch1_6b_a_a.Text = saved6baa; sch1_2Taxable.Text = saved2Taxable; sch1_2Tax.Text = saved2Tax; sch1_2Taxable1.Text = saved2Taxable1; sch1_2Tax1.Text = saved2Tax1; }
+                if (Flag_Btn1 == 1) { sch1_5a_pr.Text = saved5apr; sch1_5a_tr.Text = saved5atr; sch1_5a_pa.Text = saved5apa; sch1_5a_ta.Text = saved5ata; }
                 Flag_Btn1 = 0;
                 Flag_Btn0 = 0;
                 Datagrid.RowCount = 0;
@@ -704,6 +710,7 @@ namespace AuditNew
             Panel.BringToFront();
             Datagrid.Top = lblHeding.Height + 4;
             lblHeding.Text = "Tax Paid on Purchase from registered dealer";
+            if (Flag_Btn1 == 0) { saved5apr = sch1_5a_pr.Text; saved5atr = sch1_5a_tr.Text; saved5apa = sch1_5a_pa.Text; saved5ata = sch1_5a_ta.Text; }
             Flag_Btn1 = 1;
             SetDatagrid();
 

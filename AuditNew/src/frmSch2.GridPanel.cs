@@ -4,6 +4,8 @@ namespace AuditNew
 {
     public partial class frmSch2 : System.Windows.Forms.Form, Interfaces.Itest
     {
+        private string saved12apr, saved12atr, saved12apa, saved12ata;
+
         #region Public methods
         public void moveRecod()
         {
@@ -60,6 +62,7 @@ namespace AuditNew
             Panel.BringToFront();
             Datagrid.Top = lblHeding.Height+4;
             lblHeding.Text = "Tax Paid on Purchase from registered dealer";
+            if (Flag_Btn2 == 0) { saved12apr = sch2_12a_pr.Text; saved12atr = sch2_12a_tr.Text; saved12apa = sch2_12a_pa.Text; saved12ata = sch2_12a_ta.Text; }
             Flag_Btn2 = 1;
             SetDatagrid();
             Datagrid.Rows.Clear();

@@ -374,10 +374,12 @@ namespace AuditNew
             if (MessageBox.Show("Are you sure you want to cancel the changes you have made", "RenbeVan's Mvat Computation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 Panel.Visible = false;
+                if (Flag_Btn2 == 1) { sch2_12a_pr.Text = saved12apr; sch2_12a_tr.Text = saved12atr; sch2_12a_pa.Text = saved12apa; sch2_12a_ta.Text = saved12ata; }
                 Flag_Btn1 = 0;
                 Flag_Btn2 = 0;
                 // Cancel drops the grid rows without touching rsBtn1 or rsBtn2, so the saved rows
-                // come back the next time the grid opens.
+                // come back the next time the grid opens, and puts back the 12a figures the
+                // purchase grid's running totals overwrote.
                 Datagrid.RowCount = 0;
                 fraMain.Enabled = true;
                 MDIMain f = (MDIMain)this.MdiParent;
