@@ -490,6 +490,41 @@ public class Audit10Tests : IDisposable
     }
 
     /// <summary>
+    /// The break-ups whose running totals fill a schedule figure: Cancel puts the figure back, as
+    /// the break-up itself is left as it was.
+    /// </summary>
+    [Theory]
+    [InlineData("frmSch1New", "_cmd_0_Click", "sch1_2Tax1")]
+    [InlineData("frmSch1New", "_cmd_1_Click", "sch1_5a_pa")]
+    [InlineData("frmSch2New", "_cmd_1_Click", "sch2_13b_a_a")]
+    [InlineData("frmSch2New", "_cmd_2_Click", "sch2_12a_pa")]
+    [InlineData("frmSch3New", "cmd_33_Click", "sch3_9ba_a")]
+    [InlineData("frmSch3New", "cmd_32_Click", "sch3_8ap_a")]
+    [InlineData("frmSch4New", "_cmd_48_Click", "sch4_9b_a_a")]
+    [InlineData("frmSch4New", "_cmd_50_Click", "sch4_8a_pa")]
+    public void Schedule_BreakUpCancelPutsTheScheduleFigureBack(string form, string more, string field)
+    {
+        Dealer();
+        Mdi();
+        AddAudit();
+        Form sch = Open((Form)Activator.CreateInstance(typeof(frmPart1New).Assembly.GetType("AuditNew." + form)));
+        ((AuditNew.Interfaces.Itest)sch).EditRecord();
+        TextBox figure = Get<TextBox>(sch, field);
+        string before = figure.Text;
+        Click(sch, more);
+        DataGridView grid = Get<DataGridView>(sch, "Datagrid");
+        foreach (string[] cell in new[] { new[] { "RATE", "5" }, new[] { "TAXABLE1", "4000" } })
+        {
+            grid.CurrentCell = grid.Rows[0].Cells[cell[0]];
+            grid.CurrentCell.Value = cell[1];
+            Call(sch, "Datagrid_CellValidated", grid, new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, 0));
+        }
+        Assert.NotEqual(before, figure.Text);
+        Click(sch, "btnCancel_Click");
+        Assert.Equal(before, figure.Text);
+    }
+
+    /// <summary>
     /// Schedule IV as shown: 4(b) keeps its figure and 4(c) is 4(a) less 4(b); item 12's COE No.
     /// repeats the certificate of entitlement number. Grid amounts with paise are taken, and the
     /// schedule boxes get the tax totals in whole rupees.

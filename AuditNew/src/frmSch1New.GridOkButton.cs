@@ -209,6 +209,7 @@ namespace AuditNew
                 Datagrid.Top = lblHeding.Height + 4;
                 //Panel heading is assigned
                 lblHeding.Text = "Tax Paid on Purchase from registered dealer";
+                if (Flag_Btn1 == 0) { saved5apr = sch1_5a_pr.Text; saved5atr = sch1_5a_tr.Text; saved5apa = sch1_5a_pa.Text; saved5ata = sch1_5a_ta.Text; }
                 //Panel button-1 value is assigned
                 Flag_Btn1 = 1;
                 //SetDatagrid function is called

@@ -6,6 +6,8 @@ namespace AuditNew
 {
 	public partial class frmSch1New : System.Windows.Forms.Form, Itest
 	{
+		private string saved6bar, saved6baa, saved2Taxable, saved2Tax, saved2Taxable1, saved2Tax1, saved5apr, saved5atr, saved5apa, saved5ata;
+
 		private void sch1_3o_a_TextChanged(object sender, System.EventArgs e)
 		{
 			CheckValidation(sch1_3o_a);
@@ -151,6 +153,7 @@ namespace AuditNew
                 Panel.Left = 320;
                 Datagrid.Top = lblHeding.Height + 4;
                 lblHeding.Text = "Sales Liable to Tax";
+                if (Flag_Btn0 == 0) { saved6bar = sch1_6b_a_r.Text; saved6baa = sch1_6b_a_a.Text; saved2Taxable = sch1_2Taxable.Text; saved2Tax = sch1_2Tax.Text; saved2Taxable1 = sch1_2Taxable1.Text; saved2Tax1 = sch1_2Tax1.Text; }
                 Flag_Btn0 = 1;
                 // The columns must exist before rows are added, because the loop below addresses
                 // cells by column name.
@@ -461,14 +464,17 @@ namespace AuditNew
 		}
 
 		/// <summary>
-		/// After confirmation this hides the panel, clears both flags and all rows, and re-enables
-		/// the controls that _cmd_0_Click disabled.
+		/// After confirmation this hides the panel, puts back the schedule fields the running
+		/// totals overwrote, clears both flags and all rows, and re-enables the controls that
+		/// _cmd_0_Click disabled.
 		/// </summary>
 		private void btnCancel_Click(object sender, System.EventArgs e)
 		{
 			if (System.Windows.Forms.MessageBox.Show("Are you sure you want to cancel the changes you have made", "RenbeVan's Mvat Computation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
 			{
                 Panel.Visible = false;
+                if (Flag_Btn0 == 1) { sch1_6b_a_r.Text = saved6bar; sch1_6b_a_a.Text = saved6baa; sch1_2Taxable.Text = saved2Taxable; sch1_2Tax.Text = saved2Tax; sch1_2Taxable1.Text = saved2Taxable1; sch1_2Tax1.Text = saved2Tax1; }
+                if (Flag_Btn1 == 1) { sch1_5a_pr.Text = saved5apr; sch1_5a_tr.Text = saved5atr; sch1_5a_pa.Text = saved5apa; sch1_5a_ta.Text = saved5ata; }
                 Flag_Btn1 = 0;
                 Flag_Btn0 = 0;
                 Datagrid.RowCount = 0;

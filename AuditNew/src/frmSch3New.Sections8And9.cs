@@ -529,6 +529,7 @@ namespace AuditNew
                 lblHeding.Text = "Sales Liable to Tax";
                 // The flag has to be set before SetDatagrid runs, because SetDatagrid picks the
                 // layout from it.
+                if (Flag_Btn33 == 0) { saved9bar = sch3_9ba_r.Text; saved9baa = sch3_9ba_a.Text; }
                 Flag_Btn33 = 1;
                 SetDatagrid();
                 // Old rows are cleared so that reopening the panel does not stack a second copy of

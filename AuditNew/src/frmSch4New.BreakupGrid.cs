@@ -5,6 +5,8 @@ namespace AuditNew
 {
 	public partial class frmSch4New : System.Windows.Forms.Form, AuditNew.Interfaces.Itest
 	{
+		private string saved9bar, saved9baa, saved8apr, saved8atr, saved8apa, saved8ata;
+
 		private void _cmd_48_Click(System.Object eventSender, System.EventArgs eventArgs)
 		{
 			try
@@ -16,6 +18,7 @@ namespace AuditNew
 				lblHeding.Text = "Other Sales";
 				// This flag picks the summing branch in MakeCaluletion. Flags from other grids are
 				// not reset here, so MakeCaluletion depends on cancel having cleared them.
+				if (Flag_Btn48 == (int)Constants.UNCHECKED) { saved9bar = sch4_9b_a_r.Text; saved9baa = sch4_9b_a_a.Text; }
 				Flag_Btn48 = (int)Constants.Checked;
 				// SetDatagrid runs before the rows are cleared and reloaded, so the named columns
 				// the loop writes to already exist.
@@ -69,6 +72,7 @@ namespace AuditNew
 				Panel.Top = Convert.ToInt32(120);
 				Datagrid.Top = lblHeding.Height + 4;
 				lblHeding.Text = " Tax rate wise break-up of Purchases from registered dealers eligible for set-off.";
+				if (Flag_Btn50 == (int)Constants.UNCHECKED) { saved8apr = sch4_8a_pr.Text; saved8atr = sch4_8a_tr.Text; saved8apa = sch4_8a_pa.Text; saved8ata = sch4_8a_ta.Text; }
 				Flag_Btn50 = (int)Constants.Checked;
 				SetDatagrid();
 				Datagrid.Rows.Clear();
@@ -471,10 +475,13 @@ namespace AuditNew
 
 		private void btnCancel_Click(Object eventSender, EventArgs eventArgs)
 		{
-			// Saying no leaves the panel open and all flags as they were.
+			// Saying no leaves the panel open and all flags as they were. Saying yes puts back the
+			// schedule fields the running totals overwrote.
 			if (MessageBox.Show("Are you sure you want to cancel the changes you have made", "RenbeVan's Mvat Computation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
 			{
 				Panel.Visible = false;
+				if (Flag_Btn48 == (int)Constants.Checked) { sch4_9b_a_r.Text = saved9bar; sch4_9b_a_a.Text = saved9baa; }
+				if (Flag_Btn50 == (int)Constants.Checked) { sch4_8a_pr.Text = saved8apr; sch4_8a_tr.Text = saved8atr; sch4_8a_pa.Text = saved8apa; sch4_8a_ta.Text = saved8ata; }
 				Flag_Btn49 = (int)Constants.UNCHECKED;
 				Flag_Btn48 = (int)Constants.UNCHECKED;
 				Flag_Btn50 = (int)Constants.UNCHECKED;
