@@ -395,6 +395,33 @@ public class Sch13Tests : IDisposable
         Assert.Equal(30, Num(Row("select * from scheduleVInew13 where auditid = 1"), "sch6_cst81a"));
     }
 
+    /// <summary>
+    /// The break-ups whose running totals fill a schedule figure: Cancel puts the figure back, as
+    /// the break-up itself is left as it was.
+    /// </summary>
+    [Theory]
+    [InlineData("231", "Schedule I", "_cmd_0_Click", "sch1_2Tax1")]
+    [InlineData("231", "Schedule I", "_cmd_1_Click", "sch1_5a_pa")]
+    [InlineData("232", "Schedule II", "_cmd_1_Click", "sch2_13b_a_a")]
+    [InlineData("232", "Schedule II", "_cmd_2_Click", "sch2_12a_pa")]
+    [InlineData("233", "Schedule III", "cmd_33_Click", "sch3_9ba_a")]
+    [InlineData("233", "Schedule III", "cmd_32_Click", "sch3_8ap_a")]
+    [InlineData("234", "Schedule IV", "_cmd_48_Click", "sch4_9b_a_a")]
+    [InlineData("234", "Schedule IV", "_cmd_50_Click", "sch4_8a_pa")]
+    public void BreakUpCancelPutsTheScheduleFigureBack(string challantype, string entry, string grid, string field)
+    {
+        SavedAudit(challantype, "");
+        Form f = Open<Form>(entry, challantype, "");
+        ((AuditNew.Interfaces.Itest)f).EditRecord();
+        string before = Get<TextBox>(f, field).Text;
+        Click(f, grid);
+        EditCell(f, 0, "RATE", "5");
+        EditCell(f, 0, "TAXABLE1", "4000");
+        Assert.NotEqual(before, Get<TextBox>(f, field).Text);
+        Click(f, "btnCancel_Click");
+        Assert.Equal(before, Get<TextBox>(f, field).Text);
+    }
+
     [Fact]
     public void ScheduleEntriesOpenOnlyForTheAuditsChallanTypes()
     {

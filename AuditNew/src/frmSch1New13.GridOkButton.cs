@@ -207,6 +207,7 @@ namespace AuditNew
                 Panel.Left = 320;
                 Datagrid.Top = lblHeding.Height + 4;
                 lblHeding.Text = "Tax Paid on Purchase from registered dealer";
+                if (Flag_Btn1 == 0) { saved5apr = sch1_5a_pr.Text; saved5atr = sch1_5a_tr.Text; saved5apa = sch1_5a_pa.Text; saved5ata = sch1_5a_ta.Text; }
                 // The flag tells OK to copy the grid back into rsBtn1.
                 Flag_Btn1 = 1;
 

@@ -7,6 +7,8 @@ namespace AuditNew
 {
     public partial class frmSch1New13 : Form, Itest
     {
+        private string saved6bar, saved6baa, saved2Taxable, saved2Tax, saved2Taxable1, saved2Tax1, saved5apr, saved5atr, saved5apa, saved5ata;
+
         private void sch1_1l_r_TextChanged(object sender, EventArgs e)
         {
             CheckValidation(sch1_1l_r);
@@ -192,6 +194,7 @@ namespace AuditNew
                 lblHeding.Text = "Sales Liable to Tax";
                 // This flag must be set before SetDatagrid, which decides from it which columns to
                 // build.
+                if (Flag_Btn0 == 0) { saved6bar = sch1_6b_a_r.Text; saved6baa = sch1_6b_a_a.Text; saved2Taxable = sch1_2Taxable.Text; saved2Tax = sch1_2Tax.Text; saved2Taxable1 = sch1_2Taxable1.Text; saved2Tax1 = sch1_2Tax1.Text; }
                 Flag_Btn0 = 1;
                 SetDatagrid();
                 // Rows are cleared after the columns are rebuilt, so the loaded rows always match
@@ -476,14 +479,17 @@ namespace AuditNew
         }
 
         /// <summary>
-        /// Closes the panel after the user confirms. It clears both flags and the rows, and enables
-        /// again what _cmd_0_Click disabled.
+        /// Closes the panel after the user confirms. It puts back the schedule boxes the running
+        /// totals overwrote, clears both flags and the rows, and enables again what _cmd_0_Click
+        /// disabled.
         /// </summary>
         private void btnCancel_Click(object sender, EventArgs e)
         {
             if (MessageBox.Show("Are you sure you want to cancel the changes you have made", "RenbeVan's Mvat Computation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 Panel.Visible = false;
+                if (Flag_Btn0 == 1) { sch1_6b_a_r.Text = saved6bar; sch1_6b_a_a.Text = saved6baa; sch1_2Taxable.Text = saved2Taxable; sch1_2Tax.Text = saved2Tax; sch1_2Taxable1.Text = saved2Taxable1; sch1_2Tax1.Text = saved2Tax1; }
+                if (Flag_Btn1 == 1) { sch1_5a_pr.Text = saved5apr; sch1_5a_tr.Text = saved5atr; sch1_5a_pa.Text = saved5apa; sch1_5a_ta.Text = saved5ata; }
                 Flag_Btn1 = 0;
                 Flag_Btn0 = 0;
                 Datagrid.RowCount = 0;

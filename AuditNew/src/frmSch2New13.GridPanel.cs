@@ -233,6 +233,7 @@ namespace AuditNew
                 lblHeding.Text = "Tax Paid on Purchase from registered dealer";
                 // The flag must be set before the grid is filled. Cell events raised while loading
                 // then send the totals to the sch2_12a fields.
+                if (Flag_Btn2 == 0) { saved12apr = sch2_12a_pr.Text; saved12atr = sch2_12a_tr.Text; saved12apa = sch2_12a_pa.Text; saved12ata = sch2_12a_ta.Text; }
                 Flag_Btn2 = 1;
                 SetDatagrid();
                 // Old rows are removed first so that reopening the panel does not append a second

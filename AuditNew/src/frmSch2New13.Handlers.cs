@@ -7,6 +7,8 @@ namespace AuditNew
 {
     public partial class frmSch2New13 : Form,Itest
     {
+        private string saved13bar, saved13baa, saved12apr, saved12atr, saved12apa, saved12ata;
+
         #region MethodandFucntionDefination
 
         
@@ -123,6 +125,7 @@ namespace AuditNew
             // The flag must be set before SetDatagrid, because that method picks the column layout
             // from Flag_Btn1 and Flag_Btn2. With neither flag set, it leaves the columns as they
             // are.
+            if (Flag_Btn1 == 0) { saved13bar = sch2_13b_a_r.Text; saved13baa = sch2_13b_a_a.Text; }
             Flag_Btn1 = 1;
             // Rebuilding the columns also drops any rows, so the grid is refilled from rsBtn1
             // starting at index 0, and grid row i matches table row i.
@@ -422,10 +425,12 @@ namespace AuditNew
         private void btnCancel_Click(object sender, EventArgs e)
         {
             // Nothing is written back to rsBtn1 or rsBtn2, so the tables keep what was last saved
-            // with OK. The flags are cleared and the same controls disabled in _cmd_1_Click are
-            // enabled again.
+            // with OK, and the schedule fields the running totals overwrote are put back. The
+            // flags are cleared and the same controls disabled in _cmd_1_Click are enabled again.
             if (MessageBox.Show("Are you sure you want to cancel the changes you have made", "RenbeVan's Mvat Computation", MessageBoxButtons.YesNo, MessageBoxIcon.Question)==DialogResult.Yes) {
                 Panel.Visible = false;
+                if (Flag_Btn1 == 1) { sch2_13b_a_r.Text = saved13bar; sch2_13b_a_a.Text = saved13baa; }
+                if (Flag_Btn2 == 1) { sch2_12a_pr.Text = saved12apr; sch2_12a_tr.Text = saved12atr; sch2_12a_pa.Text = saved12apa; sch2_12a_ta.Text = saved12ata; }
                 Flag_Btn1 = 0;
                 Flag_Btn2 = 0;
                 // Setting RowCount to 0 empties the grid, so the next opening starts from the

@@ -9,6 +9,8 @@ namespace AuditNew
     // S3_7 into rsBtn32 and lines 8a; cmd_33: section SI233 into rsBtn33 and line 9ba), as in frmSch3New.
     public partial class frmSch3New13
     {
+        private string saved9bar, saved9baa, saved8apr, saved8atr, saved8apa, saved8ata;
+
         /// <summary>
         /// Opens the pop-up grid for purchase tax from registered dealers. Flag_Btn32 decides which
         /// table btnOk_Click writes back and which schedule fields MakeCaluletion fills.
@@ -30,6 +32,7 @@ namespace AuditNew
                 // Set before the rows are loaded. Each cell assignment below raises
                 // CellValueChanged, and the totals it recomputes reach the 8a fields only while
                 // this flag is 1.
+                if (Flag_Btn32 == 0) { saved8apr = sch3_8ap_r.Text; saved8atr = sch3_8at_r.Text; saved8apa = sch3_8ap_a.Text; saved8ata = sch3_8at_a.Text; }
                 Flag_Btn32 = 1;
                 SetDatagrid();
                 // SetDatagrid runs first. The grid is then emptied so rows from an earlier opening
@@ -92,6 +95,7 @@ namespace AuditNew
                 lblHeding.Text = "Sales Liable to Tax";
                 // The flag has to be set before SetDatagrid runs, because SetDatagrid picks the
                 // layout from it.
+                if (Flag_Btn33 == 0) { saved9bar = sch3_9ba_r.Text; saved9baa = sch3_9ba_a.Text; }
                 Flag_Btn33 = 1;
                 SetDatagrid();
                 // Old rows are cleared so that reopening the panel does not stack a second copy of
@@ -259,14 +263,17 @@ namespace AuditNew
         }
 
         /// <summary>
-        /// Discards the edits. rsBtn32 and rsBtn33 are left as they were, and both flags are
-        /// cleared so later grid events compute nothing.
+        /// Discards the edits. rsBtn32 and rsBtn33 are left as they were, the schedule fields the
+        /// running totals overwrote are put back, and both flags are cleared so later grid events
+        /// compute nothing.
         /// </summary>
         private void btnCancel_Click(object sender, EventArgs e)
         {
             if (MessageBox.Show("Are you sure you want to cancel the changes you have made", "RenbeVan's Mvat Computation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 Panel.Visible = false;
+                if (Flag_Btn33 == 1) { sch3_9ba_r.Text = saved9bar; sch3_9ba_a.Text = saved9baa; }
+                if (Flag_Btn32 == 1) { sch3_8ap_r.Text = saved8apr; sch3_8at_r.Text = saved8atr; sch3_8ap_a.Text = saved8apa; sch3_8at_a.Text = saved8ata; }
                 Flag_Btn33 = 0;
                 Flag_Btn32 = 0;
                 Datagrid.RowCount = 0;

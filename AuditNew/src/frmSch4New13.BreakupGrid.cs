@@ -9,6 +9,8 @@ namespace AuditNew
 {
     public partial class frmSch4New13 : Form, Itest
     {
+        private string saved9bar, saved9baa, saved8apr, saved8atr, saved8apa, saved8ata;
+
         private void _cmd_50_Click(object sender, EventArgs e)
         {
             try
@@ -22,6 +24,7 @@ namespace AuditNew
                 lblHeding.Text = " Tax rate wise break-up of Purchases from registered dealers eligible for set-off.";
                 // This flag selects which branch MakeCaluletion and makeCAlculation run. btnCancel
                 // clears all the flags together.
+                if (Flag_Btn50 == 0) { saved8apr = sch4_8a_pr.Text; saved8atr = sch4_8a_tr.Text; saved8apa = sch4_8a_pa.Text; saved8ata = sch4_8a_ta.Text; }
                 Flag_Btn50 = 1;
                 SetDatagrid();
                
@@ -419,12 +422,15 @@ namespace AuditNew
 
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            // The panel closes only when the user confirms. Answering No leaves the grid and the
-            // disabled menus as they are.
+            // The panel closes only when the user confirms, putting back the schedule fields the
+            // running totals overwrote. Answering No leaves the grid and the disabled menus as
+            // they are.
             if (MessageBox.Show("Are you sure you want to cancel the changes you have made",
                 "RenbeVan's Mvat Computation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 Panel.Visible = false;
+                if (Flag_Btn48 == 1) { sch4_9b_a_r.Text = saved9bar; sch4_9b_a_a.Text = saved9baa; }
+                if (Flag_Btn50 == 1) { sch4_8a_pr.Text = saved8apr; sch4_8a_tr.Text = saved8atr; sch4_8a_pa.Text = saved8apa; sch4_8a_ta.Text = saved8ata; }
                 // Every flag is cleared, so no later cell event updates totals for a closed grid.
                 Flag_Btn49 = 0; Flag_Btn48 = 0; Flag_Btn50 = 0; Flag_Btn51 = 0; Flag_Btn53 = 0;
                 // Setting RowCount to 0 removes every row, so the next grid that opens starts

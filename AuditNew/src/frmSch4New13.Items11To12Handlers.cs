@@ -776,6 +776,7 @@ namespace AuditNew
                 lblHeding.Text = "Other Sales";
 
                 // Set before SetDatagrid so the layout is chosen from this flag.
+                if (Flag_Btn48 == 0) { saved9bar = sch4_9b_a_r.Text; saved9baa = sch4_9b_a_a.Text; }
                 Flag_Btn48 = 1;
                 SetDatagrid();
 
