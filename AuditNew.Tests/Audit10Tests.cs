@@ -919,18 +919,9 @@ public class Audit10Tests : IDisposable
         Mdi();
         AddAudit();
         frmAnnexureNew ann = Annexure(more);
-        string path = Path.Combine(Path.GetTempPath(), "Audit10Tests-J-" + Guid.NewGuid().ToString("N") + ".xls");
-        HSSFWorkbook book = new HSSFWorkbook();
-        IRow row = book.CreateSheet("J").CreateRow(10);             // row 11: TIN in C, amounts in D to G
-        row.CreateCell(2).SetCellValue("27701234567V");
-        double[] amounts = { 1000, 125, 1125, 1125 };
-        for (int c = 0; c < amounts.Length; c++)
-            row.CreateCell(3 + c).SetCellValue(amounts[c]);
-        book.GetSheet("J").CreateRow(5010).CreateCell(3).SetCellValue(40);   // D5011: the J1 box amount
+        string path = TestSupport.AnnexureJWorkbook();
         try
         {
-            using (FileStream s = File.Create(path))
-                book.Write(s);
             for (int n = 0; n < 2; n++)
             {
                 PickFileWhenAsked(path);

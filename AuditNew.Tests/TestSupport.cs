@@ -8,6 +8,8 @@ using System.Reflection;
 using System.Windows.Forms;
 using AuditNew;
 using Xunit;
+using NPOI.HSSF.UserModel;
+using NPOI.SS.UserModel;
 // The program's SqlClient (the SQLite stand-in), not System.Data's.
 using SqlConnection = app::System.Data.SqlClient.SqlConnection;
 using SqlCommand = app::System.Data.SqlClient.SqlCommand;
@@ -111,6 +113,26 @@ static class TestSupport
                 cmd.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1]);
             cmd.ExecuteNonQuery();
         }
+    }
+
+    /// <summary>
+    /// An Annexure J workbook as the 2010-11 and 2012-13 imports read it: one line at row 11 (TIN
+    /// in C, amounts 1000, 125, 1125, 1125 in D to G) and 40 in D5011, the J1/J2 box amount.
+    /// </summary>
+    public static string AnnexureJWorkbook()
+    {
+        string path = Path.Combine(Path.GetTempPath(), "annexure-j-" + Guid.NewGuid().ToString("N") + ".xls");
+        HSSFWorkbook book = new HSSFWorkbook();
+        ISheet sheet = book.CreateSheet("J");
+        IRow row = sheet.CreateRow(10);
+        row.CreateCell(2).SetCellValue("27701234567V");
+        double[] amounts = { 1000, 125, 1125, 1125 };
+        for (int c = 0; c < amounts.Length; c++)
+            row.CreateCell(3 + c).SetCellValue(amounts[c]);
+        sheet.CreateRow(5010).CreateCell(3).SetCellValue(40);
+        using (FileStream s = File.Create(path))
+            book.Write(s);
+        return path;
     }
 
     public static DataTable Query(string sql)
