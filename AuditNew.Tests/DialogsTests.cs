@@ -229,6 +229,38 @@ public class DialogsTests
         }
     }
 
+    /// <summary>
+    /// A date typed only in part and left is taken as no date, as an untouched mask is: Find
+    /// stays off, and neither leaving the mask nor Add stops the dialog on the text.
+    /// </summary>
+    [Fact]
+    public void ADateTypedInPartAndLeftIsNoDate()
+    {
+        TestSupport.FreshDatabase();
+        SaveAudits();
+        TestSupport.Exec("update Audit13new set FromDate = @f", "@f", new DateTime(2012, 4, 1));
+        AuditForm part1 = OpenForm(new AuditForm());
+        try
+        {
+            frmFind find = new frmFind(part1);
+            find.FillDataGrid("SELECT AuditID, Name, FromDate FROM Audit13new");
+            find.MdiParent = mdi;
+            find.Show();
+            ListBox fields = (ListBox)Field(find, "lstFields");
+            fields.SelectedItem = fields.Items.Cast<string>().Single(f => f.Equals("FromDate", StringComparison.OrdinalIgnoreCase));
+            MaskedTextBox date = (MaskedTextBox)Field(find, "MskDate");
+            date.Text = "01/04";
+            typeof(Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(date, new object[] { EventArgs.Empty });
+            ((Button)Field(find, "btnAdd")).PerformClick();
+
+            Assert.False(((Button)Field(find, "btnFind")).Enabled);
+        }
+        finally
+        {
+            mdi.Dispose();
+        }
+    }
+
     [Fact]
     public void FindWithNoMatchSaysSoAndDisplaysNothing()
     {

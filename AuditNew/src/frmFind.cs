@@ -260,13 +260,12 @@ namespace AuditNew
                 }
                 else if (iDataType == "System.DateTime")
                 {
-                    // "  /  /" is what this code treats as an untouched date mask. In that case St
-                    // stays empty and the filter is cleared, so every row passes. Other partial
-                    // text reaches Convert.ToDateTime, which throws FormatException if it cannot
-                    // parse it.
-                    if (MskDate.Text != "  /  /")
+                    // An untouched or partly typed date mask is no date. In that case St stays
+                    // empty and the filter is cleared, so every row passes.
+                    DateTime date;
+                    if (DateTime.TryParse(MskDate.Text, out date))
                     {
-                        St = "[" + lstFields.SelectedItem + "] " + lstOpr.SelectedItem + " '" + Convert.ToDateTime(MskDate.Text).ToString("dd/MM/yyyy") + "'";                        
+                        St = "[" + lstFields.SelectedItem + "] " + lstOpr.SelectedItem + " '" + date.ToString("dd/MM/yyyy") + "'";                        
                     }
                 }
                 else if (iDataType == "System.String")
@@ -676,8 +675,9 @@ namespace AuditNew
         {
            
                 // The date filter is built on Leave rather than per keystroke, because a
-                // half-typed mask cannot be parsed.
-                if (MskDate.Text != "  /  /")
+                // half-typed mask cannot be parsed; one left so is treated as no date.
+                DateTime date;
+                if (DateTime.TryParse(MskDate.Text, out date))
                 {
                     btnFind.Enabled = true;
                     i = 0;
