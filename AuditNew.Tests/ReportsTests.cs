@@ -326,6 +326,40 @@ public class ReportsTests : IDisposable
         Assert.False(rpt.ReportDefinition.ReportObjects["Img3No"].ObjectFormat.EnableSuppress);
     }
 
+    /// <summary>A motor vehicle dealer, new and second-hand, has both marks shown in the 2010-12 layout.</summary>
+    [Fact]
+    public void Form704In2010_12LayoutMarksAMotorVehicleDealer()
+    {
+        TestSupport.FreshDatabase();
+        files = new ShippedFiles();
+        TestSupport.Exec("insert into Audit13new (auditid, Name, CustomerCode, YearID, tinvat, tincst, ChallanType) values (1, 'Shree Traders', 101, 6, @tin, '', '231')", "@tin", Tin);
+        TestSupport.Exec("insert into part1new13 (auditid) values (1)");
+        TestSupport.Exec("insert into part2new (auditid, Constitution, motor_vehicle, secHndMotorVeh) values (1, 'H.U.F', 1, 1)");
+
+        frmReportShow viewer = ShowForm<frmReportShow>(new frmShowFormAudit { AuditFormFlag = "1.2.1" }, "6");
+
+        Assert.Subset(ObjectsShown(viewer.crystalReportViewer1), new HashSet<string> { "MotorVehicle", "lblMotorvehicle", "SecondHand", "lblSecondHand" });
+    }
+
+    /// <summary>The same marks in the 2012-13 form.</summary>
+    [Fact]
+    public void Form704For2012_13MarksAMotorVehicleDealer()
+    {
+        Audit13();
+        TestSupport.Exec("update part2new13 set motor_vehicle = 1, secHndMotorVeh = 1");
+
+        frmReportShow13 viewer = ShowForm<frmReportShow13>(new frmShowFormAuditNew13 { AuditFormFlag = "2.0.1" }, "8");
+
+        Assert.Subset(ObjectsShown(viewer.crystalReportViewer1), new HashSet<string> { "MotorVehicle", "lblMotorvehicle", "SecondHand", "lblSecondHand" });
+    }
+
+    /// <summary>The report objects the viewer lists as shown, having been set so.</summary>
+    static HashSet<string> ObjectsShown(Control viewer)
+    {
+        string line = viewer.Controls.OfType<TextBox>().Single().Lines.SingleOrDefault(l => l.StartsWith("Objects shown: ")) ?? "Objects shown: ";
+        return new HashSet<string>(line.Substring("Objects shown: ".Length).Split(new[] { ", " }, StringSplitOptions.RemoveEmptyEntries));
+    }
+
     /// <summary>A saved audit in the oldest layout ("1.2.0"): Audit13new with part1, part2 and schedules I-VI; Part 2's working capital given or left empty.</summary>
     [Theory]
     [InlineData(2, "Two Lac  Rupees ")]

@@ -627,11 +627,9 @@ namespace AuditNew
                 {
                     CrystalDecisions.CrystalReports.Engine.ReportObject MotorVehicle = (CrystalDecisions.CrystalReports.Engine.ReportObject)rpt.ReportDefinition.ReportObjects["MotorVehicle"];
                     CrystalDecisions.CrystalReports.Engine.ReportObject lblMotorvehicle = (CrystalDecisions.CrystalReports.Engine.ReportObject)rpt.ReportDefinition.ReportObjects["lblMotorvehicle"];
-                    // These compare with lowercase "true", while a bit column's ToString gives
-                    // "True", so that value does not match.
-                    if (RptDatl.Rows[0]["motor_vehicle"].ToString() == "true")
+                    if (RptDatl.Rows[0]["motor_vehicle"].ToString() == "True")
                         MotorVehicle.ObjectFormat.EnableSuppress = false;
-                    if (RptDatl.Rows[0]["motor_vehicle"].ToString() == "true")
+                    if (RptDatl.Rows[0]["motor_vehicle"].ToString() == "True")
                         lblMotorvehicle.ObjectFormat.EnableSuppress = false;
                 }
 
@@ -639,9 +637,9 @@ namespace AuditNew
                 {
                     CrystalDecisions.CrystalReports.Engine.ReportObject SecondHand = (CrystalDecisions.CrystalReports.Engine.ReportObject)rpt.ReportDefinition.ReportObjects["SecondHand"];
                     CrystalDecisions.CrystalReports.Engine.ReportObject lblSecondHand = (CrystalDecisions.CrystalReports.Engine.ReportObject)rpt.ReportDefinition.ReportObjects["lblSecondHand"];
-                    if (RptDatl.Rows[0]["secHndMotorVeh"].ToString() == "true")
+                    if (RptDatl.Rows[0]["secHndMotorVeh"].ToString() == "True")
                         SecondHand.ObjectFormat.EnableSuppress = false;
-                    if (RptDatl.Rows[0]["secHndMotorVeh"].ToString() == "true")
+                    if (RptDatl.Rows[0]["secHndMotorVeh"].ToString() == "True")
                         lblSecondHand.ObjectFormat.EnableSuppress = false;
                 }
 

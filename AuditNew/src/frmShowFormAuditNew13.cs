@@ -488,11 +488,9 @@ namespace AuditNew
                 {
                     CrystalDecisions.CrystalReports.Engine.ReportObject MotorVehicle = rpt.ReportDefinition.ReportObjects["MotorVehicle"];
                     CrystalDecisions.CrystalReports.Engine.ReportObject lblMotorvehicle = rpt.ReportDefinition.ReportObjects["lblMotorvehicle"];
-                    // This compares against lowercase "true", while the other flags compare
-                    // against "True".
-                    if (RptDatl.Rows[0]["motor_vehicle"].ToString() == "true")
+                    if (RptDatl.Rows[0]["motor_vehicle"].ToString() == "True")
                         MotorVehicle.ObjectFormat.EnableSuppress = false;
-                    if (RptDatl.Rows[0]["motor_vehicle"].ToString() == "true")
+                    if (RptDatl.Rows[0]["motor_vehicle"].ToString() == "True")
                         lblMotorvehicle.ObjectFormat.EnableSuppress = false;
                 }
 
@@ -500,9 +498,9 @@ namespace AuditNew
                 {
                     CrystalDecisions.CrystalReports.Engine.ReportObject SecondHand = rpt.ReportDefinition.ReportObjects["SecondHand"];
                     CrystalDecisions.CrystalReports.Engine.ReportObject lblSecondHand = rpt.ReportDefinition.ReportObjects["lblSecondHand"];
-                    if (RptDatl.Rows[0]["secHndMotorVeh"].ToString() == "true")
+                    if (RptDatl.Rows[0]["secHndMotorVeh"].ToString() == "True")
                         SecondHand.ObjectFormat.EnableSuppress = false;
-                    if (RptDatl.Rows[0]["secHndMotorVeh"].ToString() == "true")
+                    if (RptDatl.Rows[0]["secHndMotorVeh"].ToString() == "True")
                         lblSecondHand.ObjectFormat.EnableSuppress = false;
                 }
 
