@@ -1257,6 +1257,25 @@ public class Audit09Tests : IDisposable
     }
 
     /// <summary>
+    /// An exempted 2% CST sale and return of a Schedule IV dealer keep their remaining share
+    /// (6000 less 3000) and its 2% tax in Part 1's CST turnover.
+    /// </summary>
+    [Fact]
+    public void ExemptedCstSalesAtTwoPercentOfAScheduleIVDealerStayInItsTurnover()
+    {
+        Dealer("234");
+        TestSupport.Exec("update Customer set TINCST = '27222222222C'");
+        TestSupport.Exec("update CMaster set PercentageEOD = 25 where CMasterID = 1");
+        Row("CDetail", "CMasterID", 1, "EntryType", "SALESUS81", "SubEntryType", "BASIC", "CSTPercentage", 2, "NetSalesAmount", 8000, "CSTTaxAmount", 160, "Exempted", true);
+        Row("CDetail", "CMasterID", 1, "EntryType", "SALESUS81", "SubEntryType", "RETURN", "CSTPercentage", 2, "NetSalesAmount", 4000, "CSTTaxAmount", 80, "Exempted", true);
+        frmPart1 f = Open<frmPart1>();
+        WhenShown<frmSelectAudit13new1>(dlg => Select(dlg, "201"));
+        f.AddRecord();
+
+        Assert.Equal(new[] { "3000", "60" }, new[] { f.part1_tb3_iii_a, f.part1_tb3_iv_a }.Select(t => t.Text));
+    }
+
+    /// <summary>
     /// A plain 12.5% sale of a Schedule IV dealer, its rate stored as text, passes the selection
     /// and fills Part 1's Table 2 (iii) and (iv).
     /// </summary>

@@ -1301,6 +1301,25 @@ public class Audit10Tests : IDisposable
     }
 
     [Fact]
+    public void Selection_ExemptedCstSalesAtTwoPercentOfAScheduleIVDealerStayInItsTurnover()
+    {
+        Dealer("234", "27170000097C");
+        TestSupport.Exec("update CMaster set PercentageEOD = 25 where CMasterID = 1");
+        // An exempted 8000 sold at 2% and 4000 returned, each giving up 25%.
+        foreach (object[] line in new[] { new object[] { "BASIC", 8000, 160 }, new object[] { "RETURN", 4000, 80 } })
+            TestSupport.Exec("insert into CDetail (CMasterID, EntryType, SubEntryType, CSTPercentage, NetSalesAmount, CSTTaxAmount, Exempted) values (1, 'SALESUS81', @s, 2, @a, @t, 1)",
+                "@s", line[0], "@a", line[1], "@t", line[2]);
+        Zero("CDetail", "CMasterID = 1");
+        Mdi();
+        frmPart1New part1 = Open(new frmPart1New());
+        frmSelectAudit13new10 dlg = Selection(part1, "6");
+        dlg.CustomerCode.Selected_values = "101";
+        Click(dlg, "btnOK_Click");
+
+        Assert.Equal(new[] { "3000", "60" }, new[] { part1.part1_tb3_iii_a, part1.part1_tb3_iv_a }.Select(t => t.Text));
+    }
+
+    [Fact]
     public void Part1_SaveLeavesADiscountSalesReturnOutOfTheC7Lines()
     {
         Dealer();

@@ -736,4 +736,23 @@ public class Audit13Tests : IDisposable
         NoErrorShown();
         Assert.Equal(new[] { "15000", "600" }, new[] { f.part1_tb3_iii_a, f.part1_tb3_iv_a }.Select(t => t.Text));
     }
+
+    /// <summary>
+    /// An exempted 2% CST sale and return of a Schedule IV dealer keep their remaining share
+    /// (6000 less 3000) and its 2% tax in Part 1's CST turnover.
+    /// </summary>
+    [Fact]
+    public void ExemptedCstSalesAtTwoPercentOfAScheduleIVDealerStayInItsTurnover()
+    {
+        Dealer(challanType: "224", tinCst: "27111111111C");
+        TestSupport.Exec("update CMaster set PercentageEOD = 25");
+        Row("CDetail", "CMasterID", 1, "EntryType", "SALESUS81", "SubEntryType", "BASIC", "CSTPercentage", 2, "NetSalesAmount", 8000, "CSTTaxAmount", 160, "Exempted", true);
+        Row("CDetail", "CMasterID", 1, "EntryType", "SALESUS81", "SubEntryType", "RETURN", "CSTPercentage", 2, "NetSalesAmount", 4000, "CSTTaxAmount", 80, "Exempted", true);
+        frmPart1New13 f = OpenPart1();
+        WhenShown<frmSelectAudit13>(dlg => Select(dlg, "101"));
+        f.AddRecord();
+
+        NoErrorShown();
+        Assert.Equal(new[] { "3000", "60" }, new[] { f.part1_tb3_iii_a, f.part1_tb3_iv_a }.Select(t => t.Text));
+    }
 }

@@ -402,7 +402,7 @@ namespace AuditNew
                                     ocs120 = Convert.ToDouble(ocs120)
                   - Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"])
                   - Math.Round(Convert.ToDouble(dt11v.Rows[i]["NetSalesAmount"]) * Convert.ToDouble(dt10v.Rows[0]["PercentageEOD"]) / 100));
-                                    ecs120 = Convert.ToDouble(ocs120) / 100;
+                                    ecs120 = Convert.ToDouble(ocs120) * 2 / 100;
                                 }
 
                                 else if (Convert.ToDouble(dt11v.Rows[i]["cstpercentage"]) == 3)
@@ -497,14 +497,12 @@ namespace AuditNew
                         }
                     }
                     // Box iii turnover is the sum of the remaining shares of every rate bucket:
-                    // s100 (4), s200 (0), ocs100 (1), ocs300 (3), ocs400 (8), s700 (10), ocs500
-                    // (12.5), ocs600 (20) and the ocs7 catch-all. The ocs120 bucket filled at 2
-                    // percent is not part of this sum.
-                    sTotalCSTOEC_IV = Convert.ToDouble(s200) + Convert.ToDouble(ocs100) + Convert.ToDouble(ocs300) + Convert.ToDouble(ocs400)
+                    // s100 (4), s200 (0), ocs100 (1), ocs120 (2), ocs300 (3), ocs400 (8), s700
+                    // (10), ocs500 (12.5), ocs600 (20) and the ocs7 catch-all.
+                    sTotalCSTOEC_IV = Convert.ToDouble(s200) + Convert.ToDouble(ocs100) + Convert.ToDouble(ocs120) + Convert.ToDouble(ocs300) + Convert.ToDouble(ocs400)
                         + Convert.ToDouble(s700) + Convert.ToDouble(ocs500) + Convert.ToDouble(s100) + Convert.ToDouble(ocs600) + Convert.ToDouble(ocs7);
-                    // Box iv tax uses the same buckets as line 444, paired by position, so ecs120
-                    // is likewise left out.
-                    sTotalCST_IV = Convert.ToDouble(ecs200) + Convert.ToDouble(ecs101) + Convert.ToDouble(ecs300) + Convert.ToDouble(ecs400) + Convert.ToDouble(ecs700) + Convert.ToDouble(ecs500) + Convert.ToDouble(ecs100) + Convert.ToDouble(ecs600) + Convert.ToDouble(ecs7);
+                    // Box iv tax uses the same buckets as the turnover above, paired by position.
+                    sTotalCST_IV = Convert.ToDouble(ecs200) + Convert.ToDouble(ecs101) + Convert.ToDouble(ecs120) + Convert.ToDouble(ecs300) + Convert.ToDouble(ecs400) + Convert.ToDouble(ecs700) + Convert.ToDouble(ecs500) + Convert.ToDouble(ecs100) + Convert.ToDouble(ecs600) + Convert.ToDouble(ecs7);
                     // CSTNTOECTotal_VI is a member outside this method. It is set only on this
                     // path, so it keeps its previous value when either query returns no rows.
                     CSTNTOECTotal_VI = Convert.ToDouble(s210) + Convert.ToDouble(ocs8) + Convert.ToDouble(ocs9) + Convert.ToDouble(ocs20) + Convert.ToDouble(ocs22)

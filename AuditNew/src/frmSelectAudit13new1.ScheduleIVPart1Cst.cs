@@ -403,10 +403,10 @@ namespace AuditNew
                     }
                     // The grand taxable turnover is the sum of every rate bucket plus the
                     // catch-all bucket. The c1per_* export shares are kept out of it.
-                    Double c1per_pct23 = Convert.ToDouble(c0pct) + Convert.ToDouble(c1pct) + Convert.ToDouble(c3pct) + Convert.ToDouble(c8pct) + Convert.ToDouble(c10pct) + Convert.ToDouble(c125pct) + Convert.ToDouble(c4pct) + Convert.ToDouble(c20pct) + Convert.ToDouble(c1per_pct15);
+                    Double c1per_pct23 = Convert.ToDouble(c0pct) + Convert.ToDouble(c1pct) + Convert.ToDouble(c2pct) + Convert.ToDouble(c3pct) + Convert.ToDouble(c8pct) + Convert.ToDouble(c10pct) + Convert.ToDouble(c125pct) + Convert.ToDouble(c4pct) + Convert.ToDouble(c20pct) + Convert.ToDouble(c1per_pct15);
                     // The grand tax is the sum of the matching tax buckets, built the same way as
                     // the turnover total.
-                    Double c1per_tax23 = Convert.ToDouble(c0tax) + Convert.ToDouble(c1tax) + Convert.ToDouble(c3tax) + Convert.ToDouble(c8tax) + Convert.ToDouble(c10tax) + Convert.ToDouble(c125tax) + Convert.ToDouble(c4tax) + Convert.ToDouble(c20tax) + Convert.ToDouble(c1per_tax15);
+                    Double c1per_tax23 = Convert.ToDouble(c0tax) + Convert.ToDouble(c1tax) + Convert.ToDouble(c2tax) + Convert.ToDouble(c3tax) + Convert.ToDouble(c8tax) + Convert.ToDouble(c10tax) + Convert.ToDouble(c125tax) + Convert.ToDouble(c4tax) + Convert.ToDouble(c20tax) + Convert.ToDouble(c1per_tax15);
                     // The export shares are totalled into a class field instead of a local
                     // variable, so the value remains available after this method returns.
                     CSTNTOECTotal_VI = Convert.ToDouble(c1per_pct) + Convert.ToDouble(c1per_pct1) + Convert.ToDouble(c1per_pct2) + Convert.ToDouble(c1per_pct3) + Convert.ToDouble(c1per_pct4) + Convert.ToDouble(c1per_pct5) + Convert.ToDouble(c1per_pct6) + Convert.ToDouble(c1per_pct7) + Convert.ToDouble(c1per_pct8) + Convert.ToDouble(c1per_pct10);

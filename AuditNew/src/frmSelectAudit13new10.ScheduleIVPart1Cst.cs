@@ -400,7 +400,7 @@ namespace AuditNew
 										taxableS5purchase1 = System.Convert.ToDouble(taxableS5purchase1) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
 										CSTPurchaseamount51 = System.Convert.ToDouble(CSTPurchaseamount51) - System.Math.Round((System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
 										taxableS27purchase = System.Convert.ToDouble(taxableS27purchase) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) - System.Math.Round(System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["NetSalesAmount"]) * System.Convert.ToDouble(Dt_rscmasterIv.Rows[0]["PercentageEOD"]) / 100));
-										CSTPurchaseamount2 = System.Convert.ToDouble(taxableS27purchase) / 100;
+										CSTPurchaseamount2 = System.Convert.ToDouble(taxableS27purchase) * 2 / 100;
 									}
 									else if (System.Convert.ToDouble(Dt_rscstivpart1.Rows[i]["cstpercentage"]) == 3)
 									{
@@ -450,9 +450,9 @@ namespace AuditNew
 							}
 
 						}
-						double partTotal_I_taxable = System.Convert.ToDouble(taxableSpurchase16) + System.Convert.ToDouble(taxableS1purchase) + System.Convert.ToDouble(taxableS3purchase) + System.Convert.ToDouble(taxableS8purchase) + System.Convert.ToDouble(taxablePagriinput) + System.Convert.ToDouble(taxableS12purchase)
+						double partTotal_I_taxable = System.Convert.ToDouble(taxableSpurchase16) + System.Convert.ToDouble(taxableS1purchase) + System.Convert.ToDouble(taxableS27purchase) + System.Convert.ToDouble(taxableS3purchase) + System.Convert.ToDouble(taxableS8purchase) + System.Convert.ToDouble(taxablePagriinput) + System.Convert.ToDouble(taxableS12purchase)
 														+ System.Convert.ToDouble(taxableS4purchase) + System.Convert.ToDouble(taxableS20purchase) + System.Convert.ToDouble(taxableSothers);
-						double partTotal_I_Tax = System.Convert.ToDouble(CSTPurchaseamount16) + System.Convert.ToDouble(CSTPurchaseamount1) + System.Convert.ToDouble(CSTPurchaseamount3) + System.Convert.ToDouble(CSTPurchaseamount8) + System.Convert.ToDouble(CSTPurchaseamount0) + System.Convert.ToDouble(CSTPurchaseamount12)
+						double partTotal_I_Tax = System.Convert.ToDouble(CSTPurchaseamount16) + System.Convert.ToDouble(CSTPurchaseamount1) + System.Convert.ToDouble(CSTPurchaseamount2) + System.Convert.ToDouble(CSTPurchaseamount3) + System.Convert.ToDouble(CSTPurchaseamount8) + System.Convert.ToDouble(CSTPurchaseamount0) + System.Convert.ToDouble(CSTPurchaseamount12)
 														+ System.Convert.ToDouble(CSTPurchaseamount4) + System.Convert.ToDouble(CSTPurchaseamount20) + System.Convert.ToDouble(CSTPurchaseamountOthers);
 
 						// Exempted turnover total, summed across all ten share buckets. It is
