@@ -1239,40 +1239,24 @@ public class Audit09Tests : IDisposable
 
     /// <summary>
     /// An exempted CST sales return of a Schedule IV dealer takes its remaining share off the
-    /// rate's sales (6000 less 3000), as a plain return does, and the 4% tax follows.
+    /// rate's sales (6000 less 3000), as a plain return does, and the rate's tax follows; at 2%
+    /// too, that share stays in Part 1's CST turnover.
     /// </summary>
-    [Fact]
-    public void CstSalesReturnOfAScheduleIVDealerIsTakenOffItsExemptedSales()
+    [Theory]
+    [InlineData(4, "120")]
+    [InlineData(2, "60")]
+    public void CstSalesReturnOfAScheduleIVDealerIsTakenOffItsExemptedSales(int rate, string tax)
     {
         Dealer("234");
         TestSupport.Exec("update Customer set TINCST = '27222222222C'");
         TestSupport.Exec("update CMaster set PercentageEOD = 25 where CMasterID = 1");
-        Row("CDetail", "CMasterID", 1, "EntryType", "SALESUS81", "SubEntryType", "BASIC", "CSTPercentage", 4, "NetSalesAmount", 8000, "CSTTaxAmount", 320, "Exempted", true);
-        Row("CDetail", "CMasterID", 1, "EntryType", "SALESUS81", "SubEntryType", "RETURN", "CSTPercentage", 4, "NetSalesAmount", 4000, "CSTTaxAmount", 160, "Exempted", true);
+        Row("CDetail", "CMasterID", 1, "EntryType", "SALESUS81", "SubEntryType", "BASIC", "CSTPercentage", rate, "NetSalesAmount", 8000, "CSTTaxAmount", 80 * rate, "Exempted", true);
+        Row("CDetail", "CMasterID", 1, "EntryType", "SALESUS81", "SubEntryType", "RETURN", "CSTPercentage", rate, "NetSalesAmount", 4000, "CSTTaxAmount", 40 * rate, "Exempted", true);
         frmPart1 f = Open<frmPart1>();
         WhenShown<frmSelectAudit13new1>(dlg => Select(dlg, "201"));
         f.AddRecord();
 
-        Assert.Equal(new[] { "3000", "120" }, new[] { f.part1_tb3_iii_a, f.part1_tb3_iv_a }.Select(t => t.Text));
-    }
-
-    /// <summary>
-    /// An exempted 2% CST sale and return of a Schedule IV dealer keep their remaining share
-    /// (6000 less 3000) and its 2% tax in Part 1's CST turnover.
-    /// </summary>
-    [Fact]
-    public void ExemptedCstSalesAtTwoPercentOfAScheduleIVDealerStayInItsTurnover()
-    {
-        Dealer("234");
-        TestSupport.Exec("update Customer set TINCST = '27222222222C'");
-        TestSupport.Exec("update CMaster set PercentageEOD = 25 where CMasterID = 1");
-        Row("CDetail", "CMasterID", 1, "EntryType", "SALESUS81", "SubEntryType", "BASIC", "CSTPercentage", 2, "NetSalesAmount", 8000, "CSTTaxAmount", 160, "Exempted", true);
-        Row("CDetail", "CMasterID", 1, "EntryType", "SALESUS81", "SubEntryType", "RETURN", "CSTPercentage", 2, "NetSalesAmount", 4000, "CSTTaxAmount", 80, "Exempted", true);
-        frmPart1 f = Open<frmPart1>();
-        WhenShown<frmSelectAudit13new1>(dlg => Select(dlg, "201"));
-        f.AddRecord();
-
-        Assert.Equal(new[] { "3000", "60" }, new[] { f.part1_tb3_iii_a, f.part1_tb3_iv_a }.Select(t => t.Text));
+        Assert.Equal(new[] { "3000", tax }, new[] { f.part1_tb3_iii_a, f.part1_tb3_iv_a }.Select(t => t.Text));
     }
 
     /// <summary>
